@@ -1,0 +1,12 @@
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BGSProcedureTreeProcedure : BGSTypedItem<BGSProcedureTreeProcedure, BGSProcedureTreeConditionalItem>, IVirtualObject
+    {
+        /// <summary>
+        /// The procedure this tree node runs.
+        /// </summary>
+        BGSProcedureBase Procedure { get; }
+    }
+}

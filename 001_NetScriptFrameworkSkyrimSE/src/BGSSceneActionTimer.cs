@@ -1,0 +1,9 @@
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BGSSceneActionTimer : BGSSceneAction, IVirtualObject
+    {
+        float TimerSeconds { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace NetScriptFramework.SkyrimSE
+{
+    /// <summary>
+    /// NiFloatKey class.
+    /// </summary>
+    [Original("NiFloatKey")]
+    public interface NiFloatKey : NiAnimationKey, IMemoryObject
+    {
+        /// <summary>
+        /// Payload for KeyContents.Float.
+        /// </summary>
+        float FloatValue { get; }
+    }
+}

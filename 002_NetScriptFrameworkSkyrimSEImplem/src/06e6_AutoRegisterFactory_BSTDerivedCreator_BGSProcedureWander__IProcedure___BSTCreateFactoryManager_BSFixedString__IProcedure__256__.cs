@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Factory wrapper; the creator part follows 8 bytes after the object's start.
+	/// </summary>
+	internal sealed class impl_06e6_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureWander__IProcedure___BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<BGSProcedureWander, IProcedure>, BSTCreateFactoryManager<BSFixedString, IProcedure, UnknownGenArg_256>>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(1766U);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			// The factory view is at offset 0; the creator views are at offset 8.
+			if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<BGSProcedureWander, IProcedure>, BSTCreateFactoryManager<BSFixedString, IProcedure, UnknownGenArg_256>>))
+				return (IntPtr)Address + 0;
+			// Both creator views use the same offset of 8.
+			if (t == typeof(BSTDerivedCreator<BGSProcedureWander, IProcedure>))
+				return (IntPtr)Address + 8;
+			if (t == typeof(IBSTCreator<CombatObject>))
+				return (IntPtr)Address + 8;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Factory wrapper with the exec-state creator placed 8 bytes in.
+	/// </summary>
+	internal sealed class impl_06e8_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureWanderExecState__IProcedureTreeExecState___BGSProcedureTreeExecStateFactory_ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<BGSProcedureWanderExecState, IProcedureTreeExecState>, BGSProcedureTreeExecStateFactory>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(1768U);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			// The factory view is at offset 0; the creator views are at offset 8.
+			if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<BGSProcedureWanderExecState, IProcedureTreeExecState>, BGSProcedureTreeExecStateFactory>))
+				return (IntPtr)Address + 0;
+			// Address plus 8; for example, 0x5000 becomes 0x5008.
+			if (t == typeof(BSTDerivedCreator<BGSProcedureWanderExecState, IProcedureTreeExecState>))
+				return (IntPtr)Address + 8;
+			if (t == typeof(IBSTCreator<CombatObject>))
+				return (IntPtr)Address + 8;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // 074f
+    /// <summary>
+    /// VirtualMethodTable object of CombatInventoryItemMagicT&lt;CombatInventoryItemPotion, CombatMagicCasterOffensive&gt;, CombatObject.
+    /// </summary>
+    internal sealed unsafe class impl_074f_BSTDerivedCreator_CombatInventoryItemMagicT_CombatInventoryItemPotion__CombatMagicCasterOffensive___CombatObject_ : VirtualObject, BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterOffensive>, CombatObject>
+    {
+        /// <summary>
+        /// Returns the recorded type information stored under index 1871.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(1871);
+            }
+        }
+
+        /// <summary>
+        /// Both the creator and its base creator begin at the object's address, giving offset 0.
+        /// Any other requested type falls through and returns a zero address.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            var type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterOffensive>, CombatObject>))
+                offset = 0;
+            if (type == typeof(IBSTCreator<CombatObject>))
+                offset = 0;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return System.IntPtr.Zero;
+        }
+
+        public impl_074f_BSTDerivedCreator_CombatInventoryItemMagicT_CombatInventoryItemPotion__CombatMagicCasterOffensive___CombatObject_()
+        {
+
+        }
+    }
+}

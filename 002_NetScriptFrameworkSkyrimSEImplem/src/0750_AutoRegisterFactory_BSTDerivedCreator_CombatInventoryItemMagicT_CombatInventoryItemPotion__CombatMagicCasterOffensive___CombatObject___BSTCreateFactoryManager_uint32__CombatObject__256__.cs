@@ -1,0 +1,52 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // 0750
+    /// <summary>
+    /// VirtualMethodTable object of AutoRegisterFactory&lt;BSTDerivedCreator&lt;CombatInventoryItemMagicT&lt;CombatInventoryItemPotion, CombatMagicCasterOffensive&gt;, CombatObject&gt;, BSTCreateFactoryManager&lt;uint, CombatObject, UnknownGenArg_256&gt;&gt;, CombatObject.
+    /// </summary>
+    internal sealed unsafe class impl_0750_AutoRegisterFactory_BSTDerivedCreator_CombatInventoryItemMagicT_CombatInventoryItemPotion__CombatMagicCasterOffensive___CombatObject___BSTCreateFactoryManager_uint32__CombatObject__256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterOffensive>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>, BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterOffensive>, CombatObject>
+    {
+        /// <summary>
+        /// Returns the recorded type information stored under index 1872.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(1872);
+            }
+        }
+
+        /// <summary>
+        /// Gives the address of each interface. The factory part lies at offset 0 and the creator
+        /// part at offset 8, so an object at 0x7000 casts to its creator view at 0x7008.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            var type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterOffensive>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+                offset = 0;
+            if (type == typeof(BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterOffensive>, CombatObject>))
+                offset = 8;
+            // The base creator shares the creator's start, so it takes the same offset. These two
+            // offsets must stay equal.
+            if (type == typeof(IBSTCreator<CombatObject>))
+                offset = 8;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            // Any type that was not matched gets a zero address, which callers must treat as "not
+            // castable".
+            return System.IntPtr.Zero;
+        }
+
+        public impl_0750_AutoRegisterFactory_BSTDerivedCreator_CombatInventoryItemMagicT_CombatInventoryItemPotion__CombatMagicCasterOffensive___CombatObject___BSTCreateFactoryManager_uint32__CombatObject__256__()
+        {
+
+        }
+    }
+}

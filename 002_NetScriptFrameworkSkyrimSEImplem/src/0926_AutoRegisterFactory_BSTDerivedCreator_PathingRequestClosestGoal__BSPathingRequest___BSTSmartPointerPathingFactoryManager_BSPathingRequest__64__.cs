@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+using std = NetScriptFramework.SkyrimSE.std;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the closest goal request factory with its registration part at 0 and its creator part
+    /// at 0x8.
+    /// </summary>
+    internal sealed class impl_0926_AutoRegisterFactory_BSTDerivedCreator_PathingRequestClosestGoal__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestClosestGoal, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, BSTDerivedCreator<PathingRequestClosestGoal, BSPathingRequest>, IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>
+    {
+        /// <summary>
+        /// Fixed type info index 2342, paired with the plain creator wrapper at 2341.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2342);
+        public override nint Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<PathingRequestClosestGoal, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)) offset = 0;
+            // The creator interfaces are 8 bytes in, so an object at 0x8000 casts to 0x8008.
+            if (t == typeof(BSTDerivedCreator<PathingRequestClosestGoal, BSPathingRequest>)) offset = 0x8;
+            if (t == typeof(IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>)) offset = 0x8;
+            // Unlisted types return zero, which callers must treat as a failed cast.
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

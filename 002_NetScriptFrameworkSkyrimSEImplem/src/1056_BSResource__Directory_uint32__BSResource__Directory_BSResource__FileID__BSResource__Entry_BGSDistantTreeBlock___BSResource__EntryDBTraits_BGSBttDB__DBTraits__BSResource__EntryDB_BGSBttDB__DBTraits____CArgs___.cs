@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Outer directory keyed by uint over FileID directories of distant tree block entries.
+	/// </summary>
+	internal sealed class impl_1056_BSResource__Directory_uint32__BSResource__Directory_BSResource__FileID__BSResource__Entry_BGSDistantTreeBlock___BSResource__EntryDBTraits_BGSBttDB__DBTraits__BSResource__EntryDB_BGSBttDB__DBTraits____CArgs___ : MemoryObject, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantTreeBlock, BSResource.EntryDBTraits<BGSBttDB.DBTraits, BSResource.EntryDB<BGSBttDB.DBTraits>>.CArgs>>>
+	{
+		/// <summary>
+		/// Type record 4182.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4182u);
+
+		/// <summary>
+		/// Returns Address for the exact directory type and IntPtr.Zero otherwise.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+
+			if(t == typeof(BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantTreeBlock, BSResource.EntryDBTraits<BGSBttDB.DBTraits, BSResource.EntryDB<BGSBttDB.DBTraits>>.CArgs>>>))
+			{
+				offset = 0;
+			}
+
+			if(offset.HasValue)
+				return Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

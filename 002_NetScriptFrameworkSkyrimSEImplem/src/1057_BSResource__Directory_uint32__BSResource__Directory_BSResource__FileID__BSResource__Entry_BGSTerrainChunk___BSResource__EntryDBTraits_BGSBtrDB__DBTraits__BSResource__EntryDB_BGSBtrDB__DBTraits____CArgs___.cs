@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Outer directory keyed by uint over FileID directories of terrain chunk entries.
+	/// </summary>
+	internal sealed class impl_1057_BSResource__Directory_uint32__BSResource__Directory_BSResource__FileID__BSResource__Entry_BGSTerrainChunk___BSResource__EntryDBTraits_BGSBtrDB__DBTraits__BSResource__EntryDB_BGSBtrDB__DBTraits____CArgs___ : MemoryObject, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSTerrainChunk, BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>.CArgs>>>
+	{
+		/// <summary>
+		/// Type record 4183.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4183u);
+
+		/// <summary>
+		/// Returns Address for the exact directory type and IntPtr.Zero otherwise.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+
+			if(t == typeof(BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSTerrainChunk, BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>.CArgs>>>))
+			{
+				offset = 0;
+			}
+
+			if(offset.HasValue)
+				return Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper over the entry-database traits for the texture database; only type info and
+    /// self-cast are exposed.
+    /// </summary>
+    internal unsafe sealed class impl_1049_BSResource__EntryDBTraits_BSTextureDB__DBTraits__BSResource__EntryDB_BSTextureDB__DBTraits__ : MemoryObject, BSResource.EntryDBTraits<BSTextureDB.DBTraits, BSResource.EntryDB<BSTextureDB.DBTraits>>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(4169);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            var ext = typeof(T);
+            int? res;
+
+            res = null;
+
+            // Exact match at offset 0; unmatched T returns IntPtr.Zero.
+            if (ext == typeof(BSResource.EntryDBTraits<BSTextureDB.DBTraits, BSResource.EntryDB<BSTextureDB.DBTraits>>))
+                res = 0x0;
+
+            if (res != null)
+                return IntPtr.Add(Address, res.Value);
+            return IntPtr.Zero;
+        }
+    }
+}

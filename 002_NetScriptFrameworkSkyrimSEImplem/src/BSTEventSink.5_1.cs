@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Listener for menu open and close events; Cast recognises only its own sink interface, at
+    /// offset zero.
+    /// </summary>
+    internal sealed class impl_1354_BSTEventSink_MenuOpenCloseEvent_ : VirtualObject, BSTEventSink<MenuOpenCloseEvent>
+    {
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{ get { return Main.GameInfo.GetTypeInstanceInfos(4948); } }
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+
+			int? add = null;
+			if(type == typeof(BSTEventSink<MenuOpenCloseEvent>))
+			{
+				add = 0;
+			}
+			// Unrecognised target types fall through to IntPtr.Zero.
+			if(add.HasValue) { return ((IntPtr)Address) + add.Value; }
+			return IntPtr.Zero;
+		}
+	}
+}

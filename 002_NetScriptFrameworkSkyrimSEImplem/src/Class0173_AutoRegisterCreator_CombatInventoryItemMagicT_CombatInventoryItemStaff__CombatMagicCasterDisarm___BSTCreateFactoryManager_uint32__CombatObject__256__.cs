@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the game's factory that creates a CombatObject for a staff whose magic caster is
+    /// disarm. It only reports a type id and interface offsets.
+    /// </summary>
+    internal sealed class impl_047f_AutoRegisterCreator_CombatInventoryItemMagicT_CombatInventoryItemStaff__CombatMagicCasterDisarm___BSTCreateFactoryManager_uint32__CombatObject__256__ : VirtualObject, AutoRegisterCreator<CombatInventoryItemMagicT<CombatInventoryItemStaff, CombatMagicCasterDisarm>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemStaff, CombatMagicCasterDisarm>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>, BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemStaff, CombatMagicCasterDisarm>, CombatObject>, IBSTCreator<CombatObject>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get 
+            {
+                // Index 1151 selects this native type in the framework's game info table, and each
+                // wrapper uses its own index.
+                return Main.GameInfo.GetTypeInstanceInfos(1151U); 
+            }
+        }
+
+        /// <summary>
+        /// Returns the address of the requested interface view, or IntPtr.Zero if this object does
+        /// not support that view.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            // The auto-register creator and factory views both start at the object base, so the
+            // offset is 0.
+            if (t == typeof(AutoRegisterCreator<CombatInventoryItemMagicT<CombatInventoryItemStaff, CombatMagicCasterDisarm>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+                offset = 0;
+            if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemStaff, CombatMagicCasterDisarm>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+                offset = 0;
+            // The derived-creator and IBSTCreator views start 8 bytes in. At base 0x7000 this
+            // returns 0x7008.
+            if (t == typeof(BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemStaff, CombatMagicCasterDisarm>, CombatObject>))
+                offset = 8;
+            if (t == typeof(IBSTCreator<CombatObject>))
+                offset = 8;
+            // A zero offset is still a match, so the check is on null rather than on zero.
+            if (offset != null)
+                return this.Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

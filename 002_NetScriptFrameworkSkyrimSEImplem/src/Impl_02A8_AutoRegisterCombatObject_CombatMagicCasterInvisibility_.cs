@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.Tools;
+using NetScriptFramework;
+using NetScriptFramework.Runtime;
+using NetScriptFramework.SkyrimSE.Core;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// Create explicit strong type implementation of class name
+	// 055DF3F4+C * 48 8D 05 455D1F00         lea rax, AutoRegisterCombatObject<CombatMagicCasterInvisibility>::`vftable'
+	internal sealed class impl_02a8_AutoRegisterCombatObject_CombatMagicCasterInvisibility_ : VirtualObject, AutoRegisterCombatObject<CombatMagicCasterInvisibility>
+	{
+		/// <summary>
+		/// Registration index 680 in the game type table; it must match the native class named in
+		/// the vtable comment above.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(680); } }
+
+		/// <summary>
+		/// The three registration views use offset 0 and the two creator views offset 8; any other
+		/// requested type returns IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? offset = null;
+
+			if (t == typeof(AutoRegisterCombatObject<CombatMagicCasterInvisibility>))
+				offset = 0;
+			if (t == typeof(AutoRegisterCreator<CombatMagicCasterInvisibility, BSTCreateFactoryManager<UInt32, CombatObject, UnknownGenArg_256>>))
+				offset = 0;
+			if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatMagicCasterInvisibility, CombatObject>, BSTCreateFactoryManager<UInt32, CombatObject, UnknownGenArg_256>>))
+				offset = 0;
+			// Both creator views return Address + 8, so an object at 0x7000 gives 0x7008.
+			if (t == typeof(BSTDerivedCreator<CombatMagicCasterInvisibility, CombatObject>))
+				offset = 8;
+			if (t == typeof(IBSTCreator<CombatObject>))
+				offset = 8;
+
+			if (offset.HasValue)
+				return IntPtr.Add(this.Address, offset.GetValueOrDefault());
+			
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using NetScriptFramework;
+using System.Collections.Generic;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// Token: 34DB (01) - virtual struct hkpPositionConstraintMotor::MustEndWithSemiColon
+	internal sealed class impl_34db_hkpPositionConstraintMotor__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkpPositionConstraintMotor.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
+	{
+		/// <summary>
+		/// Reports the type information entries registered under this wrapper's numeric id.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(13531);
+			}
+		}
+
+		/// <summary>
+		/// Only hkpPositionConstraintMotor.MustEndWithSemiColon is supported, at offset zero; other
+		/// requested types give IntPtr.Zero.
+		/// </summary>
+		public override System.IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? offset = default(int?);
+
+			if (t == typeof(hkpPositionConstraintMotor.MustEndWithSemiColon))
+			{
+				offset = 0;
+			}
+
+			if (offset != null)
+			{
+				return this.Address + (int)offset;
+			}
+
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using std0;
+	using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+	// std::_Func_base<void, BSPlatform::BNetResult, ulong long, BSTArray<BSPlatform::BSUserContent,BSTArrayHeapAllocator> const &>
+	internal sealed class impl_2156_std___Func_base_void__BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator__const___ : VirtualObject, _Func_base4<VoidGenericArgument, BSPlatform.BNetResult, UInt64, BSTArray<BSPlatform.BSUserContent, BSTArrayHeapAllocator>>
+	{
+		/// <summary>
+		/// Metadata id 8534 belongs to this callback base type.
+		/// </summary>
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(8534);
+			}
+		}
+
+		/// <summary>
+		/// The only view accepted is _Func_base4 with a BSTArray of BSUserContent. It sits at
+		/// offset 0.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type typeofT = typeof(T);
+			
+			int? pos = null;
+			if (typeofT == typeof(_Func_base4<VoidGenericArgument, BSPlatform.BNetResult, UInt64, BSTArray<BSPlatform.BSUserContent, BSTArrayHeapAllocator>>))
+			{
+				pos = 0;
+			}
+			if (pos != null)
+			{
+				return Address + pos.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Actor handler functor for attack stop events, registered under id 479, with an intrusive
+    /// reference count.
+    /// </summary>
+    internal sealed class impl_01df_AttackStopHandler : VirtualObject, AttackStopHandler
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(479); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? offset = null;
+            if (type == typeof(AttackStopHandler)) offset = 0;
+            if (type == typeof(IHandlerFunctor<Actor, BSFixedStringCI>)) offset = 0;
+            // The reference-counted base begins at 0x8, after the functor's virtual table pointer.
+            if (type == typeof(BSIntrusiveRefCounted)) offset = 0x8;
+            if (offset.HasValue) return this.Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// A plain memory object for a location destination; both of its interfaces share the base
+	/// address.
+	/// </summary>
+	internal sealed class impl_02b8_CombatPathDestinationLocation : MemoryObject, CombatPathDestinationLocation, CombatPathDestination, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Type info comes from the game's table under id 696.
+				return Main.GameInfo.GetTypeInstanceInfos(696u);
+			}
+		}
+		public override IntPtr Cast<T>() => typeof(T) == typeof(CombatPathDestinationLocation) ? base.Address : ((typeof(T) == typeof(CombatPathDestination)) ? base.Address : IntPtr.Zero);
+	}
+}

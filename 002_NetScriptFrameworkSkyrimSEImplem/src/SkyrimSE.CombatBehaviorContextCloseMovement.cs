@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+using DWORD = System.UInt32;
+using QWORD = System.UInt64;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_1619_CombatBehaviorContextCloseMovement : MemoryObject, CombatBehaviorContextCloseMovement
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id 5657 selects this wrapper's game type; a wrong id reports another type's
+				// information.
+				return Main.GameInfo.GetTypeInstanceInfos(5657);
+			}
+		}
+
+		/// <summary>
+		/// Exact type match only: this interface gives Address at offset 0, any other T gives
+		/// IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(CombatBehaviorContextCloseMovement))
+			{
+				offset = 0;
+			}
+			if (offset.HasValue)
+			{
+				return Address + offset.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+using DWORD = System.UInt32;
+using QWORD = System.UInt64;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_1635_CombatBehaviorExpression_CombatBehaviorBinaryExpression_CombatBehaviorMemberFunc_Actor__bool__Actor_________CombatBehaviorExpression_CombatBehaviorUnaryExpression_CombatBehaviorMemberFunc_Actor__bool__Actor_________OpNot____OpAnd__ : MemoryObject, CombatBehaviorExpression<CombatBehaviorBinaryExpression<CombatBehaviorMemberFunc<Actor, IntPtr>, CombatBehaviorExpression<CombatBehaviorUnaryExpression<CombatBehaviorMemberFunc<Actor, IntPtr>, OpNot>>, OpAnd>>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id 5685 selects this expression's game type; a wrong id reports another
+				// type's information.
+				return Main.GameInfo.GetTypeInstanceInfos(5685);
+			}
+		}
+
+		/// <summary>
+		/// T must equal the whole nested generic exactly, at offset 0; the inner unary expression
+		/// or any other T gives IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+			// This typeof must repeat the implemented interface's type arguments one for one; if
+			// either side changes alone, every cast returns IntPtr.Zero.
+			if (t == typeof(CombatBehaviorExpression<CombatBehaviorBinaryExpression<CombatBehaviorMemberFunc<Actor, IntPtr>, CombatBehaviorExpression<CombatBehaviorUnaryExpression<CombatBehaviorMemberFunc<Actor, IntPtr>, OpNot>>, OpAnd>>))
+			{
+				offset = 0;
+			}
+			if (offset.HasValue)
+			{
+				return Address + offset.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+using BSScript;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Implements the class BSScript::UnlinkedTypes::anonymous_namespace::CountInstructionInfo
+	/// </summary>
+	internal sealed class impl_1239_BSScript__UnlinkedTypes__anonymous_namespace__CountInstructionInfo : VirtualObject, UnlinkedTypes.anonymous_namespace.CountInstructionInfo
+	{
+		/// <summary>
+		/// Game type infos describes which games at which versions this object is.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The key 0x1239 selects this class's entry in the game info table.
+				return Main.GameInfo.GetTypeInstanceInfos(0x1239);
+			}
+		}
+
+		/// <summary>
+		/// Cast this object to any interface type, if possible.
+		/// </summary>
+		/// <typeparam name="T">Interface type to cast to.</typeparam>
+		/// <returns>Memory pointer, or zero if the interface is not implemented.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			Int32? offset = null;
+			if (t == typeof(UnlinkedTypes.anonymous_namespace.CountInstructionInfo)) offset = 0x0;
+			// The base is the unlinked instruction stream functor, which sits at offset 0.
+			if (t == typeof(UnlinkedTypes.InstructionStream.InstructionFunctor)) offset = 0x0;
+			if (offset != null) return this.Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

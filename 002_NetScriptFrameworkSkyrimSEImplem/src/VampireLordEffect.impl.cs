@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// View over a VampireLordEffect. It exposes only the shared ActiveEffect layout.
+	/// </summary>
+	internal sealed class impl_21fb_VampireLordEffect : VirtualObject, VampireLordEffect
+	{
+		/// <summary>
+		/// Virtual functions and type dependent implementations.
+		/// </summary>
+		#region VTBL
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x21FB);
+		/// <summary>
+		/// The effect and ActiveEffect both start at offset 0. Any other type gives a zero pointer.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type T_type = typeof(T);
+
+			int? memberOffset = null;
+			if(T_type == typeof(VampireLordEffect))
+			{
+				memberOffset = 0;
+			}
+			else if(T_type == typeof(ActiveEffect))
+			{
+				memberOffset = 0;
+			}
+			if(memberOffset.HasValue) return Address + memberOffset.Value;
+			return IntPtr.Zero; // not supported, return null to report this.
+		}
+		#endregion
+		#region ActiveEffect
+		ActiveEffectReferenceEffectController ActiveEffect.HitEffectController { get { return FromAddress<ActiveEffectReferenceEffectController>(Address + 8); } }
+		BSSoundHandle ActiveEffect.PersistentSound { get { return FromAddress<BSSoundHandle>(Address + 40); } }
+		NiPointer<NiNode> ActiveEffect.SourceNode { get { return FromAddress<NiPointer<NiNode>>(Address + 56); } }
+		MagicItem ActiveEffect.Item { get { return FromAddress<MagicItem>(Memory.ReadPointer(Address + 64)); } }
+		ActiveEffect.EffectItem ActiveEffect.EffectData { get { return FromAddress<ActiveEffect.EffectItem>(Memory.ReadPointer(Address + 72)); } }
+		TESBoundObject ActiveEffect.Source { get { return FromAddress<TESBoundObject>(Memory.ReadPointer(Address + 88)); } }
+		BSSimpleList<ReferenceEffect> ActiveEffect.HitEffects { get { return FromAddress<BSSimpleList<ReferenceEffect>>(Memory.ReadPointer(Address + 96)); } }
+		MagicItem ActiveEffect.DisplacementItem { get { return FromAddress<MagicItem>(Memory.ReadPointer(Address + 104)); } }
+		float ActiveEffect.ElapsedSeconds { get { return Memory.ReadFloat(Address + 112); } }
+		float ActiveEffect.Duration { get { return Memory.ReadFloat(Address + 116); } }
+		float ActiveEffect.Magnitude { get { return Memory.ReadFloat(Address + 120); } }
+		int ActiveEffect.ConditionStatus { get { return Memory.ReadInt32(Address + 128); } }
+		ushort ActiveEffect.UniqueId { get { return (ushort)Memory.ReadUInt16(Address + 132); } }
+		EquippedSpellSlots ActiveEffect.CastSource { get { return (EquippedSpellSlots)Memory.ReadInt32(Address + 136); } }
+		/// <summary>
+		/// The cast is checked before the native call so no zero pointer is passed.
+		/// </summary>
+		EffectSetting ActiveEffect.BaseEffect { get { IntPtr pthis = Cast<ActiveEffect>(); if(pthis == IntPtr.Zero) throw new NullReferenceException("this"); return FromAddress<EffectSetting>(Memory.InvokeCdecl(__VIDS.VID33281.Value, pthis)); } }
+		/// <summary>
+		/// Two zero arguments come before the effect pointer in this native call.
+		/// </summary>
+		Actor ActiveEffect.Caster { get { IntPtr pthis = Cast<ActiveEffect>(); if(pthis == IntPtr.Zero) throw new NullReferenceException("this"); return FromAddress<Actor>(Memory.InvokeCdecl(__VIDS.VID53761.Value, 0, 0, pthis)); } }
+		/// <summary>
+		/// Ends this effect through a native call. The cast result is not checked here.
+		/// </summary>
+		public void Dispel()
+		{
+			Memory.InvokeCdecl(__VIDS.VID33286.Value, Cast<ActiveEffect>(), 0);
+		}
+		/// <summary>
+		/// Bit 15 of the 32-bit flags at 124 marks the effect inactive. Example: 0x8000 gives true.
+		/// </summary>
+		bool ActiveEffect.IsInactive { get { return (Memory.ReadUInt32(Address + 124) & (1 << 15)) != 0; } }
+		Actor ActiveEffect.Target { get { IntPtr pthis = Cast<ActiveEffect>(); if(pthis == IntPtr.Zero) throw new NullReferenceException("this"); return FromAddress<Actor>(Memory.InvokeCdecl(__VIDS.VID53762.Value, 0, 0, pthis)); } }
+		#endregion
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+using BSScript;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Implements the class BSScript::ZeroFunctionArguments
+	/// </summary>
+	internal sealed class impl_1234_BSScript__ZeroFunctionArguments : VirtualObject, ZeroFunctionArguments
+	{
+		/// <summary>
+		/// Game type infos describes which games at which versions this object is.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The key 0x1234 selects this class's entry in the game info table.
+				return Main.GameInfo.GetTypeInstanceInfos(0x1234);
+			}
+		}
+
+		/// <summary>
+		/// Cast this object to any interface type, if possible.
+		/// </summary>
+		/// <typeparam name="T">Interface type to cast to.</typeparam>
+		/// <returns>Memory pointer, or zero if the interface is not implemented.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			Int32? offset = null;
+			if (t == typeof(ZeroFunctionArguments)) offset = 0x0;
+			// The arguments interface is the primary base, so both casts return this.Address
+			// unchanged.
+			if (t == typeof(IFunctionArguments)) offset = 0x0;
+			if (offset != null) return this.Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

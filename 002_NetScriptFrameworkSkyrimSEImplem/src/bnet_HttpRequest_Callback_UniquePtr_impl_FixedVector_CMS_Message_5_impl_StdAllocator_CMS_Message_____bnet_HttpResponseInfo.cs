@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native HTTP request whose callback receives a unique pointer to a fixed vector of
+	/// CMS messages. Type information comes from entry 3404.
+	/// </summary>
+	internal sealed unsafe class impl_0d4c_bnet__HttpRequest_bnet__Callback_bnet__UniquePtr_bnet___impl__FixedVector_bnet__CMS__Message__5__1__bnet___impl__StdAllocator_bnet__CMS__Message_____bnet__HttpResponseInfo__ : VirtualObject, bnet.HttpRequest<bnet.Callback<bnet.UniquePtr<bnet._impl.FixedVector<bnet.CMS.Message, UnknownGenArg_5, UnknownGenArg_1, bnet._impl.StdAllocator<bnet.CMS.Message>>>, bnet.HttpResponseInfo>>
+	{
+		public sealed override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(3404);
+			}
+		}
+		
+		#region Casting methods
+		/// <summary>
+		/// Both interfaces share the object's base address; an unmatched type returns zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			var type = typeof(T);
+
+			int? offset = null;
+			if (type == typeof(bnet.HttpRequest<bnet.Callback<bnet.UniquePtr<bnet._impl.FixedVector<bnet.CMS.Message, UnknownGenArg_5, UnknownGenArg_1, bnet._impl.StdAllocator<bnet.CMS.Message>>>, bnet.HttpResponseInfo>>))
+				offset = 0;
+			if (type == typeof(bnet.BaseHttpRequest))
+				offset = 0;
+
+			if (offset.HasValue)
+				return Address + offset.Value;
+
+			return System.IntPtr.Zero;
+		}
+		#endregion
+	}
+}

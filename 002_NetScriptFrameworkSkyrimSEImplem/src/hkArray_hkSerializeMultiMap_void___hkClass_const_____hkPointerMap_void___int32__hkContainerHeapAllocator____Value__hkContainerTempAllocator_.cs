@@ -1,0 +1,41 @@
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+using System;
+using System.Collections.Generic;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using static RelocationTool;
+    /// <summary>
+    /// Temp-allocator array of the same values. Only the allocator type argument differs from the
+    /// two wrappers above.
+    /// </summary>
+    internal sealed class impl_2739_hkArray_hkSerializeMultiMap_void___hkClass_const_____hkPointerMap_void___int32__hkContainerHeapAllocator____Value__hkContainerTempAllocator_ : MemoryObject, hkArray<hkSerializeMultiMap<IntPtr, IntPtr, hkPointerMap<IntPtr, Int32, hkContainerHeapAllocator>>.Value, hkContainerTempAllocator>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(10041);
+            }
+        }
+        public override IntPtr Cast<T>()
+        {
+            var type = typeof(T);
+            Nullable<int> typeOffset = null;
+            if (type == typeof(hkArray<hkSerializeMultiMap<IntPtr, IntPtr, hkPointerMap<IntPtr, Int32, hkContainerHeapAllocator>>.Value, hkContainerTempAllocator>))
+            {
+                typeOffset = 0;
+            }
+            if (type == typeof(hkArrayBase<hkSerializeMultiMap<IntPtr, IntPtr, hkPointerMap<IntPtr, Int32, hkContainerHeapAllocator>>.Value>))
+            {
+                typeOffset = 0;
+            }
+            if (typeOffset.HasValue)
+            {
+                return Address + typeOffset.Value;
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,2 @@
+using NetScriptFramework;using NetScriptFramework.SkyrimSE.Implementations;using System;using System.Collections.Generic;
+namespace NetScriptFramework.SkyrimSE.Implementations { internal sealed class impl_32d6_hkpGsk : MemoryObject, hkpGsk { public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13014u); public override IntPtr Cast<T>() { Type t_T0 = typeof(T); int? obj_V1; obj_V1 = null; if (t_T0 == typeof(hkpGsk)) obj_V1 = 0; if (obj_V1 != null) return base.Address + obj_V1.Value; return IntPtr.Zero; } } }

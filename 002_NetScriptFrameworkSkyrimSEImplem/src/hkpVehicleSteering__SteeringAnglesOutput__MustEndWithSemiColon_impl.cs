@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain memory wrapper; a cast to any type other than its own interface returns a zero
+    /// pointer.
+    /// </summary>
+    internal sealed class hkpVehicleSteering__SteeringAnglesOutput__MustEndWithSemiColon_impl : MemoryObject, hkpVehicleSteering.SteeringAnglesOutput.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14133); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof (T);
+
+            // Null signals that the type is unsupported by this wrapper.
+            int? bicast = null;
+            if (type == typeof(hkpVehicleSteering.SteeringAnglesOutput.MustEndWithSemiColon))
+                bicast = 0;
+
+            if (bicast.HasValue)
+                return Address + bicast.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for hkpVehicleBrake.WheelBreakingOutput; its only cast target is itself, at offset
+	/// 0, and every other type returns zero.
+	/// </summary>
+	internal sealed class impl_36ca_hkpVehicleBrake__WheelBreakingOutput : MemoryObject, hkpVehicleBrake.WheelBreakingOutput
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14026u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? num = null;
+			if (type == typeof(hkpVehicleBrake.WheelBreakingOutput))
+			{
+				num = new int?(0);
+			}
+			bool hasValue = num.HasValue;
+			IntPtr result;
+			if (hasValue)
+			{
+				result = IntPtr.Add(Address, num.Value);
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

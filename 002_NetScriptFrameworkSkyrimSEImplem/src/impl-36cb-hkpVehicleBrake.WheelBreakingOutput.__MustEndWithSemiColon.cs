@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for WheelBreakingOutput.MustEndWithSemiColon; only that nested type casts, at offset
+	/// 0, and any other type yields IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_36cb_hkpVehicleBrake__WheelBreakingOutput__MustEndWithSemiColon : MemoryObject, hkpVehicleBrake.WheelBreakingOutput.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14027u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? num = null;
+			if (type == typeof(hkpVehicleBrake.WheelBreakingOutput.MustEndWithSemiColon))
+			{
+				num = new int?(0);
+			}
+			bool hasValue = num.HasValue;
+			IntPtr result;
+			if (hasValue)
+			{
+				result = IntPtr.Add(Address, num.Value);
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

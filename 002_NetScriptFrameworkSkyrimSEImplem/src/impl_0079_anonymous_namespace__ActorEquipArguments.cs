@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a script argument pack whose IFunctionArguments base begins at the object's own
+    /// address.
+    /// </summary>
+    internal sealed class impl_0079_anonymous_namespace__ActorEquipArguments : VirtualObject, anonymous_namespace.ActorEquipArguments
+    {
+        #region Public members
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(121); } }
+        /// <summary>
+        /// Both listed types map to Address unchanged; an unlisted type yields zero instead of an
+        /// exception.
+        /// </summary>
+        public override IntPtr Cast<T>() { var toType = typeof(T); int? index = null; if (toType == typeof(anonymous_namespace.ActorEquipArguments)) { index = 0; } if (toType == typeof(BSScript.IFunctionArguments)) { index = 0; } if (index.HasValue) { return this.Address + index.Value; } return IntPtr.Zero; }
+        #endregion
+    }
+}

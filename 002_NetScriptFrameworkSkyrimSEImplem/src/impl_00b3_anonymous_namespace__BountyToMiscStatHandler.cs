@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Event sink wrapper; the handler and its BSTEventSink base share offset 0, so both casts
+    /// return Address.
+    /// </summary>
+    internal sealed class impl_00b3_anonymous_namespace__BountyToMiscStatHandler : VirtualObject, anonymous_namespace.BountyToMiscStatHandler, BSTEventSink<Bounty.Event>
+    {
+        /// <summary>
+        /// Type info is fetched by the fixed index 179.
+        /// </summary>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(179); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            // Left null for any type not listed, which gives IntPtr.Zero.
+            Int32? delta = null;
+            if (type == typeof(anonymous_namespace.BountyToMiscStatHandler))
+            {
+                delta = 0;
+            }
+            if (type == typeof(BSTEventSink<Bounty.Event>))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

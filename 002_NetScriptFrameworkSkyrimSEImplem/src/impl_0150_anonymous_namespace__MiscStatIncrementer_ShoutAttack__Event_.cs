@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the ShoutAttack.Event listener; the incrementer and its BSTEventSink base share one
+    /// address.
+    /// </summary>
+    internal sealed class impl_0150_anonymous_namespace__MiscStatIncrementer_ShoutAttack__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<ShoutAttack.Event>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 336 must match this wrapper's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(336u);
+            }
+        }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type tType = typeof(T);
+            int? value = null;
+            if (tType == typeof(anonymous_namespace.MiscStatIncrementer<ShoutAttack.Event>)) value = 0;
+            // The sink base is at offset zero, so casting it needs no pointer adjustment.
+            if (tType == typeof(BSTEventSink<ShoutAttack.Event>)) value = 0;
+            // Unlisted types give IntPtr.Zero, which callers must treat as a failed cast.
+            return value != null ? Address + value.Value : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a ShoutMastered.Event record; there is no base type, so only the event type itself
+    /// resolves.
+    /// </summary>
+    internal sealed class impl_0152_ShoutMastered__Event : MemoryObject, ShoutMastered.Event
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 338 must match this wrapper's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(338u);
+            }
+        }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type tType = typeof(T);
+            int? value = null;
+            if (tType == typeof(ShoutMastered.Event)) value = 0;
+            // Returns IntPtr.Zero for any type other than ShoutMastered.Event, so callers must
+            // check the result before use.
+            return value != null ? Address + value.Value : IntPtr.Zero;
+        }
+    }
+}

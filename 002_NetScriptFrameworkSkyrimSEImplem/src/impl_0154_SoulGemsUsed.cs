@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a SoulGemsUsed object as a MemoryObject that can be viewed only as itself.
+    /// </summary>
+    internal sealed class impl_0154_SoulGemsUsed : MemoryObject, SoulGemsUsed
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 340 must match this wrapper's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(340u);
+            }
+        }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type tType = typeof(T);
+            int? value = null;
+            if (tType == typeof(SoulGemsUsed)) value = 0;
+            // Offset zero for SoulGemsUsed; every other requested type gives IntPtr.Zero.
+            return value != null ? Address + value.Value : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a SoulGemsUsed.Event record that has no base types to cast to.
+    /// </summary>
+    internal sealed class impl_0155_SoulGemsUsed__Event : MemoryObject, SoulGemsUsed.Event
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 341 must match this wrapper's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(341u);
+            }
+        }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type tType = typeof(T);
+            int? value = null;
+            if (tType == typeof(SoulGemsUsed.Event)) value = 0;
+            // Unknown types return IntPtr.Zero, so callers should check for zero before
+            // dereferencing.
+            return value != null ? Address + value.Value : IntPtr.Zero;
+        }
+    }
+}

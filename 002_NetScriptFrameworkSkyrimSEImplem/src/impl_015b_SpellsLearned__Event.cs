@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a SpellsLearned.Event record; there is no base type, so only the event type itself
+    /// resolves.
+    /// </summary>
+    internal sealed class impl_015b_SpellsLearned__Event : MemoryObject, SpellsLearned.Event
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 347 must match this wrapper's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(347u);
+            }
+        }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type tType = typeof(T);
+            int? value = null;
+            if (tType == typeof(SpellsLearned.Event)) value = 0;
+            // Returns IntPtr.Zero for any type other than SpellsLearned.Event, so callers must
+            // check the result before use.
+            return value != null ? Address + value.Value : IntPtr.Zero;
+        }
+    }
+}

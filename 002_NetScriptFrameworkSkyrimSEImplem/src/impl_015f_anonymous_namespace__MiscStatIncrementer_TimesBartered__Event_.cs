@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the TimesBartered.Event listener; it is a VirtualObject whose BSTEventSink base is at
+    /// offset zero.
+    /// </summary>
+    internal sealed class impl_015f_anonymous_namespace__MiscStatIncrementer_TimesBartered__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<TimesBartered.Event>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 351 must match this wrapper's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(351u);
+            }
+        }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type tType = typeof(T);
+            int? value = null;
+            if (tType == typeof(anonymous_namespace.MiscStatIncrementer<TimesBartered.Event>)) value = 0;
+            // Both tests set zero, so the order of the checks does not change the result.
+            if (tType == typeof(BSTEventSink<TimesBartered.Event>)) value = 0;
+            // An unmatched type leaves value null, and the method then returns IntPtr.Zero instead
+            // of an address.
+            return value != null ? Address + value.Value : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain MemoryObject with no interfaces beyond its own type.
+    /// </summary>
+    internal sealed class impl_0177_anonymous_namespace__PathBuilderPathingRequest : MemoryObject, anonymous_namespace.PathBuilderPathingRequest
+    {
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000177); } }
+        /// <summary>
+        /// Only its own type casts, at offset 0; anything else gives IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>() { Type type = typeof(T); int? offset = null; if (type == typeof(anonymous_namespace.PathBuilderPathingRequest)) offset = 0; if (offset != null) return (Address + offset.Value); return IntPtr.Zero; }
+    }
+}

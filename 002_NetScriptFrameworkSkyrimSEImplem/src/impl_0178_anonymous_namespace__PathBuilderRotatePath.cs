@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain MemoryObject with no interfaces beyond its own type.
+    /// </summary>
+    internal sealed class impl_0178_anonymous_namespace__PathBuilderRotatePath : MemoryObject, anonymous_namespace.PathBuilderRotatePath
+    {
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000178); } }
+        /// <summary>
+        /// Only its own type casts, at offset 0; others return IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>() { Type type = typeof(T); int? offset = null; if (type == typeof(anonymous_namespace.PathBuilderRotatePath)) offset = 0; if (offset != null) return (Address + offset.Value); return IntPtr.Zero; }
+    }
+}

@@ -1,0 +1,65 @@
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Implementations;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Factory wrapper for the potion/summon combat item; registration bases at offset 0, creator
+	/// bases at 8.
+	/// </summary>
+	internal sealed class impl_0238_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemPotion__CombatMagicCasterSummon__ : VirtualObject, AutoRegisterCombatObject<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>>, AutoRegisterCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>, CombatObject>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Type record id 568 binds this wrapper to its engine type.
+				return Main.GameInfo.GetTypeInstanceInfos(568U);
+			}
+		}
+
+		/// <summary>
+		/// Unknown types return IntPtr.Zero instead of failing, so check the result; the creator
+		/// bases resolve to Address + 8.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(AutoRegisterCombatObject<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>>))
+			{
+				offset = new int?(0);
+			}
+			if (type == typeof(AutoRegisterCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+			{
+				offset = new int?(0);
+			}
+			if (type == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+			{
+				offset = new int?(0);
+			}
+			if (type == typeof(BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion, CombatMagicCasterSummon>, CombatObject>))
+			{
+				offset = new int?(8);
+			}
+			if (type == typeof(IBSTCreator<CombatObject>))
+			{
+				offset = new int?(8);
+			}
+			IntPtr result;
+			if (offset != null)
+			{
+				result = base.Address + offset.GetValueOrDefault();
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

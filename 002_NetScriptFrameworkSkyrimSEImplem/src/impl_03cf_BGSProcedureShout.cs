@@ -1,0 +1,56 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using NetScriptFramework;
+    using NetScriptFramework.SkyrimSE;
+
+    /// <summary>
+    /// Wraps a native shout procedure, whose bases all begin at the object's own address.
+    /// </summary>
+    internal sealed class impl_03cf_BGSProcedureShout : VirtualObject, BGSProcedureShout
+    {
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(975);
+            }
+        }
+
+        /// <summary>
+        /// Every base listed here is at offset 0, so a match returns Address unchanged.
+        /// </summary>
+        public override System.IntPtr Cast<T>()
+        {
+            System.Type t = typeof(T);
+            int? delta = null;
+            if (t == typeof(BGSProcedureShout))
+            {
+                delta = 0;
+            }
+
+            if (t == typeof(BGSProcedureTyped<BGSProcedureBase, System.IntPtr>))
+            {
+                delta = 0;
+            }
+
+            if (t == typeof(BGSProcedureBase))
+            {
+                delta = 0;
+            }
+
+            if (t == typeof(IProcedure))
+            {
+                delta = 0;
+            }
+
+            if (delta != null)
+            {
+                return this.Address + delta.Value;
+            }
+
+            // Zero means T is not a base of this procedure, so callers must check before they use
+            // it.
+            return System.IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>Represents a virtual(91) AutoRegisterCreator_BGSProcedureTreeSequenceExecState, BGSProcedureTreeExecStateFactory type instance in memory.</summary>
+	internal sealed class impl_03e8_AutoRegisterCreator_BGSProcedureTreeSequenceExecState__BGSProcedureTreeExecStateFactory_ : VirtualObject, AutoRegisterCreator<BGSProcedureTreeSequenceExecState, BGSProcedureTreeExecStateFactory>
+	{
+		/// <summary>This is the memory info, if found; otherwise the emulated memory info is used.</summary>
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1000);
+		/// <summary>Casts the address to a specified type.</summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+
+			int? offset = null;
+			// The creator and factory views for this exec state start at offset 0.
+			if(type == typeof(AutoRegisterCreator<BGSProcedureTreeSequenceExecState, BGSProcedureTreeExecStateFactory>)) {
+				offset = 0;
+			}
+			// This factory view shares offset 0 with the creator view above.
+			if(type == typeof(AutoRegisterFactory<BSTDerivedCreator<BGSProcedureTreeSequenceExecState, CombatObject>, BGSProcedureTreeExecStateFactory>)) {
+				offset = 0;
+			}
+			// The derived creator sits 8 bytes in; an address of 0x8000 yields 0x8008.
+			if(type == typeof(BSTDerivedCreator<BGSProcedureTreeSequenceExecState, CombatObject>)) {
+				offset = 8;
+			}
+			// The creator interface shares the +8 sub-object.
+			if(type == typeof(IBSTCreator<CombatObject>)) {
+				offset = 8;
+			}
+			
+			// Any other type returns IntPtr.Zero.
+			return offset != null ? IntPtr.Add(this.Address, offset.Value) : IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a search pathing request. Request bases are at offset 0, and the ref-count part is at
+	/// 8.
+	/// </summary>
+	internal sealed class impl_04b7_CombatPathingRequestGeneric_CombatPathingGoalPolicySearch__CombatPathingSearchPolicyStandard_ : VirtualObject, CombatPathingRequestGeneric<CombatPathingGoalPolicySearch, CombatPathingSearchPolicyStandard>, CombatPathingRequest, PathingRequest, BSPathingRequest, BSIntrusiveRefCounted, IMemoryObject, IEquatable<IMemoryObject>, IVirtualObject
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Fixed type key used to look up this wrapper's type instance infos.
+				return Main.GameInfo.GetTypeInstanceInfos(1207u);
+			}
+		}
+		/// <summary>
+		/// Maps T to an offset from Address. Unlisted types return IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = default(int?);
+			if (typeFromHandle == typeof(CombatPathingRequestGeneric<CombatPathingGoalPolicySearch, CombatPathingSearchPolicyStandard>))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(CombatPathingRequest))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(PathingRequest))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(BSPathingRequest))
+			{
+				num = new int?(0);
+			}
+			// The ref-counted part is 8 bytes in, so 0xC000 becomes 0xC008.
+			if (typeFromHandle == typeof(BSIntrusiveRefCounted))
+			{
+				num = new int?(8);
+			}
+			if (num != null)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

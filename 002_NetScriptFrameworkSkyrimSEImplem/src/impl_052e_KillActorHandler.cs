@@ -1,0 +1,42 @@
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native handler functor. The handler and functor views sit at offset 0, and the
+	/// reference-count view sits at offset 8.
+	/// </summary>
+	internal sealed class impl_052e_KillActorHandler : VirtualObject, KillActorHandler, IHandlerFunctor<Actor, BSFixedStringCI>, BSIntrusiveRefCounted
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x052e);
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+
+			if (t == typeof(KillActorHandler))
+			{
+				offset = 0;
+			}
+			if (t == typeof(IHandlerFunctor<Actor, BSFixedStringCI>))
+			{
+				offset = 0;
+			}
+			// Address + 8 is the reference-count view, so for example 0x5000 maps to 0x5008.
+			if (t == typeof(BSIntrusiveRefCounted))
+			{
+				offset = 8;
+			}
+
+			if (offset != null)
+				return Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

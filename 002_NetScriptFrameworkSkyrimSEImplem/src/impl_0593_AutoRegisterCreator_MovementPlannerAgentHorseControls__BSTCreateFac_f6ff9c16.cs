@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Creator wrapper for the horse-controls planner, registered with the MovementAgent factory
+	/// manager.
+	/// </summary>
+	internal sealed class impl_0593_AutoRegisterCreator_MovementPlannerAgentHorseControls__BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterCreator<MovementPlannerAgentHorseControls, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, AutoRegisterFactory<BSTDerivedCreator<MovementPlannerAgentHorseControls, CombatObject>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementPlannerAgentHorseControls, CombatObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Type id 1427 is one above the planner's 1426.
+				return Main.GameInfo.GetTypeInstanceInfos(1427U);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = default(int?);
+			if (typeFromHandle == typeof(AutoRegisterCreator<MovementPlannerAgentHorseControls, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(AutoRegisterFactory<BSTDerivedCreator<MovementPlannerAgentHorseControls, CombatObject>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>))
+			{
+				num = new int?(0);
+			}
+			// Derived creator and IBSTCreator base share offset 8, so base 0x6000 gives 0x6008.
+			if (typeFromHandle == typeof(BSTDerivedCreator<MovementPlannerAgentHorseControls, CombatObject>))
+			{
+				num = new int?(8);
+			}
+			if (typeFromHandle == typeof(IBSTCreator<CombatObject>))
+			{
+				num = new int?(8);
+			}
+			// All checks run; an unmatched type leaves num null and produces IntPtr.Zero.
+			bool flag = num.HasValue;
+			IntPtr result;
+			if (flag)
+			{
+				result = (IntPtr)((long)base.Address + (long)((ulong)num.Value));
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+using FORM = NetScriptFramework.SkyrimSE.Name;
+using CALL = NetScriptFramework.SkyrimSE.ObScript;
+using EFFECT = NetScriptFramework.SkyrimSE.Effect;
+using FUNC = NetScriptFramework.SkyrimSE.Function;
+using SCRIPT = NetScriptFramework.SkyrimSE.Script;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/** <summary>Auto generated</summary> */
+	internal sealed class impl_05d1_PathingRequestHide : VirtualObject, PathingRequestHide, PathingRequest, BSPathingRequest, BSIntrusiveRefCounted
+	{
+		/// <summary>
+		/// The Hide request uses id 1489. Its chain has no PathingRequestFly step.
+		/// </summary>
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1489);
+		public override IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? baseOffset = null;
+			if (t == (typeof(PathingRequestHide))) { baseOffset = 0; }
+			if (t == (typeof(PathingRequest))) { baseOffset = 0; }
+			if (t == (typeof(BSPathingRequest))) { baseOffset = 0; }
+			// The ref-count view is at +8.
+			if (t == (typeof(BSIntrusiveRefCounted))) { baseOffset = 8; }
+			if (baseOffset != null)
+			{
+				return IntPtr.Add(Address, (int)baseOffset);
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+using FORM = NetScriptFramework.SkyrimSE.Name;
+using CALL = NetScriptFramework.SkyrimSE.ObScript;
+using EFFECT = NetScriptFramework.SkyrimSE.Effect;
+using FUNC = NetScriptFramework.SkyrimSE.Function;
+using SCRIPT = NetScriptFramework.SkyrimSE.Script;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/** <summary>Auto generated</summary> */
+	internal sealed class impl_05d9_PathingRequestSafeStraightLine : VirtualObject, PathingRequestSafeStraightLine, PathingRequestClosePoint, PathingRequest, BSPathingRequest, BSIntrusiveRefCounted
+	{
+		/// <summary>
+		/// The SafeStraightLine request uses id 1497. Its chain also passes through
+		/// PathingRequestClosePoint.
+		/// </summary>
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1497);
+		public override IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? baseOffset = null;
+			if (t == (typeof(PathingRequestSafeStraightLine))) { baseOffset = 0; }
+			// The ClosePoint view shares offset 0 with the other request views.
+			if (t == (typeof(PathingRequestClosePoint))) { baseOffset = 0; }
+			if (t == (typeof(PathingRequest))) { baseOffset = 0; }
+			if (t == (typeof(BSPathingRequest))) { baseOffset = 0; }
+			// The ref-count view is at +8.
+			if (t == (typeof(BSIntrusiveRefCounted))) { baseOffset = 8; }
+			if (baseOffset != null)
+			{
+				return IntPtr.Add(Address, (int)baseOffset);
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Describes the class WeaponBeginSheatheRightHandler.
+    /// </summary>
+    internal sealed class impl_0605_WeaponBeginSheatheRightHandler : VirtualObject, WeaponBeginSheatheRightHandler
+    {
+        /// <summary>
+        /// Gets the type information for this instance, if any.
+        /// </summary>
+        /// <value>
+        /// The type information.
+        /// </value>
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The 1541 key must match the native class index for this handler.
+                return Main.GameInfo.GetTypeInstanceInfos(1541);
+            }
+        }
+
+        /// <summary>
+        /// Casts this instance to the specified type.
+        /// </summary>
+        /// <typeparam name="T">Type.</typeparam>
+        /// <returns>Pointer that represents this object known as type T.</returns>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+
+            if (t == typeof(WeaponBeginSheatheRightHandler))
+            {
+                offset = 0x0;
+            }
+            if (t == typeof(IHandlerFunctor<Actor, BSFixedStringCI>))
+            {
+                // The functor interface begins at the object start, the same address as the
+                // handler.
+                offset = 0x0;
+            }
+            if (t == typeof(BSIntrusiveRefCounted))
+            {
+                // The ref-counted part is 0x8 bytes in, so an object at 0x6000 gives 0x6008.
+                offset = 0x8;
+            }
+
+            // Types not listed return IntPtr.Zero, which callers must treat as "not castable".
+            return offset.HasValue ? (IntPtr)(Address + offset.Value) : IntPtr.Zero;
+        }
+
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Describes the class VoiceSpellCastHandler.
+    /// </summary>
+    internal sealed class impl_060b_VoiceSpellCastHandler : VirtualObject, VoiceSpellCastHandler
+    {
+        /// <summary>
+        /// Gets the type information for this instance, if any.
+        /// </summary>
+        /// <value>
+        /// The type information.
+        /// </value>
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The 1547 key must match the native class index for this handler.
+                return Main.GameInfo.GetTypeInstanceInfos(1547);
+            }
+        }
+
+        /// <summary>
+        /// Casts this instance to the specified type.
+        /// </summary>
+        /// <typeparam name="T">Type.</typeparam>
+        /// <returns>Pointer that represents this object known as type T.</returns>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+
+            if (t == typeof(VoiceSpellCastHandler))
+            {
+                offset = 0x0;
+            }
+            if (t == typeof(IHandlerFunctor<Actor, BSFixedStringCI>))
+            {
+                // The functor interface shares the handler's start address, so the offset is zero.
+                offset = 0x0;
+            }
+            if (t == typeof(BSIntrusiveRefCounted))
+            {
+                // The ref-counted part is 0x8 bytes in, so an object at 0xC000 gives 0xC008.
+                offset = 0x8;
+            }
+
+            // Types not listed yield IntPtr.Zero, so callers must check for zero before using the
+            // result.
+            return offset.HasValue ? (IntPtr)(Address + offset.Value) : IntPtr.Zero;
+        }
+
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Creator wrapper where both interfaces are viewed at offset 0, so casting never changes the
+    /// address.
+    /// </summary>
+    internal sealed unsafe class impl_0625_BSTDerivedCreator_AnticipateAttackHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::AnticipateAttackHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    {
+        public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Type id 1573 selects this wrapper's type entries and must stay unique to it.
+                return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1573u);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            // The derived creator is the object itself, so its offset is 0.
+            if (type == typeof(global::BSTDerivedCreator<global::AnticipateAttackHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            {
+                offset = 0;
+            }
+            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            {
+                offset = 0;
+            }
+
+            // A null offset means T is not handled here, and IntPtr.Zero is returned.
+            if (offset.HasValue) return (Address + offset.Value);
+            return IntPtr.Zero;
+        }
+    }
+}

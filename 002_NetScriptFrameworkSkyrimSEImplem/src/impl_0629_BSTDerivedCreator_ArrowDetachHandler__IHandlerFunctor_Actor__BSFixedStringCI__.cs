@@ -1,0 +1,43 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Creator wrapper whose two interface views both sit at offset 0.
+    /// </summary>
+    internal sealed unsafe class impl_0629_BSTDerivedCreator_ArrowDetachHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::ArrowDetachHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    {
+        public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Type id 1577 selects this wrapper's type entries and stays unique to it.
+                return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1577u);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            // The creator is the object itself, so its offset is 0.
+            if (type == typeof(global::BSTDerivedCreator<global::ArrowDetachHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            {
+                offset = 0;
+            }
+            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            {
+                offset = 0;
+            }
+
+            // Any T outside the listed views yields IntPtr.Zero.
+            if (offset.HasValue) return (Address + offset.Value);
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Creator wrapper whose interface views both start at the object address.
+    /// </summary>
+    internal sealed unsafe class impl_062d_BSTDerivedCreator_AttackStopHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::AttackStopHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    {
+        public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Type id 1581 selects this wrapper's type entries and must not be reused.
+                return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1581u);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            // The creator is the object itself, so its offset is 0.
+            if (type == typeof(global::BSTDerivedCreator<global::AttackStopHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            {
+                offset = 0;
+            }
+            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            {
+                offset = 0;
+            }
+
+            // Any other T yields IntPtr.Zero.
+            if (offset.HasValue) return (Address + offset.Value);
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Represents the virtual table layout for: 
+	/// <para>BSTDerivedCreator BGSProcedureHover IProcedure</para>
+	/// </summary>
+	internal sealed class impl_0695_BSTDerivedCreator_BGSProcedureHover__IProcedure_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureHover, global::NetScriptFramework.SkyrimSE.IProcedure>, global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
+	{
+		/// <summary>
+		/// Gets all type info bindings for this instance type.
+		/// </summary>
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				// Index 1685 binds the plain hover creator.
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1685U);
+			}
+		}
+		
+		/// <summary>
+		/// Gets the pointer or offset to the given virtual object type.
+		/// <para>Returns <see cref="P:NetScriptFramework.Pointer.Zero" /> if type is unknown.</para>
+		/// </summary>
+		/// <typeparam name="T">The virtual object type.</typeparam>
+		public override global::System.IntPtr Cast<T>()
+		{
+			// Only the two exact types below are accepted.
+			Type t = typeof(T);
+			int? rt = null;
+			if(t == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureHover, global::NetScriptFramework.SkyrimSE.IProcedure>)) rt = 0;
+			// Both views start at offset 0 since no factory part precedes them.
+			if(t == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>)) rt = 0;
+			// Unknown types return IntPtr.Zero rather than this object's address.
+			return rt.HasValue ? this.Address + rt.Value : global::System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+
+
+// ReSharper disable All
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Shout creator wrapper. Both interfaces start at offset 0, so a cast to either returns
+    /// Address unchanged.
+    /// </summary>
+    internal sealed class impl_06b3_BSTDerivedCreator_BGSProcedureShout__IProcedure_ :
+        NetScriptFramework.VirtualObject,
+        BSTDerivedCreator<BGSProcedureShout, IProcedure>,
+        IBSTCreator<CombatObject>
+    {
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // This id fetches the type info for this wrapper only.
+                return Main.GameInfo.GetTypeInstanceInfos(1715u);
+            }
+        }
+
+        public override System.IntPtr Cast<T>()
+        {
+            System.Type t = typeof(T);
+            int? offset = null;
+
+            if (t == typeof(BSTDerivedCreator<BGSProcedureShout, IProcedure>))
+            {
+                offset = 0;
+            }
+
+            if (t == typeof(IBSTCreator<CombatObject>))
+            {
+                offset = 0;
+            }
+
+            if (offset != null)
+            {
+                return this.Address + offset.Value;
+            }
+
+            // Zero tells the caller that T is not an interface of this object.
+            return System.IntPtr.Zero;
+        }
+    }
+}

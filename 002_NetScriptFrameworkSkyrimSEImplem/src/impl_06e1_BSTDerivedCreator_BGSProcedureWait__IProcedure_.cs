@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for the wait procedure creator; both views are at offset 0.
+	/// </summary>
+	internal sealed class impl_06e1_BSTDerivedCreator_BGSProcedureWait__IProcedure_ : VirtualObject, BSTDerivedCreator<BGSProcedureWait, IProcedure>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(1761U);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			// The creator and its base share the object's own address.
+			if (t == typeof(BSTDerivedCreator<BGSProcedureWait, IProcedure>))
+				return (IntPtr)Address + 0;
+			if (t == typeof(IBSTCreator<CombatObject>))
+				return (IntPtr)Address + 0;
+			return IntPtr.Zero;
+		}
+	}
+}

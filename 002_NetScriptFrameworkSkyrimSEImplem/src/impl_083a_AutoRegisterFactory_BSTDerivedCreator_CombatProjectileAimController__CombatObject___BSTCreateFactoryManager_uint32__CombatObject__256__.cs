@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the auto-register factory for this creator, embedding the creator 8 bytes into the
+    /// object.
+    /// </summary>
+    internal sealed class impl_083a_AutoRegisterFactory_BSTDerivedCreator_CombatProjectileAimController__CombatObject___BSTCreateFactoryManager_uint32__CombatObject__256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<CombatProjectileAimController, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>
+    {
+        /// <inheritdoc />
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Returns type information registered under this factory's id.
+                return Main.GameInfo.GetTypeInstanceInfos(2106);
+            }
+        }
+
+        /// <inheritdoc />
+        public override IntPtr Cast<T>()
+        {
+            Type typeT = typeof(T);
+            int? inter = null;
+            if (typeT == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatProjectileAimController, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+                inter = 0;
+            if (typeT == typeof(BSTDerivedCreator<CombatProjectileAimController, CombatObject>))
+                inter = 8;
+            if (typeT == typeof(IBSTCreator<CombatObject>))
+                inter = 8;
+
+            if (inter.HasValue)
+                return Address + inter.Value;
+
+            // Unlisted types return a zero pointer rather than throwing.
+            return IntPtr.Zero;
+        }
+    }
+}

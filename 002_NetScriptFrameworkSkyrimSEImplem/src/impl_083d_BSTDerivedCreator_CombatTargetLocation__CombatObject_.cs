@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a standalone native creator whose views share the object's address.
+    /// </summary>
+    internal sealed class impl_083d_BSTDerivedCreator_CombatTargetLocation__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatTargetLocation, CombatObject>
+    {
+        /// <inheritdoc />
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Fetches type information for this creator's registered id.
+                return Main.GameInfo.GetTypeInstanceInfos(2109);
+            }
+        }
+
+        /// <inheritdoc />
+        public override IntPtr Cast<T>()
+        {
+            Type typeT = typeof(T);
+            int? inter = null;
+            if (typeT == typeof(BSTDerivedCreator<CombatTargetLocation, CombatObject>))
+                inter = 0;
+            if (typeT == typeof(IBSTCreator<CombatObject>))
+                inter = 0;
+
+            if (inter.HasValue)
+                return Address + inter.Value;
+
+            // Unsupported types yield a zero pointer.
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the auto-register factory with the creator embedded 8 bytes in.
+    /// </summary>
+    internal sealed class impl_0844_AutoRegisterFactory_BSTDerivedCreator_CombatTargetSelectorFixed__CombatObject___BSTCreateFactoryManager_uint32__CombatObject__256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<CombatTargetSelectorFixed, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>
+    {
+        /// <inheritdoc />
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Reads type information registered for this factory's id.
+                return Main.GameInfo.GetTypeInstanceInfos(2116);
+            }
+        }
+
+        /// <inheritdoc />
+        public override IntPtr Cast<T>()
+        {
+            Type typeT = typeof(T);
+            int? inter = null;
+            if (typeT == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatTargetSelectorFixed, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>))
+                inter = 0;
+            if (typeT == typeof(BSTDerivedCreator<CombatTargetSelectorFixed, CombatObject>))
+                inter = 8;
+            if (typeT == typeof(IBSTCreator<CombatObject>))
+                inter = 8;
+
+            if (inter.HasValue)
+                return Address + inter.Value;
+
+            // Unmatched types return a zero pointer.
+            return IntPtr.Zero;
+        }
+    }
+}

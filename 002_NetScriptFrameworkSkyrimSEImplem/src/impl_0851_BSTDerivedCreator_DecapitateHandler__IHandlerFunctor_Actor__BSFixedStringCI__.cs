@@ -1,0 +1,46 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using System;
+    using System.Collections.Generic;
+    using NetScriptFramework.Tools;
+
+    using NetScriptFramework.SkyrimSE;
+
+    /// <summary>
+    /// Wrapper for a native creator of a decapitate handler, with the creator at the object's
+    /// start.
+    /// </summary>
+    internal sealed class impl_0851_BSTDerivedCreator_DecapitateHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : VirtualObject, BSTDerivedCreator<DecapitateHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
+    {
+        /// <summary>
+        /// Type information comes from the fixed index 2129.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(2129); }
+
+        public override IntPtr Cast<T>()
+        {
+            var id = typeof(T);
+            
+            // Null offset means an unrelated type, and the method returns zero.
+            int? offset = null;
+            if (id == typeof(BSTDerivedCreator<DecapitateHandler, IHandlerFunctor<Actor, BSFixedStringCI>>))
+            {
+                // The creator view is the object itself, so the offset is 0.
+                offset = 0;
+            }
+            
+            if (id == typeof(IBSTCreator<CombatObject>))
+            {
+                offset = 0;
+            }
+            
+            if (offset.HasValue)
+            {
+                // A zero offset returns Address unchanged.
+                return Address + offset.Value;
+            }
+            
+            return IntPtr.Zero;
+        }
+    }
+}

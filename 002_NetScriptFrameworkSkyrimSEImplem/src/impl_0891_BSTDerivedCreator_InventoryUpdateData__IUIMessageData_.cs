@@ -1,0 +1,47 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper for a native derived creator whose views all share the object's address.
+    /// </summary>
+    internal sealed class impl_0891_BSTDerivedCreator_InventoryUpdateData__IUIMessageData_ :
+        VirtualObject,
+        BSTDerivedCreator<InventoryUpdateData, IUIMessageData>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Index 2193 selects this type's entry in the game type table.
+                return Main.GameInfo.GetTypeInstanceInfos(2193);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type dstType = typeof(T);
+            int? offset = null;
+
+            if (dstType == typeof(BSTDerivedCreator<InventoryUpdateData, IUIMessageData>))
+            {
+                offset = 0;
+            }
+            if (dstType == typeof(IBSTCreator<CombatObject>))
+            {
+                offset = 0;
+            }
+            if (offset != null)
+            {
+                return Address + offset.Value;
+            }
+            // Unlisted target types yield IntPtr.Zero.
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a native creator whose listed bases all begin at the object's own address.
+    /// </summary>
+    internal sealed class impl_08d9_BSTDerivedCreator_MovementMessageFreezeDirection__MovementMessage_ : VirtualObject, NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementMessageFreezeDirection, NetScriptFramework.SkyrimSE.MovementMessage>, NetScriptFramework.SkyrimSE.IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x000008D9);
+            }
+        }
+
+        /// <summary>
+        /// Returns the address of the requested base, or IntPtr.Zero when T is not listed.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+
+            // Matching is exact, so unlisted ancestor types fall through to IntPtr.Zero.
+            if (t == typeof(BSTDerivedCreator<MovementMessageFreezeDirection, MovementMessage>))
+            {
+                offset = 0;
+            }
+            else if (t == typeof(IBSTCreator<CombatObject>))
+            {
+                // The interface also starts at offset zero, so the address is unchanged.
+                offset = 0;
+            }
+
+
+            if (offset.HasValue)
+            {
+                return base.Address + offset.Value;
+            }
+
+            // Zero marks an unsupported cast and must be checked before use.
+            return IntPtr.Zero;
+        }
+    }
+}

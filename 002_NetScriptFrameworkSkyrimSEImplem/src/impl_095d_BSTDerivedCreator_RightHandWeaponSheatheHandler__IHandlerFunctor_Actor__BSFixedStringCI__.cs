@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_095d_BSTDerivedCreator_RightHandWeaponSheatheHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : VirtualObject, BSTDerivedCreator<RightHandWeaponSheatheHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2397);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			// Cast<T> compares the exact requested type with each base this wrapper declares; any
+			// other type, including an unlisted base, yields a zero address.
+			var type=typeof(T);
+			int? offset=null;
+			if(type==typeof(BSTDerivedCreator<RightHandWeaponSheatheHandler, IHandlerFunctor<Actor, BSFixedStringCI>>))
+			{
+			offset=0;
+			}
+			// Both bases begin at the object's start, so each gets offset 0 and shares the
+			// object's address.
+			if(type==typeof(IBSTCreator<CombatObject>))
+			{
+			offset=0;
+			}
+			if(offset.HasValue)
+			{
+				return Address+offset.Value;
+			}
+			// Zero is returned for types not listed here, so callers must check for it before
+			// using the result.
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0961_BSTDerivedCreator_StopMountCameraHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : VirtualObject, BSTDerivedCreator<StopMountCameraHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2401);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			// Only exact type matches give an address; any other type, including an unlisted base,
+			// yields a zero address.
+			var type=typeof(T);
+			int? offset=null;
+			if(type==typeof(BSTDerivedCreator<StopMountCameraHandler, IHandlerFunctor<Actor, BSFixedStringCI>>))
+			{
+			offset=0;
+			}
+			// Both bases start at the object's beginning, so they share offset 0.
+			if(type==typeof(IBSTCreator<CombatObject>))
+			{
+			offset=0;
+			}
+			if(offset.HasValue)
+			{
+				return Address+offset.Value;
+			}
+			// Zero is returned for types not listed here, so callers must check for it before
+			// using the result.
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0968_AutoRegisterFactory_BSTDerivedCreator_VampireFeedEndHandler__IHandlerFunctor_Actor__BSFixedStringCI____BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<VampireFeedEndHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<VampireFeedEndHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2408);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			// Each later match overwrites offset, so the order of the checks only matters if two
+			// bases were given the same type.
+			var type=typeof(T);
+			int? offset=null;
+			if(type==typeof(AutoRegisterFactory<BSTDerivedCreator<VampireFeedEndHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>))
+			{
+			// The factory part is at the start of the object, so its address is Address.
+			offset=0;
+			}
+			if(type==typeof(BSTDerivedCreator<VampireFeedEndHandler, IHandlerFunctor<Actor, BSFixedStringCI>>))
+			{
+			// The creator part begins 8 bytes in; for example, Address 0x6000 gives 0x6008.
+			offset=8;
+			}
+			if(type==typeof(IBSTCreator<CombatObject>))
+			{
+			// This base shares the creator part's position and so also uses offset 8.
+			offset=8;
+			}
+			if(offset.HasValue)
+			{
+				return Address+offset.Value;
+			}
+			// Zero is returned for types not listed here, so callers must check for it.
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_096c_AutoRegisterFactory_BSTDerivedCreator_WeaponBeginSheatheRightHandler__IHandlerFunctor_Actor__BSFixedStringCI____BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<WeaponBeginSheatheRightHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<WeaponBeginSheatheRightHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2412);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			// Each later match overwrites offset, so the order of the checks only matters if two
+			// bases were given the same type.
+			var type=typeof(T);
+			int? offset=null;
+			if(type==typeof(AutoRegisterFactory<BSTDerivedCreator<WeaponBeginSheatheRightHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>))
+			{
+			// The factory part sits at the start of the object, so its address is Address.
+			offset=0;
+			}
+			if(type==typeof(BSTDerivedCreator<WeaponBeginSheatheRightHandler, IHandlerFunctor<Actor, BSFixedStringCI>>))
+			{
+			// The creator part starts 8 bytes in; for example, Address 0x8000 gives 0x8008.
+			offset=8;
+			}
+			if(type==typeof(IBSTCreator<CombatObject>))
+			{
+			// This base shares the creator part's position and uses the same offset 8.
+			offset=8;
+			}
+			if(offset.HasValue)
+			{
+				return Address+offset.Value;
+			}
+			// Zero is returned for types not listed here, so callers must check for it before
+			// using the result.
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Memory.Internal;
+using GameInfo = NetScriptFramework.GameInfo;
+using Tools = NetScriptFramework.Tools;
+using SkyrimSE_Auto_Generated_Code.Skyrim;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Callback wrapper for platform results. It resolves itself and BaseCallback at offset 0.
+    /// </summary>
+    internal sealed class impl_0c6f_bnet__Callback_bnet__UniquePtr_bnet___impl__FixedVector_bnet__Platform__10__1__bnet___impl__StdAllocator_bnet__Platform_____bnet__HttpResponseInfo_ : VirtualObject, bnet.Callback<bnet.UniquePtr<bnet._impl.FixedVector<bnet.Platform, UnknownGenArg_10, UnknownGenArg_1, bnet._impl.StdAllocator<bnet.Platform>>>, bnet.HttpResponseInfo>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // 3183 is the hexadecimal 0C6F from the file name.
+                return Main.GameInfo.GetTypeInstanceInfos((uint)3183);
+            }
+        }
+
+        /// <summary>
+        /// Unlisted types return IntPtr.Zero, and the two listed views share one address.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var type = typeof(T);
+            int? offset = null;
+            if (type == typeof(bnet.Callback<bnet.UniquePtr<bnet._impl.FixedVector<bnet.Platform, UnknownGenArg_10, UnknownGenArg_1, bnet._impl.StdAllocator<bnet.Platform>>>, bnet.HttpResponseInfo>))
+                offset = 0;
+            if (type == typeof(bnet.BaseCallback))
+                offset = 0;
+            if (offset != null)
+                return (IntPtr)this.Address + offset.Value;
+            return IntPtr.Zero;
+        }
+
+        public impl_0c6f_bnet__Callback_bnet__UniquePtr_bnet___impl__FixedVector_bnet__Platform__10__1__bnet___impl__StdAllocator_bnet__Platform_____bnet__HttpResponseInfo_()
+        {
+        }
+    }
+}

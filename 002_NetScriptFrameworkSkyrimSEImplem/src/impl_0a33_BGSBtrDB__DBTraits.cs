@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Traits type nested under BGSBtrDB, wrapped as a plain memory object.
+	/// </summary>
+	internal sealed class impl_0a33_BGSBtrDB__DBTraits : MemoryObject, BGSBtrDB.DBTraits
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0xA33);
+			}
+		}
+
+		/// <summary>
+		/// Only the nested traits type is recognised, at offset zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+
+			if (t == typeof(BGSBtrDB.DBTraits))
+			{
+				offset = 0;
+			}
+
+			if(offset != null)
+			{
+				return Address + offset.Value;
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Type check that pairs the location handle interface with ref data; it exposes only type info
+    /// and casts.
+    /// </summary>
+    internal sealed class impl_0aa4_BGSPackageDataTypeCheck_IPackageDataAIWorldLocationHandle__BGSPackageDataRef_ : VirtualObject, BGSPackageDataTypeCheck<IPackageDataAIWorldLocationHandle, BGSPackageDataRef>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Type id 0xaa4 selects this class's registered type info.
+                return Main.GameInfo.GetTypeInstanceInfos(0xaa4);
+            }
+        }
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? result = null;
+            if (type == typeof(BGSPackageDataTypeCheck<IPackageDataAIWorldLocationHandle, BGSPackageDataRef>)) result = 0;
+            // The interface is at offset 0, and unknown types return IntPtr.Zero.
+            if (type == typeof(IPackageDataTypeCheck)) result = 0;
+            if (result.HasValue) return Address + result.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,465 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Represents the game object BGSStoryManagerBranchNode.
+    /// </summary>
+    internal sealed class impl_0b04_BGSStoryManagerBranchNode : VirtualObject, BGSStoryManagerBranchNode
+    {
+        #region BGSStoryManagerBranchNode
+        /// <summary>
+        /// Gets the list of child nodes.
+        /// </summary>
+        BSTArray<BGSStoryManagerNodeBase, BSTArrayHeapAllocator> BGSStoryManagerBranchNode.Children
+        {
+            get
+            {
+                // The children array is embedded in the node at this offset, so the wrapper points
+                // into the node itself and no pointer is read.
+                var address = Address + 0x48;
+                return MemoryObject.FromAddress<BSTArray<BGSStoryManagerNodeBase, BSTArrayHeapAllocator>>(address);
+            }
+        }
+        #endregion
+
+        #region BGSStoryManagerNodeBase
+        /// <summary>
+        /// Gets the parent node.
+        /// </summary>
+        BGSStoryManagerBranchNode BGSStoryManagerNodeBase.ParentNode
+        {
+            get
+            {
+                // This field holds a pointer to the parent, so it is read before wrapping; for a
+                // root node it reads as zero.
+                var address = Address + 0x28;
+                return MemoryObject.FromAddress<BGSStoryManagerBranchNode>(Memory.ReadPointer(address, false));
+            }
+        }
+
+        /// <summary>
+        /// Gets the previous sibling node.
+        /// </summary>
+        BGSStoryManagerNodeBase BGSStoryManagerNodeBase.PreviousSibling
+        {
+            get
+            {
+                // The field stores a pointer, so it is dereferenced first; the first child of a
+                // branch has no previous sibling here.
+                var address = Address + 0x30;
+                return MemoryObject.FromAddress<BGSStoryManagerNodeBase>(Memory.ReadPointer(address, false));
+            }
+        }
+
+        /// <summary>
+        /// Gets the maximum amount of quests this tree node allows to run at any given time.
+        /// </summary>
+        int BGSStoryManagerNodeBase.MaxQuests
+        {
+            get
+            {
+                // The quest limit is a signed 32-bit value read as it is stored, with no clamping.
+                var address = Address + 0x38;
+                return Memory.ReadInt32(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the node flags.
+        /// </summary>
+        BGSStoryManagerNodeBase.DataNodeFlags BGSStoryManagerNodeBase.NodeFlags
+        {
+            get
+            {
+                // Node flags and quest flags are two adjacent 16-bit fields, at 0x3C and 0x3E, so
+                // each is read as exactly two bytes.
+                var address = Address + 0x3C;
+                return (BGSStoryManagerNodeBase.DataNodeFlags)Memory.ReadUInt16(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the quest flags.
+        /// </summary>
+        BGSStoryManagerNodeBase.DataQuestFlags BGSStoryManagerNodeBase.QuestFlags
+        {
+            get
+            {
+                var address = Address + 0x3E;
+                return (BGSStoryManagerNodeBase.DataQuestFlags)Memory.ReadUInt16(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the conditions that must be true before this node is considered to pass the test.
+        /// </summary>
+        TESCondition BGSStoryManagerNodeBase.Conditions
+        {
+            get
+            {
+                // The condition list is embedded at 0x40, so the wrapper addresses the node itself
+                // rather than a pointed-to object.
+                var address = Address + 0x40;
+                return MemoryObject.FromAddress<TESCondition>(address);
+            }
+        }
+        #endregion
+
+        #region TESForm
+        /// <summary>
+        /// Gets the source files for this form.
+        /// </summary>
+        TESFileContainer TESForm.FormSourceFiles
+        {
+            get
+            {
+                // The file container is embedded at offset 0x08, right after the vtable pointer,
+                // so its address is taken directly.
+                var address = Address + 0x08;
+                return MemoryObject.FromAddress<TESFileContainer>(address);
+            }
+        }
+
+        /// <summary>
+        /// Gets the form flags.
+        /// </summary>
+        uint TESForm.FormFlags
+        {
+            get
+            {
+                var address = Address + 0x10;
+                return Memory.ReadUInt32(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the unique form id.
+        /// </summary>
+        uint TESForm.FormId
+        {
+            get
+            {
+                // The form id is 32 bits at 0x14, directly after the 32-bit form flags at 0x10.
+                var address = Address + 0x14;
+                return Memory.ReadUInt32(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the extra game flags stored at runtime.
+        /// </summary>
+        TESForm.InGameFormFlags TESForm.FormGameFlags
+        {
+            get
+            {
+                var address = Address + 0x18;
+                return (TESForm.InGameFormFlags)Memory.ReadUInt16(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the object type.
+        /// </summary>
+        FormTypes TESForm.FormType
+        {
+            get
+            {
+                // The form type is a single byte at 0x1A, after the 16-bit game flags at 0x18.
+                var address = Address + 0x1A;
+                return (FormTypes)Memory.ReadUInt8(address, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the editor ID.
+        /// </summary>
+        string TESForm.EditorId
+        {
+            get
+            {
+                var address = Address;
+                // The editor id comes from a virtual call on the game object, and a zero result is
+                // returned as null instead of being read as a string.
+                var address2 = InvokeVTableThisCall<TESForm>(0x190);
+                if (address2 == IntPtr.Zero)
+                    return null;
+                return Memory.ReadString(address2, false, false);
+            }
+        }
+
+        /// <summary>
+        /// Gets the gold value of this form.
+        /// </summary>
+        int TESForm.GoldValue
+        {
+            get
+            {
+                // The game function expects a TESForm pointer; Cast returns zero for an unrelated
+                // type, and that is reported as a null this.
+                var address = this.Cast<TESForm>();
+                if (address == IntPtr.Zero)
+                    throw new NullReferenceException("this");
+
+                // A result that does not fit in an int is handled by ToInt32Safe instead of being
+                // cast directly.
+                return Memory.InvokeCdecl(__VIDS.VID55288.Value, 0, 0, address).ToInt32Safe();
+            }
+        }
+
+        /// <summary>
+        /// Gets if this form has a 3D model.
+        /// </summary>
+        bool TESForm.Has3D
+        {
+            get
+            {
+                var address = Address;
+                var address2 = InvokeVTableThisCall<TESForm>(0x138);
+                return address2.ToBool();
+            }
+        }
+
+        /// <summary>
+        /// Gets if this form has the specified keyword.
+        /// </summary>
+        /// <param name="keyword">The keyword.</param>
+        /// <returns></returns>
+        public bool HasKeyword(BGSKeyword keyword)
+        {
+            // Both pointers are checked before the native call, so the game function never
+            // receives a zero argument.
+            var address2 = this.Cast<TESForm>();
+            if (address2 == IntPtr.Zero)
+                throw new NullReferenceException("this");
+
+            if (keyword == null)
+                throw new ArgumentNullException("keyword");
+
+            // A keyword object that cannot be viewed as BGSKeyword is rejected here rather than
+            // passed to native code.
+            var address3 = keyword.Cast<BGSKeyword>();
+            if (address3 == IntPtr.Zero)
+                throw new InvalidCastException("keyword to BGSKeyword");
+
+            return Memory.InvokeCdecl(__VIDS.VID55289.Value, 0, 0, address2, address3).ToBool();
+        }
+
+        /// <summary>
+        /// Gets if this form has the specified keyword. This method will return true if any of the keywords with the specified EditorId is found.
+        /// </summary>
+        /// <param name="keyword">The EditorId.</param>
+        /// <returns></returns>
+        public bool HasKeywordText(string keyword)
+        {
+            if (keyword == null)
+                throw new ArgumentNullException("keyword");
+
+            // One editor id can map to several keyword forms, so this returns true as soon as any
+            // one of them matches. An empty cache gives false.
+            var cache = KeywordCache.Get(keyword);
+            foreach (var key in cache)
+            {
+                if (HasKeyword(key))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Gets the full name.
+        /// </summary>
+        string TESForm.Name
+        {
+            get
+            {
+                // The virtual call needs a 16-byte output buffer; it is zeroed first so that stale
+                // memory is never read as a result, and it is freed when the using block ends.
+                using (var data = Memory.Allocate(16, 0, false))
+                {
+                    data.Zero();
+
+                    var address2 = InvokeVTableThisCall<TESForm>(0x170, data.Address);
+
+                    // The string is read before the buffer is disposed, because the returned
+                    // pointer may refer into that buffer.
+                    var name = address2 != IntPtr.Zero ? Memory.ReadString(address2, false, false) : null;
+
+                    return name;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets if the player knows about this object.
+        /// </summary>
+        bool TESForm.PlayerKnows
+        {
+            get
+            {
+                var address = Address;
+                var address2 = InvokeVTableThisCall<TESForm>(0xB8);
+                return address2.ToBool();
+            }
+        }
+        #endregion
+
+        #region BGSStoryManagerTreeForm
+        /// <summary>
+        /// Gets the visitor ID of last visitor.
+        /// </summary>
+        uint BGSStoryManagerTreeForm.LastVisitorId
+        {
+            get
+            {
+                // The last visitor id sits at 0x20, between the form header and the parent pointer
+                // at 0x28.
+                var address = Address + 0x20;
+                return Memory.ReadUInt32(address, false);
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Gets the type infos for this object.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // 0x0B04 is the type id that links this implementation to its game type info.
+                return Main.GameInfo.GetTypeInstanceInfos(0x0B04);
+            }
+        }
+
+        /// <summary>
+        /// Returns a System.String that represents the current System.Object.
+        /// </summary>
+        /// <returns>
+        /// A System.String that represents the current System.Object.
+        /// </returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder(128);
+            int appended = 0;
+
+            // The output takes the form base text followed by "(Name: EditorId `Name`, FormId:
+            // XXXXXXXX, File: `...`)", and each part is left out when it is empty.
+            var baseStr = base.ToString();
+            sb.Append(baseStr);
+
+            string str = null;
+            var sb2 = new StringBuilder(128);
+
+            var obj = (TESForm)this;
+
+            var editorId = obj.EditorId;
+            if (!string.IsNullOrEmpty(editorId))
+            {
+                sb2.Append(editorId);
+            }
+
+            var objName = obj.Name;
+            if (!string.IsNullOrEmpty(objName))
+            {
+                if (sb2.Length > 0)
+                    sb2.Append(" ");
+
+                sb2.Append("`");
+                sb2.Append(objName);
+                sb2.Append("`");
+            }
+
+            // The "Name: " prefix is added only when an editor id or a display name was found, so
+            // a form with neither starts at FormId.
+            if (sb2.Length > 0)
+            {
+                sb2.Insert(0, "Name: ");
+                sb2.Append(", ");
+            }
+
+            sb2.Append("FormId: ");
+            // X8 pads the id to eight hex digits, for example 0x1234 becomes 00001234.
+            sb2.Append(obj.FormId.ToString("X8"));
+
+            var containers = obj.FormSourceFiles;
+            if (containers != null)
+            {
+                var array = containers.FileArray;
+                if (array != null)
+                {
+                    var names = new List<string>(4);
+                    foreach (var cont in array)
+                    {
+                        var contName = cont.Name;
+                        if (!string.IsNullOrEmpty(contName))
+                            names.Add(contName);
+                    }
+
+                    // The file list is reversed so the last entry comes first, for example files
+                    // A, B, C print as "C <- B <- A".
+                    if (names.Count > 1)
+                        names.Reverse();
+
+                    if (names.Count > 0)
+                    {
+                        sb2.Append(", File: `");
+                        sb2.Append(string.Join(" <- ", names));
+                        sb2.Append("`");
+                    }
+                }
+            }
+
+            str = sb2.ToString();
+
+            // Since FormId is always appended, str is never empty here, so the parentheses are
+            // always added.
+            if (str != null && str.Length > 0)
+            {
+                sb.Append(((++appended) == 1) ? "(" : ", ");
+                sb.Append(str);
+            }
+
+            if (appended > 0)
+                sb.Append(")");
+
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Gathers additional objects that may be interesting to inspect upon a crash.
+        /// </summary>
+        /// <param name="gatherer">The crash log.</param>
+        public override void GatherObjectsForCrashLog(InterestingCrashLogObjects gatherer)
+        {
+            gatherer.Add(this);
+        }
+
+        /// <summary>
+        /// Casts this object to another type.
+        /// </summary>
+        /// <typeparam name="T">The type.</typeparam>
+        /// <returns></returns>
+        public override nint Cast<T>()
+        {
+            // Every supported view shares the node's base address, so each cast is offset 0; any
+            // other type returns zero.
+            var type = typeof(T);
+            int? offset = null;
+
+            if (type == typeof(BGSStoryManagerBranchNode)) offset = 0x0;
+            if (type == typeof(BGSStoryManagerNodeBase)) offset = 0x0;
+            if (type == typeof(BGSStoryManagerTreeForm)) offset = 0x0;
+            if (type == typeof(TESForm)) offset = 0x0;
+            if (type == typeof(BaseFormComponent)) offset = 0x0;
+            
+
+            if (offset != null)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using mscorlib = System;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0b19_BGSTypedItem_BGSAIWorldLocationRefRadius__BGSAIWorldLocation_ : VirtualObject, BGSTypedItem<BGSAIWorldLocationRefRadius, BGSAIWorldLocation>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Index 2841 ties this wrapper to its native type info; changing it makes type
+				// queries describe a different game type.
+				return Main.GameInfo.GetTypeInstanceInfos(2841);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? vox = null;
+			if (t == typeof(BGSTypedItem<BGSAIWorldLocationRefRadius, BGSAIWorldLocation>)) vox = 0;
+			if (t == typeof(BGSAIWorldLocation)) vox = 0;
+			if (t == typeof(IAIWorldLocation)) vox = 0;
+			// All three targets share offset zero, so the base location and its interface start at
+			// the object address; unsupported types return zero.
+			if (vox.HasValue) return base.Address + (int)vox.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

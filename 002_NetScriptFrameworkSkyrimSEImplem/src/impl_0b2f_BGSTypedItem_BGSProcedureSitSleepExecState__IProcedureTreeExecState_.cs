@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a typed item for the sit-sleep running state; only type lookup and casting are
+	/// provided.
+	/// </summary>
+	sealed class impl_0b2f_BGSTypedItem_BGSProcedureSitSleepExecState__IProcedureTreeExecState_ : VirtualObject, BGSTypedItem<BGSProcedureSitSleepExecState, IProcedureTreeExecState>, IProcedureTreeExecState
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0xB2F);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+
+			int? __index = null;
+
+			if (t == typeof(BGSTypedItem<BGSProcedureSitSleepExecState, IProcedureTreeExecState>))
+			{
+				__index = 0;
+			}
+			if (t == typeof(IProcedureTreeExecState))
+			{
+				__index = 0;
+			}
+
+			// Both recognised types map to offset 0; an unknown type returns IntPtr.Zero rather
+			// than throwing.
+			return __index.HasValue ? (this.Address + __index.Value) : IntPtr.Zero;
+		}
+	}
+}

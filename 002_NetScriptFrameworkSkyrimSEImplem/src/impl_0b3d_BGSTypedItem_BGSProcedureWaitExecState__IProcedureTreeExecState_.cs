@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a typed item for the wait running state; only type lookup and casting are provided.
+	/// </summary>
+	sealed class impl_0b3d_BGSTypedItem_BGSProcedureWaitExecState__IProcedureTreeExecState_ : VirtualObject, BGSTypedItem<BGSProcedureWaitExecState, IProcedureTreeExecState>, IProcedureTreeExecState
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0xB3D);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+
+			int? __index = null;
+
+			if (t == typeof(BGSTypedItem<BGSProcedureWaitExecState, IProcedureTreeExecState>))
+			{
+				__index = 0;
+			}
+			if (t == typeof(IProcedureTreeExecState))
+			{
+				__index = 0;
+			}
+
+			// Both recognised types map to offset 0; an unknown type returns IntPtr.Zero.
+			return __index.HasValue ? (this.Address + __index.Value) : IntPtr.Zero;
+		}
+	}
+}

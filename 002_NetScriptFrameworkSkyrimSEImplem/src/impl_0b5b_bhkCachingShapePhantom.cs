@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Phantom wrapper with eight base interfaces, all at the object's start address.
+	/// </summary>
+	sealed class impl_0b5b_bhkCachingShapePhantom : VirtualObject, bhkCachingShapePhantom, bhkShapePhantom, bhkPhantom, bhkWorldObject, bhkSerializable, bhkRefObject, NiObject, NiRefObject, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public void IncRef()
+		{
+			Memory.InterlockedIncrement32(Address + 8, false);
+		}
+
+		public bool DecRef()
+		{
+			// Returns false while other references remain; only the final release reaches the
+			// destructor.
+			if (Memory.InterlockedDecrement32(Address + 8, false) != 0)
+				return false;
+			// Invokes virtual slot 8 on the NiRefObject table once the count reaches zero.
+			InvokeVTableThisCall<NiRefObject>(8);
+			return true;
+		}
+
+		public NiObject Clone()
+		{
+			IntPtr thisPtr = this.Cast<NiObject>();
+			if (thisPtr == IntPtr.Zero)
+				throw new NullReferenceException("this");
+			// Scratch memory for the clone call; zeroing it leaves every field not written below
+			// at zero.
+			using (var ptn = Memory.Allocate(256, 0, false))
+			{
+				ptn.Zero();
+				Memory.WritePointer(ptn.Address + 24, __VIDS.VID501133.Value, false);
+				Memory.WritePointer(ptn.Address + 72, __VIDS.VID501132.Value, false);
+				Memory.WriteInt32(ptn.Address + 96, Memory.ReadInt32(__VIDS.VID523909.Value, false), false);
+				Memory.WriteUInt8(ptn.Address + 100, Memory.ReadUInt8(__VIDS.VID511989.Value, false), false);
+				Memory.WriteFloat(ptn.Address + 104, 1.0f, false);
+				Memory.WriteFloat(ptn.Address + 108, 1.0f, false);
+				Memory.WriteFloat(ptn.Address + 112, 1.0f, false);
+				// The clone result is captured first; the two calls after it tear down parts of
+				// the scratch block.
+				var res = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, thisPtr, ptn.Address));
+				Memory.InvokeCdecl(__VIDS.VID15232.Value, ptn.Address + 56);
+				Memory.InvokeCdecl(__VIDS.VID15231.Value, ptn.Address + 8);
+				return res;
+			}
+		}
+
+		hkBaseObject bhkRefObject.HavokObject
+		{
+			get
+			{
+				// Reads the pointer stored at offset 16, which may be zero.
+				return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer(Address + 16, false));
+			}
+		}
+
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2907u);
+			}
+		}
+
+		/// <summary>
+		/// Types not listed return IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(bhkCachingShapePhantom))
+				offset = 0;
+			if (type == typeof(bhkShapePhantom))
+				offset = 0;
+			if (type == typeof(bhkPhantom))
+				offset = 0;
+			if (type == typeof(bhkWorldObject))
+				offset = 0;
+			if (type == typeof(bhkSerializable))
+				offset = 0;
+			if (type == typeof(bhkRefObject))
+				offset = 0;
+			if (type == typeof(NiObject))
+				offset = 0;
+			if (type == typeof(NiRefObject))
+				offset = 0;
+			return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// The flying state places its base-state part at offset 8.
+	/// </summary>
+	sealed class impl_0b69_bhkCharacterStateFlying : VirtualObject, bhkCharacterStateFlying
+	{
+		// NetScriptFramework.SkyrimSE.bhkCharacterStateFlying
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2921U);
+			}
+		}
+		
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(bhkCharacterStateFlying)) { offset = 0; }
+			// The base state and its Havok bases resolve to Address + 8. Any unlisted type gives
+			// IntPtr.Zero.
+			if (t == typeof(bhkCharacterState)) { offset = 8; }
+			if (t == typeof(hkpCharacterState)) { offset = 8; }
+			if (t == typeof(hkReferencedObject)) { offset = 8; }
+			if (t == typeof(hkBaseObject)) { offset = 8; }
+			if (offset.HasValue)
+				return Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

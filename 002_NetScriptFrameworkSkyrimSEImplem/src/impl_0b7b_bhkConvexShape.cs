@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native convex shape; shape, serializable, ref-object and NiObject views all begin at
+	/// the same address.
+	/// </summary>
+	internal sealed class impl_0b7b_bhkConvexShape : VirtualObject, bhkConvexShape
+	{
+		public void IncRef()
+		{
+			Memory.InterlockedIncrement32(this.Address + 8);
+		}
+
+		public bool DecRef()
+		{
+			// The count at byte 8 is changed atomically; if it is still nonzero, false is returned
+			// and nothing else happens. At zero, slot 8 of the NiRefObject vtable is invoked.
+			if (Memory.InterlockedDecrement32(this.Address + 8) != 0)
+			{
+				return false;
+			}
+
+			this.InvokeVTableThisCall<NiRefObject>(8);
+			return true;
+		}
+
+		public NiObject Clone()
+		{
+			nint ptrThis = this.Cast<NiObject>();
+			if (ptrThis == IntPtr.Zero)
+			{
+				throw new NullReferenceException("this");
+			}
+
+			// The 256 bytes are zeroed first, so any field not written below reaches the clone
+			// call as zero.
+			using (var alloc = Memory.Allocate(256))
+			{
+				alloc.Zero();
+
+				Memory.WritePointer((alloc.Address + 24), __VIDS.VID501133.Value, false);
+				Memory.WritePointer((alloc.Address + 72), __VIDS.VID501132.Value, false);
+				Memory.WriteInt32((alloc.Address + 96), Memory.ReadInt32(__VIDS.VID523909.Value), false);
+				Memory.WriteUInt8((alloc.Address + 100), Memory.ReadUInt8(__VIDS.VID511989.Value), false);
+
+				// The three floats after the two copied values are set to 1.0, not left at zero.
+				Memory.WriteFloat((alloc.Address + 104), 1.0f, false);
+				Memory.WriteFloat((alloc.Address + 108), 1.0f, false);
+				Memory.WriteFloat((alloc.Address + 112), 1.0f, false);
+
+				NiObject cloned = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, ptrThis, alloc.Address));
+
+				// These cleanup calls run on the blocks at 56 and 8 after cloning, ahead of
+				// freeing the memory.
+				Memory.InvokeCdecl(__VIDS.VID15232.Value, (alloc.Address + 56));
+				Memory.InvokeCdecl(__VIDS.VID15231.Value, (alloc.Address + 8));
+
+				return cloned;
+			}
+		}
+
+		hkBaseObject bhkRefObject.HavokObject
+		{
+			get
+			{
+				// Reads the pointer stored at byte 16; a null there is passed on unchanged to
+				// FromAddress.
+				return MemoryObject.FromAddress<hkBaseObject>((nint)Memory.ReadPointer((this.Address + 16), false));
+			}
+		}
+
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(2939);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			Type type_t = typeof(T);
+
+			int? offset = null;
+
+			if (type_t == typeof(bhkConvexShape))
+			{
+				offset = 0;
+			}
+			if (type_t == typeof(bhkSphereRepShape))
+			{
+				offset = 0;
+			}
+			if (type_t == typeof(bhkShape))
+			{
+				offset = 0;
+			}
+			if (type_t == typeof(bhkSerializable))
+			{
+				offset = 0;
+			}
+			if (type_t == typeof(bhkRefObject))
+			{
+				offset = 0;
+			}
+			if (type_t == typeof(NiObject))
+			{
+				offset = 0;
+			}
+			if (type_t == typeof(NiRefObject))
+			{
+				offset = 0;
+			}
+
+			if (offset != null)
+			{
+				return Address + offset.Value;
+			}
+
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

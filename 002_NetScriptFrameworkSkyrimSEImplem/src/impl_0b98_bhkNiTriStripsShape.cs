@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a triangle-strips shape; its reference count is 8 bytes in and its Havok pointer 16
+    /// bytes in.
+    /// </summary>
+    internal sealed class impl_0b98_bhkNiTriStripsShape : VirtualObject, bhkNiTriStripsShape
+    {
+        public void IncRef()
+        {
+            Memory.InterlockedIncrement32(Address + 8, false);
+        }
+
+        public bool DecRef()
+        {
+            // Reaching zero destroys the object through vtable slot 8, and a true result means the
+            // wrapper is no longer usable.
+            if (Memory.InterlockedDecrement32(Address + 8, false) == 0)
+            {
+                InvokeVTableThisCall<NiRefObject>(8);
+                return true;
+            }
+            return false;
+        }
+
+        public NiObject Clone()
+        {
+            IntPtr thisPointer = Cast<NiObject>();
+            // A zero cast result would pass a null this-pointer into native code, so it throws.
+            if (thisPointer == IntPtr.Zero)
+                throw new NullReferenceException("this");
+            using (MemoryAllocation block = Memory.Allocate(256, 0, false))
+            {
+                // Fields of the settings block that are not written below stay zero because of
+                // this clear.
+                block.Zero();
+                Memory.WritePointer(block.Address + 24, __VIDS.VID501133.Value, false);
+                Memory.WritePointer(block.Address + 72, __VIDS.VID501132.Value, false);
+                Memory.WriteInt32(block.Address + 96, Memory.ReadInt32(__VIDS.VID523909.Value, false), false);
+                Memory.WriteUInt8(block.Address + 100, Memory.ReadUInt8(__VIDS.VID511989.Value, false), false);
+                Memory.WriteFloat(block.Address + 104, 1.0f, false);
+                Memory.WriteFloat(block.Address + 108, 1.0f, false);
+                Memory.WriteFloat(block.Address + 112, 1.0f, false);
+                // Every settings write must come before this native clone call, which returns the
+                // new object's address.
+                NiObject cloned = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, thisPointer, block.Address));
+                // These helpers work on the block and must run before the using block frees it.
+                Memory.InvokeCdecl(__VIDS.VID15232.Value, block.Address + 56);
+                Memory.InvokeCdecl(__VIDS.VID15231.Value, block.Address + 8);
+                return cloned;
+            }
+        }
+
+        /// <summary>
+        /// Gets the havok object.
+        /// </summary>
+        hkBaseObject bhkRefObject.HavokObject
+        {
+            get { return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer(Address + 16, false)); }
+        }
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get { return Main.GameInfo.GetTypeInstanceInfos(2968u); }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type fromType = typeof (T);
+
+            int? offset = null;
+
+            if (fromType == typeof (bhkNiTriStripsShape))
+                offset = 0;
+            if (fromType == typeof (bhkShapeCollection))
+                offset = 0;
+            if (fromType == typeof (bhkShape))
+                offset = 0;
+            if (fromType == typeof (bhkSerializable))
+                offset = 0;
+            if (fromType == typeof (bhkRefObject))
+                offset = 0;
+            if (fromType == typeof (NiObject))
+                offset = 0;
+            if (fromType == typeof (NiRefObject))
+                offset = 0;
+
+            if (offset != null)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a native ragdoll controller; both interfaces share its base address.
+    /// </summary>
+    internal sealed class impl_0ba8_bhkRagdollController : VirtualObject, bhkRagdollController
+    {
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2984); } }
+
+		public override nint Cast<T>()
+		{
+			if(typeof(T) == typeof(bhkRagdollController))
+			{
+				return this.Address + 0;
+			}
+			if(typeof(T) == typeof(hkaRaycastInterface))
+			{
+				return this.Address + 0;
+			}
+			// Unlisted types give zero rather than throwing.
+			return IntPtr.Zero;
+		}
+	}
+}

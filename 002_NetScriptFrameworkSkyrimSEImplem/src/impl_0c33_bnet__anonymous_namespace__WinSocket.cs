@@ -1,0 +1,36 @@
+using NetScriptFramework.SkyrimSE.Implementations;
+using System;
+using System.Runtime.InteropServices;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // DEPENDENCIES
+    // anonymous namespace::WinSocket
+
+    [System.CodeDom.Compiler.GeneratedCode("NetScriptFramework.Tools.DevTool.SkyrimSE/1.0.0.0", "3/10/2020 8:55:47 PM")]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=1)]
+    internal sealed class impl_0c33_bnet__anonymous_namespace__WinSocket : MemoryObject, bnet.anonymous_namespace.WinSocket
+    {
+        /// <summary>
+        /// Gets a list of type that this object instance inherits or wraps.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3123u); } }
+        /// <summary>
+        /// Open another type wrapper for this object instance.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type targetType = typeof(T);
+            int? offset = null;
+
+            if (targetType == typeof(bnet.anonymous_namespace.WinSocket))
+            {
+                offset = 0; // bnet::anonymous namespace::WinSocket
+            }
+
+            if (offset.HasValue)
+                return this.Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// This file describes a source code implementation of bnet::Callback<bnet::UniquePtr<bnet::AccountResult>, bnet::HttpResponseInfo>.
+	// The source code object was originally generated from name: 'bnet::Callback<bnet::UniquePtr<bnet::AccountResult>, bnet::HttpResponseInfo>', type code: 0C7C and implements <see cref="bnet::Callback<bnet::UniquePtr<bnet::AccountResult>, bnet::HttpResponseInfo>" qualifyOptions="a" />.
+
+	/// <summary>
+	/// Implements the source code for bnet::Callback<bnet::UniquePtr<bnet::AccountResult>, bnet::HttpResponseInfo>. This object was generated from the name 'bnet::Callback<bnet::UniquePtr<bnet::AccountResult>, bnet::HttpResponseInfo>', type code: C7C.</summary>
+	internal sealed class impl_0c7c_bnet__Callback_bnet__UniquePtr_bnet__AccountResult___bnet__HttpResponseInfo_ : VirtualObject, bnet.Callback<bnet.UniquePtr<bnet.AccountResult>, bnet.HttpResponseInfo>
+	{
+		#region Information
+		/// <summary>
+		/// Gets a runtime list of type information for this instance. This is useful if a shared code function is investigating a value that could be multiple different types.
+		/// </summary>
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3196); } }
+		/// <summary>
+		/// Gets the dynamic pointer equivalent of requested type to the current value. Used to cast between types. RTTI type must be registered in source code.
+		/// </summary>
+		/// <typeparam name="T">The requested data type.</typeparam>
+		/// <returns>A fresh <see cref="System.IntPtr"/> object which may or may not be <see cref="System.IntPtr.Zero"/>.</returns>
+		public override IntPtr Cast<T>()
+		{
+			// The exact callback type and bnet.BaseCallback are the only types accepted. Both
+			// resolve to Address.
+			Type rc = typeof(T);
+			int? adj = null;
+			// An offset of 0 means the interface starts at the object's base address.
+			if (rc == typeof(bnet.Callback<bnet.UniquePtr<bnet.AccountResult>, bnet.HttpResponseInfo>))
+				adj = 0;
+			// The BaseCallback view is accepted at the same offset, 0.
+			if (rc == typeof(bnet.BaseCallback))
+				adj = 0;
+			// A null adjustment means an unsupported type, and IntPtr.Zero is returned for it.
+			if (adj != null)
+				return Address + adj.Value;
+			return IntPtr.Zero;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// bnet::CallbackBind<bnet::Callback<bnet_std::void_t, bnet::SocketStatus>, bnet::SecureSocket::pImpl::SecureSocketJob>
+	/// </summary>
+	internal sealed class impl_0d0b_bnet__CallbackBind_bnet__Callback_bnet_std__void_t__bnet__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob_ : VirtualObject, global::bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::bnet.SocketStatus>, global::bnet.SecureSocket.pImpl.SecureSocketJob>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3339);
+
+		/// <summary>
+		/// All three accepted types start at offset 0, and an unknown T gives IntPtr.Zero rather
+		/// than throwing.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(global::bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::bnet.SocketStatus>, global::bnet.SecureSocket.pImpl.SecureSocketJob>)) { offset = 0; }
+			if (type == typeof(global::bnet.Callback<bnet_std.void_t, global::bnet.SocketStatus>)) { offset = 0; }
+			if (type == typeof(global::bnet.BaseCallback)) { offset = 0; }
+			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
+		}
+	}
+}

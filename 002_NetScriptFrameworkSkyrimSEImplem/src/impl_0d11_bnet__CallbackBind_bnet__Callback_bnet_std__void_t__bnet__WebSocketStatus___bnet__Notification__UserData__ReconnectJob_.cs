@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// bnet::CallbackBind<bnet::Callback<bnet_std::void_t, bnet::WebSocketStatus>, bnet::Notification::UserData::ReconnectJob>
+	/// </summary>
+	internal sealed class impl_0d11_bnet__CallbackBind_bnet__Callback_bnet_std__void_t__bnet__WebSocketStatus___bnet__Notification__UserData__ReconnectJob_ : VirtualObject, global::bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::bnet.WebSocketStatus>, global::bnet.Notification.UserData.ReconnectJob>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3345);
+
+		/// <summary>
+		/// The binding, its callback and BaseCallback all begin at offset 0, so the cast returns
+		/// Address or IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(global::bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::bnet.WebSocketStatus>, global::bnet.Notification.UserData.ReconnectJob>)) { offset = 0; }
+			if (type == typeof(global::bnet.Callback<bnet_std.void_t, global::bnet.WebSocketStatus>)) { offset = 0; }
+			if (type == typeof(global::bnet.BaseCallback)) { offset = 0; }
+			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Log collection request wrapper. It has the same base chain as the error collection request,
+	/// and every type in the chain sits at offset zero.
+	/// </summary>
+	internal sealed class impl_0d3e_bnet__EventLog__anonymous_namespace__CollectLogRequest : VirtualObject, bnet.EventLog.anonymous_namespace.CollectLogRequest
+	{
+		/// <summary>
+		/// Gets a read-only collection of all possible type instances.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(3390U);
+			}
+		}
+
+		/// <summary>
+		/// Cast object to the requested generic type.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type tx = typeof(T);
+			int? offset = null;
+
+			if (tx == typeof(global::bnet.EventLog.anonymous_namespace.CollectLogRequest))
+			{
+				offset = 0;
+			}
+			if (tx == typeof(global::bnet.HttpRequest<global::bnet.Callback<global::bnet_std.void_t, global::bnet.HttpResponseInfo>>))
+			{
+				offset = 0;
+			}
+			if (tx == typeof(global::bnet.BaseHttpRequest))
+			{
+				offset = 0;
+			}
+
+			if (offset.HasValue)
+			{
+				return Address + offset.Value;
+			}
+
+			// Types outside this chain give a zero pointer.
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Typed release note request wrapper. Both this type and the plain request base sit at the
+	/// object's address, so both casts return the same pointer.
+	/// </summary>
+	internal sealed class impl_0d46_bnet__HttpRequest_bnet__Callback_bnet__UgcReleaseNote__bnet__HttpResponseInfo__ : VirtualObject, bnet.HttpRequest<bnet.Callback<bnet.UgcReleaseNote, bnet.HttpResponseInfo>>
+	{
+		/// <summary>
+		/// Gets a read-only collection of all possible type instances.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(3398U);
+			}
+		}
+
+		/// <summary>
+		/// Cast object to the requested generic type.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type tx = typeof(T);
+			int? offset = null;
+
+			if (tx == typeof(global::bnet.HttpRequest<global::bnet.Callback<global::bnet.UgcReleaseNote, global::bnet.HttpResponseInfo>>))
+			{
+				offset = 0;
+			}
+			if (tx == typeof(global::bnet.BaseHttpRequest))
+			{
+				offset = 0;
+			}
+
+			if (offset.HasValue)
+			{
+				return Address + offset.Value;
+			}
+
+			// Types that are not listed give a zero pointer.
+			return IntPtr.Zero;
+		}
+	}
+}

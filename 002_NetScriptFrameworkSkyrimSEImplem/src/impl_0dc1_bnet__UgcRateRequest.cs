@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Basic implementation for the native 'bnet::UgcRateRequest'.
+    /// This is used when storing a C# class instance in place of a native 'bnet::UgcRateRequest' instance.
+    /// </summary>
+    internal sealed class impl_0dc1_bnet__UgcRateRequest : VirtualObject, bnet.UgcRateRequest, bnet.HttpRequest<bnet.Callback<bnet_std.void_t, bnet.HttpResponseInfo>>, bnet.BaseHttpRequest
+    {
+        #region Type information
+        /// <summary>
+        /// Gets information about the game type that this implementation wraps.
+        /// </summary>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3521);
+        #endregion
+
+        #region Memory Management
+        /// <summary>
+        /// Casts this object to a different interface, or returns zero if this instance does not implement it.
+        /// </summary>
+        /// <typeparam name="T">The queried interface.</typeparam>
+        /// <returns>The address to the interface, or zero.</returns>
+        public override IntPtr Cast<T>()
+        {
+            // Matching uses exact Type equality, so any interface not listed returns IntPtr.Zero.
+            var type = typeof(T);
+
+            // Null marks "no match", separate from a valid offset of 0.
+            int? index = null;
+            if (type == typeof(bnet.UgcRateRequest))
+                index = 0;
+            // This matches only the void_t callback instantiation. Other payload types do not
+            // match.
+            if (type == typeof(bnet.HttpRequest<bnet.Callback<bnet_std.void_t, bnet.HttpResponseInfo>>))
+                index = 0;
+            if (type == typeof(bnet.BaseHttpRequest))
+                index = 0;
+
+            // Each supported interface lives at Address itself, with offset 0.
+            return index != null ? Address + index.Value : IntPtr.Zero;
+        }
+        #endregion
+    }
+}

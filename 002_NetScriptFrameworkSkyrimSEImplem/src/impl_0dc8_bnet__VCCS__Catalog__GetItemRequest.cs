@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Basic implementation for the native 'bnet::VCCS::Catalog::GetItemRequest'.
+    /// This is used when storing a C# class instance in place of a native 'bnet::VCCS::Catalog::GetItemRequest' instance.
+    /// </summary>
+    internal sealed class impl_0dc8_bnet__VCCS__Catalog__GetItemRequest : VirtualObject, bnet.VCCS.Catalog.GetItemRequest, bnet.HttpRequest<bnet.Callback<bnet.UniquePtr<bnet.VCCS.Catalog.Item>, bnet.HttpResponseInfo>>, bnet.BaseHttpRequest
+    {
+        #region Type information
+        /// <summary>
+        /// Gets information about the game type that this implementation wraps.
+        /// </summary>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3528);
+        #endregion
+
+        #region Memory Management
+        /// <summary>
+        /// Casts this object to a different interface, or returns zero if this instance does not implement it.
+        /// </summary>
+        /// <typeparam name="T">The queried interface.</typeparam>
+        /// <returns>The address to the interface, or zero.</returns>
+        public override IntPtr Cast<T>()
+        {
+            // Matching uses exact Type equality, so only the three listed interfaces resolve.
+            var type = typeof(T);
+
+            // Null marks "no match", separate from a valid offset of 0.
+            int? index = null;
+            if (type == typeof(bnet.VCCS.Catalog.GetItemRequest))
+                index = 0;
+            // This matches only the instantiation whose callback carries a UniquePtr to a catalog
+            // Item.
+            if (type == typeof(bnet.HttpRequest<bnet.Callback<bnet.UniquePtr<bnet.VCCS.Catalog.Item>, bnet.HttpResponseInfo>>))
+                index = 0;
+            if (type == typeof(bnet.BaseHttpRequest))
+                index = 0;
+
+            // All supported interfaces resolve to Address, with offset 0.
+            return index != null ? Address + index.Value : IntPtr.Zero;
+        }
+        #endregion
+    }
+}

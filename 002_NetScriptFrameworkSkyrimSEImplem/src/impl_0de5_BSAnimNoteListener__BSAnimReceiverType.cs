@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Nested type wrapper. Its only base is itself, at offset 0.
+	/// </summary>
+	internal sealed class impl_0de5_BSAnimNoteListener__BSAnimReceiverType : MemoryObject, global::BSAnimNoteListener.BSAnimReceiverType
+	{
+		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3557u);
+			}
+		}
+
+		/// <summary>
+		/// Returns zero for any type other than BSAnimReceiverType.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(global::BSAnimNoteListener.BSAnimReceiverType))
+			{
+				num = new int?(0);
+			}
+			if (num != null)
+			{
+				return (IntPtr)base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Nested type wrapper. Its only base is itself, at offset 0.
+	/// </summary>
+	internal sealed class impl_0de7_BSAnimNoteReceiver__BSAnimNoteReceiverType : MemoryObject, global::BSAnimNoteReceiver.BSAnimNoteReceiverType
+	{
+		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3559u);
+			}
+		}
+
+		/// <summary>
+		/// Returns zero for any type other than BSAnimNoteReceiverType.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(global::BSAnimNoteReceiver.BSAnimNoteReceiverType))
+			{
+				num = new int?(0);
+			}
+			if (num != null)
+			{
+				return (IntPtr)base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Original name: BSFaceGenDB::TRI::QueuedHandles
+    /// </summary>
+    internal sealed class impl_0df6_BSFaceGenDB__TRI__QueuedHandles : VirtualObject, BSFaceGenDB.TRI.QueuedHandles
+    {
+        /// <summary>
+        /// Fetches the engine type info for this handle collection by its fixed id.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(3574);
+            }
+        }
+
+        /// <summary>
+        /// The first four bases share offset zero; the task bases begin at 8 and the flush notify
+        /// base at 56.
+        /// </summary>
+        public override nint Cast<TCAST>()
+        {
+            Type tcast = typeof(TCAST);
+
+            int? cast = null;
+            if (tcast == typeof(BSFaceGenDB.TRI.QueuedHandles))
+                cast = 0;
+            if (tcast == typeof(BSQueuedResourceCollection<BSResource.EntryDB<BSFaceGenDB.TRI.DBTraits>, UnknownGenArg_2>))
+                cast = 0;
+            if (tcast == typeof(BSQueuedResourceCollectionBase))
+                cast = 0;
+            if (tcast == typeof(QueuedFile))
+                cast = 0;
+            // An object at 0x1000 cast to the task base gives 0x1008.
+            if (tcast == typeof(IOTask))
+                cast = 8;
+            if (tcast == typeof(BSTask))
+                cast = 8;
+            // An object at 0x1000 cast to the flush notify base gives 0x1038.
+            if (tcast == typeof(BSResource.IEntryDB.PostFlushNotify))
+                cast = 56;
+            if (cast != null)
+                return this.Address + cast.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Original name: BSAutoQueuedResourceCollection&lt;BSFaceGenDB::TRI::QueuedHandles&gt;
+    /// </summary>
+    internal sealed class impl_0df7_BSAutoQueuedResourceCollection_BSFaceGenDB__TRI__QueuedHandles_ : VirtualObject, BSAutoQueuedResourceCollection<BSFaceGenDB.TRI.QueuedHandles>
+    {
+        /// <summary>
+        /// Fetches the engine type info for this template instance by its fixed id.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(3575);
+            }
+        }
+
+        /// <summary>
+        /// Only this exact generic instance is matched; other type arguments return zero.
+        /// </summary>
+        public override nint Cast<TCAST>()
+        {
+            Type tcast = typeof(TCAST);
+
+            int? cast = null;
+            if (tcast == typeof(BSAutoQueuedResourceCollection<BSFaceGenDB.TRI.QueuedHandles>))
+                cast = 0;
+            if (cast != null)
+                return this.Address + cast.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Original name: BSAutoQueuedResourceCollection&lt;BShkbHkxDB::QueuedHandles&gt;
+    /// </summary>
+    internal sealed class impl_0dfa_BSAutoQueuedResourceCollection_BShkbHkxDB__QueuedHandles_ : VirtualObject, BSAutoQueuedResourceCollection<BShkbHkxDB.QueuedHandles>
+    {
+        /// <summary>
+        /// Fetches the engine type info for this template instance by its fixed id.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(3578);
+            }
+        }
+
+        /// <summary>
+        /// Only this exact generic instance is matched; other type arguments return zero.
+        /// </summary>
+        public override nint Cast<TCAST>()
+        {
+            Type tcast = typeof(TCAST);
+
+            int? cast = null;
+            if (tcast == typeof(BSAutoQueuedResourceCollection<BShkbHkxDB.QueuedHandles>))
+                cast = 0;
+            if (cast != null)
+                return this.Address + cast.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

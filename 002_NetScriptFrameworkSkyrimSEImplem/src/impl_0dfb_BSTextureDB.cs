@@ -1,0 +1,37 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Original name: BSTextureDB
+    /// </summary>
+    internal sealed class impl_0dfb_BSTextureDB : MemoryObject, BSTextureDB
+    {
+        /// <summary>
+        /// Fetches the engine type info for this class by its fixed id.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(3579);
+            }
+        }
+
+        /// <summary>
+        /// Only the class itself is listed, so other requested types give zero.
+        /// </summary>
+        public override nint Cast<TCAST>()
+        {
+            Type tcast = typeof(TCAST);
+
+            int? cast = null;
+            if (tcast == typeof(BSTextureDB))
+                cast = 0;
+            if (cast != null)
+                return this.Address + cast.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Original name: BSAutoQueuedResourceCollection&lt;BSTextureDB::QueuedHandles&gt;
+    /// </summary>
+    internal sealed class impl_0dfd_BSAutoQueuedResourceCollection_BSTextureDB__QueuedHandles_ : VirtualObject, BSAutoQueuedResourceCollection<BSTextureDB.QueuedHandles>
+    {
+        /// <summary>
+        /// Fetches the engine type info for this template instance by its fixed id.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(3581);
+            }
+        }
+
+        /// <summary>
+        /// Only this exact generic instance is matched; other type arguments return zero.
+        /// </summary>
+        public override nint Cast<TCAST>()
+        {
+            Type tcast = typeof(TCAST);
+
+            int? cast = null;
+            if (tcast == typeof(BSAutoQueuedResourceCollection<BSTextureDB.QueuedHandles>))
+                cast = 0;
+            if (cast != null)
+                return this.Address + cast.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a native BSGameDataSystemUtility; it maps only to its own type.
+    /// </summary>
+    internal sealed class impl_0e50_BSGameDataSystemUtility : VirtualObject, BSGameDataSystemUtility
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(3664u);
+            }
+        }
+
+        /// <summary>
+        /// Any other type gives IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type typeofIntPtr = typeof(T);
+            int offset;
+
+            offset = 0;
+            if (typeofIntPtr == typeof(BSGameDataSystemUtility))
+                return this.Address + offset;
+            return IntPtr.Zero;
+        }
+    }
+}

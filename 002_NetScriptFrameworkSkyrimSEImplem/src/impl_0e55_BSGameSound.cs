@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a native BSGameSound; it maps only to its own type.
+    /// </summary>
+    internal sealed class impl_0e55_BSGameSound : VirtualObject, BSGameSound
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get { return Main.GameInfo.GetTypeInstanceInfos(3669u); }
+        }
+
+        /// <summary>
+        /// Any other type gives IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type typeofIntPtr = typeof(T);
+            int offset;
+
+            offset = 0;
+            if (typeofIntPtr == typeof(BSGameSound))
+                return this.Address + offset;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain memory object with no vtable; the only cast allowed is to its own type at offset 0.
+    /// </summary>
+    internal sealed class impl_0ef0_BSIOStreamTraits : NetScriptFramework.MemoryObject, BSIOStreamTraits, IMemoryObject, IEquatable<IMemoryObject>
+    {
+
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Get type entries for this type at given game version
+                var bindInfo = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3824);
+                return bindInfo;
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? offset = null;
+
+            // Any other type returns a zero address.
+            if (type == typeof(BSIOStreamTraits)) offset = 0x0;
+
+            if (offset != null) return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Virtual object that exposes only its own interface, so only that cast gives an address.
+    /// </summary>
+    internal sealed class impl_0ef2_BSIRagdollContactListenerModifierSingleton : VirtualObject, BSIRagdollContactListenerModifierSingleton, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    {
+
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Get type entries for this type at given game version
+                var bindInfo = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3826);
+                return bindInfo;
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? offset = null;
+
+            // Any other type returns a zero address.
+            if (type == typeof(BSIRagdollContactListenerModifierSingleton)) offset = 0x0;
+
+            if (offset != null) return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

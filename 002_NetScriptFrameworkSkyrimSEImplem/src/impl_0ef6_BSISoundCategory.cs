@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Virtual object with a single interface, cast at offset 0.
+    /// </summary>
+    internal sealed class impl_0ef6_BSISoundCategory : VirtualObject, BSISoundCategory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Get type entries for this type at given game version
+                var bindInfo = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3830);
+                return bindInfo;
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? offset = null;
+
+            // Any other type returns a zero address.
+            if (type == typeof(BSISoundCategory)) offset = 0x0;
+
+            if (offset != null) return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the nested attenuation interface; only that nested type casts to an address.
+    /// </summary>
+    internal sealed class impl_0efa_BSISoundOutputModel__BSIAttenuationCharacteristics : VirtualObject, BSISoundOutputModel.BSIAttenuationCharacteristics, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Get type entries for this type at given game version
+                var bindInfo = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3834);
+                return bindInfo;
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? offset = null;
+
+            // Any other type returns a zero address.
+            if (type == typeof(BSISoundOutputModel.BSIAttenuationCharacteristics)) offset = 0x0;
+
+            if (offset != null) return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// 0x0f20
+	/// </summary>
+	internal sealed unsafe class impl_0f20_BSLimbIKModifierUtilityCastInfo : VirtualObject, BSLimbIKModifierUtilityCastInfo
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The type id passed here must match the id in this class's summary.
+				return Main.GameInfo.GetTypeInstanceInfos(0x0f20);
+			}
+		}
+
+		/// <summary>
+		/// Casts the current pointer to a target type.
+		/// </summary>
+		/// <typeparam name="T">The target type to cast the pointer to.</typeparam>
+		/// <returns>The casted pointer with adjustments if multiple inheritance is used.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type __t = typeof(T);
+			int? _off = null;
+			if (__t == typeof(BSLimbIKModifierUtilityCastInfo)) _off = 0;
+			// Both listed types sit at offset 0, so the cast returns the unchanged address.
+			if (__t == typeof(BSLimbIKModifierCastInfo)) _off = 0;
+			if (_off.HasValue)
+				return Address + _off.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

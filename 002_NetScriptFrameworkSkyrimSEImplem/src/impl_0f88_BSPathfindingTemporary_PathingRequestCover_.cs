@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// The cover request and its request bases start at offset 0; the intrusive reference count is
+	/// at offset 8.
+	/// </summary>
+	internal sealed class impl_0f88_BSPathfindingTemporary_PathingRequestCover_ : VirtualObject, BSPathfindingTemporary<PathingRequestCover>
+	{
+		/// <summary>
+		/// All types associated with this type.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0x0F88u);
+			}
+		}
+
+		/// <summary>
+		/// Converts given address to the class of specific type.
+		/// </summary>
+		/// <typeparam name="T"></typeparam>
+		/// <returns></returns>
+		public override nint Cast<T>()
+		{
+			Type t = typeof(T);
+
+			int? offset = null;
+
+			if (t == typeof(BSPathfindingTemporary<PathingRequestCover>))
+			{
+				offset = 0x0;
+			}
+
+			if (t == typeof(PathingRequestCover))
+			{
+				offset = 0x0;
+			}
+
+			if (t == typeof(PathingRequest))
+			{
+				offset = 0x0;
+			}
+
+			if (t == typeof(BSPathingRequest))
+			{
+				offset = 0x0;
+			}
+
+			if (t == typeof(BSIntrusiveRefCounted))
+			{
+				offset = 0x8;
+			}
+
+			return offset != null
+				? this.Address + offset.Value
+				: IntPtr.Zero;
+		}
+	}
+}

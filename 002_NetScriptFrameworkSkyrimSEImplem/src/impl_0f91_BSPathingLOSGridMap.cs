@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// View over a line-of-sight grid map. It has no parent types.
+	/// </summary>
+	[ImplementationType(typeof(BSPathingLOSGridMap))]
+	internal sealed class impl_0f91_BSPathingLOSGridMap : VirtualObject, BSPathingLOSGridMap
+	{
+		#region Properties
+
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id 3985 is 0x0f91, the hex in the file name.
+				return Main.GameInfo.GetTypeInstanceInfos(3985u);
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		public override IntPtr Cast<T>() // DO NOT MODIFY THIS METHOD!
+		{
+			var reqType = typeof(T);
+			int? cast = null;
+
+			if (reqType == typeof(BSPathingLOSGridMap))
+			{
+				cast = 0;
+			}
+
+			if (cast != null)
+			{
+				return Address + cast.Value;
+			}
+
+			// Unlisted types yield IntPtr.Zero, so callers must check for zero.
+			return IntPtr.Zero;
+		}
+
+		#endregion
+	}
+}

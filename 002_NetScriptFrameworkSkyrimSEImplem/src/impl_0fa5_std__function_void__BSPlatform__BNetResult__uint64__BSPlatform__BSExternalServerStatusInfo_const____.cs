@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0fa5_std__function_void__BSPlatform__BNetResult__uint64__BSPlatform__BSExternalServerStatusInfo_const____ : MemoryObject, std0.function<IntPtr>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4005); } }
+
+		/// <summary>
+		/// Same callback layout as the other std function wrappers: one view at offset 0,
+		/// IntPtr.Zero for anything else.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type x = typeof(T);
+			int? y = null;
+			if (x == typeof(std0.function<IntPtr>)) y = 0;
+			if (y.HasValue) return this.Address + y.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

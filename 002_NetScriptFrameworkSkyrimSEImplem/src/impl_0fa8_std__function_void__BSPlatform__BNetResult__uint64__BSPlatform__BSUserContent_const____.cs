@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0fa8_std__function_void__BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const____ : MemoryObject, std0.function<IntPtr>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4008); } }
+
+		/// <summary>
+		/// A request of T other than the std function view yields IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type x = typeof(T);
+			int? y = null;
+			if (x == typeof(std0.function<IntPtr>)) y = 0;
+			if (y.HasValue) return this.Address + y.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

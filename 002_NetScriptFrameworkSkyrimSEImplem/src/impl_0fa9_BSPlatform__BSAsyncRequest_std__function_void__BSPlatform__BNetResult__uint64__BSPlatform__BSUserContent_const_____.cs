@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0fa9_BSPlatform__BSAsyncRequest_std__function_void__BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const_____ : VirtualObject, BSPlatform.BSAsyncRequest<std0.function<IntPtr>>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4009); } }
+
+		/// <summary>
+		/// Both request views map to offset 0; the check order does not matter because they agree.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type x = typeof(T);
+			int? y = null;
+			if (x == typeof(BSPlatform.BSAsyncRequest<std0.function<IntPtr>>)) y = 0;
+			if (x == typeof(BSPlatform.BSAsyncRequestBase)) y = 0;
+			if (y.HasValue) return this.Address + y.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

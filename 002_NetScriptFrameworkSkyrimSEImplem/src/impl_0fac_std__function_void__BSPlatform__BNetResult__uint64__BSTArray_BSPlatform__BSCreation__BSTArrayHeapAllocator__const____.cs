@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0fac_std__function_void__BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSCreation__BSTArrayHeapAllocator__const____ : MemoryObject, std0.function<IntPtr>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4012); } }
+
+		/// <summary>
+		/// Only the std function view resolves, at offset 0.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type x = typeof(T);
+			int? y = null;
+			if (x == typeof(std0.function<IntPtr>)) y = 0;
+			if (y.HasValue) return this.Address + y.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

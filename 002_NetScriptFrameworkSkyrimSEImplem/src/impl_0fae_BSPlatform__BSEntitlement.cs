@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_0fae_BSPlatform__BSEntitlement : MemoryObject, BSPlatform.BSEntitlement
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4014); } }
+
+		/// <summary>
+		/// Maps only BSEntitlement, at offset 0.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type x = typeof(T);
+			int? y = null;
+			if (x == typeof(BSPlatform.BSEntitlement)) y = 0;
+			if (y.HasValue) return this.Address + y.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using BSPlatform;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using System;
+using System.Collections.Generic;
+using System.Runtime;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+
+    internal sealed class impl_0fc7_BSPlatform__BSDownloadRequest : VirtualObject, BSDownloadRequest
+    {
+
+        public override global::System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            
+            get
+            {
+                return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4039u);
+            }
+        }
+        
+        public override global::System.IntPtr Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = null;
+            if (typeFromHandle == typeof(BSDownloadRequest))
+                num = 0;
+            // Both async-request base views share offset 0, so every supported cast returns the
+            // object's own address.
+            if (typeFromHandle == typeof(BSAsyncRequest<std0.function<global::System.IntPtr>>))
+                num = 0;
+            if (typeFromHandle == typeof(BSAsyncRequestBase))
+                num = 0;
+            // An unlisted type returns IntPtr.Zero instead of throwing.
+            if (!num.HasValue)
+                return global::System.IntPtr.Zero;
+
+            return base.Address + num.Value;
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Implementations;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a particle strip-update modifier in game memory; every base view starts at the
+    /// object's own address.
+    /// </summary>
+    internal sealed class impl_0fe1_BSPSysStripUpdateModifier : VirtualObject, BSPSysStripUpdateModifier, NiPSysModifier, NiObject, NiRefObject, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    {
+        public void IncRef()
+        {
+            // The reference count is the 32-bit field 8 bytes into the object, changed atomically
+            // so game threads and scripts can share it.
+            Memory.InterlockedIncrement32(Address + 8);
+        }
+                
+        public bool DecRef()
+        {
+            // Only the call that brings the count to zero runs the destructor; other calls just
+            // return false.
+            if (Memory.InterlockedDecrement32(Address + 8) == 0)
+            {
+                // Calls the virtual at slot 8 of the NiRefObject table, after which the native
+                // object is gone and this wrapper must not be used.
+                InvokeVTableThisCall<NiRefObject>(8);
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Copies the object through the game's own clone routine, which takes a clone-context
+        /// block built here.
+        /// </summary>
+        public NetScriptFramework.SkyrimSE.NiObject Clone()
+        {
+            var thisCast = this.Cast<NiObject>();
+            // A zero cast means no NiObject view exists, so there is no native object to pass.
+            if (thisCast == IntPtr.Zero)
+                throw new NullReferenceException("this");
+            using (MemoryAllocation allocArgs = Memory.Allocate(256, 0, false))
+            {
+                // The block must start zeroed; the game routine reads fields that are not set
+                // below.
+                allocArgs.Zero();
+
+                Memory.WritePointer(allocArgs.Address + 24, __VIDS.VID501133.Value, false);
+                Memory.WritePointer(allocArgs.Address + 72, __VIDS.VID501132.Value, false);
+                Memory.WriteInt32(allocArgs.Address + 96, Memory.ReadInt32(__VIDS.VID523909.Value, false), false);
+                Memory.WriteUInt8(allocArgs.Address + 100, Memory.ReadUInt8(__VIDS.VID511989.Value, false), false);
+                // The three floats at 104, 108 and 112 all start at 1.
+                Memory.WriteFloat(allocArgs.Address + 104, 1f, false);
+                Memory.WriteFloat(allocArgs.Address + 108, 1f, false);
+                Memory.WriteFloat(allocArgs.Address + 112, 1f, false);
+
+                // The result is wrapped before the context is torn down, so the clone outlives the
+                // block.
+                var retValue = (NiObject)MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, thisCast, allocArgs.Address));
+                // Tears down the parts of the context at offsets 56 and 8, later part first,
+                // before the 256 bytes are freed by the using block.
+                Memory.InvokeCdecl(__VIDS.VID15232.Value, allocArgs.Address + 56);
+                Memory.InvokeCdecl(__VIDS.VID15231.Value, allocArgs.Address + 8);
+
+
+                return retValue;
+            }
+        }
+
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get 
+            { 
+                return Main.GameInfo.GetTypeInstanceInfos(0xFE1);
+            }
+        }
+
+
+        /// <summary>
+        /// Gives the address of the requested view, or zero for any type this object does not
+        /// derive from.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offs = null;
+
+            if (t == typeof(BSPSysStripUpdateModifier))
+                offs = 0;
+            if (t == typeof(NiPSysModifier))
+                offs = 0;
+            if (t == typeof(NiObject))
+                offs = 0;
+            if (t == typeof(NiRefObject))
+                offs = 0;
+
+            if (offs.HasValue)
+                return Address + offs.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Implementations;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Queued model loader for the first generic variant; layout is the same as the other variants.
+    /// </summary>
+    internal sealed class impl_0fe9_BSQueuedResourceCollection_BSResource__EntryDB_BSModelDB__DBTraits___1_ : VirtualObject, BSQueuedResourceCollection<BSResource.EntryDB<BSModelDB.DBTraits>, UnknownGenArg_1>, BSQueuedResourceCollectionBase, QueuedFile, IOTask, BSTask, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSResource.IEntryDB.PostFlushNotify
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get { return Main.GameInfo.GetTypeInstanceInfos(0xFE9); }
+        }
+
+        /// <summary>
+        /// IOTask and BSTask share offset 8 and the flush-notify part is at 56; unknown types yield
+        /// zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offs = null;
+
+            if (t == typeof(BSQueuedResourceCollection<BSResource.EntryDB<BSModelDB.DBTraits>, UnknownGenArg_1>))
+                offs = 0;
+            if (t == typeof(BSQueuedResourceCollectionBase))
+                offs = 0;
+            if (t == typeof(QueuedFile))
+                offs = 0;
+            if (t == typeof(IOTask))
+                offs = 8;
+            if (t == typeof(BSTask))
+                offs = 8;
+            if (t == typeof(BSResource.IEntryDB.PostFlushNotify))
+                offs = 56;
+
+            if (offs.HasValue)
+                return Address + offs.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using System;
+    using NetScriptFramework;
+
+    /// <summary>
+    /// This is an auto-generated class file for BSResource::(anonymous namespace)::LooseFileAsyncBase::FunctorType.
+    /// </summary>
+    sealed class impl_1001_BSResource__anonymous_namespace__LooseFileAsyncBase__FunctorType : VirtualObject, BSResource.anonymous_namespace.LooseFileAsyncBase.FunctorType
+    {
+        /// <summary>
+        /// All RTTI names that could be collected that this class uses.<br></br>
+        /// Normally there is only one RTTI name for each type, unless the RTTI name is not resolved.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The key 0x1001 must match this class's number.
+                return Main.GameInfo.GetTypeInstanceInfos(0x1001);
+            }
+        }
+
+        /// <summary>
+        /// Attempts to cast current instance to desired native class and returns its virtual address. This will only work for classes that use auto-generated implementation class and if the type is an base class.<br></br>
+        /// Virtual address of the cast class is static, but will only return non-zero as long as the instance is still managed.<br></br>
+        /// Returns 0 if this instance does not inherit from desired cast type.
+        /// </summary>
+        /// <typeparam name="T">Required cast type.</typeparam>
+        /// <returns>Virtual address of cast class.</returns>
+        public override nint Cast<T>()
+        {
+            Type t = typeof(T);
+            // Null marks "not yet matched".
+            int? o = null;
+            if (t == typeof(BSResource.anonymous_namespace.LooseFileAsyncBase.FunctorType))
+            {
+                o = default(int);
+            }
+            // BSSystemFileAsyncFunctor starts at the object's start, so both matches return
+            // Address.
+            if (t == typeof(BSSystemFileAsyncFunctor))
+            {
+                o = default(int);
+            }
+            // Zero offsets still count as a match through HasValue.
+            if (o.HasValue)
+            {
+                return Address + o.Value;
+            }
+
+            // Types outside this pair return zero.
+            return IntPtr.Zero;
+        }
+    }
+}

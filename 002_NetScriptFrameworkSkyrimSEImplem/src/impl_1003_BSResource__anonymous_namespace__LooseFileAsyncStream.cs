@@ -1,0 +1,70 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using System;
+    using NetScriptFramework;
+
+    /// <summary>
+    /// This is an auto-generated class file for BSResource::(anonymous namespace)::LooseFileAsyncStream.
+    /// </summary>
+    sealed class impl_1003_BSResource__anonymous_namespace__LooseFileAsyncStream : VirtualObject, BSResource.anonymous_namespace.LooseFileAsyncStream
+    {
+        /// <summary>
+        /// All RTTI names that could be collected that this class uses.<br></br>
+        /// Normally there is only one RTTI name for each type, unless the RTTI name is not resolved.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The key 0x1003 must match this class's number.
+                return Main.GameInfo.GetTypeInstanceInfos(0x1003);
+            }
+        }
+
+        /// <summary>
+        /// Attempts to cast current instance to desired native class and returns its virtual address. This will only work for classes that use auto-generated implementation class and if the type is an base class.<br></br>
+        /// Virtual address of the cast class is static, but will only return non-zero as long as the instance is still managed.<br></br>
+        /// Returns 0 if this instance does not inherit from desired cast type.
+        /// </summary>
+        /// <typeparam name="T">Required cast type.</typeparam>
+        /// <returns>Virtual address of cast class.</returns>
+        public override nint Cast<T>()
+        {
+            Type t = typeof(T);
+            // Null until one of the checks below matches.
+            int? o = null;
+            if (t == typeof(BSResource.anonymous_namespace.LooseFileAsyncStream))
+            {
+                o = default(int);
+            }
+            // AsyncStream and StreamBase start at offset zero.
+            if (t == typeof(BSResource.AsyncStream))
+            {
+                o = default(int);
+            }
+            if (t == typeof(BSResource.StreamBase))
+            {
+                o = default(int);
+            }
+            // LooseFileStreamBase sits at 24 bytes; 0x8000 gives 0x8018.
+            if (t == typeof(BSResource.anonymous_namespace.LooseFileStreamBase))
+            {
+                o = 24;
+            }
+            // LooseFileAsyncBase follows at 64 bytes; 0x8000 gives 0x8040. Offsets here differ
+            // from LooseFileAsyncChild, where this base sits at 24.
+            if (t == typeof(BSResource.anonymous_namespace.LooseFileAsyncBase))
+            {
+                o = 64;
+            }
+            // HasValue separates "offset zero" from "no match".
+            if (o.HasValue)
+            {
+                return Address + o.Value;
+            }
+
+            // Unlisted types return zero.
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using System;
+    using NetScriptFramework;
+
+    /// <summary>
+    /// This is an auto-generated class file for BSResource::(anonymous namespace)::LooseFileSBTraits.
+    /// </summary>
+    sealed class impl_1004_BSResource__anonymous_namespace__LooseFileSBTraits : MemoryObject, BSResource.anonymous_namespace.LooseFileSBTraits
+    {
+        /// <summary>
+        /// All RTTI names that could be collected that this class uses.<br></br>
+        /// Normally there is only one RTTI name for each type, unless the RTTI name is not resolved.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The key 0x1004 must match this class's number.
+                return Main.GameInfo.GetTypeInstanceInfos(0x1004);
+            }
+        }
+
+        /// <summary>
+        /// Attempts to cast current instance to desired native class and returns its virtual address. This will only work for classes that use auto-generated implementation class and if the type is an base class.<br></br>
+        /// Virtual address of the cast class is static, but will only return non-zero as long as the instance is still managed.<br></br>
+        /// Returns 0 if this instance does not inherit from desired cast type.
+        /// </summary>
+        /// <typeparam name="T">Required cast type.</typeparam>
+        /// <returns>Virtual address of cast class.</returns>
+        public override nint Cast<T>()
+        {
+            Type t = typeof(T);
+            // Null unless T is this exact type.
+            int? o = null;
+            // No bases are listed, so only the class itself matches, at offset zero.
+            if (t == typeof(BSResource.anonymous_namespace.LooseFileSBTraits))
+            {
+                o = default(int);
+            }
+            // The offset is zero, so a match returns Address unchanged.
+            if (o.HasValue)
+            {
+                return Address + o.Value;
+            }
+
+            // Every other type returns zero.
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the traits of the distant object database. Only that type can be cast, at offset 0,
+    /// and anything else gives IntPtr.Zero.
+    /// </summary>
+    internal sealed unsafe class impl_1017_BSResource__EntryDBTraits_BGSBtoDB__DBTraits__BSResource__EntryDB_BGSBtoDB__DBTraits__ : MemoryObject, BSResource.EntryDBTraits<BGSBtoDB.DBTraits, BSResource.EntryDB<BGSBtoDB.DBTraits>>
+    {
+        public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(4119u);
+            }
+        }
+
+        /// <summary>
+        /// This cast does not reach the database's offset of 208. That offset is applied only when
+        /// casting from the EntryDB wrapper.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+            int? value = null;
+            if (t == typeof(BSResource.EntryDBTraits<BGSBtoDB.DBTraits, BSResource.EntryDB<BGSBtoDB.DBTraits>>))
+            {
+                value = 0;
+            }
+            if (value != null)
+            {
+                return (IntPtr)Address + value.Value;
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// When this is reached through the full machine, it starts 24 bytes into that object.
+    /// </summary>
+    internal sealed class impl_10b9_BSScript__IVMSaveLoadInterface : VirtualObject, BSScript.IVMSaveLoadInterface
+    {
+        #region Implementation
+        public override IReadOnlyList<
+            NetScriptFramework.GameInfo.GameTypeInstanceInfo
+            > TypeInfos
+        { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4281); } }
+        #endregion
+
+        #region Fields
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// Any type other than IVMSaveLoadInterface gives IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+
+            var type = typeof(T); { var off = ((int?)(null));
+                                    if ((type == typeof(BSScript.IVMSaveLoadInterface)))
+                                    { off = 0; } if (off != null)
+                { return ((IntPtr)((long)(Address) + ((int)off))); } } return IntPtr.Zero;
+        }
+        #endregion
+
+        #region Constructors
+        #endregion
+    }
+}

@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a native function object with a BGSScene target that returns TESQuest. Its layout and
+    /// offsets match the bool variant, and only the generic arguments and type id differ.
+    /// </summary>
+    internal sealed class impl_10df_BSScript__NativeFunction0_BGSScene__TESQuest__ : global::NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::BGSScene, global::TESQuest>, global::BSScript.NF_util.NativeFunctionBase, global::BSScript.IFunction, global::BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
+    {
+        #region Overrides of NativeFunctionBase
+
+        /// <summary>
+        /// Gets the source file name.
+        /// </summary>
+        string global::BSScript.IFunction.SourceFileName
+        {
+            get
+            {
+                // The name comes from the native virtual at vtable offset 0x80. A null result maps
+                // to null.
+                var sourceFilename = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                if (sourceFilename != null)
+                {
+                    return sourceFilename.Text;
+                }
+
+                return null;
+            }
+        }
+        /// <summary>
+        /// Gets the function name.
+        /// </summary>
+        string global::BSScript.IFunction.FunctionName
+        {
+            get
+            {
+                // This uses the native virtual at vtable offset 0x8 rather than the stored field
+                // at +0x10. A null result maps to null.
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                if (name != null)
+                {
+                    return name.Text;
+                }
+
+                return null;
+            }
+        }
+        /// <summary>
+        /// Gets the name of the object type.
+        /// </summary>
+        string global::BSScript.IFunction.ObjectTypeName
+        {
+            get
+            {
+                // This uses the native virtual at vtable offset 0x10. A null result maps to null,
+                // which ToString replaces with a placeholder.
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                if (name != null)
+                {
+                    return name.Text;
+                }
+
+                return null;
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for function name.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x10);
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for the class name.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x18);
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for the state name.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x20);
+            }
+        }
+        /// <summary>
+        /// The info for the returned object type.
+        /// </summary>
+        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(Address + 0x28);
+            }
+        }
+        /// <summary>
+        /// The vdesc table for the function.
+        /// </summary>
+        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(Address + 0x30);
+            }
+        }
+        /// <summary>
+        /// Gets a value indicating whether this instance is static.
+        /// </summary>
+        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        {
+            get
+            {
+                // Only the low bit of the byte at +0x40 is tested, so 0x02 reads as false.
+                return (Memory.ReadUInt8(Address + 0x40) & 1) != 0;
+            }
+        }
+        /// <summary>
+        /// Gets a value indicating whether this instance can be called from code in tasklets.
+        /// </summary>
+        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get
+            {
+                // The low bit of the separate byte at +0x41 is tested. The three flag bytes are
+                // independent.
+                return (Memory.ReadUInt8(Address + 0x41) & 1) != 0;
+            }
+        }
+        /// <summary>
+        /// Gets a value indicating whether this instance is latent.
+        /// </summary>
+        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        {
+            get
+            {
+                return (Memory.ReadUInt8(Address + 0x42) & 1) != 0;
+            }
+        }
+        /// <summary>
+        /// Gets the user flags.
+        /// </summary>
+        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        {
+            get
+            {
+                // This is a 32-bit read at +0x44, following the flag bytes at 0x40 to 0x42 and one
+                // padding byte.
+                return Memory.ReadUInt32(Address + 0x44);
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for the documentation string.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x48);
+            }
+        }
+        #endregion
+
+        #region Overrides of VirtualObject
+
+        /// <summary>
+        /// Retrieves type information about this class.
+        /// </summary>
+        public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 4319 selects this wrapper's registered type. It must stay distinct from
+                // the sibling ids.
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4319u);
+            }
+        }
+        #endregion
+
+        #region Overrides of MemoryObject
+
+        public override string ToString()
+        {
+            var b = new StringBuilder(128);
+            var n = 0;
+            b.Append(base.ToString());
+
+            string text = null;
+            impl_10df_BSScript__NativeFunction0_BGSScene__TESQuest__ _this = this;
+            // Names go through the IFunction vtable calls. Null or empty results become
+            // placeholders, so all three fields always appear.
+            string sourceFile = ((global::BSScript.IFunction)_this).SourceFileName;
+            if (string.IsNullOrEmpty(sourceFile))
+            {
+                sourceFile = "<unknown_file>";
+            }
+            string functionName = ((global::BSScript.IFunction)_this).FunctionName;
+            if (string.IsNullOrEmpty(functionName))
+            {
+                functionName = "<unnamed_function>";
+            }
+            string typeName = ((global::BSScript.IFunction)_this).ObjectTypeName;
+            if (string.IsNullOrEmpty(typeName))
+            {
+                typeName = "<unnamed_type>";
+            }
+
+            text = "File: " + sourceFile + ", Type: " + typeName + ", Name: " + functionName;
+            // text always contains the labels, so it is never empty and the parentheses are always
+            // added.
+            if (text != null && text.Length != 0)
+            {
+                b.Append(++n == 1 ? "(" : ", ");
+                b.Append(text);
+            }
+            if (n != 0)
+            {
+                b.Append(")");
+            }
+
+            return b.ToString();
+        }
+
+        /// <summary>
+        /// Maps the requested interface type to its offset inside the object, or IntPtr.Zero when
+        /// the type is not implemented.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var t = typeof (T);
+            int? o = null;
+            if (t == typeof (global::BSScript.NativeFunction0<global::BGSScene, global::TESQuest>))
+            {
+                o = 0;
+            }
+            if (t == typeof (global::BSScript.NF_util.NativeFunctionBase))
+            {
+                o = 0;
+            }
+            if (t == typeof (global::BSScript.IFunction))
+            {
+                o = 0;
+            }
+            if (t == typeof (global::BSIntrusiveRefCounted))
+            {
+                // The refcount base is at +8, past the vtable pointer. For example, Address 0x2000
+                // yields 0x2008.
+                o = 8;
+            }
+            if (o != null)
+            {
+                return this.Address + o.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+        #endregion
+    }
+}

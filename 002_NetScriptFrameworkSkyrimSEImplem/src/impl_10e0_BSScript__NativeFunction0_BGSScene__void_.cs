@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a native function object with a BGSScene target and no return value.
+    /// VoidGenericArgument fills the return-type slot, and the layout matches the other function
+    /// wrappers.
+    /// </summary>
+    internal sealed class impl_10e0_BSScript__NativeFunction0_BGSScene__void_ : global::NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::BGSScene, global::NetScriptFramework.VoidGenericArgument>, global::BSScript.NF_util.NativeFunctionBase, global::BSScript.IFunction, global::BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
+    {
+        #region Overrides of NativeFunctionBase
+
+        /// <summary>
+        /// Gets the source file name.
+        /// </summary>
+        string global::BSScript.IFunction.SourceFileName
+        {
+            get
+            {
+                // The name comes from the native virtual at vtable offset 0x80. A null result
+                // yields null.
+                var sourceFilename = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                if (sourceFilename != null)
+                {
+                    return sourceFilename.Text;
+                }
+
+                return null;
+            }
+        }
+        /// <summary>
+        /// Gets the function name.
+        /// </summary>
+        string global::BSScript.IFunction.FunctionName
+        {
+            get
+            {
+                // This uses the native virtual at vtable offset 0x8 rather than the stored field
+                // at +0x10. A null result yields null.
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                if (name != null)
+                {
+                    return name.Text;
+                }
+
+                return null;
+            }
+        }
+        /// <summary>
+        /// Gets the name of the object type.
+        /// </summary>
+        string global::BSScript.IFunction.ObjectTypeName
+        {
+            get
+            {
+                // This uses the native virtual at vtable offset 0x10. A null result yields null.
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                if (name != null)
+                {
+                    return name.Text;
+                }
+
+                return null;
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for function name.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x10);
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for the class name.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x18);
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for the state name.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x20);
+            }
+        }
+        /// <summary>
+        /// The info for the returned object type.
+        /// </summary>
+        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        {
+            get
+            {
+                // The TypeInfo is read at +0x28 even for a void function, so the native slot is
+                // still present in memory.
+                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(Address + 0x28);
+            }
+        }
+        /// <summary>
+        /// The vdesc table for the function.
+        /// </summary>
+        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(Address + 0x30);
+            }
+        }
+        /// <summary>
+        /// Gets a value indicating whether this instance is static.
+        /// </summary>
+        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        {
+            get
+            {
+                // Only the low bit of the byte at +0x40 is tested, so other bits are ignored.
+                return (Memory.ReadUInt8(Address + 0x40) & 1) != 0;
+            }
+        }
+        /// <summary>
+        /// Gets a value indicating whether this instance can be called from code in tasklets.
+        /// </summary>
+        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get
+            {
+                // The low bit of the byte at +0x41 is tested. It is independent of the other two
+                // flag bytes.
+                return (Memory.ReadUInt8(Address + 0x41) & 1) != 0;
+            }
+        }
+        /// <summary>
+        /// Gets a value indicating whether this instance is latent.
+        /// </summary>
+        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        {
+            get
+            {
+                return (Memory.ReadUInt8(Address + 0x42) & 1) != 0;
+            }
+        }
+        /// <summary>
+        /// Gets the user flags.
+        /// </summary>
+        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        {
+            get
+            {
+                // This is a 32-bit read at +0x44, after the three flag bytes and one padding byte.
+                return Memory.ReadUInt32(Address + 0x44);
+            }
+        }
+        /// <summary>
+        /// The BSFixedString for the documentation string.
+        /// </summary>
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x48);
+            }
+        }
+        #endregion
+
+        #region Overrides of VirtualObject
+
+        /// <summary>
+        /// Retrieves type information about this class.
+        /// </summary>
+        public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The id 4320 selects this wrapper's registered type.
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4320u);
+            }
+        }
+        #endregion
+
+        #region Overrides of MemoryObject
+
+        public override string ToString()
+        {
+            var b = new StringBuilder(128);
+            var n = 0;
+            b.Append(base.ToString());
+
+            string text = null;
+            impl_10e0_BSScript__NativeFunction0_BGSScene__void_ _this = this;
+            // Names go through the IFunction vtable calls. Null or empty results become
+            // placeholders, so the description always has all three fields.
+            string sourceFile = ((global::BSScript.IFunction)_this).SourceFileName;
+            if (string.IsNullOrEmpty(sourceFile))
+            {
+                sourceFile = "<unknown_file>";
+            }
+            string functionName = ((global::BSScript.IFunction)_this).FunctionName;
+            if (string.IsNullOrEmpty(functionName))
+            {
+                functionName = "<unnamed_function>";
+            }
+            string typeName = ((global::BSScript.IFunction)_this).ObjectTypeName;
+            if (string.IsNullOrEmpty(typeName))
+            {
+                typeName = "<unnamed_type>";
+            }
+
+            text = "File: " + sourceFile + ", Type: " + typeName + ", Name: " + functionName;
+            // text is never empty because of the fixed labels, so the parentheses are always
+            // appended.
+            if (text != null && text.Length != 0)
+            {
+                b.Append(++n == 1 ? "(" : ", ");
+                b.Append(text);
+            }
+            if (n != 0)
+            {
+                b.Append(")");
+            }
+
+            return b.ToString();
+        }
+
+        /// <summary>
+        /// Returns the interface view address, or IntPtr.Zero for unsupported types. The generic
+        /// type check must use VoidGenericArgument to match this class.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var t = typeof (T);
+            int? o = null;
+            if (t == typeof (global::BSScript.NativeFunction0<global::BGSScene, global::NetScriptFramework.VoidGenericArgument>))
+            {
+                o = 0;
+            }
+            if (t == typeof (global::BSScript.NF_util.NativeFunctionBase))
+            {
+                o = 0;
+            }
+            if (t == typeof (global::BSScript.IFunction))
+            {
+                o = 0;
+            }
+            if (t == typeof (global::BSIntrusiveRefCounted))
+            {
+                // The refcount base is 8 bytes past Address, after the vtable pointer.
+                o = 8;
+            }
+            if (o != null)
+            {
+                return this.Address + o.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+        #endregion
+    }
+}

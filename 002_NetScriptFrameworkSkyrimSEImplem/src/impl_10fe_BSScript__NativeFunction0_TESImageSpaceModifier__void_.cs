@@ -1,0 +1,212 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using NetScriptFramework.SkyrimSE;
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+
+	/// <summary>
+	/// Native function wrapper for a zero-argument function on an image space modifier that returns
+	/// nothing; its layout is the same as the other native function wrappers.
+	/// </summary>
+	internal sealed class impl_10fe_BSScript__NativeFunction0_TESImageSpaceModifier__void_ : VirtualObject, BSScript.NativeFunction0<TESImageSpaceModifier, VoidGenericArgument>, BSScript.NF_util.NativeFunctionBase, BSScript.IFunction, BSIntrusiveRefCounted, IMemoryObject, IEquatable<IMemoryObject>, IVirtualObject
+	{
+		/// <summary>
+		/// Gets the source file the function is defined in.
+		/// </summary>
+		string BSScript.IFunction.SourceFileName
+		{
+			get
+			{
+				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(128));
+				return result == null ? null : result.Text;
+			}
+		}
+
+		/// <summary>
+		/// Gets the function name of this function.
+		/// </summary>
+		string BSScript.IFunction.FunctionName
+		{
+			get
+			{
+				// The vtable slot at offset 8 yields the function name; a missing string gives
+				// null.
+				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(8));
+				return result == null ? null : result.Text;
+			}
+		}
+
+		/// <summary>
+		/// Gets the object type name this function belongs to.
+		/// </summary>
+		string BSScript.IFunction.ObjectTypeName
+		{
+			get
+			{
+				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(16));
+				return result == null ? null : result.Text;
+			}
+		}
+
+		// Index 0; Type: BSFixedString
+		BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(this.Address + 16);
+			}
+		}
+
+		// Index 1; Type: BSFixedString
+		BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(this.Address + 24);
+			}
+		}
+
+		// Index 2; Type: BSFixedString
+		BSFixedString BSScript.NF_util.NativeFunctionBase.StateName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(this.Address + 32);
+			}
+		}
+
+		// Index 3; Type: BSScript::TypeInfo
+		BSScript.TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSScript.TypeInfo>(this.Address + 40);
+			}
+		}
+
+		// Index 4; Type: BSScript::Internal::VDescTable
+		BSScript.Internal.VDescTable BSScript.NF_util.NativeFunctionBase.DescTable
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSScript.Internal.VDescTable>(this.Address + 48);
+			}
+		}
+
+		// Index 5; Type: Bool
+		bool BSScript.NF_util.NativeFunctionBase.IsStatic
+		{
+			get
+			{
+				// The flag is in bit 0 of the byte at offset 64; the bytes at 65 and 66 hold the
+				// next two flags.
+				return (Memory.ReadUInt8(this.Address + 64) & 1) != 0;
+			}
+		}
+
+		// Index 6; Type: Bool
+		bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		{
+			get
+			{
+				return (Memory.ReadUInt8(this.Address + 65) & 1) != 0;
+			}
+		}
+
+		// Index 7; Type: Bool
+		bool BSScript.NF_util.NativeFunctionBase.IsLatent
+		{
+			get
+			{
+				return (Memory.ReadUInt8(this.Address + 66) & 1) != 0;
+			}
+		}
+
+		// Index 8; Type: UInt32
+		uint BSScript.NF_util.NativeFunctionBase.UserFlags
+		{
+			get
+			{
+				return Memory.ReadUInt32(this.Address + 68);
+			}
+		}
+
+		// Index 9; Type: BSFixedString
+		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(this.Address + 72);
+			}
+		}
+
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The type info id is unique to this wrapper; reusing another id would report the
+				// wrong type.
+				return Main.GameInfo.GetTypeInstanceInfos(4350);
+			}
+		}
+
+		public override String ToString()
+		{
+			var sb = new StringBuilder(128);
+			var cnt = 0;
+			sb.Append(base.ToString());
+
+			// ContainerDescription: else
+			String first = null;
+			{
+				// PropertyDescription: [First] String
+				String firstString = null;
+				{
+					BSScript.IFunction v1 = this;
+					string sourceFileName = v1.SourceFileName;
+					if (String.IsNullOrEmpty(sourceFileName)) sourceFileName = "<unknown_file>";
+					string functionName = v1.FunctionName;
+					if (String.IsNullOrEmpty(functionName)) functionName = "<unnamed_function>";
+					string objectTypeName = v1.ObjectTypeName;
+					if (String.IsNullOrEmpty(objectTypeName)) objectTypeName = "<unnamed_type>";
+					// Field order is file, type, name, and this differs from the order the
+					// properties are read in.
+					firstString = "File: " + sourceFileName + ", Type: " + objectTypeName + ", Name: " + functionName;
+				}
+				first = firstString;
+			}
+			if (first != null && first.Length != 0)
+			{
+				var cnti = ++cnt;
+				sb.Append(cnti == 1 ? "(" : ", ");
+				sb.Append(first);
+			}
+			if (cnt != 0)
+				sb.Append(")");
+			return sb.ToString();
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? offset = null;
+
+			if (type == typeof(BSScript.NativeFunction0<TESImageSpaceModifier, VoidGenericArgument>))
+				offset = 0;
+			if (type == typeof(BSScript.NF_util.NativeFunctionBase))
+				offset = 0;
+			if (type == typeof(BSScript.IFunction))
+				offset = 0;
+
+			// The ref-counted base is at offset 8 and every other base at 0; a wrong offset would
+			// make ref-count operations touch the vtable pointer.
+			if (type == typeof(BSIntrusiveRefCounted))
+				offset = 8;
+
+			if (offset.HasValue)
+				return Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

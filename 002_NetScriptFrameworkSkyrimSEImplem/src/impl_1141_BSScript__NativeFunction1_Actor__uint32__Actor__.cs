@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native script function whose generic arguments are Actor, uint and Actor; each
+	/// member reads game memory relative to base.Address.
+	/// </summary>
+	sealed class impl_1141_BSScript__NativeFunction1_Actor__uint32__Actor__ : VirtualObject, BSScript.NativeFunction1<Actor, uint, Actor>
+	{
+		String BSScript.IFunction.SourceFileName { get {
+				// The pointer from virtual slot 0x80 is wrapped as a BSFixedString; a null wrapper
+				// makes this property return null.
+				var __result = MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<BSScript.IFunction>(0x80));
+				return __result == null ? null : __result.Text;
+			} }
+		String BSScript.IFunction.FunctionName { get {
+				var __result = MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<BSScript.IFunction>(0x8));
+				return __result == null ? null : __result.Text;
+			} }
+		String BSScript.IFunction.ObjectTypeName { get {
+				var __result = MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<BSScript.IFunction>(0x10));
+				return __result == null ? null : __result.Text;
+			} }
+		/// <summary>
+		/// Fields from 0x10 to 0x48 are read directly at fixed offsets, so any change to the game
+		/// layout must be mirrored here.
+		/// </summary>
+		BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName { get { return MemoryObject.FromAddress<BSFixedString>(base.Address + 0x10); } }
+		BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName { get { return MemoryObject.FromAddress<BSFixedString>(base.Address + 0x18); } }
+		BSFixedString BSScript.NF_util.NativeFunctionBase.StateName { get { return MemoryObject.FromAddress<BSFixedString>(base.Address + 0x20); } }
+		BSScript.TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType { get { return MemoryObject.FromAddress<BSScript.TypeInfo>(base.Address + 0x28); } }
+		BSScript.Internal.VDescTable BSScript.NF_util.NativeFunctionBase.DescTable { get { return MemoryObject.FromAddress<BSScript.Internal.VDescTable>(base.Address + 0x30); } }
+		/// <summary>
+		/// Each flag uses a whole byte but only bit 0 is checked, so a stored value of 2 counts as
+		/// false.
+		/// </summary>
+		bool BSScript.NF_util.NativeFunctionBase.IsStatic { get { return (Memory.ReadUInt8(base.Address + 0x40) & 0x1) == 0x1; } }
+		bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet { get { return (Memory.ReadUInt8(base.Address + 0x41) & 0x1) == 0x1; } }
+		bool BSScript.NF_util.NativeFunctionBase.IsLatent { get { return (Memory.ReadUInt8(base.Address + 0x42) & 0x1) == 0x1; } }
+		UInt32 BSScript.NF_util.NativeFunctionBase.UserFlags { get { return Memory.ReadUInt32(base.Address + 0x44); } }
+		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString { get { return MemoryObject.FromAddress<BSFixedString>(base.Address + 0x48); } }
+		/// <summary>
+		/// 0x1141 is this signature's type id and has to match the number in the file and class
+		/// names.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1141u); } }
+		public override String ToString() {
+			var result = new StringBuilder(128);
+			Int32 count = 0;
+			result.Append(base.ToString());
+			String info = null;
+			BSScript.NativeFunction1<Actor, uint, Actor> impl = this;
+			{
+				var str = impl.SourceFileName;
+				if (String.IsNullOrEmpty(str)) {
+					str = "<unknown_file>";
+				}
+				var name = impl.FunctionName;
+				if (String.IsNullOrEmpty(name)) {
+					name = "<unnamed_function>";
+				}
+				var type = impl.ObjectTypeName;
+				if (String.IsNullOrEmpty(type)) {
+					type = "<unnamed_type>";
+				}
+				// Because every empty part gets a placeholder, info is never empty and the
+				// parenthesised suffix always appears.
+				info = "File: " + str + ", Type: " + type + ", Name: " + name;
+			}
+			if (!String.IsNullOrEmpty(info)) {
+				result.Append(++count == 1 ? "(" : ", ");
+				result.Append(info);
+			}
+			if (count != 0) {
+				result.Append(")");
+			}
+			return result.ToString();
+		}
+		public override IntPtr Cast<T>() {
+			Type p = typeof(T);
+			int? off = null;
+			if (p == typeof(BSScript.NativeFunction1<Actor, uint, Actor>)) {
+				off = 0x0;
+			}
+			if (p == typeof(BSScript.NF_util.NativeFunctionBase)) {
+				off = 0x0;
+			}
+			if (p == typeof(BSScript.IFunction)) {
+				off = 0x0;
+			}
+			// The reference counter is found 8 bytes in, after the vtable pointer, so casting to
+			// it shifts the address.
+			if (p == typeof(BSIntrusiveRefCounted)) {
+				off = 0x8;
+			}
+			if (off != null) {
+				return base.Address + off.Value;
+			}
+			// Any other requested type returns a zero pointer instead of failing.
+			return IntPtr.Zero;
+		}
+	}
+}

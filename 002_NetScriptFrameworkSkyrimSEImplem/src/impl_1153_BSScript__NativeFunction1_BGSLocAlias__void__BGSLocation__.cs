@@ -1,0 +1,202 @@
+using Common = NetScriptFramework.Tools.Common;
+using NetScriptFramework;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Same layout as the other native function wrappers: all bases at 0, and the ref-counted part
+    /// at 0x8.
+    /// </summary>
+    internal sealed class impl_1153_BSScript__NativeFunction1_BGSLocAlias__void__BGSLocation__ : VirtualObject, global::BSScript.NativeFunction1<global::BGSLocAlias, VoidGenericArgument, global::BGSLocation>
+    {
+        string global::BSScript.IFunction.SourceFileName
+        {
+            get
+            {
+                // Virtual at 0x80 returns the source file string pointer. A null pointer yields a
+                // null name.
+                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                if (str != null)
+                    return str.Text;
+
+                return null;
+            }
+        }
+
+        string global::BSScript.IFunction.FunctionName
+        {
+            get
+            {
+                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                if (str != null)
+                    return str.Text;
+
+                return null;
+            }
+        }
+
+        string global::BSScript.IFunction.ObjectTypeName
+        {
+            get
+            {
+                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                if (str != null)
+                    return str.Text;
+
+                return null;
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        {
+            get
+            {
+                // Name, class and state strings are at 0x10, 0x18 and 0x20, each 8 bytes wide.
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x10);
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x18);
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x20);
+            }
+        }
+
+        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(this.Address + 0x28);
+            }
+        }
+
+        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(this.Address + 0x30);
+            }
+        }
+
+        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        {
+            get
+            {
+                // Tests bit 0 only, so other bits in the byte at 0x40 are ignored.
+                return (Memory.ReadUInt8(this.Address + 0x40) & 0x1) != 0;
+            }
+        }
+
+        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get
+            {
+                return (Memory.ReadUInt8(this.Address + 0x41) & 0x1) != 0;
+            }
+        }
+
+        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        {
+            get
+            {
+                return (Memory.ReadUInt8(this.Address + 0x42) & 0x1) != 0;
+            }
+        }
+
+        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        {
+            get
+            {
+                // Unmasked 32-bit read at 0x44, placed after the flag bytes at 0x40 to 0x42.
+                return Memory.ReadUInt32(this.Address + 0x44);
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x48);
+            }
+        }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Id 4435 ties this wrapper to its game type entry and must stay unique per class.
+                return Main.GameInfo.GetTypeInstanceInfos(4435u);
+            }
+        }
+
+        /// <summary>
+        /// Null or empty names are replaced with placeholders, so the text is never empty and
+        /// always closed with ")".
+        /// </summary>
+        public override string ToString()
+        {
+            var builder = new System.Text.StringBuilder(128);
+            int index = 0;
+
+            builder.Append(base.ToString());
+
+            string text;
+            var a_this = this;
+            string a_this_0_ = ((global::BSScript.IFunction)a_this).SourceFileName;
+            if (string.IsNullOrEmpty(a_this_0_))
+                a_this_0_ = "<unknown_file>";
+            string a_this_1_ = ((global::BSScript.IFunction)a_this).FunctionName;
+            if (string.IsNullOrEmpty(a_this_1_))
+                a_this_1_ = "<unnamed_function>";
+            string a_this_2_ = ((global::BSScript.IFunction)a_this).ObjectTypeName;
+            if (string.IsNullOrEmpty(a_this_2_))
+                a_this_2_ = "<unnamed_type>";
+
+            // The type is printed before the name, even though the name is fetched first.
+            text = "File: " + a_this_0_ + ", Type: " + a_this_2_ + ", Name: " + a_this_1_;
+
+            if (text != null && text.Length != 0)
+            {
+                builder.Append((++index) == 1 ? "(" : ", ");
+                builder.Append(text);
+            }
+            if (index != 0)
+                builder.Append(")");
+            return builder.ToString();
+        }
+
+        /// <summary>
+        /// A type not listed here yields IntPtr.Zero instead of throwing.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+            int? offset = null;
+            if (t == typeof(global::BSScript.NativeFunction1<global::BGSLocAlias, VoidGenericArgument, global::BGSLocation>))
+                offset = 0x0;
+            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase))
+                offset = 0x0;
+            if (t == typeof(global::BSScript.IFunction))
+                offset = 0x0;
+            // Only the ref-counted base is shifted, so its address is Address + 8.
+            if (t == typeof(global::BSIntrusiveRefCounted))
+                offset = 0x8;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,202 @@
+using Common = NetScriptFramework.Tools.Common;
+using NetScriptFramework;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// All bases at offset 0 except the ref-counted part at 0x8. Every property reads memory
+    /// afresh.
+    /// </summary>
+    internal sealed class impl_1155_BSScript__NativeFunction1_BGSLocation__bool__BGSLocationRefType__ : VirtualObject, global::BSScript.NativeFunction1<global::BGSLocation, bool, global::BGSLocationRefType>
+    {
+        string global::BSScript.IFunction.SourceFileName
+        {
+            get
+            {
+                // Slot 0x80 of the function vtable yields the file string pointer. Zero maps to
+                // null.
+                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                if (str != null)
+                    return str.Text;
+
+                return null;
+            }
+        }
+
+        string global::BSScript.IFunction.FunctionName
+        {
+            get
+            {
+                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                if (str != null)
+                    return str.Text;
+
+                return null;
+            }
+        }
+
+        string global::BSScript.IFunction.ObjectTypeName
+        {
+            get
+            {
+                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                if (str != null)
+                    return str.Text;
+
+                return null;
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        {
+            get
+            {
+                // Name, class and state strings start at 0x10 with an 8-byte stride.
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x10);
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x18);
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x20);
+            }
+        }
+
+        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(this.Address + 0x28);
+            }
+        }
+
+        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(this.Address + 0x30);
+            }
+        }
+
+        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        {
+            get
+            {
+                // Only the low bit of the byte at 0x40 decides the result.
+                return (Memory.ReadUInt8(this.Address + 0x40) & 0x1) != 0;
+            }
+        }
+
+        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get
+            {
+                return (Memory.ReadUInt8(this.Address + 0x41) & 0x1) != 0;
+            }
+        }
+
+        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        {
+            get
+            {
+                return (Memory.ReadUInt8(this.Address + 0x42) & 0x1) != 0;
+            }
+        }
+
+        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        {
+            get
+            {
+                // Plain 32-bit read at 0x44, with no bits removed.
+                return Memory.ReadUInt32(this.Address + 0x44);
+            }
+        }
+
+        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        {
+            get
+            {
+                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x48);
+            }
+        }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // Id 4437 must correspond to this wrapper's type in the game info tables.
+                return Main.GameInfo.GetTypeInstanceInfos(4437u);
+            }
+        }
+
+        /// <summary>
+        /// Null or empty names are shown as placeholders inside one pair of parentheses after the
+        /// base text.
+        /// </summary>
+        public override string ToString()
+        {
+            var builder = new System.Text.StringBuilder(128);
+            int index = 0;
+
+            builder.Append(base.ToString());
+
+            string text;
+            var a_this = this;
+            string a_this_0_ = ((global::BSScript.IFunction)a_this).SourceFileName;
+            if (string.IsNullOrEmpty(a_this_0_))
+                a_this_0_ = "<unknown_file>";
+            string a_this_1_ = ((global::BSScript.IFunction)a_this).FunctionName;
+            if (string.IsNullOrEmpty(a_this_1_))
+                a_this_1_ = "<unnamed_function>";
+            string a_this_2_ = ((global::BSScript.IFunction)a_this).ObjectTypeName;
+            if (string.IsNullOrEmpty(a_this_2_))
+                a_this_2_ = "<unnamed_type>";
+
+            // Fixed order: file, type, name.
+            text = "File: " + a_this_0_ + ", Type: " + a_this_2_ + ", Name: " + a_this_1_;
+
+            if (text != null && text.Length != 0)
+            {
+                builder.Append((++index) == 1 ? "(" : ", ");
+                builder.Append(text);
+            }
+            if (index != 0)
+                builder.Append(")");
+            return builder.ToString();
+        }
+
+        /// <summary>
+        /// Returns Address plus the base offset, or zero when T is not a base.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+            int? offset = null;
+            if (t == typeof(global::BSScript.NativeFunction1<global::BGSLocation, bool, global::BGSLocationRefType>))
+                offset = 0x0;
+            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase))
+                offset = 0x0;
+            if (t == typeof(global::BSScript.IFunction))
+                offset = 0x0;
+            // Casting to the ref-counted base moves the address by 8 bytes.
+            if (t == typeof(global::BSIntrusiveRefCounted))
+                offset = 0x8;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

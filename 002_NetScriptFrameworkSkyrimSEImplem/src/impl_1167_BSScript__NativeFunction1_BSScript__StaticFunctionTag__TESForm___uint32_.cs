@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.BSScript;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Same layout and offsets as the int32/float variant, and only the generic arguments and type
+    /// id differ.
+    /// </summary>
+    internal sealed unsafe class impl_1167_BSScript__NativeFunction1_BSScript__StaticFunctionTag__TESForm___uint32_ : VirtualObject, BSScript.NativeFunction1<BSScript.StaticFunctionTag, TESForm, System.UInt32>, BSScript.NF_util.NativeFunctionBase, BSScript.IFunction, BSIntrusiveRefCounted
+    {
+        #region Properties
+        string IFunction.SourceFileName
+        {
+            // Uses vtable slot 128, and a null string object gives null.
+            get { BSFixedString _result__tmp__ = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(128)); return _result__tmp__ != null ? _result__tmp__.Text : null; }
+        }
+
+        string IFunction.FunctionName
+        {
+            get { BSFixedString _result__tmp__ = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(8)); return _result__tmp__ != null ? _result__tmp__.Text : null; }
+        }
+
+        string IFunction.ObjectTypeName
+        {
+            get { BSFixedString _result__tmp__ = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(16)); return _result__tmp__ != null ? _result__tmp__.Text : null; }
+        }
+
+        BSFixedString NF_util.NativeFunctionBase.FuncName
+        {
+            // The name strings are at 16, 24 and 32, with 8 bytes each.
+            get { return MemoryObject.FromAddress<BSFixedString>(Address + 16); }
+        }
+
+        BSFixedString NF_util.NativeFunctionBase.ClassName
+        {
+            get { return MemoryObject.FromAddress<BSFixedString>(Address + 24); }
+        }
+
+        BSFixedString NF_util.NativeFunctionBase.StateName
+        {
+            get { return MemoryObject.FromAddress<BSFixedString>(Address + 32); }
+        }
+
+        BSScript.TypeInfo NF_util.NativeFunctionBase.ReturnType
+        {
+            get { return MemoryObject.FromAddress<BSScript.TypeInfo>(Address + 40); }
+        }
+
+        BSScript.Internal.VDescTable NF_util.NativeFunctionBase.DescTable
+        {
+            get { return MemoryObject.FromAddress<BSScript.Internal.VDescTable>(Address + 48); }
+        }
+
+        bool NF_util.NativeFunctionBase.IsStatic
+        {
+            // A flag is true only when the low bit of its byte is set, and the upper bits are
+            // ignored.
+            get { return ((Memory.ReadUInt8(Address + 64) & 0x1) == 1); }
+        }
+
+        bool NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get { return ((Memory.ReadUInt8(Address + 65) & 0x1) == 1); }
+        }
+
+        bool NF_util.NativeFunctionBase.IsLatent
+        {
+            get { return ((Memory.ReadUInt8(Address + 66) & 0x1) == 1); }
+        }
+
+        UInt32 NF_util.NativeFunctionBase.UserFlags
+        {
+            // This 4-byte read at 68 ends at 72, where the doc string begins.
+            get { return Memory.ReadUInt32(Address + 68); }
+        }
+
+        BSFixedString NF_util.NativeFunctionBase.DocString
+        {
+            get { return MemoryObject.FromAddress<BSFixedString>(Address + 72); }
+        }
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get { return Main.GameInfo.GetTypeInstanceInfos(4455); }
+        }
+        #endregion
+
+        #region Methods
+        public override string ToString()
+        {
+            StringBuilder return_ = new StringBuilder(128);
+            Int32 calls__ = 0;
+            return_.Append(base.ToString());
+            String argStr__ = null;
+            {
+                /* Property SourceFileName. */
+                string sourceFileName__ = ((IFunction)this).SourceFileName;
+                // Null or empty values are replaced, so the summary never has a blank field.
+                if (String.IsNullOrEmpty(sourceFileName__)) sourceFileName__ = "<unknown_file>";
+                /* Property FunctionName. */
+                string functionName__ = ((IFunction)this).FunctionName;
+                if (String.IsNullOrEmpty(functionName__)) functionName__ = "<unnamed_function>";
+                /* Property ObjectTypeName. */
+                string objectTypeName__ = ((IFunction)this).ObjectTypeName;
+                if (String.IsNullOrEmpty(objectTypeName__)) objectTypeName__ = "<unnamed_type>";
+                argStr__ = "File: " + sourceFileName__ + ", " + "Type: " + objectTypeName__ + ", " + "Name: " + functionName__;
+            }
+            // This branch always runs, because argStr__ is never empty.
+            if (argStr__ != null && argStr__.Length != 0) { return_.Append(((++calls__ == 1) ? "(" : ", ")); return_.Append(argStr__); }
+            if (calls__ != 0)
+            {
+                return_.Append(")");
+            }
+            return return_.ToString();
+        }
+        #endregion
+        #region Cast
+        public override IntPtr Cast<_T4457_>()
+        {
+            Type castType__ = typeof(_T4457_);
+            Int32? castOff__ = null;
+
+            if (castType__ == typeof(BSScript.NativeFunction1<BSScript.StaticFunctionTag, TESForm, System.UInt32>))
+            {
+                castOff__ = 0;
+            }
+            if (castType__ == typeof(BSScript.NF_util.NativeFunctionBase))
+            {
+                castOff__ = 0;
+            }
+            if (castType__ == typeof(BSScript.IFunction))
+            {
+                castOff__ = 0;
+            }
+            if (castType__ == typeof(BSIntrusiveRefCounted))
+            {
+                // The ref-counted view is the base address plus 8, so 0x2000 becomes 0x2008.
+                castOff__ = 8;
+            }
+            if (castOff__.HasValue)
+            {
+                return (IntPtr)((Int64)this.Address + castOff__.Value);
+            }
+            // Types not listed above give IntPtr.Zero, which callers must check for.
+            return IntPtr.Zero;
+        }
+        #endregion
+    }
+}

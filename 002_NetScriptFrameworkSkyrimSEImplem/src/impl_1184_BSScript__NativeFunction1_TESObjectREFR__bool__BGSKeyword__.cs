@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native script function object of this signature, reading its fields directly from
+	/// game memory at fixed offsets from Address.
+	/// </summary>
+	unsafe sealed class impl_1184_BSScript__NativeFunction1_TESObjectREFR__bool__BGSKeyword__ : NetScriptFramework.VirtualObject, BSScript.NativeFunction1<TESObjectREFR, bool, BGSKeyword>
+	{
+		string BSScript.IFunction.SourceFileName
+		{
+			get
+			{
+				// The virtual call at offset 0x80 returns a pointer to a fixed string, and a null
+				// pointer maps to null.
+				BSFixedString __retval = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<BSScript.IFunction>(0x80));
+				if (__retval != null)
+					return __retval.Text;
+				return null;
+			}
+		}
+		string BSScript.IFunction.FunctionName
+		{
+			get
+			{
+				BSFixedString __retval = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<BSScript.IFunction>(0x8));
+				if (__retval != null)
+					return __retval.Text;
+				return null;
+			}
+		}
+		string BSScript.IFunction.ObjectTypeName
+		{
+			get
+			{
+				BSFixedString __retval = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<BSScript.IFunction>(0x10));
+				if (__retval != null)
+					return __retval.Text;
+				return null;
+			}
+		}
+		/// <summary>
+		/// Fields from 0x10 to 0x48 must match the native layout, because each getter adds its
+		/// offset to Address unchecked.
+		/// </summary>
+		BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName
+		{
+			get { return MemoryObject.FromAddress<BSFixedString>(Address + 0x10); }
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName
+		{
+			get { return MemoryObject.FromAddress<BSFixedString>(Address + 0x18); }
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.StateName
+		{
+			get { return MemoryObject.FromAddress<BSFixedString>(Address + 0x20); }
+		}
+		BSScript.TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType
+		{
+			get { return MemoryObject.FromAddress<BSScript.TypeInfo>(Address + 0x28); }
+		}
+		BSScript.Internal.VDescTable BSScript.NF_util.NativeFunctionBase.DescTable
+		{
+			get { return MemoryObject.FromAddress<BSScript.Internal.VDescTable>(Address + 0x30); }
+		}
+		/// <summary>
+		/// Only bit 0 of the byte counts, so other bits at 0x40 are ignored.
+		/// </summary>
+		bool BSScript.NF_util.NativeFunctionBase.IsStatic
+		{
+			get { return (Memory.ReadUInt8(Address + 0x40) & 1) != 0; }
+		}
+		bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		{
+			get { return (Memory.ReadUInt8(Address + 0x41) & 1) != 0; }
+		}
+		bool BSScript.NF_util.NativeFunctionBase.IsLatent
+		{
+			get { return (Memory.ReadUInt8(Address + 0x42) & 1) != 0; }
+		}
+		/// <summary>
+		/// This reads four bytes at 0x44, following the flag bytes at 0x40 to 0x42.
+		/// </summary>
+		uint BSScript.NF_util.NativeFunctionBase.UserFlags
+		{
+			get { return Memory.ReadUInt32(Address + 0x44); }
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString
+		{
+			get { return MemoryObject.FromAddress<BSFixedString>(Address + 0x48); }
+		}
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			// 0x1184 has to match the id in the class name for the type-info lookup to work.
+			get { return Main.GameInfo.GetTypeInstanceInfos(0x1184); }
+		}
+		public override string ToString()
+		{
+			StringBuilder s = new StringBuilder(128);
+			int count = 0;
+			s.Append(base.ToString());
+			string __typetext;
+
+			string fileName = ((BSScript.IFunction)this).SourceFileName;
+			if (string.IsNullOrEmpty(fileName))
+				fileName = "<unknown_file>";
+			string functionName = ((BSScript.IFunction)this).FunctionName;
+			if (string.IsNullOrEmpty(functionName))
+				functionName = "<unnamed_function>";
+			string objectName = ((BSScript.IFunction)this).ObjectTypeName;
+			if (string.IsNullOrEmpty(objectName))
+				objectName = "<unnamed_type>";
+
+			// The placeholders mean this text is never empty, so the parenthesised suffix is
+			// always added.
+			__typetext = "File: " + fileName + ", Type: " + objectName + ", Name: " + functionName;
+
+			if (!string.IsNullOrEmpty(__typetext))
+			{
+				s.Append(++count == 1 ? "(" : ", ");
+				s.Append(__typetext);
+			}
+
+			if (count > 0)
+				s.Append(')');
+			return s.ToString();
+		}
+		/// <summary>
+		/// This returns the base view's address, or IntPtr.Zero when T is not a known base.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type __type = typeof(T);
+			int? __offset = null;
+			// The function type and its two interface bases all start at the object address, so
+			// each uses offset 0.
+			if (__type == typeof(BSScript.NativeFunction1<TESObjectREFR, bool, BGSKeyword>))
+				__offset = 0;
+			if (__type == typeof(BSScript.NF_util.NativeFunctionBase))
+				__offset = 0;
+			if (__type == typeof(BSScript.IFunction))
+				__offset = 0;
+			// The reference-count part sits 8 bytes in, so for 0x2000 this returns 0x2008.
+			if (__type == typeof(BSIntrusiveRefCounted))
+				__offset = 8;
+			if (__offset.HasValue)
+				return Address + __offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

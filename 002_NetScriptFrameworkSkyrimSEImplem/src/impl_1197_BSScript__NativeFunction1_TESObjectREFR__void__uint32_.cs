@@ -1,0 +1,197 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using BSScript;
+	using NetScriptFramework;
+	using System.Collections.Generic;
+	using Main = NetScriptFramework.Main;
+	using Memory = NetScriptFramework.Memory;
+	using MemoryObject = NetScriptFramework.MemoryObject;
+	using System;
+	
+	/// <summary>
+	/// Wraps a native function object at Address; every getter reads game memory at a fixed offset,
+	/// so the offsets below must match the native layout.
+	/// </summary>
+	internal sealed class impl_1197_BSScript__NativeFunction1_TESObjectREFR__void__uint32_ : VirtualObject, NativeFunction1<TESObjectREFR, VoidGenericArgument, uint>
+	{
+		string BSScript.IFunction.SourceFileName
+		{
+			get
+			{
+				// The argument 128 is a vtable byte offset, not an index; the call returns the
+				// address of a fixed string, and a null wrapper yields a null name.
+				BSFixedString v0 = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(128));
+				return ((v0) != null ? v0.Text : (string) null);
+			}
+		}
+		string BSScript.IFunction.FunctionName
+		{
+			get
+			{
+				BSFixedString v0 = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(8));
+				return ((v0) != null ? v0.Text : (string) null);
+			}
+		}
+		string BSScript.IFunction.ObjectTypeName
+		{
+			get
+			{
+				BSFixedString v0 = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(16));
+				return ((v0) != null ? v0.Text : (string) null);
+			}
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName
+		{
+			get
+			{
+				// The names sit at 16, 24 and 32, eight bytes apart, one pointer-sized fixed
+				// string each, after the two pointers at 0 and 8.
+				return MemoryObject.FromAddress<BSFixedString>((this.Address + 16));
+			}
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>((this.Address + 24));
+			}
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.StateName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>((this.Address + 32));
+			}
+		}
+		BSScript.TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSScript.TypeInfo>((this.Address + 40));
+			}
+		}
+		BSScript.Internal.VDescTable BSScript.NF_util.NativeFunctionBase.DescTable
+		{
+			get
+			{
+				// The table starts at 48 and ends before the flag bytes at 64, so it takes 16
+				// bytes.
+				return MemoryObject.FromAddress<BSScript.Internal.VDescTable>((this.Address + 48));
+			}
+		}
+		bool BSScript.NF_util.NativeFunctionBase.IsStatic
+		{
+			get
+			{
+				// Only bit 0 of each flag byte at 64, 65 and 66 is tested; other bits in those
+				// bytes are ignored.
+				return ((Memory.ReadUInt8((this.Address + 64), false) & 1) != 0);
+			}
+		}
+		bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		{
+			get
+			{
+				return ((Memory.ReadUInt8((this.Address + 65), false) & 1) != 0);
+			}
+		}
+		bool BSScript.NF_util.NativeFunctionBase.IsLatent
+		{
+			get
+			{
+				return ((Memory.ReadUInt8((this.Address + 66), false) & 1) != 0);
+			}
+		}
+		uint BSScript.NF_util.NativeFunctionBase.UserFlags
+		{
+			get
+			{
+				// Read as four bytes at 68, which is aligned and just after the three flag bytes
+				// and one byte of padding.
+				return Memory.ReadUInt32((this.Address + 68), false);
+			}
+		}
+		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>((this.Address + 72));
+			}
+		}
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(4503);
+			}
+		}
+		public override string ToString()
+		{
+			System.Text.StringBuilder v0 = new System.Text.StringBuilder(128);
+			int v1 = 0;
+			v0.Append(base.ToString());
+			impl_1197_BSScript__NativeFunction1_TESObjectREFR__void__uint32_ v2 = this;
+			string v3 = ((BSScript.IFunction)v2).SourceFileName;
+			if (string.IsNullOrEmpty(v3))
+			{
+				v3 = "<unknown_file>";
+			}
+			string v4 = ((BSScript.IFunction)v2).FunctionName;
+			if (string.IsNullOrEmpty(v4))
+			{
+				v4 = "<unnamed_function>";
+			}
+			string v5 = ((BSScript.IFunction)v2).ObjectTypeName;
+			if (string.IsNullOrEmpty(v5))
+			{
+				v5 = "<unnamed_type>";
+			}
+			// Each part is replaced by a placeholder when null or empty, so this string is never
+			// empty and the check below always passes.
+			string v6 = (((("File: " + v3) + ", Type: ") + v5) + ", Name: ") + v4;
+			int v7 = (string.IsNullOrEmpty(v6) ? 0 : 1);
+			if (v7 == 1)
+			{
+				// The counter picks "(" for the first appended part and ", " for later ones, and a
+				// closing ")" is added only if anything was appended.
+				int v8 = ((int)(v1)) + 1;
+				v1 = v8;
+				v0.Append(((v8 == 1) ? "(" : ", "));
+				v0.Append(v6);
+			}
+			if (v1 > 0)
+			{
+				v0.Append(")");
+			}
+			return v0.ToString();
+		}
+		/// <summary>
+		/// Returns the address of the requested interface view inside this object, or zero for a
+		/// type it does not implement.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			System.Type v1 = typeof(T);
+			int? v3 = null;
+			if (v1 == typeof(NativeFunction1<TESObjectREFR, VoidGenericArgument, uint>))
+			{
+				v3 = 0;
+			}
+			if (v1 == typeof(BSScript.NF_util.NativeFunctionBase))
+			{
+				v3 = 0;
+			}
+			if (v1 == typeof(BSScript.IFunction))
+			{
+				v3 = 0;
+			}
+			if (v1 == typeof(BSIntrusiveRefCounted))
+			{
+				// The ref-counted base sits 8 bytes in, so for an object at 0x1000 this returns
+				// 0x1008.
+				v3 = 8;
+			}
+			return (!(v3.HasValue) ? IntPtr.Zero : (this.Address + v3.Value));
+		}
+	}
+}

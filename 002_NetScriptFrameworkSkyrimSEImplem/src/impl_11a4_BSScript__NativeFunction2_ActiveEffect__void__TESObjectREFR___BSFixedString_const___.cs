@@ -1,0 +1,166 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using System;
+	using BSScript;
+	using BSScript.Internal;
+	using BSScript.NF_util;
+	using BSScript.NV;
+	using BSScript.Serialization;
+	using Clib;
+	using ClibUtil;
+	using NetScriptFramework;
+	using NetScriptFramework.SkyrimSE;
+	using Scaleform.GFx;
+	using Unaligned;
+	
+	/// <summary>Holds an implementation for BSScript::NativeFunction2&lt;ActiveEffect,NetScriptFramework::VoidGenericArgument,TESObjectREFR *,BSFixedString const &&gt;</summary>
+	internal sealed class impl_11a4_BSScript__NativeFunction2_ActiveEffect__void__TESObjectREFR___BSFixedString_const___ : VirtualObject, NativeFunction2<ActiveEffect, VoidGenericArgument, TESObjectREFR, BSFixedString>
+	{
+		string global::BSScript.IFunction.SourceFileName
+		{
+			get
+			{
+				// Reads the source file name through the virtual slot at offset 128. A null
+				// wrapper gives a null name.
+				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				if (_result == null)
+				{
+					return null;
+				}
+				return _result.Text;
+			}
+		}
+
+		string global::BSScript.IFunction.FunctionName
+		{
+			get
+			{
+				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				if (_result == null)
+				{
+					return null;
+				}
+				return _result.Text;
+			}
+		}
+
+		string global::BSScript.IFunction.ObjectTypeName
+		{
+			get
+			{
+				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				if (_result == null)
+				{
+					return null;
+				}
+				return _result.Text;
+			}
+		}
+
+		/// <summary>
+		/// Field reads use fixed offsets that must match the native object layout exactly.
+		/// </summary>
+		BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
+
+		BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
+
+		BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
+
+		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(base.Address + 40);
+
+		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
+
+		/// <summary>
+		/// The flags at 64, 65 and 66 each use only the low bit of their byte.
+		/// </summary>
+		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
+
+		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
+
+		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
+
+		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
+
+		BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
+
+		/// <summary>
+		/// This type number is specific to this wrapper's native type.
+		/// </summary>
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4516u);
+
+		/// <summary>
+		/// Names that are null or empty are shown as placeholders, so the bracketed info is always
+		/// added.
+		/// </summary>
+		public override string ToString()
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder(128);
+			int count = 0;
+			sb.Append(base.ToString());
+			string infoStr = null;
+			string _fileName = (this as global::BSScript.IFunction).SourceFileName;
+			if (string.IsNullOrEmpty(_fileName))
+			{
+				_fileName = "<unknown_file>";
+			}
+			string _funcName = (this as global::BSScript.IFunction).FunctionName;
+			if (string.IsNullOrEmpty(_funcName))
+			{
+				_funcName = "<unnamed_function>";
+			}
+			string _clsName = (this as global::BSScript.IFunction).ObjectTypeName;
+			if (string.IsNullOrEmpty(_clsName))
+			{
+				_clsName = "<unnamed_type>";
+			}
+			infoStr = "File: " + _fileName + ", Type: " + _clsName + ", Name: " + _funcName;
+			if (!string.IsNullOrEmpty(infoStr))
+			{
+				sb.Append(++count == 1 ? "(" : ", ");
+				sb.Append(infoStr);
+			}
+			if (count > 0)
+			{
+				sb.Append(")");
+			}
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// Returns this object's address for the function interfaces, that address plus 8 for
+		/// BSIntrusiveRefCounted, and zero for any other type.
+		/// </summary>
+		public override nint Cast<CastType>() where CastType : default
+		{
+			Type type = typeof(CastType);
+			int? offset = null;
+			if (type == typeof(global::BSScript.NativeFunction2<global::ActiveEffect, global::NetScriptFramework.VoidGenericArgument, global::TESObjectREFR, global::BSFixedString>))
+			{
+				offset = 0;
+			}
+			if (type == typeof(global::BSScript.NF_util.NativeFunctionBase))
+			{
+				offset = 0;
+			}
+			if (type == typeof(global::BSScript.IFunction))
+			{
+				offset = 0;
+			}
+			if (type == typeof(global::BSIntrusiveRefCounted))
+			{
+				offset = 8;
+			}
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+
+		/// <summary>Construct an impl_11a4_BSScript__NativeFunction2_ActiveEffect__void__TESObjectREFR___BSFixedString_const___</summary>
+		public impl_11a4_BSScript__NativeFunction2_ActiveEffect__void__TESObjectREFR___BSFixedString_const___()
+		{
+		}
+	}
+
+}

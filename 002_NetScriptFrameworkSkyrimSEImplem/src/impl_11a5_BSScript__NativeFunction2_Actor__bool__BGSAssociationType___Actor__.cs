@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using BSScript;
+	using BSScript.Internal;
+	
+	/// <summary>
+	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,bool,class BGSAssociationType *,class Actor *&gt;' with ID 4517.
+	/// </summary>
+	internal sealed class impl_11a5_BSScript__NativeFunction2_Actor__bool__BGSAssociationType___Actor__ : VirtualObject, NativeFunction2<Actor, bool, BGSAssociationType, Actor>
+	{
+		///<summary>
+		///Gets the source file name that this function/event has been defined in.
+		///</summary>
+		unsafe string IFunction.SourceFileName
+		{
+			get
+			{
+				// Slot at byte 128 of the IFunction vtable, which is slot 16 at 8 bytes per entry.
+				// The returned address is wrapped as a BSFixedString. A null wrapper gives a null
+				// name, which ToString replaces with a placeholder.
+				BSFixedString value = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(128));
+				if (value != null)
+				{
+					return value.Text;
+				}
+				return null;
+			}
+		}
+		
+		///<summary>
+		///Gets the name of this function/event.
+		///</summary>
+		unsafe string IFunction.FunctionName
+		{
+			get
+			{
+				// Slot at byte 8 of the IFunction vtable, which is the second entry. It is read
+				// through the virtual call rather than the FuncName field at Address + 16.
+				BSFixedString value = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(8));
+				if (value != null)
+				{
+					return value.Text;
+				}
+				return null;
+			}
+		}
+		
+		///<summary>
+		///Gets the object type who this function/event is attached to.
+		///</summary>
+		unsafe string IFunction.ObjectTypeName
+		{
+			get
+			{
+				// Slot at byte 16 of the IFunction vtable. A null result gives null here, not an
+				// empty string.
+				BSFixedString value = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(16));
+				if (value != null)
+				{
+					return value.Text;
+				}
+				return null;
+			}
+		}
+		
+		///<summary>
+		///Gets the function name as displayed for compilation and runtime purposes.
+		///</summary>
+		BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName
+		{
+			get
+			{
+				// The fields from Address + 16 to + 72 follow one fixed layout that is shared by
+				// every NativeFunction2 wrapper. Moving one offset misreads the fields after it.
+				return MemoryObject.FromAddress<BSFixedString>(Address + 16);
+			}
+		}
+		
+		///<summary>
+		///Gets the class name or object type name that this function belongs to.
+		///</summary>
+		BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 24);
+			}
+		}
+		
+		///<summary>
+		///Gets the state name that this function belongs to.
+		///</summary>
+		BSFixedString BSScript.NF_util.NativeFunctionBase.StateName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 32);
+			}
+		}
+		
+		///<summary>
+		///Gets the return type for this function.
+		///</summary>
+		TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType
+		{
+			get
+			{
+				return MemoryObject.FromAddress<TypeInfo>(Address + 40);
+			}
+		}
+		
+		///<summary>
+		///Gets the function parameters.
+		///</summary>
+		VDescTable BSScript.NF_util.NativeFunctionBase.DescTable
+		{
+			get
+			{
+				// The descriptor table spans bytes 48 to 63, so the flag bytes begin at 64.
+				return MemoryObject.FromAddress<VDescTable>(Address + 48);
+			}
+		}
+		
+		///<summary>
+		///Gets a value indicating whether this VM function is static.
+		///</summary>
+		bool BSScript.NF_util.NativeFunctionBase.IsStatic
+		{
+			get
+			{
+				// Only the lowest bit of the byte at +64 is tested, and the other bits are
+				// ignored. The flags at +65 and +66 are separate bytes.
+				return (Memory.ReadUInt8(Address + 64) & 1) != 0;
+			}
+		}
+		
+		///<summary>
+		///Gets a value indicating whether this VM function is callable from tasklet.
+		///</summary>
+		bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		{
+			get
+			{
+				return (Memory.ReadUInt8(Address + 65) & 1) != 0;
+			}
+		}
+		
+		///<summary>
+		///Gets a value indicating whether this VM function is latent.
+		///</summary>
+		bool BSScript.NF_util.NativeFunctionBase.IsLatent
+		{
+			get
+			{
+				return (Memory.ReadUInt8(Address + 66) & 1) != 0;
+			}
+		}
+		
+		///<summary>
+		///Gets the user flags for this function.
+		///</summary>
+		uint BSScript.NF_util.NativeFunctionBase.UserFlags
+		{
+			get
+			{
+				// A 4-byte read covers bytes 68 to 71, which ends where DocString begins at +72.
+				return Memory.ReadUInt32(Address + 68);
+			}
+		}
+		
+		///<summary>
+		///Gets the doc string for this function.
+		///</summary>
+		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 72);
+			}
+		}
+		
+		/// <summary>
+		/// Gets the type instances this object type has.
+		/// </summary>
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// 4517 must match the ID in the class summary, or the wrong type instances are
+				// returned.
+				return Main.GameInfo.GetTypeInstanceInfos(4517u);
+			}
+		}
+		
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder(128);
+			int bd = 0;
+			sb.Append(base.ToString());
+			string tc = null;
+			impl_11a5_BSScript__NativeFunction2_Actor__bool__BGSAssociationType___Actor__ mg = this;
+			
+			// Each missing or empty name gets its own placeholder, so the text always holds all
+			// three labeled fields.
+			string fileString = ((IFunction)mg).SourceFileName;
+			if (String.IsNullOrEmpty(fileString))
+			{
+				fileString = "<unknown_file>";
+			}
+			
+			string functionString = ((IFunction)mg).FunctionName;
+			if (String.IsNullOrEmpty(functionString))
+			{
+				functionString = "<unnamed_function>";
+			}
+			
+			string typeString = ((IFunction)mg).ObjectTypeName;
+			if (String.IsNullOrEmpty(typeString))
+			{
+				typeString = "<unnamed_type>";
+			}
+			
+			tc = "File: " + fileString + ", Type: " + typeString + ", Name: " + functionString;
+			
+			// tc always begins with "File: ", so this branch always runs. The output is the base
+			// text followed by one parenthesised group.
+			if ((tc != null) && (tc.Length > 0))
+			{
+				sb.Append((++bd == 1) ? "(" : ", ");
+				sb.Append(tc);
+			}
+			if (bd > 0)
+			{
+				sb.Append(")");
+			}
+			return sb.ToString();
+		}
+		
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			
+			// The checks are independent ifs rather than else-ifs. The types are distinct, so at
+			// most one of them matches.
+			if (type == typeof(NativeFunction2<Actor,
+			bool, BGSAssociationType, Actor>))
+			{
+				offset = 0;
+			}
+			
+			if (type == typeof(BSScript.NF_util.NativeFunctionBase))
+			{
+				offset = 0;
+			}
+			
+			if (type == typeof(IFunction))
+			{
+				offset = 0;
+			}
+			
+			if (type == typeof(BSIntrusiveRefCounted))
+			{
+				// The ref-counted part sits 8 bytes in. For example, Address 0x1000 gives 0x1008.
+				offset = 8;
+			}
+			
+			if (!offset.HasValue)
+			{
+				// Any type not listed yields IntPtr.Zero, so callers must check for zero before
+				// using the pointer.
+				return IntPtr.Zero;
+			}
+			return (IntPtr)(Address + offset.Value);
+		}
+	}
+}

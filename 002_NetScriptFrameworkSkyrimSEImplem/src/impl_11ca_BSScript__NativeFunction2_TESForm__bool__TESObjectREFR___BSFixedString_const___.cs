@@ -1,0 +1,223 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BSScript;
+using BSScript.Internal;
+using BSScript.NF_util;
+using System.Text;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native script function object at Address; every member reads game memory directly,
+	/// so the offsets below must match the native layout exactly.
+	/// </summary>
+	internal sealed class impl_11ca_BSScript__NativeFunction2_TESForm__bool__TESObjectREFR___BSFixedString_const___ : VirtualObject, NativeFunction2<TESForm, bool, TESObjectREFR, BSFixedString>
+	{
+		string IFunction.SourceFileName
+		{
+			get
+			{
+				// Virtual call at vtable byte offset 128 returns a pointer to a fixed string; a
+				// null result gives null text.
+				BSFixedString returnValue = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(128));
+				if (returnValue != null)
+					return returnValue.Text;
+
+				return null;
+
+			}
+		}
+
+		string IFunction.FunctionName
+		{
+			get
+			{
+				BSFixedString returnValue = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(8));
+				if (returnValue != null)
+					return returnValue.Text;
+
+				return null;
+
+			}
+		}
+
+		string IFunction.ObjectTypeName
+		{
+			get
+			{
+				BSFixedString returnValue = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<IFunction>(16));
+				if (returnValue != null)
+					return returnValue.Text;
+
+				return null;
+
+			}
+		}
+
+		BSFixedString NativeFunctionBase.FuncName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 0x10);
+			}
+		}
+
+		BSFixedString NativeFunctionBase.ClassName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 0x18);
+			}
+		}
+
+		BSFixedString NativeFunctionBase.StateName
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 0x20);
+			}
+		}
+
+		TypeInfo NativeFunctionBase.ReturnType
+		{
+			get
+			{
+				return MemoryObject.FromAddress<TypeInfo>(Address + 0x28);
+			}
+		}
+
+		VDescTable NativeFunctionBase.DescTable
+		{
+			get
+			{
+				return MemoryObject.FromAddress<VDescTable>(Address + 0x30);
+			}
+		}
+
+		bool NativeFunctionBase.IsStatic
+		{
+			get
+			{
+				// Only bit 0 of the byte counts; any other bits set at 0x40 are ignored.
+				return (Memory.ReadUInt8(Address + 0x40) & 1) == 1;
+			}
+		}
+
+		bool NativeFunctionBase.IsCallableFromTasklet
+		{
+			get
+			{
+				return (Memory.ReadUInt8(Address + 0x41) & 1) == 1;
+			}
+		}
+
+		bool NativeFunctionBase.IsLatent
+		{
+			get
+			{
+				return (Memory.ReadUInt8(Address + 0x42) & 1) == 1;
+			}
+		}
+
+		uint NativeFunctionBase.UserFlags
+		{
+			get
+			{
+				// Read as a full 32-bit value, so it spans 0x44 to 0x47, right before the doc
+				// string at 0x48.
+				return Memory.ReadUInt32(Address + 0x44);
+			}
+		}
+
+		BSFixedString NativeFunctionBase.DocString
+		{
+			get
+			{
+				return MemoryObject.FromAddress<BSFixedString>(Address + 0x48);
+			}
+		}
+
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// 4554 is the type id this wrapper is registered under; it must agree with the
+				// game info tables.
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4554);
+			}
+		}
+
+		public override string ToString()
+		{
+			StringBuilder b = new StringBuilder(128);
+			int c = 0;
+			b.Append(base.ToString());
+
+			string result = null;
+			var me = this;
+
+			string typeName = ((IFunction)me).SourceFileName;
+			if (string.IsNullOrEmpty(typeName))
+				typeName = "<unknown_file>";
+			string typeDesc = ((IFunction)me).FunctionName;
+			if (string.IsNullOrEmpty(typeDesc))
+				typeDesc = "<unnamed_function>";
+			string varName = ((IFunction)me).ObjectTypeName;
+			if (string.IsNullOrEmpty(varName))
+				varName = "<unnamed_type>";
+
+			// Missing or empty names are replaced by placeholders, so the text always holds all
+			// three fields.
+			result = "File: " + typeName + ", Type: " + varName + ", Name: " + typeDesc;
+
+			if (result != null && result.Length > 0)
+			{
+				b.Append(++c == 1 ? "(" : ", ");
+				b.Append(result);
+			}
+
+
+			if (c > 0)
+				b.Append(")");
+			return b.ToString();
+		}
+
+		/// <summary>
+		/// Returns the address of the requested interface view; IntPtr.Zero means the type is not
+		/// one this object implements.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(NativeFunction2<TESForm, bool, TESObjectREFR, BSFixedString>))
+			{
+				offset = 0x0;
+			}
+			if (t == typeof(NativeFunctionBase))
+			{
+				offset = 0x0;
+			}
+			if (t == typeof(IFunction))
+			{
+				offset = 0x0;
+			}
+			if (t == typeof(BSIntrusiveRefCounted))
+			{
+				// The ref-counted part sits 8 bytes in, so this view is Address + 8 rather than
+				// Address.
+				offset = 0x8;
+			}
+
+			if (offset != null)
+			{
+				return (IntPtr)((long)Address + offset.Value);
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,259 @@
+using System;
+using System.Text;
+using BSScript;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Implementation class for a script native function with five parameters.
+    /// </summary>
+    internal sealed class impl_1203_BSScript__NativeFunction5_TESObjectREFR__bool__TESObjectREFR___float__float__float__bool_ : VirtualObject, BSScript.NativeFunction5<TESObjectREFR, bool, TESObjectREFR, float, float, float, bool>
+    {
+        #region Virtual Table Methods
+        /// <summary>
+        /// Virtual method returning the source file name.
+        /// </summary>
+        string BSScript.IFunction.SourceFileName
+        {
+            // The slot index must match the game's table for this wrapper. A wrong one invokes
+            // another method.
+            get
+            {
+                // Invoke the virtual function at index 128
+                BSFixedString __temp_result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<BSScript.IFunction>(128));
+                
+                // Returns null when the call yields no string object. ToString prints a
+                // placeholder then.
+                return __temp_result?.Text;
+            }
+        }
+
+        /// <summary>
+        /// Virtual method returning the function name.
+        /// </summary>
+        string BSScript.IFunction.FunctionName
+        {
+            // Slot 8 gives the function name and slot 16 the type name. They must not be
+            // exchanged.
+            get
+            {
+                // Invoke the virtual function at index 8
+                BSFixedString __temp_result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<BSScript.IFunction>(8));
+                
+                // Null rather than an exception when no string comes back.
+                return __temp_result?.Text;
+            }
+        }
+
+        /// <summary>
+        /// Virtual method returning the object type name.
+        /// </summary>
+        string BSScript.IFunction.ObjectTypeName
+        {
+            get
+            {
+                // Invoke the virtual function at index 16
+                BSFixedString __temp_result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<BSScript.IFunction>(16));
+                
+                return __temp_result?.Text;
+            }
+        }
+        #endregion
+
+        #region BSScript.NF_util.NativeFunctionBase
+        /// <summary>
+        /// Function name field at offset 16.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName
+        {
+            get
+            {
+                // Names lie 8 bytes apart at offsets 16, 24 and 32.
+                return MemoryObject.FromAddress<BSFixedString>(Address + 16);
+            }
+        }
+
+        /// <summary>
+        /// Class name field at offset 24.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSFixedString>(Address + 24);
+            }
+        }
+
+        /// <summary>
+        /// State name field at offset 32.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.StateName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSFixedString>(Address + 32);
+            }
+        }
+
+        /// <summary>
+        /// Return type field at offset 40.
+        /// </summary>
+        BSScript.TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType
+        {
+            get
+            {
+                // The return type at 40 directly precedes the descriptor table at 48.
+                return MemoryObject.FromAddress<BSScript.TypeInfo>(Address + 40);
+            }
+        }
+
+        /// <summary>
+        /// Descriptor table field at offset 48.
+        /// </summary>
+        BSScript.Internal.VDescTable BSScript.NF_util.NativeFunctionBase.DescTable
+        {
+            get
+            {
+                // Covers bytes 48 to 63. Moving it shifts the flags at 64.
+                return MemoryObject.FromAddress<BSScript.Internal.VDescTable>(Address + 48);
+            }
+        }
+
+        /// <summary>
+        /// Static flag at offset 64.
+        /// </summary>
+        bool BSScript.NF_util.NativeFunctionBase.IsStatic
+        {
+            get
+            {
+                // Only the lowest bit is read. 0x02 gives false.
+                return (Memory.ReadUInt8(Address + 64, false) & 1) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Callable from tasklet flag at offset 65.
+        /// </summary>
+        bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get
+            {
+                // The three flag bytes are 64 to 66. 67 is unused here, and the user flags begin
+                // aligned at 68.
+                return (Memory.ReadUInt8(Address + 65, false) & 1) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Latent flag at offset 66.
+        /// </summary>
+        bool BSScript.NF_util.NativeFunctionBase.IsLatent
+        {
+            get
+            {
+                return (Memory.ReadUInt8(Address + 66, false) & 1) != 0;
+            }
+        }
+
+        /// <summary>
+        /// User flags at offset 68.
+        /// </summary>
+        uint BSScript.NF_util.NativeFunctionBase.UserFlags
+        {
+            get
+            {
+                // Reads 68 to 71. The doc string follows at 72.
+                return Memory.ReadUInt32(Address + 68, false);
+            }
+        }
+
+        /// <summary>
+        /// Documentation string field at offset 72.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.DocString
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSFixedString>(Address + 72);
+            }
+        }
+        #endregion
+
+        #region NetScriptFramework.VirtualObject
+        /// <summary>
+        /// Gets the game type instance information of this type.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1203); } }
+        /// <summary>
+        /// Overridden method from base service impl. type. Converts this object to a string for display purpose.
+        /// </summary>
+        /// <returns>The object as string.</returns>
+        public override string ToString()
+        {
+            // Builds "base(File: f, Type: t, Name: n)". For example "X(File: a.psc, Type: Actor,
+            // Name: Foo)".
+            StringBuilder sb = new StringBuilder(128);
+            int c = 0;
+            sb.Append(base.ToString());
+            string temp = null;
+			
+            // A null or empty result becomes a placeholder, so no field is blank.
+            var __source = ((BSScript.IFunction)this).SourceFileName;
+            
+            if (String.IsNullOrEmpty(__source))
+                __source = "<unknown_file>";
+            
+            var __name = ((BSScript.IFunction)this).FunctionName;
+            
+            if (String.IsNullOrEmpty(__name))
+                __name = "<unnamed_function>";
+            
+            var __typename = ((BSScript.IFunction)this).ObjectTypeName;
+            
+            if (String.IsNullOrEmpty(__typename))
+                __typename = "<unnamed_type>";
+            
+            // Type precedes Name in the text, unlike the read order above.
+            temp = "File: " + __source + ", Type: " + __typename + ", Name: " + __name;
+            		// Always non-empty, so c becomes 1 and "(" is written.
+            		if (temp != null && temp.Length > 0)
+			sb.Append((++c) == 1 ? "(" : ", ").Append(temp);
+            
+            // Writes ")" only if "(" was written, keeping brackets matched.
+            if (c > 0)
+                sb.Append(")");
+            
+			return sb.ToString();
+		}
+        /// <summary>
+        /// Casts the object as another object type. This does not <c>static_cast</c> but does a <c>reinterpret_cast</c> to raw address returned by method implementation.
+        /// Works with multiple inheritence.
+        /// </summary>
+        /// <typeparam name="T">The base object type to obtain pointer to.</typeparam>
+        /// <returns>
+        /// The raw pointer adjusted to base of the object or <c>Zero</c> if object cannot be statically cast to base class.
+        /// </returns>
+        public override System.IntPtr Cast<T>()
+        {
+            // Exact type comparison, so derived types are not recognised.
+            Type requested = typeof(T);
+            int? __temp_result;
+				__temp_result = null;
+            if (requested == typeof(BSScript.NativeFunction5<TESObjectREFR, bool, TESObjectREFR, float, float, float, bool>))
+                __temp_result = 0;
+            if (requested == typeof(BSScript.NF_util.NativeFunctionBase))
+                __temp_result = 0;
+            if (requested == typeof(BSScript.IFunction))
+                __temp_result = 0;
+            // The reference-count base is at +8. Address 0x4000 yields 0x4008.
+            if (requested == typeof(BSIntrusiveRefCounted))
+                __temp_result = 8;
+
+            // Returns IntPtr.Zero for any unlisted type, and callers must test for it.
+            return __temp_result.HasValue ? (Address + __temp_result.Value) : IntPtr.Zero;
+        }
+        #endregion
+    }
+}

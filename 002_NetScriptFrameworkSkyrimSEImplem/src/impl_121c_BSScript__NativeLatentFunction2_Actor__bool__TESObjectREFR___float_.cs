@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native latent script function whose object type is Actor, taking two parameters.
+	/// Fields are read at fixed byte offsets from Address.
+	/// </summary>
+	internal sealed class impl_121c_BSScript__NativeLatentFunction2_Actor__bool__TESObjectREFR___float_ : NetScriptFramework.VirtualObject, BSScript.NativeLatentFunction2<Actor, bool, TESObjectREFR, float>
+	{
+		string global::BSScript.IFunction.SourceFileName
+		{
+			get
+			{
+				// Calls the virtual slot at byte offset 128 of the IFunction vtable. A null result
+				// yields a null string.
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				if (info != null)
+				{
+					return info.Text;
+				}
+
+				return null;
+			}
+		}
+
+		string global::BSScript.IFunction.FunctionName
+		{
+			get
+			{
+				// Uses vtable slot offset 8, while ObjectTypeName uses 16. Swapping them would
+				// swap the names in ToString.
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				if (info != null)
+				{
+					return info.Text;
+				}
+
+				return null;
+			}
+		}
+
+		string global::BSScript.IFunction.ObjectTypeName
+		{
+			get
+			{
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				if (info != null)
+				{
+					return info.Text;
+				}
+
+				return null;
+			}
+		}
+
+		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+		{
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 16)); }
+		}
+
+		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+		{
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 24)); }
+		}
+
+		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+		{
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 32)); }
+		}
+
+		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+		{
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(IntPtr.Add(this.Address, 40)); }
+		}
+
+		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+		{
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(IntPtr.Add(this.Address, 48)); }
+		}
+
+		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+		{
+			// Only bit 0 of the byte at offset 64 is tested, and bytes 65 and 66 follow the same
+			// rule.
+			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 64)) & 1) != 0); }
+		}
+
+		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		{
+			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 65)) & 1) != 0); }
+		}
+
+		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+		{
+			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 66)) & 1) != 0); }
+		}
+
+		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+		{
+			// Reads four bytes at offset 68, so it ends at 72, where DocString begins.
+			get { return NetScriptFramework.Memory.ReadUInt32(IntPtr.Add(this.Address, 68)); }
+		}
+
+		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+		{
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 72)); }
+		}
+
+
+
+		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			// The id 4636 selects this wrapper's type info entries and must stay distinct from its
+			// siblings' ids.
+			get { return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4636); }
+		}
+		
+		public override string ToString()
+		{
+			var sb = new System.Text.StringBuilder(128);
+			var v = 0;
+			sb.Append(base.ToString());
+
+			string s = null;
+			{
+				// An empty or missing name becomes a placeholder, so none of the three fields is
+				// ever blank.
+				var name1 = ((global::BSScript.IFunction)this).SourceFileName;
+				if (string.IsNullOrEmpty(name1))
+				{
+					name1 = "<unknown_file>";
+				}
+				var name2 = ((global::BSScript.IFunction)this).FunctionName;
+				if (string.IsNullOrEmpty(name2))
+				{
+					name2 = "<unnamed_function>";
+				}
+				var name3 = ((global::BSScript.IFunction)this).ObjectTypeName;
+				if (string.IsNullOrEmpty(name3))
+				{
+					name3 = "<unnamed_type>";
+				}
+
+				s = "File: " + name1 + ", Type: " + name3 + ", Name: " + name2;
+			}
+			// Here s is always non-empty, so v reaches 1 and the closing parenthesis is always
+			// appended.
+			if (String.IsNullOrEmpty(s) == false)
+			{
+				sb.Append((++v == 1) ? "(" : ", ");
+				sb.Append(s);
+			}
+			if (v != 0)
+			{
+				sb.Append(")");
+			}
+		
+			return sb.ToString();
+		} 
+
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? offset = null;
+			offset = (type == typeof(global::BSScript.NativeLatentFunction2<Actor, bool, TESObjectREFR, float>)) ? 0 : offset;
+			// The plain function view takes the same type arguments as the latent view and shares
+			// offset 0 with it.
+			offset = (type == typeof(global::BSScript.NativeFunction2<Actor, bool, TESObjectREFR, float>)) ? 0 : offset;
+			offset = (type == typeof(global::BSScript.NF_util.NativeFunctionBase)) ? 0 : offset;
+			offset = (type == typeof(global::BSScript.IFunction)) ? 0 : offset;
+			offset = (type == typeof(global::BSIntrusiveRefCounted)) ? 8 : offset;
+			// An unlisted type gets IntPtr.Zero, never an exception.
+			return offset.HasValue ? IntPtr.Add(this.Address, offset.Value) : IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,81 @@
+using System;
+using NetScriptFramework;
+
+using NetScriptFramework.VirtualImplementations;
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Same thread layout as the other monitor thread: lock at 8, handles at 48 and 56, ids at 64
+	/// and 68, flag at 72.
+	/// </summary>
+	internal sealed class impl_127a_BSSystemMonitor__SocketThread : VirtualObject, BSSystemMonitor.SocketThread
+	{
+		CRITICAL_SECTION BSThread.Lock
+		{
+			get
+			{
+				return MemoryObject.FromAddress<CRITICAL_SECTION>(base.Address + 8);
+			}
+		}
+		
+		IntPtr BSThread.Thread
+		{
+			get
+			{
+				return Memory.ReadPointer(base.Address + 48);
+			}
+		}
+		
+		IntPtr BSThread.OwnerThread
+		{
+			get
+			{
+				return Memory.ReadPointer(base.Address + 56);
+			}
+		}
+		
+		UInt32 BSThread.ThreadId
+		{
+			get
+			{
+				return Memory.ReadUInt32(base.Address + 64);
+			}
+		}
+		
+		UInt32 BSThread.OwnerThreadId
+		{
+			get
+			{
+				return Memory.ReadUInt32(base.Address + 68);
+			}
+		}
+		
+		Boolean BSThread.Initialized
+		{
+			get
+			{
+				// Only bit 0 of the byte at 72 counts as the initialized flag.
+				return (Memory.ReadUInt8(base.Address + 72) & 1) != 0;
+			}
+		}
+
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x127A); } }
+
+		public override IntPtr Cast<T>()
+		{
+			Type __type = typeof(T);
+			Int32? __offset = null;
+			if (__type == typeof(BSSystemMonitor.SocketThread))
+				__offset = 0;
+			if (__type == typeof(BSThread))
+				__offset = 0;
+			if (__offset != null)
+				return base.Address + __offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Implementation for class DaysPassed::Event.
+    /// </summary>
+    sealed class impl_1329_DaysPassed__Event : MemoryObject, global::DaysPassed.Event
+    {
+        /// <summary>
+        /// Gets type information of this instance.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The number 4905 is the type table key for DaysPassed::Event and must stay paired
+                // with it.
+                return Main.GameInfo.GetTypeInstanceInfos(4905);
+            }
+        }
+        /// <summary>
+        /// Get pointer to base class instance from this instance.
+        /// </summary>
+        public override System.IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+
+            // Only an exact type match succeeds, returning the base address plus zero.
+            if (t == typeof(global::DaysPassed.Event)) return ((System.IntPtr)base.Address) + 0;
+
+            // Other requested types yield a null pointer, so callers must test for zero.
+            return System.IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Implementation for class HoursPassed::Event.
+    /// </summary>
+    sealed class impl_1337_HoursPassed__Event : MemoryObject, global::HoursPassed.Event
+    {
+        /// <summary>
+        /// Gets type information of this instance.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The number 4919 is the type table key for HoursPassed::Event and must stay
+                // paired with it.
+                return Main.GameInfo.GetTypeInstanceInfos(4919);
+            }
+        }
+        /// <summary>
+        /// Get pointer to base class instance from this instance.
+        /// </summary>
+        public override System.IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+
+            // Only an exact type match succeeds, returning the object's address plus zero.
+            if (t == typeof(global::HoursPassed.Event)) return ((System.IntPtr)base.Address) + 0;
+
+            // Other requested types yield a null pointer, so callers must test for zero before
+            // use.
+            return System.IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Implementation for class BSTEventSink&lt;HoursPassed::Event&gt;.
+    /// </summary>
+    sealed class impl_1338_BSTEventSink_HoursPassed__Event_ : VirtualObject, BSTEventSink<global::HoursPassed.Event>
+    {
+        /// <summary>
+        /// Gets type information of this instance.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The number 4920 selects this listener's registered type information; changing it
+                // would report another type.
+                return Main.GameInfo.GetTypeInstanceInfos(4920);
+            }
+        }
+        /// <summary>
+        /// Get pointer to base class instance from this instance.
+        /// </summary>
+        public override System.IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+
+            // The listener type starts at this object's address, so the offset added is zero.
+            if (t == typeof(BSTEventSink<global::HoursPassed.Event>)) return ((System.IntPtr)base.Address) + 0;
+
+            // Unmatched types fall through to a null pointer, which callers must treat as failure.
+            return System.IntPtr.Zero;
+        }
+    }
+}

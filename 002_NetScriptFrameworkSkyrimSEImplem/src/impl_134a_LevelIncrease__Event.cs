@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Exposes no fields; only its type info and Cast at offset zero for LevelIncrease.Event.
+    /// </summary>
+    internal sealed class impl_134a_LevelIncrease__Event : MemoryObject, LevelIncrease.Event
+    {
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{ get { return Main.GameInfo.GetTypeInstanceInfos(4938); } }
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+
+			int? add = null;
+			if(type == typeof(LevelIncrease.Event))
+			{
+				add = 0;
+			}
+			if(add.HasValue) { return ((IntPtr)Address) + add.Value; }
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using PluginAPI = NetScriptFramework.SkyrimSE.API.Natives;
+
+    /// <summary>Implementation for BSTEventSink&lt;TESFastTravelEndEvent&gt;, on Skyrim 1.5.97 - 1.6.353</summary>
+    internal sealed class impl_1394_BSTEventSink_TESFastTravelEndEvent_ : VirtualObject, BSTEventSink<TESFastTravelEndEvent>
+    {
+        /// <summary>
+        /// The id 0x1394 follows the event's 0x1393, and each sink takes the number right after its
+        /// event.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x1394); }
+        /// <summary>
+        /// Casting to the sink type returns the same address, and any other type returns
+        /// IntPtr.Zero.
+        /// </summary>
+        public override nint Cast<T>() { Type t = typeof(T); int? offset = null; if((t == typeof(BSTEventSink<TESFastTravelEndEvent>))) { offset = 0; } if(offset != null) { return (base.Address + offset.Value); } return IntPtr.Zero; }
+    }
+}

@@ -1,0 +1,25 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using PluginAPI = NetScriptFramework.SkyrimSE.API.Natives;
+
+    /// <summary>Implementation for BSTEventSink&lt;TESFormDeleteEvent&gt;, on Skyrim 1.5.97 - 1.6.353</summary>
+    internal sealed class impl_1396_BSTEventSink_TESFormDeleteEvent_ : VirtualObject, BSTEventSink<TESFormDeleteEvent>
+    {
+        /// <summary>
+        /// The id 0x1396 belongs to this sink type, and changing it would return another type's
+        /// info.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x1396); }
+        /// <summary>
+        /// Casting to the sink type returns the same address, and any other type returns
+        /// IntPtr.Zero.
+        /// </summary>
+        public override nint Cast<T>() { Type t = typeof(T); int? offset = null; if((t == typeof(BSTEventSink<TESFormDeleteEvent>))) { offset = 0; } if(offset != null) { return (base.Address + offset.Value); } return IntPtr.Zero; }
+    }
+}

@@ -1,0 +1,23 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using PluginAPI = NetScriptFramework.SkyrimSE.API.Natives;
+
+    /// <summary>Implementation for TESLoadGameEvent, on Skyrim 1.5.97 - 1.6.353</summary>
+    internal sealed class impl_13a2_TESLoadGameEvent : MemoryObject, TESLoadGameEvent
+    {
+        /// <summary>
+        /// No fields are mapped on this type.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x13A2); }
+        /// <summary>
+        /// The only match is TESLoadGameEvent at offset 0, and other types give IntPtr.Zero.
+        /// </summary>
+        public override nint Cast<T>() { Type t = typeof(T); int? offset = null; if((t == typeof(TESLoadGameEvent))) { offset = 0; } if(offset != null) { return (base.Address + offset.Value); } return IntPtr.Zero; }
+    }
+}

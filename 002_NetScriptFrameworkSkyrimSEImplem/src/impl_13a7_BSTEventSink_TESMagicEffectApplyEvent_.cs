@@ -1,0 +1,24 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using PluginAPI = NetScriptFramework.SkyrimSE.API.Natives;
+
+    /// <summary>Implementation for BSTEventSink&lt;TESMagicEffectApplyEvent&gt;, on Skyrim 1.5.97 - 1.6.353</summary>
+    internal sealed class impl_13a7_BSTEventSink_TESMagicEffectApplyEvent_ : VirtualObject, BSTEventSink<TESMagicEffectApplyEvent>
+    {
+        /// <summary>
+        /// The id 0x13A7 is this sink's type number.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x13A7); }
+        /// <summary>
+        /// Casting to the sink type returns the same address, and any other type returns
+        /// IntPtr.Zero.
+        /// </summary>
+        public override nint Cast<T>() { Type t = typeof(T); int? offset = null; if((t == typeof(BSTEventSink<TESMagicEffectApplyEvent>))) { offset = 0; } if(offset != null) { return (base.Address + offset.Value); } return IntPtr.Zero; }
+    }
+}

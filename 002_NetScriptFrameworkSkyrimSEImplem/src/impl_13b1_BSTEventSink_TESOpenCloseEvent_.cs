@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.GameInfo;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    internal sealed class impl_13b1_BSTEventSink_TESOpenCloseEvent_ : VirtualObject, BSTEventSink<TESOpenCloseEvent>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(5041U);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            var __test = typeof(T);
+
+            int? __r = null;
+
+            if (__test == typeof(BSTEventSink<TESOpenCloseEvent>))
+            {
+                __r = 0;
+            }
+
+            return __r == null ? IntPtr.Zero : (Address + __r.Value);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.GameInfo;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    internal sealed class impl_13be_TESQuestStartStopEvent : MemoryObject, TESQuestStartStopEvent
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(5054U);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            var __test = typeof(T);
+
+            int? __r = null;
+
+            if (__test == typeof(TESQuestStartStopEvent))
+            {
+                __r = 0;
+            }
+
+            return __r == null ? IntPtr.Zero : (Address + __r.Value);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Listener for spell-cast events, exposing only type info and a single cast target.
+    /// </summary>
+    internal sealed unsafe class impl_13d1_BSTEventSink_TESSpellCastEvent_ : VirtualObject, BSTEventSink<TESSpellCastEvent>
+    {
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(5073U);
+            }
+        }
+        /// <summary>
+        /// Returns Address for the sink interface at offset 0, otherwise IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var type = typeof(T);
+            int? offset = (type == typeof(BSTEventSink<TESSpellCastEvent>)) ? new int?(0) : null;
+
+            if (offset != null)
+                return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Trigger-leave record exposing no fields, only type info and its cast.
+    /// </summary>
+    internal sealed unsafe class impl_13de_TESTriggerLeaveEvent : MemoryObject, TESTriggerLeaveEvent
+    {
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(5086U);
+            }
+        }
+        /// <summary>
+        /// Matches only the exact interface, at offset 0; other types return IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var type = typeof(T);
+            int? offset = (type == typeof(TESTriggerLeaveEvent)) ? new int?(0) : null;
+
+            if (offset != null)
+                return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

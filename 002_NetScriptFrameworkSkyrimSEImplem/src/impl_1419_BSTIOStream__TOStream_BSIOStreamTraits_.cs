@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Runtime;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using impl = impl_1419_BSTIOStream__TOStream_BSIOStreamTraits_;
+
+	/// <summary>
+	/// Output stream view. It has the same layout as the input stream, with the traits base at
+	/// offset 0x8.
+	/// </summary>
+	internal sealed class impl_1419_BSTIOStream__TOStream_BSIOStreamTraits_ : VirtualObject, BSTIOStream.TOStream<BSIOStreamTraits>, IVirtualObject, BSIOStreamTraits
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0x1419);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+
+			int? offs = null;
+			if (t == typeof(BSTIOStream.TOStream<BSIOStreamTraits>)) offs = 0x0;
+			// A cast to the traits type moves 8 bytes, so that pointer does not equal Address.
+			if (t == typeof(BSIOStreamTraits)) offs = 0x8;
+
+			return offs == null ? IntPtr.Zero : (Address + offs.Value);
+		}
+	}
+}

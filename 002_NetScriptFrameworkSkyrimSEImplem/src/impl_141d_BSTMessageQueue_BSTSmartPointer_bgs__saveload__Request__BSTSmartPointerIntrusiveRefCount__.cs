@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Runtime;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using impl = impl_141d_BSTMessageQueue_BSTSmartPointer_bgs__saveload__Request__BSTSmartPointerIntrusiveRefCount__;
+
+	/// <summary>
+	/// Queue view whose elements are smart pointers. Its only cast is to itself, at offset 0.
+	/// </summary>
+	internal sealed class impl_141d_BSTMessageQueue_BSTSmartPointer_bgs__saveload__Request__BSTSmartPointerIntrusiveRefCount__ : VirtualObject, BSTMessageQueue<BSTSmartPointer<bgs.saveload.Request, unknown>>, IVirtualObject
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0x141D);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+
+			int? offs = null;
+			// The generic arguments, including unknown, have to match exactly, or the result is
+			// IntPtr.Zero.
+			if (t == typeof(BSTMessageQueue<BSTSmartPointer<bgs.saveload.Request, unknown>>)) offs = 0x0;
+
+			return offs == null ? IntPtr.Zero : (Address + offs.Value);
+		}
+	}
+}

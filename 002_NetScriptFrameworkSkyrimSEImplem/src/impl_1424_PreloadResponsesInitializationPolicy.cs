@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Runtime;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using impl = impl_1424_PreloadResponsesInitializationPolicy;
+
+	/// <summary>
+	/// Policy view with no fields. Its only cast is to itself, at offset 0.
+	/// </summary>
+	internal sealed class impl_1424_PreloadResponsesInitializationPolicy : MemoryObject, PreloadResponsesInitializationPolicy0
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0x1424);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+
+			int? offs = null;
+			// Any type not listed here gives IntPtr.Zero rather than an exception.
+			if (t == typeof(PreloadResponsesInitializationPolicy0)) offs = 0x0;
+
+			return offs == null ? IntPtr.Zero : (Address + offs.Value);
+		}
+	}
+}

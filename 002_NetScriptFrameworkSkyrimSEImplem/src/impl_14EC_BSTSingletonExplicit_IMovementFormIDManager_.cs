@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Standalone singleton base for the form ID manager. When it is its own object, it starts at
+	/// offset 0.
+	/// </summary>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	internal sealed unsafe class impl_14ec_BSTSingletonExplicit_IMovementFormIDManager_ : MemoryObject, BSTSingletonExplicit<IMovementFormIDManager>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override nint Cast<T>()
+		{
+			Type type = typeof(T);
+			Nullable<int> offset = null;
+			if (type == typeof(BSTSingletonExplicit<IMovementFormIDManager>))
+			{
+				offset = 0;
+			}
+			// Any other requested type returns IntPtr.Zero.
+			if (offset != null)
+			{
+				return (IntPtr)Address + offset.Value;
+			}
+			return IntPtr.Zero;
+		}
+
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(5356);
+			}
+		}
+	}
+}

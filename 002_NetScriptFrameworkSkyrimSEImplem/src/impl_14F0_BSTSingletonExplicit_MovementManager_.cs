@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Standalone singleton base for the movement manager. It exposes one interface at offset 0.
+	/// </summary>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	internal sealed unsafe class impl_14f0_BSTSingletonExplicit_MovementManager_ : MemoryObject, BSTSingletonExplicit<MovementManager>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override nint Cast<T>()
+		{
+			Type type = typeof(T);
+			Nullable<int> offset = null;
+			if (type == typeof(BSTSingletonExplicit<MovementManager>))
+			{
+				offset = 0;
+			}
+			// Any other requested type gives IntPtr.Zero.
+			if (offset != null)
+			{
+				return (IntPtr)Address + offset.Value;
+			}
+			return IntPtr.Zero;
+		}
+
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(5360);
+			}
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Plain memory adapter for small-delta handler update data; only its own type is castable, at
+	/// offset zero.
+	/// </summary>
+	internal sealed class impl_14fd_MovementHandlerUpdateDataSmallDelta : MemoryObject, MovementHandlerUpdateDataSmallDelta
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5373u);
+
+		/// <summary>
+		/// Returns Address for the exact type and IntPtr.Zero otherwise.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type __type = typeof(T);
+			int? __toffset = null;
+			if (__type == typeof(MovementHandlerUpdateDataSmallDelta)) __toffset = 0;
+			if (__toffset.HasValue)
+				return Address + __toffset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Both the functor and its end-reached interface begin at offset 0.
+	/// </summary>
+	internal sealed class impl_15d1_CheckParameterReachedFunctor : VirtualObject, CheckParameterReachedFunctor, ICheckEndReachedFunctor
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(5585u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type returnType = typeof(T);
+			int? num = default(int?);
+			if (returnType == typeof(CheckParameterReachedFunctor))
+			{
+				num = 0;
+			}
+			if (returnType == typeof(ICheckEndReachedFunctor))
+			{
+				num = 0;
+			}
+			// An unmatched type gives IntPtr.Zero instead of an exception.
+			if (num.HasValue)
+			{
+				return (IntPtr)base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

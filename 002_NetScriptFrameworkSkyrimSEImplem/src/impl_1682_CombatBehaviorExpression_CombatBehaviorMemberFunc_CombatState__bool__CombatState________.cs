@@ -1,0 +1,28 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Expression node over a combat state member function; only this interface resolves, at offset
+	/// zero, others give IntPtr.Zero.
+	/// </summary>
+	sealed class impl_1682_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatState__bool__CombatState________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatState, System.IntPtr>>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5762); } }
+
+		/// <summary>
+		/// Casts this instance to desired address.
+		/// </summary>
+		public override System.IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? offset = null;
+			if (type == (typeof(CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatState , System.IntPtr>>))) offset = 0;
+			if (offset == null) return System.IntPtr.Zero;
+			return Address + offset.Value;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Unary OpNot expression over the attacker/target function node; only this exact generic type
+	/// resolves, at offset zero.
+	/// </summary>
+	sealed class impl_1688_CombatBehaviorUnaryExpression_CombatBehaviorFunc2_bool_____Actor___Actor____CombatBehaviorTree__CombatBehaviorAttacker__CombatBehaviorTree__CombatBehaviorTarget___OpNot_ : MemoryObject, CombatBehaviorUnaryExpression<CombatBehaviorFunc2<System.IntPtr, CombatBehaviorTree.CombatBehaviorAttacker, CombatBehaviorTree.CombatBehaviorTarget>, OpNot>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5768); } }
+
+		/// <summary>
+		/// Casts this instance to desired address.
+		/// </summary>
+		public override System.IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? offset = null;
+			if (type == (typeof(CombatBehaviorUnaryExpression<CombatBehaviorFunc2<System.IntPtr , CombatBehaviorTree.CombatBehaviorAttacker , CombatBehaviorTree.CombatBehaviorTarget> , OpNot>))) offset = 0;
+			if (offset == null) return System.IntPtr.Zero;
+			return Address + offset.Value;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a CombatBehaviorTree rather than a tree node, so the base cast targets
+    /// CombatBehaviorTree at offset zero.
+    /// </summary>
+    internal sealed class impl_17d1_CombatBehaviorTreeReturnToCombatArea : VirtualObject, CombatBehaviorTreeReturnToCombatArea
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(6097u);
+            }
+        }
+
+        /// <summary>
+        /// Casting to CombatBehaviorTreeNode is not accepted here and yields IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(CombatBehaviorTreeReturnToCombatArea))
+                offset = 0;
+            if (t == typeof(CombatBehaviorTree))
+                offset = 0;
+            return offset != null ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a faction form factory in game memory; both supported interfaces share the object's
+	/// base address.
+	/// </summary>
+	internal sealed class impl_188f_ConcreteFormFactory_TESFaction__11_ : VirtualObject, ConcreteFormFactory<TESFaction, UnknownGenArg_11>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+                return Main.GameInfo.GetTypeInstanceInfos(0x188F);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			var rt = typeof(T);
+			int offset = -1;
+
+			if (rt == typeof(ConcreteFormFactory<TESFaction, UnknownGenArg_11>))
+			{
+				offset = 0;
+			}
+			else if (rt == typeof(IFormFactory))
+			{
+				offset = 0;
+			}
+			
+			// Any type not matched above leaves offset at -1 and yields IntPtr.Zero instead of an
+			// exception.
+			if (offset >= 0)
+			{
+				return new IntPtr(this.Address + offset);
+			}
+			else
+			{
+				return IntPtr.Zero;
+			}
+		}
+
+		string ConcreteFormFactory<TESFaction, UnknownGenArg_11>.Name
+		{
+			get
+			{
+				// A null pointer at offset 0x8 makes Name return null rather than an empty string.
+				var nameAddr = Memory.ReadPointer(Address + 0x8, false);
+				return nameAddr != IntPtr.Zero ? Memory.ReadString(nameAddr, false, false) : null;
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using NetScriptFramework.SkyrimSE.Implementations;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Factory for tree forms. The name is a string pointer at +0x8; null is returned when that
+	/// pointer is zero.
+	/// </summary>
+	sealed class impl_18ba_ConcreteFormFactory_TESObjectTREE__38_ : VirtualObject, ConcreteFormFactory<TESObjectTREE, UnknownGenArg_38>
+	{
+		string ConcreteFormFactory<TESObjectTREE, UnknownGenArg_38>.Name
+		{
+			get
+			{
+				var ptr = this.Address + 0x8;
+				ptr = Memory.ReadPointer(ptr);
+				if (ptr != IntPtr.Zero)
+					return Memory.ReadString(ptr);
+				return null;
+			}
+		}
+
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(6330);
+			}
+		}
+
+		/// <summary>
+		/// Only the concrete factory interface and IFormFactory resolve, both at offset 0. Every
+		/// other type gives IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? num = null;
+			if (type == typeof(ConcreteFormFactory<TESObjectTREE, UnknownGenArg_38>))
+				num = 0;
+			if (type == typeof(IFormFactory))
+				num = 0;
+			if (num != null)
+				return this.Address + num.Value;
+
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using NetScriptFramework.SkyrimSE.Implementations;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Factory for race forms. The name is a string pointer at +0x8; null is returned when that
+	/// pointer is zero.
+	/// </summary>
+	sealed class impl_18bd_ConcreteFormFactory_TESRace__14_ : VirtualObject, ConcreteFormFactory<TESRace, UnknownGenArg_14>
+	{
+		string ConcreteFormFactory<TESRace, UnknownGenArg_14>.Name
+		{
+			get
+			{
+				var ptr = this.Address + 0x8;
+				ptr = Memory.ReadPointer(ptr);
+				if (ptr != IntPtr.Zero)
+					return Memory.ReadString(ptr);
+				return null;
+			}
+		}
+
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(6333);
+			}
+		}
+
+		/// <summary>
+		/// Only the concrete factory interface and IFormFactory resolve, both at offset 0. Every
+		/// other type gives IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? num = null;
+			if (type == typeof(ConcreteFormFactory<TESRace, UnknownGenArg_14>))
+				num = 0;
+			if (type == typeof(IFormFactory))
+				num = 0;
+			if (num != null)
+				return this.Address + num.Value;
+
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Object factory view for BGSAcousticSpace. The name is read through the plain form factory
+	/// interface, at the same 0x8 slot as the other factories.
+	/// </summary>
+	internal sealed class impl_18cb_ConcreteObjectFormFactory_BGSAcousticSpace__16__64__8_ : VirtualObject, ConcreteObjectFormFactory<BGSAcousticSpace, UnknownGenArg_16, UnknownGenArg_64, UnknownGenArg_8>, ConcreteFormFactory<BGSAcousticSpace, UnknownGenArg_16>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		/// <summary>
+		/// A zero pointer at 0x8 gives null instead of reading a string from address zero.
+		/// </summary>
+		String ConcreteFormFactory<BGSAcousticSpace, UnknownGenArg_16>.Name { get { IntPtr ptr = Address + 0x8; ptr = Memory.ReadPointer(ptr, false); return (ptr != IntPtr.Zero) ? Memory.ReadString(ptr, false) : null;} }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6347); } }
+		/// <summary>
+		/// All three factory types share address zero, so any of them casts to Address. Unlisted
+		/// types give zero.
+		/// </summary>
+		public override IntPtr Cast<T>() { Type type = typeof(T); int? offset = null; if (type == typeof(ConcreteObjectFormFactory<BGSAcousticSpace, UnknownGenArg_16, UnknownGenArg_64, UnknownGenArg_8>)) offset = 0; if (type == typeof(ConcreteFormFactory<BGSAcousticSpace, UnknownGenArg_16>)) offset = 0; if (type == typeof(IFormFactory)) offset = 0; if (offset.HasValue) { return Address + offset.Value; } return IntPtr.Zero; }
+	}
+}

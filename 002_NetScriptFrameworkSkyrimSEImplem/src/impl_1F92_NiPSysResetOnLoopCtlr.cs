@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Uses the time-controller layout directly; Cast skips the interpolator controller types.
+    /// </summary>
+    internal sealed class impl_1f92_NiPSysResetOnLoopCtlr : VirtualObject, NiPSysResetOnLoopCtlr
+    {
+        #region Virtual functions
+
+        public void IncRef()
+        {
+            // The 32-bit count at offset 8 is changed atomically.
+            Memory.InterlockedIncrement32(Address + 8, false);
+        }
+
+        public bool DecRef()
+        {
+            // Only reaching exactly zero runs the slot-8 virtual and returns true; the object must
+            // not be used afterwards.
+            if (Memory.InterlockedDecrement32(Address + 8, false) == 0)
+            {
+                this.InvokeVTableThisCall<NiRefObject>(8);
+                return true;
+            }
+            return false;
+        }
+
+        public NiObject Clone()
+        {
+            // Throws on a zero cast so the native clone never sees null.
+            nint pthis = this.Cast<NiObject>();
+            if (pthis == IntPtr.Zero)
+                throw new NullReferenceException("this");
+
+            // The block is freed on leaving the using block, after the cleanup calls at offsets 56
+            // and 8.
+            using (MemoryAllocation alloc = Memory.Allocate(0x100))
+            {
+                // Every field not written below stays zero.
+                alloc.Zero();
+                Memory.WritePointer(alloc.Address + 0x18, __VIDS.VID501133.Value);
+                Memory.WritePointer(alloc.Address + 0x48, __VIDS.VID501132.Value);
+                Memory.WriteInt32(alloc.Address + 0x60, Memory.ReadInt32(__VIDS.VID523909.Value));
+                Memory.WriteUInt8(alloc.Address + 0x64, Memory.ReadUInt8(__VIDS.VID511989.Value));
+                Memory.WriteFloat(alloc.Address + 0x68, 1.0f);
+
+                Memory.WriteFloat(alloc.Address + 0x6C, 1.0f);
+
+                Memory.WriteFloat(alloc.Address + 0x70, 1.0f);
+
+                // The native call copies this object using the prepared block.
+                NiObject newobj = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, pthis, alloc.Address));
+
+                Memory.InvokeCdecl(__VIDS.VID15232.Value, alloc.Address + 56);
+
+                Memory.InvokeCdecl(__VIDS.VID15231.Value, alloc.Address + 8);
+
+                return newobj;
+            }
+        }
+        #endregion
+
+        #region Properties
+
+        ushort NiTimeController.IFlags
+        {
+            get
+            {
+                return Memory.ReadUInt16(Address + 16);
+            }
+        }
+
+        float NiTimeController.Frequency
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 20);
+            }
+        }
+
+        float NiTimeController.Phase
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 24);
+            }
+        }
+
+        float NiTimeController.LoKeyTime
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 28);
+            }
+        }
+
+        float NiTimeController.HiKeyTime
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 32);
+            }
+        }
+
+        float NiTimeController.StartTime
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 36);
+            }
+        }
+
+        float NiTimeController.LastTime
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 40);
+            }
+        }
+
+        float NiTimeController.WeightedLastTime
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 44);
+            }
+        }
+
+        float NiTimeController.ScaledTime
+        {
+            get
+            {
+                return Memory.ReadFloat(Address + 48);
+            }
+        }
+
+        NiObjectNET NiTimeController.Target
+        {
+            get
+            {
+                return MemoryObject.FromAddress<NiObjectNET>(Memory.ReadPointer(Address + 56));
+            }
+        }
+
+        NiTimeController NiTimeController.NextController
+        {
+            get
+            {
+                return MemoryObject.FromAddress<NiTimeController>(Memory.ReadPointer(Address + 64));
+            }
+        }
+
+        NiTimeController.AnimFlags NiTimeController.AnimFlag
+        {
+            get
+            {
+                // Bits 3 and up of IFlags; 0x002D gives 5.
+                return (NiTimeController.AnimFlags)(((NiTimeController)this).IFlags >> 3);
+            }
+        }
+
+        NiTimeController.AnimTypes NiTimeController.AnimType
+        {
+            get
+            {
+                // Bit 0 of IFlags, so only 0 or 1.
+                return (NiTimeController.AnimTypes)(((NiTimeController)this).IFlags & 1);
+            }
+        }
+
+        NiTimeController.CycleTypes NiTimeController.CycleType
+        {
+            get
+            {
+                // Bits 1 and 2 of IFlags; 0x000D gives 2.
+                return (NiTimeController.CycleTypes)((((NiTimeController)this).IFlags >> 1) & 3);
+            }
+        }
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(8082U);
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Only this type, NiTimeController, NiObject and NiRefObject are valid views, all at
+        /// offset 0; others give zero.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            Type tp = typeof(T);
+            int? ofs = null;
+            if (tp == typeof(NiPSysResetOnLoopCtlr))
+                ofs = 0;
+            if (tp == typeof(NiTimeController))
+                ofs = 0;
+            if (tp == typeof(NiObject))
+                ofs = 0;
+            if (tp == typeof(NiRefObject))
+                ofs = 0;
+            return ofs.HasValue ? this.Address + ofs.Value : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a live FindMaxMagnitudeVisitor; it exposes no fields and shares its address with
+    /// its visitor base.
+    /// </summary>
+    internal sealed class impl_1a56_FindMaxMagnitudeVisitor : VirtualObject, FindMaxMagnitudeVisitor
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6742);
+
+        /// <summary>
+        /// Both known types return Address unchanged; any other type returns 0.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            Type tt = typeof(T);
+
+            int? offset = null;
+            if (tt == typeof(FindMaxMagnitudeVisitor))
+            {
+                offset = 0;
+            }
+            if (tt == typeof(MagicTarget.ForEachActiveEffectVisitor))
+            {
+                offset = 0;
+            }
+
+            if (offset.HasValue)
+            {
+                return Address + offset.Value;
+            }
+            return 0;
+
+        }
+    }
+}

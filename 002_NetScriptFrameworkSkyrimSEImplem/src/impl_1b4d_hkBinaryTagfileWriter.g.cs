@@ -1,0 +1,31 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Native class: hkBinaryTagfileWriter.
+    /// </summary>
+    internal sealed class impl_1b4d_hkBinaryTagfileWriter : VirtualObject, hkBinaryTagfileWriter
+    {
+		/// <inheritdoc />
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6989u);
+
+		/// <inheritdoc />
+        public override global::System.IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkBinaryTagfileWriter)) { offset = 0; }
+            if (t == typeof(hkTagfileWriter)) { offset = 8; }
+            if (t == typeof(hkReferencedObject)) { offset = 8; }
+            if (t == typeof(hkBaseObject)) { offset = 8; }
+            if (offset != null)
+            {
+                return this.Address + offset.Value;
+            }
+            return global::System.IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a live hkbStateMachine.EventPropertyArray; the nested type and its bases share
+	/// offset 0.
+	/// </summary>
+	internal sealed class impl_1b89_hkbStateMachine__EventPropertyArray : NetScriptFramework.VirtualObject, hkbStateMachine.EventPropertyArray
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(7049);
+			}
+		}
+
+		/// <summary>
+		/// Gives IntPtr.Zero for any type not listed, and callers must check for it.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? o = null;
+			if (t == typeof(hkbStateMachine.EventPropertyArray))
+				o = 0;
+			if (t == typeof(hkReferencedObject))
+				o = 0;
+			if (t == typeof(hkBaseObject))
+				o = 0;
+			if (o.HasValue)
+				return this.Address + o.Value;
+			return IntPtr.Zero;
+		}
+	}
+
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a live hkbStateMachine.StateInfo, which also has hkbBindable as a base at
+	/// offset 0.
+	/// </summary>
+	internal sealed class impl_1b8a_hkbStateMachine__StateInfo : NetScriptFramework.VirtualObject, hkbStateMachine.StateInfo
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(7050);
+			}
+		}
+
+		/// <summary>
+		/// Gives IntPtr.Zero for any type not listed, and callers must check for it.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? o = null;
+			if (t == typeof(hkbStateMachine.StateInfo))
+				o = 0;
+			if (t == typeof(hkbBindable))
+				o = 0;
+			if (t == typeof(hkReferencedObject))
+				o = 0;
+			if (t == typeof(hkBaseObject))
+				o = 0;
+			if (o.HasValue)
+				return this.Address + o.Value;
+			return IntPtr.Zero;
+		}
+	}
+
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a live hkbStringEventPayload; it and its hkbEventPayload base share offset 0.
+	/// </summary>
+	internal sealed class impl_1b8e_hkbStringEventPayload : NetScriptFramework.VirtualObject, hkbStringEventPayload
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(7054);
+			}
+		}
+
+		/// <summary>
+		/// Gives IntPtr.Zero for any type not listed, and callers must check for it.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? o = null;
+			if (t == typeof(hkbStringEventPayload))
+				o = 0;
+			if (t == typeof(hkbEventPayload))
+				o = 0;
+			if (t == typeof(hkReferencedObject))
+				o = 0;
+			if (t == typeof(hkBaseObject))
+				o = 0;
+			if (o.HasValue)
+				return this.Address + o.Value;
+			return IntPtr.Zero;
+		}
+	}
+
+}

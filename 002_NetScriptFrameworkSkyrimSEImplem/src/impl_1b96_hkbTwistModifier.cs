@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a live hkbTwistModifier; the modifier, node and bindable chain all sit at
+	/// offset 0.
+	/// </summary>
+	internal sealed class impl_1b96_hkbTwistModifier : NetScriptFramework.VirtualObject, hkbTwistModifier
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(7062);
+			}
+		}
+
+		/// <summary>
+		/// Gives IntPtr.Zero for any type not listed, so zero means the requested type is not a
+		/// base.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? o = null;
+			if (t == typeof(hkbTwistModifier))
+				o = 0;
+			if (t == typeof(hkbModifier))
+				o = 0;
+			if (t == typeof(hkbNode))
+				o = 0;
+			if (t == typeof(hkbBindable))
+				o = 0;
+			if (t == typeof(hkReferencedObject))
+				o = 0;
+			if (t == typeof(hkBaseObject))
+				o = 0;
+			if (o.HasValue)
+				return this.Address + o.Value;
+			return IntPtr.Zero;
+		}
+	}
+
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a raw object in game memory as a mesh-base edge, with only this one interface type to
+	/// cast to.
+	/// </summary>
+	internal sealed unsafe class impl_1bd6_hkgpMeshBase__Edge : MemoryObject, hkgpMeshBase.Edge, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The number is the registered type id used to look up this wrapper's type info.
+				return Main.GameInfo.GetTypeInstanceInfos(7126u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = default(int?);
+			if (typeFromHandle == typeof(hkgpMeshBase.Edge))
+			{
+				num = 0;
+			}
+			// num stays null for any T not listed, so the cast yields IntPtr.Zero instead of an
+			// address.
+			if (num != null)
+			{
+				return Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

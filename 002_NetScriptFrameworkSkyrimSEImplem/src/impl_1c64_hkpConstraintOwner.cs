@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>This implementation contains additional methods and fields that are game specific.</summary>
+	internal sealed class impl_1c64_hkpConstraintOwner : VirtualObject, hkpConstraintOwner
+	{
+		/// <summary>
+		/// The id 7268 selects the hkpConstraintOwner entry in the game's type table.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7268u);
+		/// <summary>
+		/// All three listed types start at the object's own address; any other T yields
+		/// IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(hkpConstraintOwner))
+			{
+				num = 0;
+			}
+			if (typeFromHandle == typeof(hkReferencedObject))
+			{
+				num = 0;
+			}
+			if (typeFromHandle == typeof(hkBaseObject))
+			{
+				num = 0;
+			}
+			if (num.HasValue)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

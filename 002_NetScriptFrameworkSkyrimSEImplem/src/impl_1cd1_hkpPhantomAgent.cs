@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Automatically generated class for type hkp::PhantomAgent.
+	/// </summary>
+	internal sealed class impl_1cd1_hkpPhantomAgent : VirtualObject, hkpPhantomAgent
+	{
+		/// <summary>
+		/// Gets the type information map.
+		/// </summary>
+		/// <value>The type information map.</value>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id passed here selects this type's entries in the game info table.
+				return Main.GameInfo.GetTypeInstanceInfos(7377u);
+			}
+		}
+
+		/// <summary>
+		/// Casts the current instance address to the type specified.
+		/// </summary>
+		/// <typeparam name="T">The type.</typeparam>
+		/// <returns>IntPtr.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type st = typeof(T);
+			int? addOff = null;
+			// All of the base types sit 8 bytes past the start of the object.
+			if (st == typeof(hkpPhantomAgent))
+				addOff = 0;
+			if (st == typeof(hkpCollisionAgent))
+				addOff = 8;
+			if (st == typeof(hkReferencedObject))
+				addOff = 8;
+			if (st == typeof(hkBaseObject))
+				addOff = 8;
+			if (addOff.HasValue)
+				return Address + addOff.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Automatically generated class for type hkp::PlaneShape.
+	/// </summary>
+	internal sealed class impl_1cd9_hkpPlaneShape : VirtualObject, hkpPlaneShape
+	{
+		/// <summary>
+		/// Gets the type information map.
+		/// </summary>
+		/// <value>The type information map.</value>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id passed here selects this type's entries in the game info table.
+				return Main.GameInfo.GetTypeInstanceInfos(7385u);
+			}
+		}
+
+		/// <summary>
+		/// Casts the current instance address to the type specified.
+		/// </summary>
+		/// <typeparam name="T">The type.</typeparam>
+		/// <returns>IntPtr.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type st = typeof(T);
+			int? addOff = null;
+			// The height field base and every type above it sit 8 bytes in, so for an object at
+			// 0x2000 they are at 0x2008.
+			if (st == typeof(hkpPlaneShape))
+				addOff = 0;
+			if (st == typeof(hkpHeightFieldShape))
+				addOff = 8;
+			if (st == typeof(hkpShape))
+				addOff = 8;
+			if (st == typeof(hkReferencedObject))
+				addOff = 8;
+			if (st == typeof(hkBaseObject))
+				addOff = 8;
+			if (addOff.HasValue)
+				return Address + addOff.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

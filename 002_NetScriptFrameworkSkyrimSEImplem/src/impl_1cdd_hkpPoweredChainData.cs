@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Automatically generated class for type hkp::PoweredChainData.
+	/// </summary>
+	internal sealed class impl_1cdd_hkpPoweredChainData : VirtualObject, hkpPoweredChainData
+	{
+		/// <summary>
+		/// Gets the type information map.
+		/// </summary>
+		/// <value>The type information map.</value>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id passed here selects this type's entries in the game info table.
+				return Main.GameInfo.GetTypeInstanceInfos(7389u);
+			}
+		}
+
+		/// <summary>
+		/// Casts the current instance address to the type specified.
+		/// </summary>
+		/// <typeparam name="T">The type.</typeparam>
+		/// <returns>IntPtr.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type st = typeof(T);
+			int? addOff = null;
+			// The chain data base and every type above it sit 8 bytes into the object.
+			if (st == typeof(hkpPoweredChainData))
+				addOff = 0;
+			if (st == typeof(hkpConstraintChainData))
+				addOff = 8;
+			if (st == typeof(hkpConstraintData))
+				addOff = 8;
+			if (st == typeof(hkReferencedObject))
+				addOff = 8;
+			if (st == typeof(hkBaseObject))
+				addOff = 8;
+			if (addOff.HasValue)
+				return Address + addOff.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

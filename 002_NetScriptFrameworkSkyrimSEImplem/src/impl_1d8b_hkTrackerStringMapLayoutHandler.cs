@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// The object's own type is at offset 0; the hkTrackerLayoutHandler base chain starts 8 bytes
+	/// later.
+	/// </summary>
+	internal sealed class impl_1d8b_hkTrackerStringMapLayoutHandler : VirtualObject, hkTrackerStringMapLayoutHandler, SkyrimSE.hkTrackerLayoutHandler, SkyrimSE.hkReferencedObject, SkyrimSE.hkBaseObject
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// 7563 is 0x1d8b, matching the class name.
+				return Main.GameInfo.GetTypeInstanceInfos(7563u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(SkyrimSE.hkTrackerStringMapLayoutHandler))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(SkyrimSE.hkTrackerLayoutHandler))
+			{
+				// The three base types share offset 8. For example, an object at 0x5000 casts to
+				// 0x5008.
+				num = new int?(8);
+			}
+			if (typeFromHandle == typeof(SkyrimSE.hkReferencedObject))
+			{
+				num = new int?(8);
+			}
+			if (typeFromHandle == typeof(SkyrimSE.hkBaseObject))
+			{
+				num = new int?(8);
+			}
+			if (num != null)
+			{
+				return this.Address + num.Value;
+			}
+			// Returns zero for unlisted types.
+			return IntPtr.Zero;
+		}
+	}
+}

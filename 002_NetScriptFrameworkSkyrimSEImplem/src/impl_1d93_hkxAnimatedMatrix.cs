@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a native object whose own type and both base types share its address, so each listed
+	/// cast adds 0.
+	/// </summary>
+	internal sealed class impl_1d93_hkxAnimatedMatrix : VirtualObject, hkxAnimatedMatrix, SkyrimSE.hkReferencedObject, SkyrimSE.hkBaseObject
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// 7571 is 0x1d93, matching the class name.
+				return Main.GameInfo.GetTypeInstanceInfos(7571u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(SkyrimSE.hkxAnimatedMatrix))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(SkyrimSE.hkReferencedObject))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(SkyrimSE.hkBaseObject))
+			{
+				num = new int?(0);
+			}
+			if (num != null)
+			{
+				return this.Address + num.Value;
+			}
+			// Returns zero for any type not listed; callers must check for it.
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using NetScriptFramework;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Wraps an HDR effect that shares its start address with ImageSpaceEffect.
+    /// </summary>
+    internal sealed class impl_1def_ImageSpaceEffectHDR : VirtualObject, ImageSpaceEffectHDR
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(7663u);
+            }
+        }
+
+        /// <summary>
+        /// Both supported types map to offset 0. Unsupported types give IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? num = null;
+            if (type == typeof(ImageSpaceEffectHDR))
+            {
+                num = new int?(0);
+            }
+            if (type == typeof(ImageSpaceEffect))
+            {
+                num = new int?(0);
+            }
+            if (num != null)
+            {
+                return Address + num.Value;
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

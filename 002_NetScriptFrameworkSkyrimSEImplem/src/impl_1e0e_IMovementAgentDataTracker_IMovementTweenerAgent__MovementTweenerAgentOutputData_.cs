@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a data tracker that pairs IMovementTweenerAgent with MovementTweenerAgentOutputData.
+    /// </summary>
+    internal sealed class impl_1e0e_IMovementAgentDataTracker_IMovementTweenerAgent__MovementTweenerAgentOutputData_ : VirtualObject, IMovementAgentDataTracker<IMovementTweenerAgent, MovementTweenerAgentOutputData>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(7694);
+            }
+        }
+
+        /// <summary>
+        /// Only this exact closed generic type matches, because Type equality tells closed generics
+        /// apart by their type arguments. Any other type gives IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type _type = typeof(T);
+            int? _offset = null;
+#pragma warning disable CS0252
+            if (_type == typeof(IMovementAgentDataTracker<IMovementTweenerAgent, MovementTweenerAgentOutputData>))
+                _offset = 0;
+#pragma warning restore CS0252
+
+            if (_offset != null)
+                return Address + _offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

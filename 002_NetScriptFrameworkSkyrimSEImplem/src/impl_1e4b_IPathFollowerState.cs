@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Path follower state wrapper exposing only type info and a cast to itself at offset 0.
+	/// </summary>
+	[global::System.Reflection.ObfuscationAttribute(Exclude = false, Feature = "VirtualImpl")]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+	internal sealed class impl_1e4b_IPathFollowerState : VirtualObject, IPathFollowerState
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(7755u);
+			}
+		}
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+		    
+			int? offset = null;
+			if(type == typeof(IPathFollowerState)) { offset = 0; }
+			// Other types yield IntPtr.Zero.
+			if(offset.HasValue) return this.Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

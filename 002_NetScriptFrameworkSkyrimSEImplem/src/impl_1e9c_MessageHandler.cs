@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using IVirtualObject = global::NetScriptFramework.IVirtualObject;
+	using WritableTypeAttribute = global::NetScriptFramework.WritableTypeAttribute;
+
+	/// <summary>
+	/// MessageHandler view with no fields read here; only its type identity and casts are provided.
+	/// </summary>
+	internal sealed class impl_1e9c_MessageHandler : global::NetScriptFramework.VirtualObject, global::MessageHandler // MessageHandler, 0x01E9C
+	{
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7836u);
+			}
+		}
+		public override System.IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if(type == typeof(global::MessageHandler))
+				offset = 0;
+			// BSCoreMessage shares the start address, so a cast to it returns Address unchanged.
+			if(type == typeof(global::BSCoreMessage))
+				offset = 0;
+			if(offset != null)
+				return (Address + offset.Value);
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using IntPtr = global::System.IntPtr;
+	using UInt32 = global::System.UInt32;
+	using UInt64 = global::System.UInt64;
+	using UInt8 = global::System.Byte;
+	using Int8 = global::System.SByte;
+	using Int16 = global::System.Int16;
+	using Int32 = global::System.Int32;
+	using Int64 = global::System.Int64;
+	using UInt16 = global::System.UInt16;
+	using Byte = global::System.Byte;
+	using Single = global::System.Single;
+	using Stopwatch = global::System.Diagnostics.Stopwatch;
+	using WritableTypeAttribute = global::NetScriptFramework.WritableTypeAttribute;
+
+	/// <summary>
+	/// Standalone IMiscStatVisitor view; the visitors above reach it at offset 8, but here it
+	/// begins at offset 0.
+	/// </summary>
+	internal sealed class impl_1ea2_MiscStatManager__IMiscStatVisitor : global::NetScriptFramework.MemoryObject, global::MiscStatManager.IMiscStatVisitor // MiscStatManager::IMiscStatVisitor, 0x01EA2
+	{
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7842u);
+			}
+		}
+		public override System.IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			// Only IMiscStatVisitor itself matches; any other requested type returns IntPtr.Zero.
+			if(type == typeof(global::MiscStatManager.IMiscStatVisitor))
+				offset = 0;
+			if(offset != null)
+				return (Address + offset.Value);
+			return IntPtr.Zero;
+		}
+	}
+}

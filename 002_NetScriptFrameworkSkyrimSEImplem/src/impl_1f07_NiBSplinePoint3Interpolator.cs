@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+using SArgument = NetScriptFramework.InvokeArgument;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a native Point3 spline interpolator. All base types are at offset 0, so Cast just adds
+    /// zero to Address.
+    /// </summary>
+    internal sealed class impl_1f07_NiBSplinePoint3Interpolator : NetScriptFramework.VirtualObject, NiBSplinePoint3Interpolator
+    {
+        public void IncRef()
+        {
+            Memory.InterlockedIncrement32(this.Address + 8);
+        }
+
+        public bool DecRef()
+        {
+            // Only the decrement that hits zero destroys the object through vtable slot 8. A true
+            // result means the native object may be gone.
+            if (Memory.InterlockedDecrement32(this.Address + 8) == 0)
+            {
+                {
+                    this.InvokeVTableThisCall<NiRefObject>(8);
+                };
+                return true;
+            }
+            return false;
+        }
+
+        public NiObject Clone()
+        {
+            nint __this = this.Cast<NiObject>();
+
+            if (__this == IntPtr.Zero)
+            {
+                throw new NullReferenceException("this");
+            }
+
+            // The block is 0x100 bytes and the highest field written is the float at 112, which
+            // ends at 116. Everything from 116 up stays zero because of Zero().
+            using (var __tempFuncParams = Memory.Allocate(0x100))
+            {
+                __tempFuncParams.Zero();
+
+                Memory.WritePointer(__tempFuncParams.Address + 0x18, __VIDS.VID501133.Value);
+                Memory.WritePointer(__tempFuncParams.Address + 72, __VIDS.VID501132.Value);
+                Memory.WriteInt32(__tempFuncParams.Address + 96, Memory.ReadInt32(__VIDS.VID523909.Value));
+                Memory.WriteUInt8(__tempFuncParams.Address + 100, Memory.ReadUInt8(__VIDS.VID511989.Value));
+                Memory.WriteFloat(__tempFuncParams.Address + 104, 1.0f);
+                Memory.WriteFloat(__tempFuncParams.Address + 108, 1.0f);
+                Memory.WriteFloat(__tempFuncParams.Address + 112, 1.0f);
+                NiObject __retVal = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, __this, __tempFuncParams.Address));
+
+                Memory.InvokeCdecl(__VIDS.VID15232.Value, (__tempFuncParams.Address + 56));
+                // The cleanup order is +56 first, then +8. Both calls must happen before the using
+                // block releases the memory.
+                Memory.InvokeCdecl(__VIDS.VID15231.Value, (__tempFuncParams.Address + 8));
+                return __retVal;
+            }
+        }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(7943u);
+            }
+        }
+
+        public unsafe override IntPtr Cast<T>()
+        {
+            Type T_type = typeof(T);
+            int? __offset = null;
+            if (T_type == typeof(NiBSplinePoint3Interpolator)) __offset = +0;
+            if (T_type == typeof(NiBSplineInterpolator)) __offset = +0;
+            if (T_type == typeof(NiInterpolator)) __offset = +0;
+            if (T_type == typeof(NiObject)) __offset = +0;
+            if (T_type == typeof(NiRefObject)) __offset = +0;
+            if (__offset != null) return this.Address + __offset.Value; return IntPtr.Zero; 
+        }
+
+    }
+
+}

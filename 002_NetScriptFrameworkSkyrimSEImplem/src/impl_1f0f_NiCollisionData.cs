@@ -1,0 +1,126 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+
+using NetScriptFramework.SkyrimSE;
+
+/// <summary>
+/// TypeInfo: 7951 (1f0f)
+/// </summary>
+internal sealed class impl_1f0f_NiCollisionData : VirtualObject, NiCollisionData
+{
+    #region Implementation for base class NiRefObject
+    /// <summary>
+    /// Atomically bumps the 32-bit reference count kept at offset 8.
+    /// </summary>
+    public void IncRef()
+    {
+        Memory.InterlockedIncrement32((IntPtr) Address + 8);
+    }
+
+    /// <summary>
+    /// Returns true only when the count reached zero, after which the object has gone through
+    /// virtual slot 8 and must not be touched.
+    /// </summary>
+    public bool DecRef()
+    {
+        if(Memory.InterlockedDecrement32((IntPtr) (this.Address) + 8) == 0)
+        {
+            this.InvokeVTableThisCall<NiRefObject>(8);
+            return true;
+        }
+        return false;
+    }
+
+    #endregion
+
+    #region Implementation for base class NiObject
+    /// <summary>
+    /// Same clone protocol as the other NiObject wrappers: a zeroed 0x100-byte block, fixed fields
+    /// set, native clone, then two calls on sub-parts of the block before it is freed.
+    /// </summary>
+    public NiObject Clone()
+    {
+        var thisPtr = this.Cast<NiObject>();
+        if(thisPtr == default(IntPtr))
+        {
+            throw new NullReferenceException("this");
+        }
+        using(var outputPtr = Memory.Allocate(0x100, 0, false))
+        {
+            outputPtr.Zero();
+            Memory.WritePointer((outputPtr.Address + 24), __VIDS.VID501133.Value, false);
+            Memory.WritePointer((outputPtr.Address + 72), __VIDS.VID501132.Value, false);
+            Memory.WriteInt32((outputPtr.Address + 96), Memory.ReadInt32(__VIDS.VID523909.Value, false), false);
+            Memory.WriteUInt8((outputPtr.Address + 100), Memory.ReadUInt8(__VIDS.VID511989.Value, false), false);
+            Memory.WriteFloat((outputPtr.Address + 104), 1f, false);
+            Memory.WriteFloat((outputPtr.Address + 108), 1f, false);
+            Memory.WriteFloat((outputPtr.Address + 112), 1f, false);
+            var result = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, thisPtr, outputPtr.Address));
+            Memory.InvokeCdecl(__VIDS.VID15232.Value, (outputPtr.Address + 56));
+            Memory.InvokeCdecl(__VIDS.VID15231.Value, (outputPtr.Address + 8));
+            return result;
+        }
+    }
+
+    #endregion
+
+    #region Auto properties
+    NiAVObject NiCollisionObject.OwnerObject
+    {
+        get
+        {
+            // Reads the pointer at offset 16; a zero pointer presumably yields a null wrapper.
+            return MemoryObject.FromAddress<NiAVObject>(Memory.ReadPointer(IntPtr.Add((this.Address), 16), false));
+        }
+    }
+
+    #endregion
+
+    #region Method Overrides
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+    {
+        get
+        {
+            return Main.GameInfo.GetTypeInstanceInfos(7951);
+        }
+    }
+    #endregion
+
+    #region Cast
+    /// <summary>
+    /// All listed base types share offset 0, so the pointer is this object's own address; unlisted
+    /// types give a zero pointer.
+    /// </summary>
+    public override IntPtr Cast<T>()
+    {
+        var t = typeof(T);
+        int? offset = null;
+        if(t == typeof(NiCollisionData))
+        {
+            offset = 0;
+        }
+        if(t == typeof(NiCollisionObject))
+        {
+            offset = 0;
+        }
+        if(t == typeof(NiObject))
+        {
+            offset = 0;
+        }
+        if(t == typeof(NiRefObject))
+        {
+            offset = 0;
+        }
+        if(offset != null)
+        {
+            return (Address + offset.Value);
+        }
+        return default(IntPtr);
+    }
+    #endregion
+}
+}

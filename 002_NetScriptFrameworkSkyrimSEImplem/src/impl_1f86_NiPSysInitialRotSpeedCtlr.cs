@@ -1,0 +1,265 @@
+#pragma warning disable CS0618
+#pragma warning disable CS0672
+#pragma warning disable CS0114
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper over an engine controller at this.Address; all base types listed in Cast share
+    /// offset 0.
+    /// </summary>
+    internal sealed class impl_1f86_NiPSysInitialRotSpeedCtlr : VirtualObject, NiPSysInitialRotSpeedCtlr
+    {
+        public void IncRef()
+        {
+            // The 32-bit reference count at offset 8 is changed atomically so that concurrent
+            // callers do not lose updates.
+            Memory.InterlockedIncrement32(this.Address + 8, false);
+        }
+
+        public bool DecRef()
+        {
+            // Only the caller whose decrement reaches exactly zero makes the virtual slot 8 call
+            // and gets true.
+            if (Memory.InterlockedDecrement32(this.Address + 8, false) == 0)
+            {
+                this.InvokeVTableThisCall<NiRefObject>(8);
+
+                return true;
+            }
+
+            return false;
+        }
+
+        public NiObject Clone()
+        {
+            // Cast returns IntPtr.Zero only for an unlisted type, so this check turns that case
+            // into an exception.
+            var copyTo = this.Cast<NiObject>();
+            if (copyTo == IntPtr.Zero)
+            {
+                throw new NullReferenceException("this");
+            }
+
+            // Scratch block of 256 bytes, zeroed and filled before the copy call and released at
+            // the end of the using block.
+            using (MemoryAllocation cloneObject = Memory.Allocate(256))
+            {
+                cloneObject.Zero();
+
+                // setup clone object vftables
+                Memory.WritePointer(cloneObject.Address + 24, __VIDS.VID501133.Value);
+                Memory.WritePointer(cloneObject.Address + 72, __VIDS.VID501132.Value);
+                // These fields are read from process memory each time a clone is made.
+                Memory.WriteInt32(cloneObject.Address + 96, Memory.ReadInt32(__VIDS.VID523909.Value));
+                Memory.WriteUInt8(cloneObject.Address + 100, Memory.ReadUInt8(__VIDS.VID511989.Value));
+                Memory.WriteFloat(cloneObject.Address + 104, 1.0F);
+                Memory.WriteFloat(cloneObject.Address + 108, 1.0F);
+                Memory.WriteFloat(cloneObject.Address + 112, 1.0F);
+
+                // The engine copy routine receives the source NiObject address and the scratch
+                // block; its result is the clone.
+                NiObject retValue = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, copyTo, cloneObject.Address));
+
+                // These calls operate inside the scratch block, so they must come before it is
+                // freed.
+                Memory.InvokeCdecl(__VIDS.VID15232.Value, cloneObject.Address + 48 + 8);
+                Memory.InvokeCdecl(__VIDS.VID15231.Value, cloneObject.Address + 8);
+
+                return retValue;
+            }
+        }
+
+        ushort NiTimeController.IFlags
+        {
+            get
+            {
+                return Memory.ReadUInt16(this.Address + 16);
+            }
+        }
+
+        float NiTimeController.Frequency
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 20);
+            }
+        }
+
+        float NiTimeController.Phase
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 24);
+            }
+        }
+
+        float NiTimeController.LoKeyTime
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 28);
+            }
+        }
+
+        float NiTimeController.HiKeyTime
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 32);
+            }
+        }
+
+        float NiTimeController.StartTime
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 36);
+            }
+        }
+
+        float NiTimeController.LastTime
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 40);
+            }
+        }
+
+        float NiTimeController.WeightedLastTime
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 44);
+            }
+        }
+
+        float NiTimeController.ScaledTime
+        {
+            get
+            {
+                return Memory.ReadFloat(this.Address + 48);
+            }
+        }
+
+        NiObjectNET NiTimeController.Target
+        {
+            get
+            {
+                return MemoryObject.FromAddress<NiObjectNET>(Memory.ReadPointer(this.Address + 56));
+            }
+        }
+
+        NiTimeController NiTimeController.NextController
+        {
+            get
+            {
+                return MemoryObject.FromAddress<NiTimeController>(Memory.ReadPointer(this.Address + 64));
+            }
+        }
+
+        NiTimeController.AnimFlags NiTimeController.AnimFlag
+        {
+            get
+            {
+                // Bits 3 and up of IFlags; for IFlags 0x1D this gives 3.
+                return (NiTimeController.AnimFlags)(((NiTimeController)this).IFlags >> 3);
+            }
+        }
+
+        NiTimeController.AnimTypes NiTimeController.AnimType
+        {
+            get
+            {
+                // Bit 0 of IFlags; for IFlags 0x1D this gives 1.
+                return (NiTimeController.AnimTypes)(((NiTimeController)this).IFlags & 1);
+            }
+        }
+
+        NiTimeController.CycleTypes NiTimeController.CycleType
+        {
+            get
+            {
+                // Bits 1 and 2 of IFlags; for IFlags 0x1D, 0x1D >> 1 is 0xE and 0xE & 3 is 2.
+                return (NiTimeController.CycleTypes)((((NiTimeController)this).IFlags >> 1) & 3);
+            }
+        }
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x1F86);
+            }
+        }
+
+        /// <summary>
+        /// Each listed type maps to offset 0, and any other type gives IntPtr.Zero. Because the
+        /// checks are independent, their order has no effect.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset;
+
+            offset = null;
+            if (type == typeof(NiPSysInitialRotSpeedCtlr))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiPSysModifierFloatCtlr))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiPSysModifierCtlr))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiSingleInterpController))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiInterpController))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiTimeController))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiObject))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (type == typeof(NiRefObject))
+            {
+                // no offset
+                offset = 0;
+            }
+
+            if (offset != null)
+            {
+                return this.Address + offset.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Marker type with no fields; the only cast it allows is to its own interface, at offset 0.
+	/// </summary>
+	internal sealed unsafe class impl_1fb7_NiTMallocInterface_BSAnimNoteListener__BSAnimReceiverType__ : NetScriptFramework.MemoryObject, NiTMallocInterface<BSAnimNoteListener.BSAnimReceiverType>, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>
+	{
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8119u);
+			}
+		}
+
+		/// <summary>
+		/// Any type other than NiTMallocInterface&lt;BSAnimNoteListener.BSAnimReceiverType&gt;
+		/// gives IntPtr.Zero.
+		/// </summary>
+		public override System.IntPtr Cast<T>()
+		{
+			System.Type __i5r=typeof(T);
+			int? __i6r=null;
+			if ((__i5r == typeof(NetScriptFramework.SkyrimSE.NiTMallocInterface<BSAnimNoteListener.BSAnimReceiverType>)))
+			{
+				__i6r = 0;
+			}
+			if (__i6r.HasValue)
+			{
+				return new IntPtr((byte*)(base.Address) + __i6r.Value);
+			}
+			return System.IntPtr.Zero;
+		}
+	}
+}

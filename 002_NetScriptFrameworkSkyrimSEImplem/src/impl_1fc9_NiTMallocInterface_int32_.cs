@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using GameTypeInstanceList = IReadOnlyList<GameInfo.GameTypeInstanceInfo>;
+
+	/// <summary>
+	/// Marker over the native allocator interface for int elements. Only its own interface type
+	/// casts to offset 0.
+	/// </summary>
+	internal sealed class impl_1fc9_NiTMallocInterface_int32_ : MemoryObject, NiTMallocInterface<int>
+	{
+		public override GameTypeInstanceList TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0x1FC9);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			var type = typeof(T);
+			int? offs = null;
+			if (type == typeof(NiTMallocInterface<int>))
+				offs = 0;
+			if (offs != null)
+				return Address + offs.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using GameTypeInstanceList = IReadOnlyList<GameInfo.GameTypeInstanceInfo>;
+
+	/// <summary>
+	/// Marker over the native allocator interface for NiAVObject. It reads no fields, and only its
+	/// own interface type casts to offset 0.
+	/// </summary>
+	internal sealed class impl_1fcb_NiTMallocInterface_NiAVObject__ : MemoryObject, NiTMallocInterface<NiAVObject>
+	{
+		public override GameTypeInstanceList TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(0x1FCB);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			var type = typeof(T);
+			int? offs = null;
+			if (type == typeof(NiTMallocInterface<NiAVObject>))
+				offs = 0;
+			if (offs != null)
+				return Address + offs.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

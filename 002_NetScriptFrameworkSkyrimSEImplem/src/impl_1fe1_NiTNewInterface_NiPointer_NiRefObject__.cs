@@ -1,0 +1,44 @@
+#pragma warning disable CS0067
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS0653
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Marker type for the allocator interface; it exposes no members beyond its type infos and the
+    /// cast.
+    /// </summary>
+    internal sealed class impl_1fe1_NiTNewInterface_NiPointer_NiRefObject__ : MemoryObject, NiTNewInterface<NiPointer<NiRefObject>>
+    {
+        #region Properties
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get { return Main.GameInfo.GetTypeInstanceInfos(0x1FE1); }
+        }
+        #endregion
+
+        /// <summary>
+        /// Only its own interface resolves, at offset 0; anything else yields IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if(type == typeof(NiTNewInterface<NiPointer<NiRefObject>>))
+            {
+                offset = 0;
+            }
+
+            if(offset.HasValue) { return this.Address + offset.Value; }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Array of 16-bit values stored inline, with the same header as the pointer arrays.
+    /// </summary>
+    internal sealed class impl_1ff0_NiTArray_uint16__NiTMallocInterface_uint16__ : VirtualObject, NiTArray<UInt16, NiTMallocInterface<UInt16>>
+    {
+        IntPtr NiTArray<UInt16, NiTMallocInterface<UInt16>>.Data
+        {
+            get
+            {
+                return Memory.ReadPointer(this.Address + 8);
+            }
+        }
+        UInt16 NiTArray<UInt16, NiTMallocInterface<UInt16>>.Capacity
+        {
+            get
+            {
+                return Memory.ReadUInt16(this.Address + 16);
+            }
+        }
+        UInt16 NiTArray<UInt16, NiTMallocInterface<UInt16>>.SparseCount
+        {
+            get
+            {
+                return Memory.ReadUInt16(this.Address + 18);
+            }
+        }
+        UInt16 NiTArray<UInt16, NiTMallocInterface<UInt16>>.ActualCount
+        {
+            get
+            {
+                return Memory.ReadUInt16(this.Address + 20);
+            }
+        }
+        UInt16 NiTArray<UInt16, NiTMallocInterface<UInt16>>.GrowCount
+        {
+            get
+            {
+                return Memory.ReadUInt16(this.Address + 22);
+            }
+        }
+        public UInt16 this[Int32 index]
+        {
+            get
+            {
+                NiTArray<UInt16, NiTMallocInterface<UInt16>> instance = this;
+                if (index < 0)
+                    throw new IndexOutOfRangeException("The index of an array can not be negative!");
+                if (index >= instance.Capacity)
+                    throw new IndexOutOfRangeException("The index of an array must be less than the capacity of array!");
+                // Elements are 2 bytes wide, so index 3 is read at Data + 6.
+                return Memory.ReadUInt16(instance.Data + 2 * index);
+            }
+        }
+
+        /// <summary>
+        /// Starts the enumerator.
+        /// </summary>
+        /// <returns>IEnumerator.</returns>
+        public IEnumerator<UInt16> GetEnumerator()
+        {
+            return new enumerator(this);
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
+        }
+
+        /// <summary>
+        /// The type infos.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // The type id for this array type.
+                return Main.GameInfo.GetTypeInstanceInfos(8176);
+            }
+        }
+
+        /// <summary>
+        /// Cast this instance.
+        /// </summary>
+        /// <typeparam name="T"></typeparam>
+        /// <returns>A pointer to the type.</returns>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            Int32? castIndex = new Nullable<Int32>();
+            if (type == typeof(NiTArray<UInt16, NiTMallocInterface<UInt16>>))
+                castIndex = new Nullable<Int32>(0);
+            if (castIndex != null)
+                return (IntPtr)this.Address + castIndex.Value;
+            return IntPtr.Zero;
+        }
+
+        /// <summary>
+        /// Array enumerator.
+        /// </summary>
+        private sealed class enumerator : System.Collections.Generic.IEnumerator<UInt16>
+        {
+            private readonly NiTArray<UInt16, NiTMallocInterface<UInt16>> _p;
+            private Int32 _i;
+            public enumerator(NiTArray<UInt16, NiTMallocInterface<UInt16>> p)
+            {
+                _p = p;
+                _i = -1;
+            }
+
+            public UInt16 Current { get { return _p[_i]; } }
+
+            Object System.Collections.IEnumerator.Current { get { return Current; } }
+
+            public void Dispose()
+            {
+            }
+
+            /// <summary>
+            /// Stops at SparseCount and skips a slot when the pointer-sized read starting at it is
+            /// zero; that read spans four 16-bit elements, so a slot is skipped only if it and the
+            /// next three are all zero.
+            /// </summary>
+            public Boolean MoveNext()
+            {
+                Int32 size = _p.SparseCount;
+
+                do
+                {
+                    if (_i < 0)
+                        _i = 0;
+                    else
+                        _i++;
+                    if (_i >= size)
+                        return false;
+                }
+                while (Memory.ReadPointer((IntPtr)_p.Data + (_i * 2)) == IntPtr.Zero);
+                return true;
+            }
+
+            public void Reset()
+            {
+                _i = -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+// ReSharper disable All
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Adapter for engine type record 0x20A6. Every model and collection view shares offset 0 with
+	/// the object, and unlisted types give IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_20a6_QueuedModel : VirtualObject, QueuedModel
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x20A6);
+		public override IntPtr Cast<T>()
+		{
+			var tt = typeof(T);
+
+			int? offset = null;
+
+			if (tt == typeof(QueuedModel)) { offset = 0; }
+			if (tt == typeof(TESModelDB.TESQueuedHandles)) { offset = 0; }
+			if (tt == typeof(BSModelDB.QueuedHandles)) { offset = 0; }
+			if (tt == typeof(BSQueuedResourceCollection<BSResource.EntryDB<BSModelDB.DBTraits>, UnknownGenArg_2>)) { offset = 0; }
+			if (tt == typeof(BSQueuedResourceCollectionBase)) { offset = 0; }
+			if (tt == typeof(QueuedFile)) { offset = 0; }
+			// IOTask and BSTask share offset 8.
+			if (tt == typeof(IOTask)) { offset = 8; }
+			if (tt == typeof(BSTask)) { offset = 8; }
+			// PostFlushNotify sits 56 bytes in, e.g. 0x3000 gives 0x3038.
+			if (tt == typeof(BSResource.IEntryDB.PostFlushNotify)) { offset = 56; }
+
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+// ReSharper disable All
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Adapter for engine type record 0x20A8. Player, Character, Actor, Reference and all model
+	/// views resolve to the same address, offset 0.
+	/// </summary>
+	internal sealed class impl_20a8_QueuedPlayer : VirtualObject, QueuedPlayer
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x20A8);
+		public override IntPtr Cast<T>()
+		{
+			var tt = typeof(T);
+
+			int? offset = null;
+
+			if (tt == typeof(QueuedPlayer)) { offset = 0; }
+			if (tt == typeof(QueuedCharacter)) { offset = 0; }
+			if (tt == typeof(QueuedActor)) { offset = 0; }
+			if (tt == typeof(QueuedReference)) { offset = 0; }
+			if (tt == typeof(QueuedModel)) { offset = 0; }
+			if (tt == typeof(TESModelDB.TESQueuedHandles)) { offset = 0; }
+			if (tt == typeof(BSModelDB.QueuedHandles)) { offset = 0; }
+			if (tt == typeof(BSQueuedResourceCollection<BSResource.EntryDB<BSModelDB.DBTraits>, UnknownGenArg_2>)) { offset = 0; }
+			if (tt == typeof(BSQueuedResourceCollectionBase)) { offset = 0; }
+			if (tt == typeof(QueuedFile)) { offset = 0; }
+			// IOTask and BSTask share offset 8.
+			if (tt == typeof(IOTask)) { offset = 8; }
+			if (tt == typeof(BSTask)) { offset = 8; }
+			// PostFlushNotify is 56 bytes in; with Address 0x1000 the result is 0x1038.
+			if (tt == typeof(BSResource.IEntryDB.PostFlushNotify)) { offset = 56; }
+
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}

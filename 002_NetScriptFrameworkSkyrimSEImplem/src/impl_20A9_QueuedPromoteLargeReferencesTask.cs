@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+
+// ReSharper disable All
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Adapter for engine type record 0x20A9. It can be viewed as QueuedPromoteReferencesTask at
+	/// offset 0, but not as QueuedFile, which returns IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_20a9_QueuedPromoteLargeReferencesTask : VirtualObject, QueuedPromoteLargeReferencesTask
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x20A9);
+		public override IntPtr Cast<T>()
+		{
+			var tt = typeof(T);
+
+			int? offset = null;
+
+			if (tt == typeof(QueuedPromoteLargeReferencesTask)) { offset = 0; }
+			if (tt == typeof(QueuedPromoteReferencesTask)) { offset = 0; }
+			// The task views sit at offset 8.
+			if (tt == typeof(IOTask)) { offset = 8; }
+			if (tt == typeof(BSTask)) { offset = 8; }
+
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}

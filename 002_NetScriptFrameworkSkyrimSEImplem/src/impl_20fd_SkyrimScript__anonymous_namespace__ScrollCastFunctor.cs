@@ -1,0 +1,26 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using SkyrimScript;
+
+// Original C++ class typeinfo identifier: 20fd
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a native object whose own and DelayFunctor views begin at its address, with the
+    /// BSIntrusiveRefCounted part at offset 8.
+    /// </summary>
+    internal sealed unsafe class impl_20fd_SkyrimScript__anonymous_namespace__ScrollCastFunctor : VirtualObject, SkyrimScript.anonymous_namespace.ScrollCastFunctor
+    {
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8445); } }
+        /// <summary>
+        /// BSIntrusiveRefCounted adds 8, so 0xE000 becomes 0xE008; the other two listed types
+        /// return Address, and any unlisted type returns IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>() { Type t = typeof(T); int? offset = null; if (t == typeof(SkyrimScript.anonymous_namespace.ScrollCastFunctor)) { offset = 0x0; } if (t == typeof(SkyrimScript.DelayFunctor)) { offset = 0x0; } if (t == typeof(BSIntrusiveRefCounted)) { offset = 0x8; } if(offset.HasValue) return (IntPtr) Address + offset.Value; return IntPtr.Zero; }
+        public impl_20fd_SkyrimScript__anonymous_namespace__ScrollCastFunctor()
+        {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	using std0;
+	using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+	// std::_Func_base<void, BSPlatform::BNetResult, ulong long, int>
+	internal sealed class impl_215b_std___Func_base_void__BSPlatform__BNetResult__uint64__int32_ : VirtualObject, _Func_base4<VoidGenericArgument, BSPlatform.BNetResult, UInt64, Int32>
+	{
+		/// <summary>
+		/// Metadata id 8539 belongs to this callback base type.
+		/// </summary>
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(8539);
+			}
+		}
+
+		/// <summary>
+		/// Only the four-argument form ending in Int32 matches.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type typeofT = typeof(T);
+			
+			int? pos = null;
+			if (typeofT == typeof(_Func_base4<VoidGenericArgument, BSPlatform.BNetResult, UInt64, Int32>))
+			{
+				pos = 0;
+			}
+			if (pos != null)
+			{
+				return Address + pos.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

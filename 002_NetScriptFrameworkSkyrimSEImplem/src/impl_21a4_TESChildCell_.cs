@@ -1,0 +1,23 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    partial class impl_21a4_TESChildCell : TESChildCell
+    {
+        #region Properties
+        /// <summary>
+        /// Type information for game object virtual table.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // 0x21A4 must match the type id in the class name for the virtual table lookup.
+                return Main.GameInfo.GetTypeInstanceInfos(0x21A4);
+            }
+        }
+        #endregion
+    }
+}

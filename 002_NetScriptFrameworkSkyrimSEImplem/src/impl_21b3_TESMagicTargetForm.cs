@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Typed view over a magic target component with no fields; only its own type casts, at offset
+	/// zero.
+	/// </summary>
+	internal sealed class impl_21b3_TESMagicTargetForm : MemoryObject, TESMagicTargetForm, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(8627u);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(TESMagicTargetForm))
+			{
+				num = new int?(0);
+			}
+			nint result;
+			if (num != null)
+			{
+				result = this.Address + num.Value;
+			}
+			else
+			{
+				result = 0;
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// ChainMapping array with the heap allocator, registered under id 9101.
+	/// </summary>
+	internal sealed class impl_238d_hkArray_hkaSkeletonMapperData__ChainMapping__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkaSkeletonMapperData.ChainMapping, hkContainerHeapAllocator>
+	{
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(9101u);
+            }
+        }
+        /// <summary>
+        /// Array and element-base views both start at offset zero; unmatched types return zero.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = null;
+            if (typeFromHandle == typeof(hkArray<hkaSkeletonMapperData.ChainMapping, hkContainerHeapAllocator>))
+            {
+                num = new int?(0);
+            }
+            if (typeFromHandle == typeof(hkArrayBase<hkaSkeletonMapperData.ChainMapping>))
+            {
+                num = new int?(0);
+            }
+            if (num != null)
+            {
+                return (IntPtr)(base.Address + num.Value);
+            }
+            return IntPtr.Zero;
+        }
+	}
+}

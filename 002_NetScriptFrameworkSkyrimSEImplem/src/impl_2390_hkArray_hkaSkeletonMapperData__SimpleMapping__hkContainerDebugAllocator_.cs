@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// SimpleMapping array with the debug allocator, registered under id 9104.
+	/// </summary>
+	internal sealed class impl_2390_hkArray_hkaSkeletonMapperData__SimpleMapping__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkaSkeletonMapperData.SimpleMapping, hkContainerDebugAllocator>
+	{
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(9104u);
+            }
+        }
+        /// <summary>
+        /// Array and element-base views both start at offset zero; unmatched types return zero.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = null;
+            if (typeFromHandle == typeof(hkArray<hkaSkeletonMapperData.SimpleMapping, hkContainerDebugAllocator>))
+            {
+                num = new int?(0);
+            }
+            if (typeFromHandle == typeof(hkArrayBase<hkaSkeletonMapperData.SimpleMapping>))
+            {
+                num = new int?(0);
+            }
+            if (num != null)
+            {
+                return (IntPtr)(base.Address + num.Value);
+            }
+            return IntPtr.Zero;
+        }
+	}
+}

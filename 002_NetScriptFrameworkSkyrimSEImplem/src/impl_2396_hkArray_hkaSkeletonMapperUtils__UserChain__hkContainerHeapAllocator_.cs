@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// UserChain array with the heap allocator, registered under id 9110.
+	/// </summary>
+	internal sealed class impl_2396_hkArray_hkaSkeletonMapperUtils__UserChain__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkaSkeletonMapperUtils.UserChain, hkContainerHeapAllocator>
+	{
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(9110u);
+            }
+        }
+        /// <summary>
+        /// Array and element-base views both start at offset zero; unmatched types return zero.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = null;
+            if (typeFromHandle == typeof(hkArray<hkaSkeletonMapperUtils.UserChain, hkContainerHeapAllocator>))
+            {
+                num = new int?(0);
+            }
+            if (typeFromHandle == typeof(hkArrayBase<hkaSkeletonMapperUtils.UserChain>))
+            {
+                num = new int?(0);
+            }
+            if (num != null)
+            {
+                return (IntPtr)(base.Address + num.Value);
+            }
+            return IntPtr.Zero;
+        }
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// UserMapping array with the temp allocator, registered under id 9115.
+	/// </summary>
+	internal sealed class impl_239b_hkArray_hkaSkeletonMapperUtils__UserMapping__hkContainerTempAllocator_ : MemoryObject, hkArray<hkaSkeletonMapperUtils.UserMapping, hkContainerTempAllocator>
+	{
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(9115u);
+            }
+        }
+        /// <summary>
+        /// Array and element-base views both start at offset zero; unmatched types return zero.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = null;
+            if (typeFromHandle == typeof(hkArray<hkaSkeletonMapperUtils.UserMapping, hkContainerTempAllocator>))
+            {
+                num = new int?(0);
+            }
+            if (typeFromHandle == typeof(hkArrayBase<hkaSkeletonMapperUtils.UserMapping>))
+            {
+                num = new int?(0);
+            }
+            if (num != null)
+            {
+                return (IntPtr)(base.Address + num.Value);
+            }
+            return IntPtr.Zero;
+        }
+	}
+}

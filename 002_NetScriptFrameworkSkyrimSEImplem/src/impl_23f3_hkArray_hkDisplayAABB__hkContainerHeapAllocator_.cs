@@ -1,0 +1,33 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Array of AABB display objects under the heap allocator; it is viewable as hkArrayBase at the
+	/// same address.
+	/// </summary>
+	internal sealed class impl_23f3_hkArray_hkDisplayAABB__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkDisplayAABB, hkContainerHeapAllocator>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9203);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			var type = typeof(T);
+
+			int? objIndex = null;
+
+			if (type == typeof(hkArray<hkDisplayAABB, hkContainerHeapAllocator>)) objIndex = 0;
+			if (type == typeof(hkArrayBase<hkDisplayAABB>)) objIndex = 0;
+
+			// Both accepted array views start at offset zero; any other type returns zero.
+			if (objIndex.HasValue) return Address + objIndex.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Array of AABB display objects under the temp allocator; it is viewable as hkArrayBase at the
+	/// same address.
+	/// </summary>
+	internal sealed class impl_23f4_hkArray_hkDisplayAABB__hkContainerTempAllocator_ : MemoryObject, hkArray<hkDisplayAABB, hkContainerTempAllocator>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9204);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			var type = typeof(T);
+
+			int? objIndex = null;
+
+			if (type == typeof(hkArray<hkDisplayAABB, hkContainerTempAllocator>)) objIndex = 0;
+			if (type == typeof(hkArrayBase<hkDisplayAABB>)) objIndex = 0;
+
+			// Both accepted array views start at offset zero; any other type returns zero.
+			if (objIndex.HasValue) return Address + objIndex.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

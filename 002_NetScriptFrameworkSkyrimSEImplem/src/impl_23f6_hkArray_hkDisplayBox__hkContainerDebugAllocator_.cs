@@ -1,0 +1,33 @@
+using System;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Array of box display objects under the debug allocator; it is viewable as hkArrayBase at the
+	/// same address.
+	/// </summary>
+	internal sealed class impl_23f6_hkArray_hkDisplayBox__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkDisplayBox, hkContainerDebugAllocator>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9206);
+			}
+		}
+
+		public override nint Cast<T>()
+		{
+			var type = typeof(T);
+
+			int? objIndex = null;
+
+			if (type == typeof(hkArray<hkDisplayBox, hkContainerDebugAllocator>)) objIndex = 0;
+			if (type == typeof(hkArrayBase<hkDisplayBox>)) objIndex = 0;
+
+			// Both accepted array views start at offset zero; any other type returns zero.
+			if (objIndex.HasValue) return Address + objIndex.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// View of an hkMonitorStreamAnalyzer; it has no base types, so only its own interface casts.
+	/// </summary>
+	internal sealed unsafe class impl_246d_hkMonitorStreamAnalyzer : MemoryObject, hkMonitorStreamAnalyzer, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public impl_246d_hkMonitorStreamAnalyzer()
+		{
+		}
+
+		public unsafe override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9325U);
+			}
+		}
+
+		/// <summary>
+		/// Only hkMonitorStreamAnalyzer maps to an offset (0); every other T returns IntPtr.Zero.
+		/// </summary>
+		public unsafe override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? assemblyOffset = null;
+			if (typeFromHandle == typeof(hkMonitorStreamAnalyzer))
+			{
+				assemblyOffset = new int?(0);
+			}
+			IntPtr result;
+			if (assemblyOffset != null)
+			{
+				result = base.Address + assemblyOffset.Value;
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// View of an engine array of hkMonitorStreamColorTable.ColorPair using the temp allocator;
+	/// array and base view share one address.
+	/// </summary>
+	internal sealed unsafe class impl_2476_hkArray_hkMonitorStreamColorTable__ColorPair__hkContainerTempAllocator_ : MemoryObject, hkArray<hkMonitorStreamColorTable.ColorPair, hkContainerTempAllocator>, hkArrayBase<hkMonitorStreamColorTable.ColorPair>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public impl_2476_hkArray_hkMonitorStreamColorTable__ColorPair__hkContainerTempAllocator_()
+		{
+		}
+
+		public unsafe override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9334U);
+			}
+		}
+
+		/// <summary>
+		/// Both array interfaces map to offset 0, so the result equals Address; other types return
+		/// IntPtr.Zero, which callers must check.
+		/// </summary>
+		public unsafe override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? assemblyOffset = null;
+			if (typeFromHandle == typeof(hkArray<hkMonitorStreamColorTable.ColorPair, hkContainerTempAllocator>))
+			{
+				assemblyOffset = new int?(0);
+			}
+			if (typeFromHandle == typeof(hkArrayBase<hkMonitorStreamColorTable.ColorPair>))
+			{
+				assemblyOffset = new int?(0);
+			}
+			IntPtr result;
+			if (assemblyOffset != null)
+			{
+				result = base.Address + assemblyOffset.Value;
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

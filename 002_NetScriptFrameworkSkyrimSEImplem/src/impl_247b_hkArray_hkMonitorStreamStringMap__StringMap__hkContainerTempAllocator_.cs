@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// View of an engine array of hkMonitorStreamStringMap.StringMap using the temp allocator;
+	/// array and base view share one address.
+	/// </summary>
+	internal sealed unsafe class impl_247b_hkArray_hkMonitorStreamStringMap__StringMap__hkContainerTempAllocator_ : MemoryObject, hkArray<hkMonitorStreamStringMap.StringMap, hkContainerTempAllocator>, hkArrayBase<hkMonitorStreamStringMap.StringMap>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public impl_247b_hkArray_hkMonitorStreamStringMap__StringMap__hkContainerTempAllocator_()
+		{
+		}
+
+		public unsafe override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9339U);
+			}
+		}
+
+		/// <summary>
+		/// Both array interfaces map to offset 0, so the result is Address; other types return
+		/// IntPtr.Zero for the caller to check.
+		/// </summary>
+		public unsafe override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? assemblyOffset = null;
+			if (typeFromHandle == typeof(hkArray<hkMonitorStreamStringMap.StringMap, hkContainerTempAllocator>))
+			{
+				assemblyOffset = new int?(0);
+			}
+			if (typeFromHandle == typeof(hkArrayBase<hkMonitorStreamStringMap.StringMap>))
+			{
+				assemblyOffset = new int?(0);
+			}
+			IntPtr result;
+			if (assemblyOffset != null)
+			{
+				result = base.Address + assemblyOffset.Value;
+			}
+			else
+			{
+				result = IntPtr.Zero;
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a temp-allocator array of hkpConstraintModifier, seen as hkArray or
+	/// hkArrayBase.
+	/// </summary>
+	internal sealed class impl_2503_hkArray_hkpConstraintModifier___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpConstraintModifier, hkContainerTempAllocator>, hkArrayBase<hkpConstraintModifier>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9475u);
+			}
+		}
+		/// <summary>
+		/// Both views start at offset 0, so either gives Address unchanged. An unrecognised T gives
+		/// IntPtr.Zero and does not throw.
+		/// </summary>
+		public unsafe override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = default(int?);
+			if (typeFromHandle == typeof(hkArray<hkpConstraintModifier, hkContainerTempAllocator>))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(hkArrayBase<hkpConstraintModifier>))
+			{
+				num = new int?(0);
+			}
+			if (num != null)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a temp-allocator array of hkpContactImpulseLimitBreachedListener, seen as
+	/// hkArray or hkArrayBase.
+	/// </summary>
+	internal sealed class impl_250c_hkArray_hkpContactImpulseLimitBreachedListener___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpContactImpulseLimitBreachedListener, hkContainerTempAllocator>, hkArrayBase<hkpContactImpulseLimitBreachedListener>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9484u);
+			}
+		}
+		/// <summary>
+		/// Both views share offset 0, so either gives Address unchanged. A type not listed here
+		/// gives IntPtr.Zero, so callers must check the result.
+		/// </summary>
+		public unsafe override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = default(int?);
+			if (typeFromHandle == typeof(hkArray<hkpContactImpulseLimitBreachedListener, hkContainerTempAllocator>))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(hkArrayBase<hkpContactImpulseLimitBreachedListener>))
+			{
+				num = new int?(0);
+			}
+			if (num != null)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

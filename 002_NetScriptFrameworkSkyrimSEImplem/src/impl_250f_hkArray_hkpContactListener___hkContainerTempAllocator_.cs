@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper over a temp-allocator array of hkpContactListener, seen as hkArray or hkArrayBase.
+	/// </summary>
+	internal sealed class impl_250f_hkArray_hkpContactListener___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpContactListener, hkContainerTempAllocator>, hkArrayBase<hkpContactListener>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9487u);
+			}
+		}
+		/// <summary>
+		/// Both views are at offset 0, so either gives Address. Any unlisted T gives IntPtr.Zero,
+		/// so callers must test for it.
+		/// </summary>
+		public unsafe override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = default(int?);
+			if (typeFromHandle == typeof(hkArray<hkpContactListener, hkContainerTempAllocator>))
+			{
+				num = new int?(0);
+			}
+			if (typeFromHandle == typeof(hkArrayBase<hkpContactListener>))
+			{
+				num = new int?(0);
+			}
+			if (num != null)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

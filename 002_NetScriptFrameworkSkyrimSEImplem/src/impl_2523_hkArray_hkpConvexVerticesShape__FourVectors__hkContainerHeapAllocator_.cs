@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps an array of FourVectors held with the heap allocator. Both views start at Address.
+    /// </summary>
+    internal sealed class impl_2523_hkArray_hkpConvexVerticesShape__FourVectors__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpConvexVerticesShape.FourVectors, hkContainerHeapAllocator>, hkArrayBase<hkpConvexVerticesShape.FourVectors>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // This id belongs to the heap allocator variant. It must not be swapped with its
+                // siblings.
+                return Main.GameInfo.GetTypeInstanceInfos(9507);
+
+            }
+        }
+
+        /// <summary>
+        /// Tries to cast given object type to specified type.
+        /// </summary>
+        /// <typeparam name="T">Type to check.</typeparam>
+        /// <returns>Pointer to the value type, if casting is successful.</returns>
+        public override IntPtr Cast<T>()
+        {
+            // Plain castable types. This is optimized by the jitter.
+
+            Type type = typeof(T);
+            int? offset = null;
+
+            if (type == typeof(hkArray<hkpConvexVerticesShape.FourVectors, hkContainerHeapAllocator>))
+                offset = 0;
+
+            if (type == typeof(hkArrayBase<hkpConvexVerticesShape.FourVectors>))
+                offset = 0;
+
+            // An unmatched type gives IntPtr.Zero.
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

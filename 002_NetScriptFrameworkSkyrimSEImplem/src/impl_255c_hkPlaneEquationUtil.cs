@@ -1,0 +1,35 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::NetScriptFramework;
+
+    using GameTypeInstanceInfo = global::NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+    /// <summary>
+    /// A plain memory object with no base types, so only its own type resolves.
+    /// </summary>
+    internal sealed unsafe class impl_255c_hkPlaneEquationUtil : MemoryObject, hkPlaneEquationUtil
+    {
+        /// <summary>
+        /// 9564 selects this type's entries in the type table.
+        /// </summary>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9564);
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(hkPlaneEquationUtil))
+                offset = 0;
+
+            // Any other requested type returns zero.
+            if (offset.HasValue)
+                return this.Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

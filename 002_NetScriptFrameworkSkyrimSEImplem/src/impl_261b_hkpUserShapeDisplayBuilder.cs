@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Virtual object with two base chains: the referenced-object chain at offset 0 and a singleton
+	/// base placed after it.
+	/// </summary>
+	internal sealed unsafe class impl_261b_hkpUserShapeDisplayBuilder : VirtualObject, hkpUserShapeDisplayBuilder
+	{
+		#region Properties
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9755);
+			}
+		}
+		#endregion
+		#region Methods
+		public override System.IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+
+			int? offset = null;
+
+			if (type == typeof(hkpUserShapeDisplayBuilder))
+			{
+				offset = 0;
+			}
+
+			if (type == typeof(hkReferencedObject))
+			{
+				offset = 0;
+			}
+
+			if (type == typeof(hkBaseObject))
+			{
+				offset = 0;
+			}
+
+			// The singleton base starts 16 bytes in, so an object at 0x2000 is viewed as its
+			// singleton at 0x2010.
+			if (type == typeof(hkSingleton<hkpUserShapeDisplayBuilder>))
+			{
+				offset = 16;
+			}
+
+			if (offset != null)
+			{
+				return this.Address + offset.Value;
+			}
+			// Unlisted types give IntPtr.Zero.
+			return IntPtr.Zero;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper for this array type in game memory. The array and its base view begin at the same
+    /// address, so both casts return Address unchanged.
+    /// </summary>
+    internal sealed class impl_26b6_hkArray_hkRefPtr_hkMeshMaterial___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkMeshMaterial>, hkContainerHeapAllocator>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+				return Main.GameInfo.GetTypeInstanceInfos(9910);
+            }
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public override IntPtr Cast<T>()
+        {
+			Type t = typeof(T);
+			
+            // Stays null unless T matches a listed view. The checks are separate ifs, so a later
+            // match would overwrite an earlier offset.
+            int? offset = null;
+			
+            if (t == typeof(hkArray<hkRefPtr<hkMeshMaterial>, hkContainerHeapAllocator>))
+            {
+                offset = 0;
+            }
+			if (t == typeof(hkArrayBase<hkRefPtr<hkMeshMaterial>>))
+            {
+                offset = 0;
+            }
+            
+			if (offset != null)
+            {
+                return Address + offset.Value;
+            }
+            // Any type not listed gives IntPtr.Zero, so callers must check for zero before reading
+            // memory.
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper for this array type in game memory. The array and its base view share offset 0, so a
+    /// cast to either one returns Address.
+    /// </summary>
+    internal sealed class impl_26ba_hkArray_hkRefPtr_hkMeshTexture___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkMeshTexture>, hkContainerDebugAllocator>
+    {
+         
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+				return Main.GameInfo.GetTypeInstanceInfos(9914);
+            }
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public override IntPtr Cast<T>()
+        {
+			Type t = typeof(T);
+			
+            // Stays null unless T matches a listed view. Null tells the caller that the object
+            // cannot be viewed as T.
+            int? offset = null;
+			
+            if (t == typeof(hkArray<hkRefPtr<hkMeshTexture>, hkContainerDebugAllocator>))
+            {
+                offset = 0;
+            }
+			if (t == typeof(hkArrayBase<hkRefPtr<hkMeshTexture>>))
+            {
+                offset = 0;
+            }
+            
+			if (offset != null)
+            {
+                return Address + offset.Value;
+            }
+            // Any type not listed gives IntPtr.Zero, so callers must check for zero before reading
+            // memory.
+            return IntPtr.Zero;
+        }
+    }
+}

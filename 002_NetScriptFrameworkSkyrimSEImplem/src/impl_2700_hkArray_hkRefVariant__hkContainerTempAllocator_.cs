@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_2700_hkArray_hkRefVariant__hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefVariant, hkContainerTempAllocator>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9984);
+			}
+		}
+
+		/// <summary>
+		/// The temp-allocator array and its hkArrayBase view share offset zero. Any unlisted type
+		/// yields IntPtr.Zero, which callers must check before reading.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? result = null;
+
+			if (type == typeof(hkArray<hkRefVariant, hkContainerTempAllocator>))
+			{
+				result = 0x0;
+			}
+
+			if (type == typeof(hkArrayBase<hkRefVariant>))
+			{
+				result = 0x0;
+			}
+
+			if (result.HasValue)
+				return Address + result.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_2702_hkRelocationInfo__Finish : MemoryObject, hkRelocationInfo.Finish
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9986);
+			}
+		}
+
+		/// <summary>
+		/// Only hkRelocationInfo.Finish itself is recognised, at offset zero. Any other requested
+		/// type returns IntPtr.Zero rather than throwing.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? result = null;
+
+			if (type == typeof(hkRelocationInfo.Finish))
+			{
+				result = 0x0;
+			}
+
+			if (result.HasValue)
+				return Address + result.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_2709_hkArray_hkRelocationInfo__Global__hkContainerTempAllocator_ : MemoryObject, hkArray<hkRelocationInfo.Global, hkContainerTempAllocator>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9993);
+			}
+		}
+
+		/// <summary>
+		/// The array and its hkArrayBase view begin at the same address, so both use offset zero.
+		/// Every other type returns IntPtr.Zero instead.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? result = null;
+
+			if (type == typeof(hkArray<hkRelocationInfo.Global, hkContainerTempAllocator>))
+			{
+				result = 0x0;
+			}
+
+			if (type == typeof(hkArrayBase<hkRelocationInfo.Global>))
+			{
+				result = 0x0;
+			}
+
+			if (result.HasValue)
+				return Address + result.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_270d_hkArray_hkRelocationInfo__Import__hkContainerTempAllocator_ : MemoryObject, hkArray<hkRelocationInfo.Import, hkContainerTempAllocator>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(9997);
+			}
+		}
+
+		/// <summary>
+		/// Both recognised views add zero, so the returned pointer equals Address. For any other
+		/// type the result is IntPtr.Zero, which callers must test.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? result = null;
+
+			if (type == typeof(hkArray<hkRelocationInfo.Import, hkContainerTempAllocator>))
+			{
+				result = 0x0;
+			}
+
+			if (type == typeof(hkArrayBase<hkRelocationInfo.Import>))
+			{
+				result = 0x0;
+			}
+
+			if (result.HasValue)
+				return Address + result.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

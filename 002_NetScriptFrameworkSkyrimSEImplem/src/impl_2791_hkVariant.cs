@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE.Internal;
+using NetScriptFramework.SkyrimSE.Implementations;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps hkVariant under entry 10129; its only cast is to itself.
+	/// </summary>
+	sealed class impl_2791_hkVariant : MemoryObject, hkVariant
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10129); } }
+		public override System.IntPtr Cast<T_cast>()
+		{
+			var type_cast = typeof(T_cast);
+			int? local_cast = null;
+			if((type_cast == typeof(hkVariant)))
+			{
+				local_cast = (0);
+			}
+			// An exact match returns Address + 0. Any other type returns IntPtr.Zero.
+			if(local_cast.HasValue)
+			{
+				return ((base.Address) + local_cast.Value);
+			}
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Heap allocator array of substrings; its cast layout matches the other allocators.
+	/// </summary>
+	internal sealed class impl_27ef_hkArray_hkXmlStreamParser__SubString__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkXmlStreamParser.SubString, hkContainerHeapAllocator>
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{ 
+			get { return Main.GameInfo.GetTypeInstanceInfos(10223); }
+		}
+		/// <summary>
+		/// Both casts resolve to offset 0, and unrelated types give IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<TCast>()
+		{
+			var cast = typeof(TCast);
+			int? castHandle = null;
+			if (cast == typeof(hkArray<hkXmlStreamParser.SubString, hkContainerHeapAllocator>))
+			{
+				castHandle = 0;
+			}
+			if (cast == typeof(hkArrayBase<hkXmlStreamParser.SubString>))
+			{
+				castHandle = 0;
+			}
+			if (castHandle.HasValue)
+			{
+				return this.Address + castHandle.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

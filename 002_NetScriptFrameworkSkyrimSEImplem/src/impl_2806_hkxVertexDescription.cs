@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps hkxVertexDescription; its single interface starts at the wrapped address.
+	/// </summary>
+	internal sealed class impl_2806_hkxVertexDescription : MemoryObject, hkxVertexDescription, NetScriptFramework.IMemoryObject
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Type info comes from fixed id 10246.
+				return Main.GameInfo.GetTypeInstanceInfos(10246u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(hkxVertexDescription))
+				offset = 0;
+			if (offset.HasValue)
+				return this.Address + offset.Value;
+			// Any other requested type yields IntPtr.Zero.
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Array of 64-bit integers using the debug allocator; both interfaces sit at offset zero.
+	/// </summary>
+	internal sealed class impl_280f_hkArray_int64__hkContainerDebugAllocator_ : MemoryObject, hkArray<long, NetScriptFramework.SkyrimSE.hkContainerDebugAllocator>, NetScriptFramework.SkyrimSE.hkArrayBase<long>, NetScriptFramework.IMemoryObject
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// Fixed id 10255 selects the type info.
+				return Main.GameInfo.GetTypeInstanceInfos(10255u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(hkArray<long, NetScriptFramework.SkyrimSE.hkContainerDebugAllocator>))
+				offset = 0;
+			if (type == typeof(NetScriptFramework.SkyrimSE.hkArrayBase<long>))
+				offset = 0;
+			if (offset.HasValue)
+				return this.Address + offset.Value;
+			// Unrecognised types return IntPtr.Zero, not an exception.
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	sealed class impl_2827_hkArray_uint32__hkContainerTempAllocator_ :
+	MemoryObject,
+	hkArray<uint, hkContainerTempAllocator>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(10279);
+			}
+		}
+
+		/// <summary>
+		/// Both supported views start at this object's own address, so the offset is 0. Any other
+		/// type yields IntPtr.Zero rather than an exception.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type typeOfParam = typeof(T);
+
+			int? offset = default;
+
+			if (typeOfParam == typeof(hkArray<uint, hkContainerTempAllocator>))
+			{
+				offset = 0;
+			}
+
+			if (typeOfParam == typeof(hkArrayBase<uint>))
+			{
+				offset = 0;
+			}
+			
+			if (offset != null)
+			{
+				return this.Address + offset.Value;
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}

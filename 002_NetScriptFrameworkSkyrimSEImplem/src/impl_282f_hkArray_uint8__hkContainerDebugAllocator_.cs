@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Binds this wrapper to type info record 10287, a byte array using the debug allocator.
+    /// </summary>
+    [DynamicImplementation(typeof(hkArray<byte, hkContainerDebugAllocator>), typeInfoIndex = 10287, usesNativeCasting = true)]
+    // Name: hkArray<unsigned __int8,class hkContainerDebugAllocator>
+    internal sealed class impl_282f_hkArray_uint8__hkContainerDebugAllocator_ : MemoryObject, hkArray<byte, hkContainerDebugAllocator>
+    {
+        /// <summary>
+        /// Returns IntPtr.Zero for any interface other than the two array views listed.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            var type = typeof(T);
+            int? offset = null;
+            if (type == typeof(hkArray<byte, hkContainerDebugAllocator>))
+                offset = 0x0;
+            if (type == typeof(hkArrayBase<byte>))
+                offset = 0x0;
+            // Both array views share offset zero, so the result equals Address.
+            if (offset != null) return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(10287);
+            }
+        }
+    }
+}

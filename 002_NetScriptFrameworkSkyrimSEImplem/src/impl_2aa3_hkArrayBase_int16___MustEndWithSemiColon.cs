@@ -1,0 +1,32 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_2aa3_hkArrayBase_int16___MustEndWithSemiColon : MemoryObject, hkArrayBase<System.Int16>.MustEndWithSemiColon
+	{
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(10915u);
+			}
+		}
+
+		/// <summary>
+		/// Only hkArrayBase&lt;System.Int16&gt;.MustEndWithSemiColon maps, at offset 0, returning
+		/// Address; the outer array type and any other T return IntPtr.Zero.
+		/// </summary>
+		public override nint Cast<T>() 
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (offset == null && type == typeof(hkArrayBase<System.Int16>.MustEndWithSemiColon))
+				offset = 0;
+			if (offset == null)
+				return System.IntPtr.Zero;
+			return (System.IntPtr)Address + offset.Value;
+		}
+	}
+}

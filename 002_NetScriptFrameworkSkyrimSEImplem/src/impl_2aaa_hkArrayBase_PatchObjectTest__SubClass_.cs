@@ -1,0 +1,32 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_2aaa_hkArrayBase_PatchObjectTest__SubClass_ : MemoryObject, hkArrayBase<unknown>
+	{
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(10922u);
+			}
+		}
+
+		/// <summary>
+		/// Only hkArrayBase&lt;unknown&gt; resolves, at offset 0, giving Address; several wrappers
+		/// share this same element type, and any other T returns IntPtr.Zero.
+		/// </summary>
+		public override nint Cast<T>() 
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (offset == null && type == typeof(hkArrayBase<unknown>))
+				offset = 0;
+			if (offset == null)
+				return System.IntPtr.Zero;
+			return (System.IntPtr)Address + offset.Value;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using NetScriptFramework;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // Size: 16
+    [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
+    internal sealed class impl_2b15_hkaTwoJointsIkSolver : VirtualObject, global::hkaTwoJointsIkSolver
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x2B15);
+            }
+        }
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if(t == (typeof(global::hkaTwoJointsIkSolver)))
+            {
+                offset = 0x0;
+            }
+            if(t == (typeof(global::hkReferencedObject)))
+            {
+                offset = 0x0;
+            }
+            if(t == (typeof(global::hkBaseObject)))
+            {
+                offset = 0x0;
+            }
+            if(offset != null)
+            {
+                return IntPtr.Add(this.Address, offset.Value);
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using NetScriptFramework;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // Size: 1
+    [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
+    [StructLayout(LayoutKind.Explicit, Size = 1)]
+    internal sealed class impl_2b18_hkaTwoJointsIkSolver__Setup__MustEndWithSemiColon : MemoryObject, global::hkaTwoJointsIkSolver.Setup.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x2B18);
+            }
+        }
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if(t == (typeof(global::hkaTwoJointsIkSolver.Setup.MustEndWithSemiColon)))
+            {
+                offset = 0x0;
+            }
+            if(offset != null)
+            {
+                return IntPtr.Add(this.Address, offset.Value);
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

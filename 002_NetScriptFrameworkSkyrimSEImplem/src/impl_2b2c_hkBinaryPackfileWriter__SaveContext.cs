@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using NetScriptFramework;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // Size: 236
+    [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
+    [StructLayout(LayoutKind.Explicit, Size = 236)]
+    internal sealed class impl_2b2c_hkBinaryPackfileWriter__SaveContext : MemoryObject, global::hkBinaryPackfileWriter.SaveContext
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x2B2C);
+            }
+        }
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if(t == (typeof(global::hkBinaryPackfileWriter.SaveContext)))
+            {
+                offset = 0x0;
+            }
+            if(offset != null)
+            {
+                return IntPtr.Add(this.Address, offset.Value);
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for hkCpuJobThreadPool.WorkerThreadData.MustEndWithSemiColon. Cast succeeds only for
+	/// that exact type, returning Address, and yields IntPtr.Zero otherwise.
+	/// </summary>
+	internal unsafe sealed class impl_2bac_hkCpuJobThreadPool__WorkerThreadData__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkCpuJobThreadPool.WorkerThreadData.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11180);
+			}
+		}
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(hkCpuJobThreadPool.WorkerThreadData.MustEndWithSemiColon))
+				offset = 0;
+			if (offset.HasValue)
+				return (IntPtr)Address + offset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

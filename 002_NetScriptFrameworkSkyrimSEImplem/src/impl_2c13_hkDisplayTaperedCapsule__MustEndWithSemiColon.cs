@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a value without a virtual table, so it derives from MemoryObject with a single view at
+	/// its own address.
+	/// </summary>
+	[GeneratedSourceCode]
+	internal sealed class impl_2c13_hkDisplayTaperedCapsule__MustEndWithSemiColon : MemoryObject,
+		hkDisplayTaperedCapsule.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		#region Properties
+		/// <summary>
+		/// A list of type information. The main type information will always be the first element.
+		/// </summary>
+		[GeneratedSourceCode]
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11283);
+		#endregion
+
+		#region Methods
+		/// <summary>
+		/// Gives this.Address only when T is exactly this nested type; otherwise IntPtr.Zero.
+		/// </summary>
+		[GeneratedSourceCode]
+		public override IntPtr Cast<T>()
+		{
+			Type ty = typeof(T);
+			int? offset;
+
+			offset = null;
+			if (ty == typeof(hkDisplayTaperedCapsule.MustEndWithSemiColon))
+			{
+				offset = 0;
+			}
+
+			if (offset.HasValue)
+			{
+				return this.Address + offset.Value;
+			}
+
+			return IntPtr.Zero;
+		}
+		#endregion
+	}
+}

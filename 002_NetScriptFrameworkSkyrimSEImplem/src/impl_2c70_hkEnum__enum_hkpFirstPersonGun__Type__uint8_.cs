@@ -1,0 +1,45 @@
+#pragma warning disable CS1591
+#pragma warning disable CS0626
+
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable
+namespace NetScriptFramework.SkyrimSE.Implementations
+{	
+	/// <summary>
+	/// Wraps an hkpFirstPersonGun.Type value stored in one unsigned byte.
+	/// </summary>
+	internal sealed class impl_2c70_hkEnum__enum_hkpFirstPersonGun__Type__uint8_ : MemoryObject, hkEnum<hkpFirstPersonGun.Type, byte>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2C70);
+			}
+		}
+		/// <summary>
+		/// The match needs both the enum and byte storage; other types return zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(hkEnum<hkpFirstPersonGun.Type, byte>))
+			{
+				offset = 0x0;
+			}
+
+			if (offset.HasValue)
+			{
+				return new IntPtr(Address.ToInt64() + offset.Value);
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}
+#pragma warning restore

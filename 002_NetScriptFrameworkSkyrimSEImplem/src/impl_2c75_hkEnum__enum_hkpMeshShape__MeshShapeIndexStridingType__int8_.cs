@@ -1,0 +1,45 @@
+#pragma warning disable CS1591
+#pragma warning disable CS0626
+
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable
+namespace NetScriptFramework.SkyrimSE.Implementations
+{	
+	/// <summary>
+	/// Wraps a MeshShapeIndexStridingType value stored in one signed byte.
+	/// </summary>
+	internal sealed class impl_2c75_hkEnum__enum_hkpMeshShape__MeshShapeIndexStridingType__int8_ : MemoryObject, hkEnum<hkpMeshShape.MeshShapeIndexStridingType, sbyte>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2C75);
+			}
+		}
+		/// <summary>
+		/// Only this enum with sbyte storage matches, so the result is the address itself or zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(hkEnum<hkpMeshShape.MeshShapeIndexStridingType, sbyte>))
+			{
+				offset = 0x0;
+			}
+
+			if (offset.HasValue)
+			{
+				return new IntPtr(Address.ToInt64() + offset.Value);
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}
+#pragma warning restore

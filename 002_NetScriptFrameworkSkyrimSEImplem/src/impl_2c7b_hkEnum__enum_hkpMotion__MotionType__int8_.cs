@@ -1,0 +1,46 @@
+#pragma warning disable CS1591
+#pragma warning disable CS0626
+
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable
+namespace NetScriptFramework.SkyrimSE.Implementations
+{	
+	/// <summary>
+	/// Wraps a MotionType stored in a signed byte; a separate wrapper handles the unsigned byte
+	/// form.
+	/// </summary>
+	internal sealed class impl_2c7b_hkEnum__enum_hkpMotion__MotionType__int8_ : MemoryObject, hkEnum<hkpMotion.MotionType, sbyte>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2C7B);
+			}
+		}
+		/// <summary>
+		/// The sbyte form only: asking for the byte form of MotionType here returns zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(hkEnum<hkpMotion.MotionType, sbyte>))
+			{
+				offset = 0x0;
+			}
+
+			if (offset.HasValue)
+			{
+				return new IntPtr(Address.ToInt64() + offset.Value);
+			}
+
+			return IntPtr.Zero;
+		}
+	}
+}
+#pragma warning restore

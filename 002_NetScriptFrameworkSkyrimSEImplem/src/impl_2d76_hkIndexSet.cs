@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps an hkIndexSet structure in game memory.
+    /// </summary>
+    internal sealed class impl_2d76_hkIndexSet : MemoryObject, hkIndexSet
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(11638u);
+            }
+        }
+        /// <summary>
+        /// Only hkIndexSet matches, at offset 0; any other requested type returns IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = null;
+            if (typeFromHandle == typeof(hkIndexSet))
+            {
+                num = new int?(0);
+            }
+            if (num != null)
+            {
+                return this.Address + num.Value;
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper over a hkMemoryMeshVertexBuffer.DefaultStruct block; it is a plain memory object
+    /// with no base types.
+    /// </summary>
+    internal sealed class impl_2f2b_hkMemoryMeshVertexBuffer__DefaultStruct : NetScriptFramework.MemoryObject, hkMemoryMeshVertexBuffer.DefaultStruct
+    {
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get {
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12075U);
+            }
+        }
+
+        /// <summary>
+        /// Only the wrapper's own type maps to offset 0; every other T returns IntPtr.Zero.
+        /// </summary>
+        public override System.IntPtr Cast<T>()
+        {
+            System.Type type = typeof(T);
+            int? baseOffset = null;
+            if (type == typeof(hkMemoryMeshVertexBuffer.DefaultStruct))
+                baseOffset = 0;
+            if (baseOffset != null)
+                return Address + baseOffset.Value;
+            return System.IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// All three views, the Tim entry, hkpAgent1nMachineEntry and hkpAgentEntry, share offset zero.
+	/// Each returns the same address, so the entry is readable as either base view in place.
+	/// </summary>
+	internal sealed class impl_3076_hkpAgent1nMachineTimEntry : NetScriptFramework.MemoryObject, NetScriptFramework.SkyrimSE.hkpAgent1nMachineTimEntry, NetScriptFramework.SkyrimSE.hkpAgent1nMachineEntry, NetScriptFramework.SkyrimSE.hkpAgentEntry
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(12406);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? offset = null;
+			if (type == typeof(NetScriptFramework.SkyrimSE.hkpAgent1nMachineTimEntry))
+			{
+																offset = 0;
+			}
+			else if (type == typeof(NetScriptFramework.SkyrimSE.hkpAgent1nMachineEntry))
+			{
+																offset = 0;
+			}
+			else if (type == typeof(NetScriptFramework.SkyrimSE.hkpAgentEntry))
+			{
+																offset = 0;
+			}
+			if (offset != null)
+			{
+				return IntPtr.Add(this.Address, offset.Value);
+			}
+			
+						// Any type outside the three listed views yields IntPtr.Zero.
+						return IntPtr.Zero;
+		}
+	}
+}

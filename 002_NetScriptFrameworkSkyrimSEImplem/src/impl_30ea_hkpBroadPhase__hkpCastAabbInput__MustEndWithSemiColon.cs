@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain memory adapter; only its own nested interface can be cast to.
+    /// </summary>
+    internal sealed class impl_30ea_hkpBroadPhase__hkpCastAabbInput__MustEndWithSemiColon : MemoryObject, hkpBroadPhase.hkpCastAabbInput.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12522); } }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? xoffset = null;
+
+            // Only the exact type matches; the enclosing type and all others return IntPtr.Zero.
+            if (t == typeof(hkpBroadPhase.hkpCastAabbInput.MustEndWithSemiColon)) { xoffset = 0; }
+
+            if(xoffset != null)
+            {
+                return (IntPtr)Address + xoffset.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

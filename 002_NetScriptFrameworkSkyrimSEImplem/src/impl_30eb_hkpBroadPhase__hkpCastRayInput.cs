@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain memory adapter; only its own interface can be cast to.
+    /// </summary>
+    internal sealed class impl_30eb_hkpBroadPhase__hkpCastRayInput : MemoryObject, hkpBroadPhase.hkpCastRayInput
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12523); } }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? xoffset = null;
+
+            // Only the exact type matches; any other type yields IntPtr.Zero.
+            if (t == typeof(hkpBroadPhase.hkpCastRayInput)) { xoffset = 0; }
+
+            if(xoffset != null)
+            {
+                return (IntPtr)Address + xoffset.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

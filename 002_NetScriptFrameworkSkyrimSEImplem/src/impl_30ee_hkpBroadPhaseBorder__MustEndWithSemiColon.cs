@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Plain memory adapter; only its own interface can be cast to.
+    /// </summary>
+    internal sealed class impl_30ee_hkpBroadPhaseBorder__MustEndWithSemiColon : MemoryObject, hkpBroadPhaseBorder.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12526); } }
+        
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? xoffset = null;
+
+            // Only the exact type matches; every other type, the border itself included, returns
+            // IntPtr.Zero.
+            if (t == typeof(hkpBroadPhaseBorder.MustEndWithSemiColon)) { xoffset = 0; }
+
+            if(xoffset != null)
+            {
+                return (IntPtr)Address + xoffset.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

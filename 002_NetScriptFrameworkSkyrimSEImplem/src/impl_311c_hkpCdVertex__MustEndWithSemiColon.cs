@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps hkpCdVertex.MustEndWithSemiColon, with its type metadata recorded under id 12572.
+    /// </summary>
+    internal sealed class impl_311c_hkpCdVertex__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkpCdVertex.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12572);
+            }
+        }
+        /// <summary>
+        /// Only the exact wrapped type resolves, at offset zero; every other type gives zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(hkpCdVertex.MustEndWithSemiColon))
+                offset = 0;
+
+            if (offset.HasValue)
+                return (IntPtr)Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps hkpCharacterContext.MustEndWithSemiColon, with its type metadata recorded under id
+    /// 12579.
+    /// </summary>
+    internal sealed class impl_3123_hkpCharacterContext__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkpCharacterContext.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12579);
+            }
+        }
+        /// <summary>
+        /// Only the exact wrapped type resolves, at offset zero; every other type gives zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(hkpCharacterContext.MustEndWithSemiColon))
+                offset = 0;
+
+            if (offset.HasValue)
+                return (IntPtr)Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

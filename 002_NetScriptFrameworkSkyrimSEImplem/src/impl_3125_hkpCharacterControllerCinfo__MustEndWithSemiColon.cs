@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps hkpCharacterControllerCinfo.MustEndWithSemiColon, with its type metadata recorded
+    /// under id 12581.
+    /// </summary>
+    internal sealed class impl_3125_hkpCharacterControllerCinfo__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkpCharacterControllerCinfo.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12581);
+            }
+        }
+        /// <summary>
+        /// Only the exact wrapped type resolves, at offset zero; every other type gives zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(hkpCharacterControllerCinfo.MustEndWithSemiColon))
+                offset = 0;
+
+            if (offset.HasValue)
+                return (IntPtr)Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps hkpCharacterMotion.MustEndWithSemiColon, with its type metadata recorded under id
+    /// 12585.
+    /// </summary>
+    internal sealed class impl_3129_hkpCharacterMotion__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkpCharacterMotion.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12585);
+            }
+        }
+        /// <summary>
+        /// Only the exact wrapped type resolves, at offset zero; every other type gives zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(hkpCharacterMotion.MustEndWithSemiColon))
+                offset = 0;
+
+            if (offset.HasValue)
+                return (IntPtr)Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps hkpCharacterObjectInteractionResult.MustEndWithSemiColon, with its type metadata
+    /// recorded under id 12593.
+    /// </summary>
+    internal sealed class impl_3131_hkpCharacterObjectInteractionResult__MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkpCharacterObjectInteractionResult.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12593);
+            }
+        }
+        /// <summary>
+        /// Only the exact wrapped type resolves, at offset zero; every other type gives zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            int? offset = null;
+
+            if (type == typeof(hkpCharacterObjectInteractionResult.MustEndWithSemiColon))
+                offset = 0;
+
+            if (offset.HasValue)
+                return (IntPtr)Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

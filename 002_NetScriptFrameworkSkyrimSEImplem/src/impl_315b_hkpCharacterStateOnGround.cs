@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // {1C175CDD-104F-4B4E-94F2-02530538748D}
+    internal sealed class impl_315b_hkpCharacterStateOnGround : VirtualObject, hkpCharacterStateOnGround
+    {
+		// Default constructor used for structures and other special cases.
+		public impl_315b_hkpCharacterStateOnGround() : base()
+		{
+        }
+        
+        /// <summary>
+        /// The game's type information for this object is looked up by the fixed id 12635.
+        /// </summary>
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12635);
+            }
+        }
+
+		/// <summary>
+		/// Gives this object's address seen as T, or IntPtr.Zero when T is not in the list below.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offsetToType = null;
+			// The on-ground state and its three base types share offset 0, so every match returns
+			// the base address unchanged.
+			if (t == typeof(hkpCharacterStateOnGround))
+				offsetToType = 0;
+			if (t == typeof(hkpCharacterState))
+				offsetToType = 0;
+			if (t == typeof(hkReferencedObject))
+				offsetToType = 0;
+			if (t == typeof(hkBaseObject))
+				offsetToType = 0;
+			// A zero result means T does not apply here; callers must test for IntPtr.Zero.
+			return offsetToType.HasValue ? ((IntPtr)base.Address + offsetToType.Value) : IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+/* Compiler inserted nested struct data structure end marker. */
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// {0AC54F12-B39F-4BBB-87DA-62234E27390A}
+	internal sealed class impl_3162_hkpClosestPointManifold__MustEndWithSemiColon : MemoryObject, hkpClosestPointManifold.MustEndWithSemiColon
+	{
+		// Default constructor used for structures and other special cases.
+		public impl_3162_hkpClosestPointManifold__MustEndWithSemiColon() : base()
+		{
+		}
+
+        /// <summary>
+        /// The game's type information for this end marker is looked up by the fixed id 12642.
+        /// </summary>
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12642);
+            }
+        }
+
+		/// <summary>
+		/// Only the marker type itself matches here. For any other T this returns IntPtr.Zero, and
+		/// for the marker it returns the object's own address.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type t = typeof(T);
+			int? offsetToType = null;
+			if (t == typeof(hkpClosestPointManifold.MustEndWithSemiColon))
+				offsetToType = 0;
+			return offsetToType.HasValue ? ((IntPtr)base.Address + offsetToType.Value) : IntPtr.Zero;
+		}
+	}
+}

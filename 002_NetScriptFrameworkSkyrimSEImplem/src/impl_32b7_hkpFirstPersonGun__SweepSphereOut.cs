@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a plain memory block with one supported interface at offset zero.
+    /// </summary>
+    internal sealed class impl_32b7_hkpFirstPersonGun__SweepSphereOut : MemoryObject, hkpFirstPersonGun.SweepSphereOut, IMemoryObject, IEquatable<IMemoryObject>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12983u);
+            }
+        }
+
+        /// <summary>
+        /// Only the exact nested type matches; any other T yields zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = default(int?);
+            if (typeFromHandle == typeof(hkpFirstPersonGun.SweepSphereOut))
+            {
+                num = (int?)0;
+            }
+
+            if (num.HasValue)
+            {
+                return base.Address + num.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

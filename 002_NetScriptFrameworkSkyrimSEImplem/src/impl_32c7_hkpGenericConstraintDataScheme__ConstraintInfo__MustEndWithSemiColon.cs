@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a plain memory block with one supported interface at offset zero.
+    /// </summary>
+    internal sealed class impl_32c7_hkpGenericConstraintDataScheme__ConstraintInfo__MustEndWithSemiColon : MemoryObject, hkpGenericConstraintDataScheme.ConstraintInfo.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(12999u);
+            }
+        }
+
+        /// <summary>
+        /// Only the exact doubly nested type matches; any other T, including the outer type, yields
+        /// zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type typeFromHandle = typeof(T);
+            int? num = default(int?);
+            if (typeFromHandle == typeof(hkpGenericConstraintDataScheme.ConstraintInfo.MustEndWithSemiColon))
+            {
+                num = (int?)0;
+            }
+
+            if (num.HasValue)
+            {
+                return base.Address + num.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

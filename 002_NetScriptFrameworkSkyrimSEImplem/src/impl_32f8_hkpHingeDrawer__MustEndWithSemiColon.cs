@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using SkyrimSE;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for the hinge drawer marker type, castable only to its own interface.
+	/// </summary>
+	internal unsafe sealed class impl_32f8_hkpHingeDrawer__MustEndWithSemiColon : MemoryObject, hkpHingeDrawer.MustEndWithSemiColon
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(13048);
+			}
+		}
+		/// <summary>
+		/// An unmatched type returns IntPtr.Zero instead of throwing.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? offset = default(int?);
+			if (t == typeof(hkpHingeDrawer.MustEndWithSemiColon))
+			{
+				offset = 0;
+			}
+			if (offset != null) return this.Address + offset.Value;
+			return IntPtr.Zero;
+		}
+		public impl_32f8_hkpHingeDrawer__MustEndWithSemiColon()
+		{
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using SkyrimSE;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for the hinge limits drawer, which shares its address with the constraint drawer
+	/// base.
+	/// </summary>
+	internal unsafe sealed class impl_3301_hkpHingeLimitsDrawer : MemoryObject, hkpHingeLimitsDrawer
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(13057);
+			}
+		}
+		/// <summary>
+		/// Both the drawer and its base map to offset zero; anything else returns IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? offset = default(int?);
+			if (t == typeof(hkpHingeLimitsDrawer))
+			{
+				offset = 0;
+			}
+			if (t == typeof(hkpConstraintDrawer))
+			{
+				offset = 0;
+			}
+			if (offset != null) return this.Address + offset.Value;
+			return IntPtr.Zero;
+		}
+		public impl_3301_hkpHingeLimitsDrawer()
+		{
+		}
+	}
+}

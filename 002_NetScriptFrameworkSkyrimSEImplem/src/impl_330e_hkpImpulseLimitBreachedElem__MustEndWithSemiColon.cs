@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using SkyrimSE;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for the marker type nested in the impulse limit breached element, castable only to
+	/// itself.
+	/// </summary>
+	internal unsafe sealed class impl_330e_hkpImpulseLimitBreachedElem__MustEndWithSemiColon : MemoryObject, hkpImpulseLimitBreachedElem.MustEndWithSemiColon
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(13070);
+			}
+		}
+		/// <summary>
+		/// Requests for the enclosing element or any other type return IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var t = typeof(T);
+			int? offset = default(int?);
+			if (t == typeof(hkpImpulseLimitBreachedElem.MustEndWithSemiColon))
+			{
+				offset = 0;
+			}
+			if (offset != null) return this.Address + offset.Value;
+			return IntPtr.Zero;
+		}
+		public impl_330e_hkpImpulseLimitBreachedElem__MustEndWithSemiColon()
+		{
+		}
+	}
+}

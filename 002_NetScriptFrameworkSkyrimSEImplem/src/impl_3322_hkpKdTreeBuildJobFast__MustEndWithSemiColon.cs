@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    // hkpKdTreeBuildJobFast::MustEndWithSemiColon
+    internal sealed class impl_3322_hkpKdTreeBuildJobFast__MustEndWithSemiColon : MemoryObject, hkpKdTreeBuildJobFast.MustEndWithSemiColon
+    {
+        #region TypeInfos
+        /// <summary>
+        /// Id 13090 is paired with this nested interface only.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(13090);
+            }
+        }
+        #endregion
+
+        #region Casts
+        /// <summary>
+        /// Checks all type instances from this type and returns a pointer if any match the specified type.
+        /// </summary>
+        public override nint Cast<T>()
+        {
+            var tt = typeof(T);
+
+            int? b = default;
+
+            if (tt == typeof(hkpKdTreeBuildJobFast.MustEndWithSemiColon)) b = 0;
+
+            // Only the nested interface matches, at offset 0; all other casts return zero.
+            if (b.HasValue) return this.Address + b.Value;
+
+            return System.IntPtr.Zero;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// TypeInfoID: 13243
+	internal sealed class impl_33bb_hkpMultiSphereShape__DefaultStruct : MemoryObject, hkpMultiSphereShape.DefaultStruct, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(13243);
+			}
+		}
+
+		/// <summary>
+		/// Only this struct's interface is castable, at offset zero, so success returns
+		/// base.Address; every other requested type returns IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type ca = typeof(T);
+			int? ct = null;
+			if (ca == typeof(hkpMultiSphereShape.DefaultStruct))
+			{
+				ct = (int?)0;
+			}
+			if (ct != null)
+			{
+				return base.Address + ct.Value;
+			}
+			// Zero signals an unsupported cast.
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wrapper for hkpRootCdBodyPair.MustEndWithSemiColon, with a single view at offset 0.
+	/// </summary>
+	internal sealed class impl_356e_hkpRootCdBodyPair__MustEndWithSemiColon : MemoryObject, hkpRootCdBodyPair.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(13678u);
+			}
+		}
+		/// <summary>
+		/// Returns Address for its own interface; other types give zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			global::System.Type requested = typeof(T);
+			int? offset = default(int?);
+			if (requested == typeof(hkpRootCdBodyPair.MustEndWithSemiColon))
+			{
+				offset = 0;
+			}
+			if (!offset.HasValue)
+			{
+				return IntPtr.Zero;
+			}
+			return base.Address + offset.Value;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps one engine object by address; its only valid cast target is
+	/// hkRefPtr&lt;hkaSkeleton&gt;.
+	/// </summary>
+	internal sealed class impl_37ce_hkRefPtr__const_hkaSkeleton_ : MemoryObject, hkRefPtr<hkaSkeleton>, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14286u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num;
+			// hkRefPtr with any other argument, or any unrelated type, gets IntPtr.Zero.
+			if (typeFromHandle == typeof(hkRefPtr<hkaSkeleton>))
+			{
+				num = new int?(0);
+			}
+			else
+			{
+				num = null;
+			}
+			if (num != null)
+			{
+				// Offset 0 means the returned pointer is Address unchanged.
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

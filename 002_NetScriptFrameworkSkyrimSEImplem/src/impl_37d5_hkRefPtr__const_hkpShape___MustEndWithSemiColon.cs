@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps one engine object by address; it allows a cast to a single nested type.
+	/// </summary>
+	internal sealed class impl_37d5_hkRefPtr__const_hkpShape___MustEndWithSemiColon : MemoryObject, hkRefPtr<hkpShape>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
+	{
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id 14293 picks the type record; changing it points this wrapper at a
+				// different type's record.
+				return Main.GameInfo.GetTypeInstanceInfos(14293u);
+			}
+		}
+
+		public override IntPtr Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num;
+			// The nested type and the generic argument must both match exactly; every other type
+			// gets IntPtr.Zero.
+			if (typeFromHandle == typeof(hkRefPtr<hkpShape>.MustEndWithSemiColon))
+			{
+				num = new int?(0);
+			}
+			else
+			{
+				num = null;
+			}
+			if (num != null)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Casts only to hkResourceHandle.DefaultStruct at offset zero; any other T returns
+	/// IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_382a_hkResourceHandle__DefaultStruct : MemoryObject, hkResourceHandle.DefaultStruct
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14378);
+			}
+		}
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(hkResourceHandle.DefaultStruct))
+			{
+				offset = new int?(0);
+			}
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

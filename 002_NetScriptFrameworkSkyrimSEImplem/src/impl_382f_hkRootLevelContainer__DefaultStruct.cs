@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Casts only to hkRootLevelContainer.DefaultStruct at offset zero; any other T returns
+	/// IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_382f_hkRootLevelContainer__DefaultStruct : MemoryObject, hkRootLevelContainer.DefaultStruct
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14383);
+			}
+		}
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(hkRootLevelContainer.DefaultStruct))
+			{
+				offset = new int?(0);
+			}
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Casts only to hkRootLevelContainer.MustEndWithSemiColon at offset zero; others return
+	/// IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_3830_hkRootLevelContainer__MustEndWithSemiColon : MemoryObject, hkRootLevelContainer.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14384);
+			}
+		}
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(hkRootLevelContainer.MustEndWithSemiColon))
+			{
+				offset = new int?(0);
+			}
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

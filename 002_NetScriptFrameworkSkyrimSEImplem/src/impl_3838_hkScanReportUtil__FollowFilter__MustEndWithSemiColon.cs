@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Casts only to its own nested type at offset zero; every other requested type returns
+	/// IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_3838_hkScanReportUtil__FollowFilter__MustEndWithSemiColon : MemoryObject, hkScanReportUtil.FollowFilter.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14392);
+			}
+		}
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(hkScanReportUtil.FollowFilter.MustEndWithSemiColon))
+			{
+				offset = new int?(0);
+			}
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

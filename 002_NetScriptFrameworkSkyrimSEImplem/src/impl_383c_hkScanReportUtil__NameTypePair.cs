@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using NetScriptFramework.GameInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Casts only to hkScanReportUtil.NameTypePair at offset zero; any other T returns IntPtr.Zero.
+	/// </summary>
+	internal sealed class impl_383c_hkScanReportUtil__NameTypePair : MemoryObject, hkScanReportUtil.NameTypePair
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14396);
+			}
+		}
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type t = typeof(T);
+			int? offset = null;
+			if (t == typeof(hkScanReportUtil.NameTypePair))
+			{
+				offset = new int?(0);
+			}
+			if (offset != null)
+			{
+				return base.Address + offset.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

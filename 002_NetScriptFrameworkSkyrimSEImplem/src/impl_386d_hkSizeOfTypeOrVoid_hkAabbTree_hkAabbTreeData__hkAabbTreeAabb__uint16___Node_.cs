@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Forms;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+/// <summary>
+/// Wraps the size helper for the tree node using hkAabbTreeAabb with ushort; the Aabb16 variant is
+/// a separate type.
+/// </summary>
+internal sealed class impl_386d_hkSizeOfTypeOrVoid_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint16___Node_ : MemoryObject, hkSizeOfTypeOrVoid<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, ushort>.Node>
+{
+
+public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+{
+get
+{
+return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14445);
+}
+}
+public override IntPtr Cast<T>()
+{
+var type = typeof(T);
+int? offset = null;
+if (type == typeof(hkSizeOfTypeOrVoid<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, ushort>.Node>))
+{
+offset = 0;
+}
+if (offset.HasValue)
+{
+return (IntPtr)Address + offset.Value;
+}
+return IntPtr.Zero;
+}
+
+}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Internal;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps game memory at Address as this nested interface. It exposes type metadata and cast
+	/// resolution only.
+	/// </summary>
+	internal sealed class impl_3911_hkSkinOperator__SkinStream : MemoryObject, hkSkinOperator.SkinStream
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14609);
+			}
+		}
+
+		/// <summary>
+		/// Only the exact nested interface resolves, at offset 0. The outer interface is not
+		/// listed, so a cast to it returns IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? typeOffset = null;
+			if (type == typeof(hkSkinOperator.SkinStream))
+				typeOffset = 0;
+			if (typeOffset.HasValue)
+				return Address + typeOffset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

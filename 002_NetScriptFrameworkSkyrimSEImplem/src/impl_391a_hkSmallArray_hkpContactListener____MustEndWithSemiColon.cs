@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Internal;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps game memory at Address as the nested interface of one closed generic. It supplies type
+	/// metadata and cast resolution only.
+	/// </summary>
+	internal sealed class impl_391a_hkSmallArray_hkpContactListener____MustEndWithSemiColon : MemoryObject, hkSmallArray<hkpContactListener>.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14618);
+			}
+		}
+
+		/// <summary>
+		/// The type argument and the nesting must both match exactly. A match resolves at offset 0,
+		/// and anything else to IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? typeOffset = null;
+			if (type == typeof(hkSmallArray<hkpContactListener>.MustEndWithSemiColon))
+				typeOffset = 0;
+			if (typeOffset.HasValue)
+				return Address + typeOffset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

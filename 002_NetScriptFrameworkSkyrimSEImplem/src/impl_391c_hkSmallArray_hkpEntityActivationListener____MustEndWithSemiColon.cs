@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE.Internal;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps game memory at Address as the nested interface of one closed generic. It exposes type
+	/// metadata and cast resolution only.
+	/// </summary>
+	internal sealed class impl_391c_hkSmallArray_hkpEntityActivationListener____MustEndWithSemiColon : MemoryObject, hkSmallArray<hkpEntityActivationListener>.MustEndWithSemiColon
+	{
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14620);
+			}
+		}
+
+		/// <summary>
+		/// The type argument and the nesting must both match exactly. A match resolves at offset 0,
+		/// and every other T to IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? typeOffset = null;
+			if (type == typeof(hkSmallArray<hkpEntityActivationListener>.MustEndWithSemiColon))
+				typeOffset = 0;
+			if (typeOffset.HasValue)
+				return Address + typeOffset.Value;
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Maps the game structure at this object's address to hkTimerData.MustEndWithSemiColon,
+	/// reporting the type information stored under id 14769.
+	/// </summary>
+	internal sealed class impl_39b1_hkTimerData__MustEndWithSemiColon : MemoryObject, hkTimerData.MustEndWithSemiColon
+	{		
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14769u);
+			}			
+		}
+		/// <summary>
+		/// The offset is zero, so the cast returns Address unchanged; any other T returns
+		/// IntPtr.Zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			bool flag = typeFromHandle == typeof(hkTimerData.MustEndWithSemiColon);
+			if (flag)
+			{
+				num = new int?(0);
+			}
+			bool flag2 = num != null;
+			if (flag2)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

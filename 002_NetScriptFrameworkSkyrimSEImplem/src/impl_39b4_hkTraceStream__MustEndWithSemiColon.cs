@@ -1,0 +1,41 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Maps the game structure at this object's address to hkTraceStream.MustEndWithSemiColon,
+	/// reporting the type information stored under id 14772.
+	/// </summary>
+	internal sealed class impl_39b4_hkTraceStream__MustEndWithSemiColon : MemoryObject, hkTraceStream.MustEndWithSemiColon
+	{		
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14772u);
+			}			
+		}
+		/// <summary>
+		/// Returns Address for that interface only; any other requested type returns IntPtr.Zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			bool flag = typeFromHandle == typeof(hkTraceStream.MustEndWithSemiColon);
+			if (flag)
+			{
+				num = new int?(0);
+			}
+			bool flag2 = num != null;
+			if (flag2)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

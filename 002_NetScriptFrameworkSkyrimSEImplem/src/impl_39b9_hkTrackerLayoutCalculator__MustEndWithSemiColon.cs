@@ -1,0 +1,42 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Maps the game structure at this object's address to
+	/// hkTrackerLayoutCalculator.MustEndWithSemiColon, reporting the type information under id
+	/// 14777.
+	/// </summary>
+	internal sealed class impl_39b9_hkTrackerLayoutCalculator__MustEndWithSemiColon : MemoryObject, hkTrackerLayoutCalculator.MustEndWithSemiColon
+	{		
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(14777u);
+			}			
+		}
+		/// <summary>
+		/// Returns Address for that interface only; any other requested type returns IntPtr.Zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			bool flag = typeFromHandle == typeof(hkTrackerLayoutCalculator.MustEndWithSemiColon);
+			if (flag)
+			{
+				num = new int?(0);
+			}
+			bool flag2 = num != null;
+			if (flag2)
+			{
+				return base.Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+using static NetScriptFramework.SkyrimSE.Core;
+
+using offs = hkVertexFormat.MustEndWithSemiColon.Ver1;
+using offs2 = hkVertexFormat.Offsets;
+using c = hkVertexFormat.Constructors;
+using m = hkVertexFormat.Methods;
+
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper for a nested engine type with no base types, accessed as plain memory.
+    /// </summary>
+    internal sealed class impl_3a2b_hkVertexFormat__MustEndWithSemiColon :
+        NetScriptFramework.MemoryObject, hkVertexFormat.MustEndWithSemiColon
+    {
+        /// <summary>
+        /// Type records are looked up under this wrapper's own key, not shared with any other
+        /// wrapper.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14891); } }
+
+        /// <summary>
+        /// Only its own type resolves, at offset 0; callers must check for IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            {
+                var t = typeof(T);
+                int? o = null; 
+                if (t == typeof(hkVertexFormat.MustEndWithSemiColon)) o = 0;
+                if (o.HasValue) return this.Address + o.GetValueOrDefault();
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+using static NetScriptFramework.SkyrimSE.Core;
+
+using offs = hkVisualDebugger.Ver1;
+using offs2 = hkVisualDebugger.Offsets;
+using c = hkVisualDebugger.Constructors;
+using m = hkVisualDebugger.Methods;
+
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Derives from VirtualObject because the engine object has a virtual table and inherits from
+    /// the referenced-object base chain.
+    /// </summary>
+    internal sealed class impl_3a48_hkVisualDebugger :
+        NetScriptFramework.VirtualObject, hkVisualDebugger
+    {
+        /// <summary>
+        /// Type records are looked up under this class's own key.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14920); } }
+
+        /// <summary>
+        /// The class and both bases share offset 0, so each returns the same address; unrelated
+        /// types give IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            {
+                var t = typeof(T);
+                int? o = null; 
+                if (t == typeof(hkVisualDebugger)) o = 0;
+                if (t == typeof(hkReferencedObject)) o = 0;
+                if (t == typeof(hkBaseObject)) o = 0;
+                if (o.HasValue) return this.Address + o.GetValueOrDefault();
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+using static NetScriptFramework.SkyrimSE.Core;
+
+using offs = hkVisualDebuggerProtocol.Ver1;
+using offs2 = hkVisualDebuggerProtocol.Offsets;
+using c = hkVisualDebuggerProtocol.Constructors;
+using m = hkVisualDebuggerProtocol.Methods;
+
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper over a non-virtual engine type with no base types, read straight from game memory.
+    /// </summary>
+    internal sealed class impl_3a4b_hkVisualDebuggerProtocol :
+        NetScriptFramework.MemoryObject, hkVisualDebuggerProtocol
+    {
+        /// <summary>
+        /// Type records are looked up under this wrapper's own key.
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14923); } }
+
+        /// <summary>
+        /// Only its own type resolves, at offset 0; every other T gives IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            {
+                var t = typeof(T);
+                int? o = null; 
+                if (t == typeof(hkVisualDebuggerProtocol)) o = 0;
+                if (o.HasValue) return this.Address + o.GetValueOrDefault();
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

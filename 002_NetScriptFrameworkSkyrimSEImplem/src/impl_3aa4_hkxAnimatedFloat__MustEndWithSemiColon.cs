@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the native structure at Address as hkxAnimatedFloat.MustEndWithSemiColon, with its
+    /// interface at offset zero.
+    /// </summary>
+    internal sealed class impl_3aa4_hkxAnimatedFloat__MustEndWithSemiColon : MemoryObject, hkxAnimatedFloat.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x3AA4);
+            }
+        }
+
+        /// <summary>
+        /// A null offset means T was not recognised. Only this exact interface returns Address;
+        /// other types return IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(hkxAnimatedFloat.MustEndWithSemiColon))
+                offset = 0;
+
+
+            if (offset != null)
+                return this.Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

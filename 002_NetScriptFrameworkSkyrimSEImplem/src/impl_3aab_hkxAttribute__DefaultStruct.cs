@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the native structure at Address as hkxAttribute.DefaultStruct, with its interface at
+    /// offset zero.
+    /// </summary>
+    internal sealed class impl_3aab_hkxAttribute__DefaultStruct : MemoryObject, hkxAttribute.DefaultStruct
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x3AAB);
+            }
+        }
+
+        /// <summary>
+        /// The type test is exact equality, so only this interface returns Address. Every other T
+        /// returns IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(hkxAttribute.DefaultStruct))
+                offset = 0;
+
+
+            if (offset != null)
+                return this.Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

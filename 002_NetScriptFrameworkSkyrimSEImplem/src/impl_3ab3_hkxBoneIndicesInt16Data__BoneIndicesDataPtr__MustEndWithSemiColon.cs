@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the native structure at Address as the doubly nested
+    /// hkxBoneIndicesInt16Data.BoneIndicesDataPtr.MustEndWithSemiColon.
+    /// </summary>
+    internal sealed class impl_3ab3_hkxBoneIndicesInt16Data__BoneIndicesDataPtr__MustEndWithSemiColon : MemoryObject, hkxBoneIndicesInt16Data.BoneIndicesDataPtr.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x3AB3);
+            }
+        }
+
+        /// <summary>
+        /// The type test needs the full nested type. A same-named type at another nesting level
+        /// does not match and returns IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(hkxBoneIndicesInt16Data.BoneIndicesDataPtr.MustEndWithSemiColon))
+                offset = 0;
+
+
+            if (offset != null)
+                return this.Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the native structure at Address as the top-level hkxBoneIndicesInt8Data, not one of
+    /// its nested types.
+    /// </summary>
+    internal sealed class impl_3ab5_hkxBoneIndicesInt8Data : MemoryObject, hkxBoneIndicesInt8Data
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x3AB5);
+            }
+        }
+
+        /// <summary>
+        /// The type test is exact equality, so nested types and the Int16 variant are not matched
+        /// and return IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(hkxBoneIndicesInt8Data))
+                offset = 0;
+
+
+            if (offset != null)
+                return this.Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the native structure at Address as hkxCamera.MustEndWithSemiColon, with its interface
+    /// at offset zero.
+    /// </summary>
+    internal sealed class impl_3aba_hkxCamera__MustEndWithSemiColon : MemoryObject, hkxCamera.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(0x3ABA);
+            }
+        }
+
+        /// <summary>
+        /// A null offset marks an unrecognised T. Only this exact interface returns Address; others
+        /// return IntPtr.Zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(hkxCamera.MustEndWithSemiColon))
+                offset = 0;
+
+
+            if (offset != null)
+                return this.Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

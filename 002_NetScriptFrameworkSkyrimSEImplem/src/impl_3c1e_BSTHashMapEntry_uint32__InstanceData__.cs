@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over one 24-byte hash map slot: a 32-bit key at 0, a pointer value at 8 and the chain
+    /// link at 16.
+    /// </summary>
+    internal sealed class impl_3c1e_BSTHashMapEntry_uint32__InstanceData__ : MemoryObject, BSTHashMapEntry<uint, IntPtr>, IMemoryObject, IEquatable<IMemoryObject>
+    {
+        uint BSTHashMapEntry<uint, IntPtr>.Key
+        {
+            get
+            {
+                return Memory.ReadUInt32(Address, false);
+            }
+        }
+        IntPtr BSTHashMapEntry<uint, IntPtr>.Value
+        {
+            get
+            {
+                return Memory.ReadPointer(Address + 8, false);
+            }
+        }
+        BSTHashMapEntry<uint, IntPtr> BSTHashMapEntry<uint, IntPtr>.Next
+        {
+            get
+            {
+                // The link is wrapped as another entry of this same layout.
+                return MemoryObject.FromAddress<BSTHashMapEntry<uint, IntPtr>>(Memory.ReadPointer(Address + 16, false));
+            }
+        }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos(15390U);
+            }
+        }
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            int? offset = null;
+            if (type == typeof(BSTHashMapEntry<uint, IntPtr>))
+            {
+                offset = new int?(0);
+            }
+            if (offset != null)
+            {
+                return Address + offset.Value;
+            }
+            return IntPtr.Zero;
+        }
+    }
+}

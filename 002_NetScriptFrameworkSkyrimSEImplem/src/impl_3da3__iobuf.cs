@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View with no fields. It supports only type info and a cast to itself.
+    /// </summary>
+    internal sealed class impl_3da3__iobuf : MemoryObject, _iobuf
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15779); } }
+        public override IntPtr Cast<T>()
+        {
+            Type o = typeof(T);
+            Nullable<int> q;
+            q = null;
+            // Any other requested type returns IntPtr.Zero.
+            if (o == typeof(_iobuf)) { q = 0; }
+            if (q != null) { return Address + q.Value; }
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+#define NET_SCRIPT_FRAMEWORK_COMPILE_GENERATED_INTERFACE_IMPLEMENTATIONS
+#if NET_SCRIPT_FRAMEWORK_COMPILE_GENERATED_INTERFACE_IMPLEMENTATIONS
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+using SkyrimSE = NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    internal sealed class impl_3f9a_TESCondition__Solution : NetScriptFramework.MemoryObject, TESCondition.Solution
+    {
+        TESObjectREFR TESCondition.Solution.PerkOwner
+        {
+            get
+            {
+                return global::NetScriptFramework.MemoryObject.FromAddress<TESObjectREFR>(Memory.ReadPointer(Address + 0));
+            }
+        }
+        TESObjectREFR TESCondition.Solution.Target
+        {
+            get
+            {
+                return global::NetScriptFramework.MemoryObject.FromAddress<TESObjectREFR>(Memory.ReadPointer(Address + 8));
+            }
+        }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16282);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            Nullable<int> offset = null;
+            if (type == typeof(TESCondition.Solution))
+                offset = (0);
+            if (offset.HasValue)
+                return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}
+#endif

@@ -1,0 +1,39 @@
+#define NET_SCRIPT_FRAMEWORK_COMPILE_GENERATED_INTERFACE_IMPLEMENTATIONS
+#if NET_SCRIPT_FRAMEWORK_COMPILE_GENERATED_INTERFACE_IMPLEMENTATIONS
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+using SkyrimSE = NetScriptFramework.SkyrimSE;
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    internal sealed class impl_3fa2_BSBitFieldHeapAllocator : NetScriptFramework.MemoryObject, BSBitFieldHeapAllocator
+    {
+        IntPtr BSBitFieldHeapAllocator.Data
+        {
+            get
+            {
+                return Memory.ReadPointer(Address + 0);
+            }
+        }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16290);
+            }
+        }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+            Nullable<int> offset = null;
+            if (type == typeof(BSBitFieldHeapAllocator))
+                offset = (0);
+            if (offset.HasValue)
+                return Address + offset.Value;
+            return IntPtr.Zero;
+        }
+    }
+}
+#endif

@@ -1,0 +1,58 @@
+using System;
+using System.Diagnostics;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using SysDebug = System.Diagnostics.Debug;
+
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Animation key laid out as a float time at 0x0 followed by a float value at 0x4.
+	/// </summary>
+	internal sealed class impl_3fee_NiFloatKey : MemoryObject, NiFloatKey, NiAnimationKey
+	{
+		float NiAnimationKey.Time
+		{
+			get
+			{
+				return Memory.ReadFloat(this.Address + 0x0);
+			}
+		}
+float NiFloatKey.FloatValue {
+get {
+return Memory.ReadFloat(this.Address + 0x4);
+}
+}
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(16366);
+			}
+		}
+
+		/// <summary>
+		/// Both interfaces share offset zero; any other type returns IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			var type = typeof(T);
+			int? offset = null;
+if (((((type == typeof(NiFloatKey)))))) {
+offset = 0;
+}
+if (((((type == typeof(NiAnimationKey)))))) {
+offset = 0;
+}
+			if(offset != null) {
+				return this.Address + offset.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_40c6_tagFUNCDESC : MemoryObject, tagFUNCDESC0, IEquatable<IMemoryObject>, IMemoryObject
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(16582u);
+			}
+		}
+		/// <summary>
+		/// Cast matches T by exact type. Only tagFUNCDESC0 maps, at offset zero, so the result
+		/// equals Address. Every other T, base types included, yields IntPtr.Zero instead of an
+		/// exception.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			if (typeFromHandle == typeof(tagFUNCDESC0))
+			{
+				num = 0;
+			}
+			if (num != null)
+			{
+				return (IntPtr)base.Address + (int)num;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

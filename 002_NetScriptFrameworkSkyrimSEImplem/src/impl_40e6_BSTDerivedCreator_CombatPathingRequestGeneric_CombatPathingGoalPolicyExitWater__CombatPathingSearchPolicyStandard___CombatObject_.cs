@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	internal sealed class impl_40e6_BSTDerivedCreator_CombatPathingRequestGeneric_CombatPathingGoalPolicyExitWater__CombatPathingSearchPolicyStandard___CombatObject_ : VirtualObject, IVirtualObject, IEquatable<IMemoryObject>, IMemoryObject, BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyExitWater, CombatPathingSearchPolicyStandard>, CombatObject>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(16614u);
+			}
+		}
+		/// <summary>
+		/// Cast matches T by exact type, so the closed generic arguments must match exactly;
+		/// another instantiation returns IntPtr.Zero.
+		/// </summary>
+		public override nint Cast<T>()
+		{
+			Type typeFromHandle = typeof(T);
+			int? num = null;
+			// Both the creator type and its IBSTCreator<CombatObject> interface live at offset
+			// zero, so either one returns Address unchanged.
+			if (typeFromHandle == typeof(BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyExitWater, CombatPathingSearchPolicyStandard>, CombatObject>))
+			{
+				num = 0;
+			}
+			if (typeFromHandle == typeof(IBSTCreator<CombatObject>))
+			{
+				num = 0;
+			}
+			if (num != null)
+			{
+				return (IntPtr)base.Address + (int)num;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Implementation of RTTI class "AutoRegisterFactory__BSTDerivedCreator__BGSProcedureAcquire__CombatObject____BSTCreateFactoryManager__BSFixedString___IProcedure__256___".
+	/// </summary>
+	internal sealed class impl_4147_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureAcquire__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : global::NetScriptFramework.VirtualObject, global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureAcquire, global::CombatObject>, global::BSTCreateFactoryManager<global::BSFixedString, global::IProcedure, global::UnknownGenArg_256>>, global::BSTDerivedCreator<global::BGSProcedureAcquire, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	{
+		/// <summary>
+		/// Get all type infos for this virtual object.
+		/// </summary>
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id is one above the matching creator class and must stay tied to this type.
+				return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16711u);
+			}
+		}
+
+		/// <summary>
+		/// Cast this instance into specific native type.
+		/// </summary>
+		/// <returns>A pointer that represents the specified type.</returns>
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type typeFromHandle = typeof(T);
+			int? num = null;
+			// The factory base is at offset zero, so this cast returns Address.
+			if (typeFromHandle == typeof(global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureAcquire, global::CombatObject>, global::BSTCreateFactoryManager<global::BSFixedString, global::IProcedure, global::UnknownGenArg_256>>))
+			{
+				num = 0;
+			}
+			// The creator base begins 8 bytes in; Address 0x3000 gives 0x3008.
+			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSProcedureAcquire, global::CombatObject>))
+			{
+				num = 8;
+			}
+			// The interface shares the creator's offset of 8.
+			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			{
+				num = 8;
+			}
+			// Any other type gives a zero pointer, which callers must check.
+			if (num.HasValue)
+			{
+				return base.Address + num.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

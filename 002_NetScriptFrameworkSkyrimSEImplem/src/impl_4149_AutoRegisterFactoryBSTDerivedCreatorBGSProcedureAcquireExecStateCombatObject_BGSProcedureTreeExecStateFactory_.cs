@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Implementation of RTTI class "AutoRegisterFactory__BSTDerivedCreator__BGSProcedureAcquireExecState__CombatObject____BGSProcedureTreeExecStateFactory___".
+	/// </summary>
+	internal sealed class impl_4149_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureAcquireExecState__CombatObject___BGSProcedureTreeExecStateFactory_ : global::NetScriptFramework.VirtualObject, global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>, global::BGSProcedureTreeExecStateFactory>, global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	{
+		/// <summary>
+		/// Get all type infos for this virtual object.
+		/// </summary>
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// The id is one above the matching creator class and must stay tied to this type.
+				return global::NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16713u);
+			}
+		}
+
+		/// <summary>
+		/// Cast this instance into specific native type.
+		/// </summary>
+		/// <returns>A pointer that represents the specified type.</returns>
+		public override global::System.IntPtr Cast<T>()
+		{
+			global::System.Type typeFromHandle = typeof(T);
+			int? num = null;
+			// The factory base, over the exec state factory, is at offset zero, so this cast
+			// returns Address.
+			if (typeFromHandle == typeof(global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>, global::BGSProcedureTreeExecStateFactory>))
+			{
+				num = 0;
+			}
+			// The creator base begins 8 bytes in; Address 0x4000 gives 0x4008.
+			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>))
+			{
+				num = 8;
+			}
+			// The interface shares the creator's offset of 8.
+			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			{
+				num = 8;
+			}
+			// Any other type gives a zero pointer, which callers must check.
+			if (num.HasValue)
+			{
+				return base.Address + num.Value;
+			}
+			return global::System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps an auto-registering factory. Its creator part sits 8 bytes into the object, after the
+    /// factory's own leading part.
+    /// </summary>
+    internal sealed unsafe class impl_415d_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureEatExecState__CombatObject___BGSProcedureTreeExecStateFactory_ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<BGSProcedureEatExecState, CombatObject>, BGSProcedureTreeExecStateFactory>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16733); } }
+        /// <summary>
+        /// Returns the address of the requested view. Any T other than the three types listed gives
+        /// zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+
+            int? offset = null;
+            if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<BGSProcedureEatExecState, CombatObject>, BGSProcedureTreeExecStateFactory>))
+            {
+                offset = 0;
+            }
+
+            if (t == typeof(BSTDerivedCreator<BGSProcedureEatExecState, CombatObject>))
+            {
+                // Example: an object at 0x1000 gives 0x1008 for the creator view.
+                offset = 8;
+            }
+
+            if (t == typeof(IBSTCreator<CombatObject>))
+            {
+                // The creator interface shares the creator's offset, so change both together.
+                offset = 8;
+            }
+
+            if (offset.HasValue)
+            {
+                return Address + offset.Value;
+            }
+
+            return IntPtr.Zero;
+        }
+    }
+}

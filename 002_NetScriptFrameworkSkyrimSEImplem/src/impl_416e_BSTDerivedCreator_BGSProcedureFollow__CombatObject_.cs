@@ -1,0 +1,28 @@
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// type info
+	internal sealed class impl_416e_BSTDerivedCreator_BGSProcedureFollow__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureFollow, CombatObject>, IBSTCreator<CombatObject>
+	{
+		/// <summary>
+		/// Type descriptors are looked up by the fixed id 16750.
+		/// </summary>
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16750); } }
+		/// <summary>
+		/// Returns the address of the object viewed as T, or zero when T is not a base.
+		/// </summary>
+		public override nint Cast<T> () 
+		{
+			var targetType = typeof(T);
+			int? __target_asm_ASM_Offset = null;
+			// Both creator views start at offset 0 here, as there is no factory part.
+			if(targetType == typeof(BSTDerivedCreator<BGSProcedureFollow, CombatObject>)) __target_asm_ASM_Offset = 0;
+			if(targetType == typeof(IBSTCreator<CombatObject>)) __target_asm_ASM_Offset = 0;
+			if(__target_asm_ASM_Offset.HasValue) return Address + __target_asm_ASM_Offset.Value;
+			return System.IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// type info
+	internal sealed class impl_4179_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureGuardExecState__CombatObject___BGSProcedureTreeExecStateFactory_ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<BGSProcedureGuardExecState, CombatObject>, BGSProcedureTreeExecStateFactory>, BSTDerivedCreator<BGSProcedureGuardExecState, CombatObject>, IBSTCreator<CombatObject>
+	{
+		/// <summary>
+		/// Type descriptors are looked up by the fixed id 16761.
+		/// </summary>
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16761); } }
+		/// <summary>
+		/// Returns the address of the object viewed as T, or zero when T is not a base.
+		/// </summary>
+		public override nint Cast<T> () 
+		{
+			var targetType = typeof(T);
+			int? __target_asm_ASM_Offset = null;
+			if(targetType == typeof(AutoRegisterFactory<BSTDerivedCreator<BGSProcedureGuardExecState, CombatObject>, BGSProcedureTreeExecStateFactory>)) __target_asm_ASM_Offset = 0;
+			// The creator base begins 8 bytes in, after the factory part.
+			if(targetType == typeof(BSTDerivedCreator<BGSProcedureGuardExecState, CombatObject>)) __target_asm_ASM_Offset = 8;
+			// The interface uses the same 8-byte offset as the creator base.
+			if(targetType == typeof(IBSTCreator<CombatObject>)) __target_asm_ASM_Offset = 8;
+			if(__target_asm_ASM_Offset.HasValue) return Address + __target_asm_ASM_Offset.Value;
+			return System.IntPtr.Zero;
+		}
+	}
+}

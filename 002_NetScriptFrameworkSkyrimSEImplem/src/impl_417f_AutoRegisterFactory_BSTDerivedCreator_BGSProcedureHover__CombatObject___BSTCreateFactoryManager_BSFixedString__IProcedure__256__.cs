@@ -1,0 +1,59 @@
+using System;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Wraps a factory that is registered with a create-factory manager keyed by BSFixedString. Its
+	/// embedded creator part starts 8 bytes past the object's address.
+	/// </summary>
+	internal sealed class impl_417f_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureHover__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterFactory<NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.BGSProcedureHover, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>
+	{
+		public impl_417f_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureHover__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__()
+		{
+		}
+
+		/// <summary>
+		/// Compares T for exact equality only. A base type or an interface that is not listed is
+		/// not resolved and yields IntPtr.Zero.
+		/// </summary>
+		public override System.IntPtr Cast<T>()
+		{
+			Type srcType = typeof(T);
+			int? vadr = null;
+			if (srcType == typeof(NetScriptFramework.SkyrimSE.AutoRegisterFactory<NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.BGSProcedureHover, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>))
+			{
+				// The factory view is the object itself, at offset 0.
+				vadr = 0;
+			}
+			else if (srcType == typeof(NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.BGSProcedureHover, NetScriptFramework.SkyrimSE.CombatObject>))
+			{
+				// The creator part lies 8 bytes in. For example, Address 0x2000 gives 0x2008. Both
+				// creator views must use this same offset.
+				vadr = 8;
+			}
+			else if (srcType == typeof(NetScriptFramework.SkyrimSE.IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>))
+			{
+				// This interface belongs to the embedded creator, so it shares that creator's
+				// offset of 8.
+				vadr = 8;
+			}
+			if (vadr.HasValue)
+			{
+				return (System.IntPtr)this.Address + vadr.Value;
+			}
+			// Zero signals that no matching view exists, and callers must check for it.
+			return System.IntPtr.Zero;
+		}
+
+		public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				// 16767 is 0x417F, which matches the class name prefix.
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16767u);
+			}
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Creator wrapper; the creator and IBSTCreator&lt;CombatObject&gt; views both lie at offset 0.
+	/// </summary>
+	internal sealed class impl_41cc_BSTDerivedCreator_BGSProcedureWaitExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureWaitExecState, CombatObject>
+	{
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(16844u);
+			}
+		}
+
+		/// <summary>Cast a C# type to this native type. Specified type must be within 'TypeInfos'. Considers alternative inheritance layout, base
+		/// type inheritence determines offset from first available type.</summary>
+		/// <typeparam name="T">Type to cast this object to</typeparam>
+		/// <returns>The address of requested type. Null if there is no valid cast.</returns>
+		public override IntPtr Cast<T>()
+		{
+			Type type1 = typeof(T);
+			int? num;
+			// Only these two exact types are valid targets, and everything else maps to no offset.
+			if (type1 != typeof(BSTDerivedCreator<BGSProcedureWaitExecState, CombatObject>))
+			{
+				if (type1 != typeof(IBSTCreator<CombatObject>))
+				{
+					num = new int?();
+				}
+				else
+				{
+					num = new int?(0);
+				}
+			}
+			else
+			{
+				num = new int?(0);
+			}
+
+			int? num1 = num;
+			// Null offset means no valid cast, so the method returns IntPtr.Zero.
+			if (!num1.HasValue)
+			{
+				return IntPtr.Zero;
+			}
+			return (base.Address + num1.Value);
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// MovementHandlerAgentPlayerControlsActionTrigger::CombatObject::`vftable'{for `AutoRegisterFactory<BSTDerivedCreator<MovementHandlerAgentPlayerControlsActionTrigger, CombatObject>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg<32>>>'}
+	internal sealed class impl_4275_AutoRegisterFactory_BSTDerivedCreator_MovementHandlerAgentPlayerControlsActionTrigger__CombatObject___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterFactory<NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementHandlerAgentPlayerControlsActionTrigger, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.MovementAgent, NetScriptFramework.SkyrimSE.UnknownGenArg_32>>, NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementHandlerAgentPlayerControlsActionTrigger, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>
+	{
+		/// <summary>
+		/// Returns the type entries registered under key 17013, the PlayerControlsActionTrigger
+		/// factory.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get { return Main.GameInfo.GetTypeInstanceInfos(17013u); }
+		}
+		/// <summary>
+		/// The factory is at offset 0 and its creator part at offset 8; unrelated types get
+		/// IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? rtti = null;
+			// The factory view starts at the object's base address, offset 0.
+			if (type == typeof(NetScriptFramework.SkyrimSE.AutoRegisterFactory<NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementHandlerAgentPlayerControlsActionTrigger, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.MovementAgent, NetScriptFramework.SkyrimSE.UnknownGenArg_32>>)) rtti = 0;
+			// The creator part sits 8 bytes in, so an object at 0x5000 is returned as 0x5008.
+			if (type == typeof(NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementHandlerAgentPlayerControlsActionTrigger, NetScriptFramework.SkyrimSE.CombatObject>)) rtti = 8;
+			// The interface shares the creator's offset of 8, because both begin at the same
+			// place.
+			if (type == typeof(NetScriptFramework.SkyrimSE.IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>)) rtti = 8;
+			if (rtti.HasValue) { return (IntPtr)Address + rtti.Value; }
+			return IntPtr.Zero;
+		}
+	}
+}

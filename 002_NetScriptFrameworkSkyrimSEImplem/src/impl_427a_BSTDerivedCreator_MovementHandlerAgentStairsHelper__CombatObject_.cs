@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	// MovementHandlerAgentStairsHelper::CombatObject::`vftable'{for `BSTDerivedCreator<MovementHandlerAgentStairsHelper, CombatObject>'}
+	internal sealed class impl_427a_BSTDerivedCreator_MovementHandlerAgentStairsHelper__CombatObject_ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementHandlerAgentStairsHelper, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>
+	{
+		/// <summary>
+		/// Returns the type entries registered under key 17018, the StairsHelper creator.
+		/// </summary>
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get { return Main.GameInfo.GetTypeInstanceInfos(17018u); }
+		}
+		/// <summary>
+		/// Both views start at offset 0, so a match yields Address unchanged and any other type
+		/// yields IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? rtti = null;
+			// Offset 0 means the creator begins at the object's base.
+			if (type == typeof(NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.MovementHandlerAgentStairsHelper, NetScriptFramework.SkyrimSE.CombatObject>)) rtti = 0;
+			if (type == typeof(NetScriptFramework.SkyrimSE.IBSTCreator<NetScriptFramework.SkyrimSE.CombatObject>)) rtti = 0;
+			if (rtti.HasValue) { return (IntPtr)Address + rtti.Value; }
+			return IntPtr.Zero;
+		}
+	}
+}

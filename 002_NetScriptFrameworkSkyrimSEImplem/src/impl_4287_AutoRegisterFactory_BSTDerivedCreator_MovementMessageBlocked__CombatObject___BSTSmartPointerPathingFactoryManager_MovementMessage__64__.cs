@@ -1,0 +1,51 @@
+using NetScriptFramework;
+using NetScriptFramework.GameInfo;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.Runtime.Internal;
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	#pragma warning disable CS1591
+	/// <summary>
+	/// Auto-registering factory with the factory view at offset 0 and the creator view at offset 8.
+	/// </summary>
+	internal sealed class impl_4287_AutoRegisterFactory_BSTDerivedCreator_MovementMessageBlocked__CombatObject___BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementMessageBlocked, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, BSTDerivedCreator<MovementMessageBlocked, CombatObject>, IBSTCreator<CombatObject>
+	{
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(17031);
+			}
+		}
+		/// <summary>
+		/// The creator types add 8 to Address, while the factory type adds nothing. Unknown types
+		/// give IntPtr.Zero.
+		/// </summary>
+		public override IntPtr Cast<T>()
+		{
+			Type type = typeof(T);
+			int? num = new int?();
+			if (type == typeof(AutoRegisterFactory<BSTDerivedCreator<MovementMessageBlocked, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>))
+			{
+				num = 0;
+			}
+			if (type == typeof(BSTDerivedCreator<MovementMessageBlocked, CombatObject>))
+			{
+				num = 8;
+			}
+			if (type == typeof(IBSTCreator<CombatObject>))
+			{
+				num = 8;
+			}
+			if (num.HasValue)
+			{
+				return Address + num.Value;
+			}
+			return IntPtr.Zero;
+		}
+	}
+}
+#pragma warning restore CS1591

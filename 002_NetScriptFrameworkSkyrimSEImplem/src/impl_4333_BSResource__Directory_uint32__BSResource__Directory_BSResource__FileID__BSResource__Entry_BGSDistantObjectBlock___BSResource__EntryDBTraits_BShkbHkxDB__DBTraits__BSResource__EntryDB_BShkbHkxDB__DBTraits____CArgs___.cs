@@ -1,0 +1,32 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps the outer directory keyed by a 32-bit number over the file-identifier directories of
+    /// this database.
+    /// </summary>
+    internal sealed class impl_4333_BSResource__Directory_uint32__BSResource__Directory_BSResource__FileID__BSResource__Entry_BGSDistantObjectBlock___BSResource__EntryDBTraits_BShkbHkxDB__DBTraits__BSResource__EntryDB_BShkbHkxDB__DBTraits____CArgs___ : NetScriptFramework.MemoryObject, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BShkbHkxDB.DBTraits, BSResource.EntryDB<BShkbHkxDB.DBTraits>>.CArgs>>>
+    {
+        /// <summary>
+        /// The identifier is the last of this database's group of three.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17203u);
+
+        public override nint Cast<T>()
+        {
+            System.Type type = typeof(T);
+
+            int? offset = null;
+            // The inner directory type never matches here and yields zero.
+            if (type == typeof(BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BShkbHkxDB.DBTraits, BSResource.EntryDB<BShkbHkxDB.DBTraits>>.CArgs>>>))
+                offset = 0;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return System.IntPtr.Zero;
+        }
+    }
+}

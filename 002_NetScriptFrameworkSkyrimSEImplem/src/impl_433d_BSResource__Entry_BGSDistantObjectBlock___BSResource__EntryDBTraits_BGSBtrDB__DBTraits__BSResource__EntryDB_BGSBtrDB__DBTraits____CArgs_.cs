@@ -1,0 +1,31 @@
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a single cache entry for this database's traits.
+    /// </summary>
+    internal sealed class impl_433d_BSResource__Entry_BGSDistantObjectBlock___BSResource__EntryDBTraits_BGSBtrDB__DBTraits__BSResource__EntryDB_BGSBtrDB__DBTraits____CArgs_ : NetScriptFramework.MemoryObject, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>.CArgs>
+    {
+        /// <summary>
+        /// The identifier opens this database's group of three.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17213u);
+
+        public override nint Cast<T>()
+        {
+            System.Type type = typeof(T);
+
+            int? offset = null;
+            // An entry type with other traits returns zero.
+            if (type == typeof(BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>.CArgs>))
+                offset = 0;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return System.IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+#pragma warning disable CS0169
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+	/// <summary>
+	/// Node wrapper for the 16-bit AABB variant, with no readable fields.
+	/// </summary>
+	internal sealed class impl_436a_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb16__uint32___Node : MemoryObject, hkAabbTree<hkAabbTreeData.hkAabbTreeAabb16, uint>.Node
+	{
+		/// <inheritdoc />
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+		{
+			get
+			{
+				return Main.GameInfo.GetTypeInstanceInfos(17258);
+			}
+		}
+
+		/// <inheritdoc />
+		public override IntPtr Cast<T>()
+		{
+			var gType = typeof(T);
+
+			int? adjustBy = null;
+			// Any type other than this node interface gives IntPtr.Zero.
+			if (gType == typeof(hkAabbTree<hkAabbTreeData.hkAabbTreeAabb16, uint>.Node)) adjustBy = 0;
+
+			if (adjustBy.HasValue)
+				return this.Address + adjustBy.Value;
+
+			return IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wraps a game array of hkpShapeScalingUtility.ShapePair in memory, with its type information
+    /// looked up by identifier 17303.
+    /// </summary>
+    internal sealed class impl_4397_hkArrayBase_hkpShapeScalingUtility__ShapePair_ : MemoryObject, hkArrayBase<hkpShapeScalingUtility.ShapePair>
+    {
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17303);
+
+        public override IntPtr Cast<T>()
+        {
+            var t = typeof(T);
+            int? castIndex = null;
+            if (t == typeof(hkArrayBase<hkpShapeScalingUtility.ShapePair>)) castIndex = 0;
+            // The only supported cast is to its own array type, which sits at offset zero, so the
+            // result is the wrapper's address.
+            if (castIndex != null) return Address + castIndex.Value;
+            return IntPtr.Zero;
+        }
+    }
+}

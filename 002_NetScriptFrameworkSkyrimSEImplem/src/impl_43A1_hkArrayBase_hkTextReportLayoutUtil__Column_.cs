@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// An array helper used for class hkArrayBase&lt;hkTextReportLayoutUtil::Column&gt;.
+    /// </summary>
+    internal sealed class impl_43a1_hkArrayBase_hkTextReportLayoutUtil__Column_
+        : MemoryObject,
+          hkArrayBase<hkTextReportLayoutUtil.Column>
+    {
+        /// <summary>
+        /// Gets all object cast types.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo>
+            TypeInfos
+        {
+            // The number 0x43A1 keys this wrapper's entry in the game type table, so it must match
+            // the registration of this class.
+            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A1); }
+        }
+
+        /// <summary>
+        /// Casts the pointer between the different types.
+        /// </summary>
+        /// <typeparam name="T">The type.</typeparam>
+        /// <returns>
+        /// The new pointer or zero if cast could not be made.
+        /// </returns>
+        public override IntPtr Cast<T>()
+        {
+            // Only an exact match on the requested type succeeds; any other type yields zero.
+            Type t = typeof(T);
+            int? offset = null;
+
+            if (t == typeof(hkArrayBase<hkTextReportLayoutUtil.Column>))
+                offset = 0;
+
+            // Offset zero means the supported interface starts at this object's own address.
+            if (offset != null)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+    }
+}

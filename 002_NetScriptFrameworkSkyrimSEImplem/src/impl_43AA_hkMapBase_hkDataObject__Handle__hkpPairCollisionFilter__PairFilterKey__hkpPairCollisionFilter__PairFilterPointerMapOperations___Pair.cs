@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// A map helper used for class hkMapBase&lt;hkDataObject::Handle, hkpPairCollisionFilter::PairFilterKey, hkpPairCollisionFilter::PairFilterPointerMapOperations&gt;::Pair.
+    /// </summary>
+    internal sealed class
+        impl_43aa_hkMapBase_hkDataObject__Handle__hkpPairCollisionFilter__PairFilterKey__hkpPairCollisionFilter__PairFilterPointerMapOperations___Pair
+        : MemoryObject,
+          hkMapBase<hkDataObject.Handle, hkpPairCollisionFilter.PairFilterKey,
+                    hkpPairCollisionFilter.PairFilterPointerMapOperations>.Pair
+    {
+        /// <summary>
+        /// Gets all object cast types.
+        /// </summary>
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo>
+            TypeInfos
+        {
+            // The number 0x43AA keys this wrapper's entry in the game type table, so it must match
+            // the registration of this pair class.
+            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AA); }
+        }
+
+        /// <summary>
+        /// Casts the pointer between the different types.
+        /// </summary>
+        /// <typeparam name="T">The type.</typeparam>
+        /// <returns>
+        /// The new pointer or zero if cast could not be made.
+        /// </returns>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+
+            // Only the nested Pair type of this exact map instantiation matches; the map type
+            // itself does not.
+            if (t ==
+                typeof(
+                    hkMapBase<hkDataObject.Handle, hkpPairCollisionFilter.PairFilterKey,
+                              hkpPairCollisionFilter.PairFilterPointerMapOperations>.Pair))
+                offset = 0;
+
+            // Offset zero means the pair interface starts at this object's own address.
+            if (offset != null)
+                return Address + offset.Value;
+
+            // Any non-matching type yields zero, never an exception.
+            return IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Heap array of pointers to equip slots: Data at 0, Capacity at 0x8, Count at 0x10.
+    /// </summary>
+    internal sealed class impl_43e6_BSTArray_BGSEquipSlot___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSEquipSlot, BSTArrayHeapAllocator>, BSTArrayBase, BSTArrayHeapAllocator
+    {
+        IntPtr BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
+
+        int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 0x8, false);
+
+        int BSTArrayBase.Count => Memory.ReadInt32(Address + 0x10, false);
+
+        public BGSEquipSlot this[int index]
+        {
+            get
+            {
+                var array = this as BSTArray<BGSEquipSlot, BSTArrayHeapAllocator>;
+                // Count is checked before Data is read, so an empty array throws
+                // IndexOutOfRangeException even when Data is zero.
+                if (index < 0 || index >= ((BSTArrayBase)array).Count)
+                    throw new IndexOutOfRangeException("index");
+
+                IntPtr data = ((BSTArrayHeapAllocator)this).Data;
+                if (data == IntPtr.Zero)
+                    throw new NullReferenceException("BSTArray.Data");
+
+                // Each 8-byte slot holds a pointer that is dereferenced and wrapped; index 4 reads
+                // the pointer at Data + 32.
+                return FromAddress<BGSEquipSlot>(Memory.ReadPointer(data + 8 * index, false));
+            }
+        }
+        public IEnumerator<BGSEquipSlot> GetEnumerator()
+        {
+            return new enumerator(this);
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x000043e6u);
+
+        /// <summary>
+        /// BSTArrayBase maps to the count field at 0x10; the other views share offset 0.
+        /// </summary>
+        public override IntPtr Cast<TActual>()
+        {
+            int? offset = null;
+            var type = typeof(TActual);
+            if (type == typeof(BSTArray<BGSEquipSlot, BSTArrayHeapAllocator>))
+                offset = 0;
+            if (type == typeof(BSTArrayHeapAllocator))
+                offset = 0;
+            if (type == typeof(BSTArrayBase))
+                offset = 0x10;
+
+            if (offset.HasValue)
+                return Address + offset.Value;
+
+            return IntPtr.Zero;
+        }
+        private sealed class enumerator : IEnumerator<BGSEquipSlot>
+        {
+            private readonly BSTArray<BGSEquipSlot, BSTArrayHeapAllocator> _p;
+            private int _i;
+
+            public enumerator(BSTArray<BGSEquipSlot, BSTArrayHeapAllocator> p)
+            {
+                _p = p;
+                _i = -1;
+            }
+
+            public BGSEquipSlot Current => _p[_i];
+
+            object IEnumerator.Current => Current;
+
+            public void Dispose()
+            {
+                // nothing here
+            }
+
+            /// <summary>
+            /// Count is reread on every step, so a shrinking array ends enumeration early.
+            /// </summary>
+            public bool MoveNext()
+            {
+                if (_i < 0)
+                    _i = 0;
+                else
+                    _i++;
+
+                return _i < ((BSTArrayBase)_p).Count;
+            }
+
+            public void Reset()
+            {
+                _i = -1;
+            }
+        }
+    }
+}

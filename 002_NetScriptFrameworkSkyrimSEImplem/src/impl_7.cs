@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Virtual object created for interface BSScript::NativeFunction8&lt;TESObjectREFR, bool, BGSImpactDataSet *, const BSFixedString&amp;, float, float, float, float, bool, bool&gt;.
+    /// </summary>
+    internal sealed class impl_1206_BSScript__NativeFunction8_TESObjectREFR__bool__BGSImpactDataSet___BSFixedString_const____float__float__float__float__bool__bool_ : VirtualObject, BSScript.NativeFunction8<TESObjectREFR, bool, BGSImpactDataSet, BSFixedString, float, float, float, float, bool, bool>
+    {
+        /// <summary>
+        /// Gets the name of source file where this function is defined in script.
+        /// </summary>
+        string BSScript.IFunction.SourceFileName
+        {
+            get
+            {
+                // Slot 0x80 of the IFunction vtable returns the source file name. A null result
+                // passes through as null instead of throwing.
+                BSFixedString result = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(0x80));
+                return result == null ? null : result.Text;
+            }
+        }
+
+        /// <summary>
+        /// Gets the name of this function.
+        /// </summary>
+        string BSScript.IFunction.FunctionName
+        {
+            get
+            {
+                // Slot 0x8 returns the function name. The slot offsets must match the engine's
+                // vtable layout exactly.
+                BSFixedString result = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(0x8));
+                return result == null ? null : result.Text;
+            }
+        }
+
+        /// <summary>
+        /// Gets the object type name where this function is defined in script.
+        /// </summary>
+        string BSScript.IFunction.ObjectTypeName
+        {
+            get
+            {
+                BSFixedString result = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<BSScript.IFunction>(0x10));
+                return result == null ? null : result.Text;
+            }
+        }
+
+        /// <summary>
+        /// Gets the function implementation name.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.FuncName
+        {
+            get
+            {
+                // The name is at 0x10, after the vtable pointer at 0x0 and the ref-counted part at
+                // 0x8.
+                return MemoryObject.FromAddress<BSFixedString>(this.Address + 0x10);
+            }
+        }
+
+        /// <summary>
+        /// Gets the function implementation class name.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.ClassName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSFixedString>(this.Address + 0x18);
+            }
+        }
+
+        /// <summary>
+        /// Gets the function implementation state name.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.StateName
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSFixedString>(this.Address + 0x20);
+            }
+        }
+
+        /// <summary>
+        /// Gets the function implementation return type.
+        /// </summary>
+        BSScript.TypeInfo BSScript.NF_util.NativeFunctionBase.ReturnType
+        {
+            get
+            {
+                // The type descriptor is embedded at 0x28, so the field address is wrapped
+                // directly and no pointer is followed.
+                return MemoryObject.FromAddress<BSScript.TypeInfo>(this.Address + 0x28);
+            }
+        }
+
+        /// <summary>
+        /// Gets the function implementation parameter table.
+        /// </summary>
+        BSScript.Internal.VDescTable BSScript.NF_util.NativeFunctionBase.DescTable
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSScript.Internal.VDescTable>(this.Address + 0x30);
+            }
+        }
+
+        /// <summary>
+        /// Gets a flag indicating if this is static function.
+        /// </summary>
+        bool BSScript.NF_util.NativeFunctionBase.IsStatic
+        {
+            get
+            {
+                // Only bit 0 of the byte at 0x40 counts. For example, 0x01 reads as true and 0xFE
+                // reads as false.
+                return (Memory.ReadUInt8(this.Address + 0x40) & 0x1) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Gets a flag indicating if this function can be called from a tasklet.
+        /// </summary>
+        bool BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        {
+            get
+            {
+                return (Memory.ReadUInt8(this.Address + 0x41) & 0x1) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Gets a flag indicating if this is a latent function.
+        /// </summary>
+        bool BSScript.NF_util.NativeFunctionBase.IsLatent
+        {
+            get
+            {
+                return (Memory.ReadUInt8(this.Address + 0x42) & 0x1) != 0;
+            }
+        }
+
+        /// <summary>
+        /// Gets the user flags for this function.
+        /// </summary>
+        uint BSScript.NF_util.NativeFunctionBase.UserFlags
+        {
+            get
+            {
+                // This reads four bytes at 0x44, between the flag bytes and the doc string at
+                // 0x48.
+                return Memory.ReadUInt32(this.Address + 0x44);
+            }
+        }
+
+        /// <summary>
+        /// Gets the documentation string.
+        /// </summary>
+        BSFixedString BSScript.NF_util.NativeFunctionBase.DocString
+        {
+            get
+            {
+                return MemoryObject.FromAddress<BSFixedString>(this.Address + 0x48);
+            }
+        }
+
+        /// <summary>
+        /// Gets the type information for game type index (in case of multiple type inheritance).
+        /// </summary>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                // 0x1206 must match this class's type index as shown in its name.
+                return Main.GameInfo.GetTypeInstanceInfos(0x1206);
+            }
+        }
+
+        /// <summary>
+        /// Prints information about this object.
+        /// </summary>
+        public override string ToString()
+        {
+            StringBuilder result = new StringBuilder(128);
+            int count = 0;
+
+            result.Append(base.ToString());
+
+            var field_sourcefilename = ((BSScript.IFunction)this).SourceFileName;
+            // A missing value becomes a placeholder, so the formatted text never has an empty
+            // field.
+            if (String.IsNullOrEmpty(field_sourcefilename))
+                field_sourcefilename = "<unknown_file>";
+            string field_functionname = ((BSScript.IFunction)this).FunctionName;
+            if (String.IsNullOrEmpty(field_functionname))
+                field_functionname = "<unnamed_function>";
+            string field_objecttypename = ((BSScript.IFunction)this).ObjectTypeName;
+            if (String.IsNullOrEmpty(field_objecttypename))
+                field_objecttypename = "<unnamed_type>";
+
+            string additional = "File: " + field_sourcefilename + ", Type: " + field_objecttypename + ", Name: " + field_functionname;
+            // The concatenated string is never empty, so the parentheses are always added.
+            if (additional != null && additional.Length > 0)
+            {
+                result.Append(++count == 1 ? "(" : ", ");
+                result.Append(additional);
+            }
+
+            if (count > 0)
+                result.Append(")");
+
+            return result.ToString();
+        }
+
+        /// <summary>
+        /// Gets the address for a specific interface implemented by this object.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type baseType = typeof(T);
+
+            int? offset = null;
+
+            // These are exact type comparisons. A derived or unlisted interface type gets no
+            // offset.
+            if (baseType == typeof(BSScript.NativeFunction8<TESObjectREFR, bool, BGSImpactDataSet, BSFixedString, float, float, float, float, bool, bool>))
+                offset = 0x0;
+            if (baseType == typeof(BSScript.NF_util.NativeFunctionBase))
+                offset = 0x0;
+            if (baseType == typeof(BSScript.IFunction))
+                offset = 0x0;
+            // The ref-counted part starts 8 bytes into the object. The other three interfaces sit
+            // at offset 0.
+            if (baseType == typeof(BSIntrusiveRefCounted))
+                offset = 0x8;
+
+            // An unknown interface gives IntPtr.Zero, and callers must test for it.
+            return offset == null ? IntPtr.Zero : this.Address + offset.Value;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    internal sealed class impl_30cd_hkpBreakableConstraintEvent : MemoryObject, hkpBreakableConstraintEvent
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos((uint)12493);
+            }
+        }
+
+        /// <summary>
+        /// Only hkpBreakableConstraintEvent resolves, at offset 0; every other requested type gives
+        /// IntPtr.Zero, so callers must check for zero.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+
+            if (t == typeof(hkpBreakableConstraintEvent))
+                offset = 0;
+
+            if (offset != null)
+                return this.Address + (int)offset;
+
+            return IntPtr.Zero;
+        }
+    }
+}

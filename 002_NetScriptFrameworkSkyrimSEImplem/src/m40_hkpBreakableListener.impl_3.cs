@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    internal sealed class impl_30d0_hkpBreakableListener__MustEndWithSemiColon : MemoryObject, hkpBreakableListener.MustEndWithSemiColon
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
+        {
+            get
+            {
+                return Main.GameInfo.GetTypeInstanceInfos((uint)12496);
+            }
+        }
+
+        /// <summary>
+        /// Returns this.Address for hkpBreakableListener.MustEndWithSemiColon and IntPtr.Zero for
+        /// anything else, so a zero result means the cast failed.
+        /// </summary>
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+
+            if (t == typeof(hkpBreakableListener.MustEndWithSemiColon))
+                offset = 0;
+
+            if (offset != null)
+                return this.Address + (int)offset;
+
+            return IntPtr.Zero;
+        }
+    }
+}
