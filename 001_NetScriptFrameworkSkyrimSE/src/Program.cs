@@ -64,8 +64,8 @@ namespace NetScriptFramework.SkyrimSE
 			var mainModuleBase = global::NetScriptFramework.Main.GetMainTargetedModule().BaseAddress;
 			global::System.Reflection.Assembly implementations = null;
 			// The library is expected directly in the framework folder under this fixed file name,
-			// joined with a backslash.
-			string path = global::NetScriptFramework.Main.FrameworkPath + "\\" + "NetScriptFramework.SkyrimSE.Implementations.dll";
+			// joined with the separator of the platform that runs it.
+			string path = global::System.IO.Path.Combine(global::NetScriptFramework.Main.FrameworkPath, "NetScriptFramework.SkyrimSE.Implementations.dll");
 			global::System.IO.FileInfo file = new global::System.IO.FileInfo(path);
 			// Missing files fail here with the full path in the exception, instead of failing
 			// later inside the loader.

@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Linq;
+using NetScriptFramework;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The start: the host loads the game library, creates its Game and runs RegisterTypes.
+    /// Each test starts it anew, so they run one after another.
+    /// </summary>
+    [Collection("start")]
+    public class StartTests
+    {
+        [Fact]
+        public void StartsTheGameLibraryFromTheFrameworkFolder()
+        {
+            Main.FrameworkPath = AppContext.BaseDirectory;
+            Game game = Main.Start();
+
+            Assert.Equal("SkyrimSE", game.ShortName);
+            Assert.Equal("SkyrimSE.exe", game.ExecutableName);
+            Assert.Equal(GameProcess.MainModule.Version, game.GameVersion);
+            Assert.Equal(14, game.LibraryVersion);
+            Assert.Equal(AddressLibrary.GetAddress(10878), NetScriptFramework.SkyrimSE.__VIDS.VID10878.Value);
+            Assert.Null(NetScriptFramework.SkyrimSE.__CVTS.CVT324.ValueSafe);
+        }
+
+        [Fact]
+        public void StartWithoutTheImplementationsLibraryNamesTheMissingPath()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            try
+            {
+                File.Copy(Path.Combine(AppContext.BaseDirectory, "NetScriptFramework.SkyrimSE.dll"), Path.Combine(folder, "NetScriptFramework.SkyrimSE.dll"));
+                Main.FrameworkPath = folder;
+
+                var ex = Assert.Throws<FileNotFoundException>(() => Main.Start());
+                Assert.Equal(Path.Combine(folder, "NetScriptFramework.SkyrimSE.Implementations.dll"), ex.FileName);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
