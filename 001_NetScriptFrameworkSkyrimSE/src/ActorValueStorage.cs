@@ -27,5 +27,9 @@ namespace NetScriptFramework.SkyrimSE
       /// </summary>
       FixedMemoryArray<float> Values { get; }
     }
+
+      public interface LocalMap<LocalMap_T1> : IMemoryObject
+      {
+      }
   }
 }

@@ -43,5 +43,17 @@ namespace NetScriptFramework.SkyrimSE
 
             bool Hidden { [return: MarshalAs(UnmanagedType.U1)] get; }
         }
+
+        public interface AddPerkVisitor : PerkRankVisitor, IVirtualObject
+        {
+        }
+
+        public interface ApplyPerksVisitor : PerkRankVisitor, IVirtualObject
+        {
+        }
+
+        public interface FindPerkInRanksVisitor : PerkRankVisitor, IVirtualObject
+        {
+        }
     }
 }

@@ -33,5 +33,9 @@ namespace NetScriptFramework.SkyrimSE
 
 			ForceMultiBoundsNoUpdate = 4
 		}
+
+		public interface Data : IMemoryObject
+		{
+		}
 	}
 }

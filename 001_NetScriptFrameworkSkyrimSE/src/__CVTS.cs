@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE
             // different list on a later read. This line assumes the property is not null; if it
             // were, the first indexer call below would throw a NullReferenceException and no slot
             // would be assigned.
-            IReadOnlyList<int?> values = Main.GameInfo.CachedValues;
+            IReadOnlyList<int?> values = NetScriptFramework.Main.GameInfo.CachedValues;
             // Each slot takes the entry at its own position: index n goes to CVTn and nowhere
             // else. Nothing here checks that the host list has this layout, so inserting, removing
             // or reordering an entry on either side silently moves every later value into the

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface AudioLoadToCacheTask : anonymous_namespace.AudioLoadTask, QueuedFile, IOTask, BSTask, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface AutoRegisterFactory<AutoRegisterFactory_T1, AutoRegisterFactory_T2> : IVirtualObject
+    {
+    }
+}

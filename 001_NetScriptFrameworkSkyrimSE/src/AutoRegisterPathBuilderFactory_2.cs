@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface AutoRegisterPathBuilderFactory<AutoRegisterPathBuilderFactory_T1, AutoRegisterPathBuilderFactory_T2> : IPathBuilderFactoryBase, IVirtualObject
+    {
+    }
+}

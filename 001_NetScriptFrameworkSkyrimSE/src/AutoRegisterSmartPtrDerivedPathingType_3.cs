@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface AutoRegisterSmartPtrDerivedPathingType<AutoRegisterSmartPtrDerivedPathingType_T1, AutoRegisterSmartPtrDerivedPathingType_T2, AutoRegisterSmartPtrDerivedPathingType_T3> : AutoRegisterCreator<AutoRegisterSmartPtrDerivedPathingType_T1, BSTSmartPointerPathingFactoryManager<AutoRegisterSmartPtrDerivedPathingType_T2, AutoRegisterSmartPtrDerivedPathingType_T3>>, AutoRegisterFactory<BSTDerivedCreator<AutoRegisterSmartPtrDerivedPathingType_T1, CombatObject>, BSTSmartPointerPathingFactoryManager<AutoRegisterSmartPtrDerivedPathingType_T2, AutoRegisterSmartPtrDerivedPathingType_T3>>, BSTDerivedCreator<AutoRegisterSmartPtrDerivedPathingType_T1, CombatObject>, IVirtualObject
+    {
+    }
+}

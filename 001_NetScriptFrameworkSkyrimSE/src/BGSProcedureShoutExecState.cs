@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BGSProcedureShoutExecState : BGSTypedItem<BGSProcedureShoutExecState, IProcedureTreeExecState>, IProcedureTreeExecState, BSTEventSink<TESSpellCastEvent>, IVirtualObject
+    {
+    }
+}

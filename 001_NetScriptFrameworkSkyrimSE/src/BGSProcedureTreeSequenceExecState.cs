@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BGSProcedureTreeSequenceExecState : BGSTypedItem<BGSProcedureTreeSequenceExecState, BGSProcedureTreeOneChildExecState>, BGSProcedureTreeOneChildExecState, IProcedureTreeExecState, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BGSProcedureTyped<BGSProcedureTyped_T1, BGSProcedureTyped_T2> : IProcedure, IVirtualObject
+    {
+    }
+}

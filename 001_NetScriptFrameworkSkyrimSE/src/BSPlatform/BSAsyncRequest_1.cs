@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.BSPlatform
+{
+    public interface BSAsyncRequest<BSAsyncRequest_T1> : BSPlatform.BSAsyncRequestBase, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BSPrecomputedNavmeshInfoSearch : BSNavmeshInfoSearch, AStarSearch<BSNavmeshInfo, BSTSmartPointer<BSPathingDoor, unknown>, UnknownGenArg_22>, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BSProceduralLightningController : NiInterpController, NiTimeController, NiObject, NiRefObject, BSTEventSource<BSProceduralGeomEvent>, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.BSResource.anonymous_namespace
+{
+    public interface LooseFileSBTraits : IMemoryObject
+    {
+        public interface AsyncFunctor : BSSystemFileAsyncFunctor, IVirtualObject
+        {
+        }
+    }
+}

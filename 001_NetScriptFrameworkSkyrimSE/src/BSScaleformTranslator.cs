@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BSScaleformTranslator : GFxTranslator, GFxState, GRefCountBase<GFxState, UnknownGenArg_2>, GRefCountBaseStatImpl<GRefCountImpl, UnknownGenArg_2>, GRefCountImpl, GRefCountImplCore, IVirtualObject
+    {
+        BSTranslator Translator { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BSStringT<BSStringT_T1, BSStringT_T2, BSStringT_T3> : IMemoryObject
+    {
+    }
+}

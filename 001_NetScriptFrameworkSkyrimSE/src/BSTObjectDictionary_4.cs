@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BSTObjectDictionary<BSTObjectDictionary_T1, BSTObjectDictionary_T2, BSTObjectDictionary_T3, BSTObjectDictionary_T4> : ResponseDefinitionMissPolicy2<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2>, PreloadResponsesInitializationPolicy2<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2>, BSTSingletonSDM<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2, BSTObjectDictionary_T3, BSTObjectDictionary_T4>, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2, BSTObjectDictionary_T3, BSTObjectDictionary_T4>, BSTSingletonSDMOpStaticBuffer1<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2, BSTObjectDictionary_T3, BSTObjectDictionary_T4>>>>, BSTSDMTraits<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2, BSTObjectDictionary_T3, BSTObjectDictionary_T4>, BSTSingletonSDMOpStaticBuffer1<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSTObjectDictionary_T2, Actor, BSTObjectDictionary_T2, DoNothingUnhandledPolicy0>, unknown>, BSTObjectDictionary_T2, BSTObjectDictionary_T3, BSTObjectDictionary_T4>>>, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BSTScatterTableBase<BSTScatterTableBase_T1> : BSTScatterTableKernel<BSTScatterTableBase_T1>, IMemoryObject
+    {
+    }
+}

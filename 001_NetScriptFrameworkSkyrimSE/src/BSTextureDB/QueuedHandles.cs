@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.BSTextureDB
+{
+    public interface QueuedHandles : BSQueuedResourceCollection<BSResource.EntryDB<BSTextureDB.DBTraits>, UnknownGenArg_2>, BSQueuedResourceCollectionBase, QueuedFile, IOTask, BSTask, BSResource.IEntryDB.PostFlushNotify, IVirtualObject
+    {
+    }
+}

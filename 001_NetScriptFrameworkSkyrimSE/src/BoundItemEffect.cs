@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface BoundItemEffect : ActiveEffect, BSTEventSink<ActorInventoryEvent>, IVirtualObject
+    {
+        void Dispel();
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface CombatBehaviorTreeCreateContextNode<CombatBehaviorTreeCreateContextNode_T1> : CombatBehaviorTreeCreateContextNodeBase<CombatBehaviorTreeCreateContextNode_T1>, CombatBehaviorTreeNode, IVirtualObject
+    {
+    }
+}

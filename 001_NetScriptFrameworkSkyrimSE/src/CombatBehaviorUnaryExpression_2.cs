@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface CombatBehaviorUnaryExpression<CombatBehaviorUnaryExpression_T1, CombatBehaviorUnaryExpression_T2> : IMemoryObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface CommandedActorData : IMemoryObject
+    {
+        uint CommandedActorRefHandle { get; }
+        ActiveEffect Effect { get; }
+    }
+}

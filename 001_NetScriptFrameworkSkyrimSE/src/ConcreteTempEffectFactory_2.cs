@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ConcreteTempEffectFactory<ConcreteTempEffectFactory_T1, ConcreteTempEffectFactory_T2> : ITempEffectFactory, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.CraftingSubMenus
+{
+    public interface ConstructibleObjectMenu : CraftingSubMenus.CraftingSubMenu, FxDelegateHandler, GRefCountBase<FxDelegateHandler, UnknownGenArg_2>, GRefCountBaseStatImpl<GRefCountImpl, UnknownGenArg_2>, GRefCountImpl, GRefCountImplCore, BSTEventSink<TESFurnitureEvent>, IVirtualObject
+    {
+        public interface CreationConfirmCallback : IMessageBoxCallback, BSIntrusiveRefCounted, IVirtualObject
+        {
+            nint Menu { get; }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public enum EquippedSpellSlots
+    {
+        Default,
+        Instant,
+    }
+}

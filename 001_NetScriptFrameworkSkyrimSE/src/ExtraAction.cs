@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ExtraAction : BSExtraData, IVirtualObject
+    {
+        sbyte ActionId { get; }
+        TESObjectREFR ActionObj { get; }
+    }
+}

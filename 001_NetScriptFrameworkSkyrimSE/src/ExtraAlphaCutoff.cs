@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ExtraAlphaCutoff : BSExtraData, IVirtualObject
+    {
+        sbyte Cutoff { get; }
+        sbyte OriginalCutoff { get; }
+    }
+}

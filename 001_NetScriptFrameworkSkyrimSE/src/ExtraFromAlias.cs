@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ExtraFromAlias : BSExtraData, IVirtualObject
+    {
+        uint AliasId { get; }
+        TESQuest Quest { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ExtraPoison : BSExtraData, IVirtualObject
+    {
+        int Count { get; set; }
+        AlchemyItem Item { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ExtraPromotedRef : BSExtraData, IVirtualObject
+    {
+        BSTArray<TESForm, BSTArrayHeapAllocator> PromotedRefOwners { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ExtraReferenceHandle : BSExtraData, IVirtualObject
+    {
+        uint RefHandle { get; }
+    }
+}

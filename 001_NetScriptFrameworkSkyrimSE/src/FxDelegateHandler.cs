@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface FxDelegateHandler : GRefCountBase<FxDelegateHandler, UnknownGenArg_2>, GRefCountBaseStatImpl<GRefCountImpl, UnknownGenArg_2>, GRefCountImpl, GRefCountImplCore, IVirtualObject
+    {
+        public interface CallbackProcessor : IVirtualObject
+        {
+        }
+    }
+}

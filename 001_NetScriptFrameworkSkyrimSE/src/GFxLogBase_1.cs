@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface GFxLogBase<GFxLogBase_T1> : GFxLogConstants, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface GiftMenu : IMenu, FxDelegateHandler, GRefCountBase<FxDelegateHandler, UnknownGenArg_2>, GRefCountBaseStatImpl<GRefCountImpl, UnknownGenArg_2>, GRefCountImpl, GRefCountImplCore, IVirtualObject
+    {
+        ItemCard Card { get; }
+        ItemList Items { get; }
+        bool PcControlsReady { get; }
+        GFxValue Root { get; }
+    }
+}

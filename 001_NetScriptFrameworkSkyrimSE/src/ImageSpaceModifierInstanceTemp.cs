@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface ImageSpaceModifierInstanceTemp : ImageSpaceModifierInstance, NiObject, NiRefObject, IVirtualObject
+    {
+        float Duration { get; }
+    }
+}

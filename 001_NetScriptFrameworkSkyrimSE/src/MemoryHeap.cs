@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface MemoryHeap : AbstractHeap, IMemoryHeap, IMemoryStore, IMemoryStoreBase, IVirtualObject
+    {
+        bool DeletingHeap { get; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface MissileProjectile : Projectile, TESObjectREFR, TESForm, BaseFormComponent, BSHandleRefObject, NiRefObject, BSTEventSink<BSAnimationGraphEvent>, IAnimationGraphManagerHolder, IVirtualObject
+    {
+        Boolean Activate(TESObjectREFR activator, Boolean skipEvents);
+        Boolean CastSpell(MagicItem spell, TESObjectREFR target, Actor blame);
+        BSExtraData GetExtraData(ExtraDataTypes type);
+        ExtraLock GetLockData(Boolean allowTeleportTargetLockData);
+        MagicCaster GetMagicCaster(EquippedSpellSlots slot);
+        NiNode GetSkeletonNode(Boolean firstPerson);
+        Boolean HasKeyword(BGSKeyword keyword);
+        Boolean HasKeywordText(String keyword);
+        void OpenInventory(ContainerOpenTypes type);
+        void PlayEffect(TESEffectShader effect, Single duration);
+        Boolean SetAnimationVariableBool(String name, Boolean value);
+        void StopEffect(TESEffectShader effect);
+        Boolean TranslateTo(Single x, Single y, Single z, Single angleX, Single angleY, Single angleZ, Single moveSpeed, Single rotateSpeed);
+        ImpactResults ImpactResult { get; }
+        Boolean WaitingToInitialize3D { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface MovementPlannerAgent : IMemoryObject
+    {
+    }
+}

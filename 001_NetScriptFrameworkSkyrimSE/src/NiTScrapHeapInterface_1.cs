@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface NiTScrapHeapInterface<NiTScrapHeapInterface_T1> : IMemoryObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface NullPathBuilderTracker : IPathBuilderTracker, BSTSingletonImplicit1<NullPathBuilderTracker>, IVirtualObject
+    {
+    }
+}

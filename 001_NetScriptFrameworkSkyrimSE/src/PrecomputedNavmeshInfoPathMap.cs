@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface PrecomputedNavmeshInfoPathMap : BSTSingletonExplicit<BSPrecomputedNavmeshInfoPathMap>, IMemoryObject
+    {
+        BSTArray<BSTArray<BSNavmeshInfo, BSTArrayHeapAllocator>, BSTArrayHeapAllocator> AllPaths { get; }
+        BSTHashMap2<BSNavmeshInfo, uint> InfoToIndexMap { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.SkyrimScript.anonymous_namespace
+{
+    public interface ResurrectFunctor : SkyrimScript.DelayFunctor, BSIntrusiveRefCounted, IVirtualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface SummonPlacementEffect : ReferenceEffect, BSTempEffect, NiObject, NiRefObject, SimpleAnimationGraphManagerHolder, IAnimationGraphManagerHolder, BSTEventSink<BSAnimationGraphEvent>, IVirtualObject
+    {
+    }
+}

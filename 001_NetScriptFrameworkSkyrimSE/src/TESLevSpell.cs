@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface TESLevSpell : TESBoundObject, TESObject, TESForm, BaseFormComponent, TESLeveledList, IVirtualObject
+    {
+        TESLeveledList.Entry this[int index] { get; }
+        void AddLeveledListEntry(TESForm form, short count, ushort level, ExtraContainerChanges.ItemEntry extra);
+        List<TESLeveledList.Entry> GetLeveledListEntries();
+        void SetLeveledListEntries(IReadOnlyList<TESLeveledList.Entry> entries);
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface TESSoulGem : TESObjectMISC, TESBoundObject, TESObject, TESForm, BaseFormComponent, TESFullName, TESModelTextureSwap, TESModel, TESIcon, TESTexture, TESValueForm, TESWeightForm, BGSDestructibleObjectForm, BGSMessageIcon, BGSPickupPutdownSounds, BGSKeywordForm, IVirtualObject
+    {
+        SoulLevels CurrentSoul { get; }
+        TESSoulGem LinkedSoulGem { get; }
+        SoulLevels SoulCapacity { get; }
+    }
+}

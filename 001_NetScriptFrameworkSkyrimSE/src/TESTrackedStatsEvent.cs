@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface TESTrackedStatsEvent : IMemoryObject
+    {
+        BSFixedString Stat { get; }
+        int Value { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface TriggerEntry : bhkTTNode<BSPointerHandle<TESObjectREFR, BSUntypedPointerHandle<UnknownGenArg_20, UnknownGenArg_6>>>, IVirtualObject
+    {
+        public interface TriggerEvent : IMemoryObject
+        {
+        }
+    }
+}

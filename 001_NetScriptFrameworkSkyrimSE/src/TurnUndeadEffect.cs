@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface TurnUndeadEffect : DemoralizeEffect, TargetValueModifierEffect, ValueModifierEffect, ActiveEffect, IVirtualObject
+    {
+        void Dispel();
+    }
+}

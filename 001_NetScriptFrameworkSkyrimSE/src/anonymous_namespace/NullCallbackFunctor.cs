@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.anonymous_namespace
+{
+    public interface NullCallbackFunctor : IAnimationSetCallbackFunctor, IVirtualObject
+    {
+    }
+}

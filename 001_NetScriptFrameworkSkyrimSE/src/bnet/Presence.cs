@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.bnet
+{
+    public interface Presence : IMemoryObject
+    {
+        public interface UpdateRequest : bnet.HttpRequest<bnet.Callback<bnet_std.void_t, bnet.HttpResponseInfo>>, bnet.BaseHttpRequest, IVirtualObject
+        {
+        }
+    }
+}

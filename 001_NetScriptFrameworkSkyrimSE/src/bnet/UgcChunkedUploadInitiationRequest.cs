@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.bnet
+{
+    public interface UgcChunkedUploadInitiationRequest : bnet.HttpRequest<bnet.Callback<System.UInt64, bnet.HttpResponseInfo>>, bnet.BaseHttpRequest, IVirtualObject
+    {
+    }
+}

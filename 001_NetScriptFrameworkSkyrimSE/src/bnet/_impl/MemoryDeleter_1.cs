@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.bnet._impl
+{
+    public interface MemoryDeleter<MemoryDeleter_T1> : IMemoryObject
+    {
+    }
+}

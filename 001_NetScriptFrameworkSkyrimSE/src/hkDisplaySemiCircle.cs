@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkDisplaySemiCircle : hkDisplayGeometry, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkDocumentationAttribute : IMemoryObject
+    {
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

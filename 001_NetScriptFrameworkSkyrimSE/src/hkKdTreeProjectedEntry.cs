@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkKdTreeProjectedEntry : IMemoryObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface PointerHalfUnion : IMemoryObject
+        {
+        }
+    }
+}

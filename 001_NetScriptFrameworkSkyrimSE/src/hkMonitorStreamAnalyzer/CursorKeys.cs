@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.hkMonitorStreamAnalyzer
+{
+    public interface CursorKeys : IMemoryObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkSimpleLocalFrame : hkLocalFrame, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.hkWorldOperation
+{
+    public interface ReintegrateAndRecollideEntityBatch : hkWorldOperation.BaseOperation, IMemoryObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.hkXmlParser
+{
+    public interface StartElement : hkXmlParser.Node, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkaDeltaCompressedAnimation : hkaAnimation, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface CompressionParams : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface PerTrackCompressionParams : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+
+        public interface QuantizationFormat : IMemoryObject
+        {
+            public interface DefaultStruct : IMemoryObject
+            {
+            }
+
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+    }
+}

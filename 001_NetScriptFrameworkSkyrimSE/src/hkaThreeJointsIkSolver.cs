@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkaThreeJointsIkSolver : hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface Setup : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+    }
+}

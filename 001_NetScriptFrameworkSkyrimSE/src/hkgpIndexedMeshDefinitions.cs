@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkgpIndexedMeshDefinitions : IMemoryObject
+    {
+        public interface Edge : IMemoryObject
+        {
+        }
+
+        public interface Triangle : IMemoryObject
+        {
+        }
+
+        public interface Vertex : IMemoryObject
+        {
+        }
+    }
+}

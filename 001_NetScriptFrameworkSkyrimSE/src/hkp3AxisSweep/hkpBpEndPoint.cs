@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE.hkp3AxisSweep
+{
+    public interface hkpBpEndPoint : IMemoryObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

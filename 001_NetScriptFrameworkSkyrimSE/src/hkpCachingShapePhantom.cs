@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkpCachingShapePhantom : hkpShapePhantom, hkpPhantom, hkpWorldObject, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface CollisionDetail : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface OrderByUid : IMemoryObject
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkpPointToPathConstraintData : hkpConstraintData, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface OrientationConstraintType : IMemoryObject
+        {
+        }
+
+        public interface Runtime : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkpRotationalConstraintData : hkpConstraintData, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface Atoms : IMemoryObject
+        {
+            public interface DefaultStruct : IMemoryObject
+            {
+            }
+
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface Runtime : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkpShapeScalingUtility : IMemoryObject
+    {
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+
+        public interface ShapePair : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkxBoneIndicesInt8Data : IMemoryObject
+    {
+        public interface BoneIndicesDataPtr : IMemoryObject
+        {
+            public interface MustEndWithSemiColon : IMemoryObject
+            {
+            }
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

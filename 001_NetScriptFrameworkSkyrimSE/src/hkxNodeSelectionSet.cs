@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface hkxNodeSelectionSet : hkxAttributeHolder, hkReferencedObject, hkBaseObject, IVirtualObject
+    {
+        public interface DefaultStruct : IMemoryObject
+        {
+        }
+
+        public interface MustEndWithSemiColon : IMemoryObject
+        {
+        }
+    }
+}

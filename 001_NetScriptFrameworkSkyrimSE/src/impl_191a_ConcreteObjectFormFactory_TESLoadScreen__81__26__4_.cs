@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface impl_191a_ConcreteObjectFormFactory_TESLoadScreen__81__26__4_ : IMemoryObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface impl_197e_NiPointer_BSMultiBoundNode_ : IMemoryObject
+    {
+    }
+}

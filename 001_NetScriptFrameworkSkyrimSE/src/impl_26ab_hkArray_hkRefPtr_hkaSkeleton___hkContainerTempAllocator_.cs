@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface impl_26ab_hkArray_hkRefPtr_hkaSkeleton___hkContainerTempAllocator_ : IMemoryObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface impl_446e_BSTArray_BGSBaseAlias___BSTArrayHeapAllocator_ : IMemoryObject
+    {
+    }
+}

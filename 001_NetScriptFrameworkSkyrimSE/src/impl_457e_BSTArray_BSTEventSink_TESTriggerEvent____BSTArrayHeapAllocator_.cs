@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface impl_457e_BSTArray_BSTEventSink_TESTriggerEvent____BSTArrayHeapAllocator_ : IMemoryObject
+    {
+    }
+}

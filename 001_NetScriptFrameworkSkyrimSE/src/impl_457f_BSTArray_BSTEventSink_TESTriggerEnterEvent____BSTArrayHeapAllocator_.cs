@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public interface impl_457f_BSTArray_BSTEventSink_TESTriggerEnterEvent____BSTArrayHeapAllocator_ : IMemoryObject
+    {
+    }
+}
