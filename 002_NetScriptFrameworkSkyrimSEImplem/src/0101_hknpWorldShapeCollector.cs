@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number is the registered type id for this view; it must stay paired with
 				// this class, since TypeInfos is looked up by it and a wrong id would report
 				// another type's information.
-				return Main.GameInfo.GetTypeInstanceInfos(11220);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11220);
 			}
 		}
 		/// <summary>
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11221);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11221);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11222);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11222);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11223);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11223);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11224);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11224);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11225);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11225);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11226);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11226);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11227);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11227);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -197,7 +197,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11229);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11229);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11230);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11230);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11231);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11231);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11232);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11232);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11233);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11233);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11234);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11234);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -327,7 +327,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11235);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11235);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11236);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11236);
 			}
 		}
 		/// <summary>
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11237);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11237);
 			}
 		}
 		/// <summary>
@@ -439,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11238);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11238);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -463,7 +463,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11239);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11239);
 			}
 		}
 		/// <summary>
@@ -515,7 +515,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11240);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11240);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -536,7 +536,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11241);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11241);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -557,7 +557,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11242);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11242);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -578,7 +578,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11243);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11243);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -602,7 +602,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11244);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11244);
 			}
 		}
 		/// <summary>
@@ -642,7 +642,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11245);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11245);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -663,7 +663,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11246);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11246);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -684,7 +684,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11247);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11247);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -705,7 +705,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11248);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11248);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -726,7 +726,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11249);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11249);
 			}
 		}
 		public override IntPtr Cast<T>()

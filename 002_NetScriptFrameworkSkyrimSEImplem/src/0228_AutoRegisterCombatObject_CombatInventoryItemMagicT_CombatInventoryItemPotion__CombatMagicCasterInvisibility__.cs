@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This list index is fixed for the factory wrapper, one above the index of the
                 // item wrapper it registers.
-                return Main.GameInfo.GetTypeInstanceInfos(552);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(552);
             }
         }
         /// <summary>

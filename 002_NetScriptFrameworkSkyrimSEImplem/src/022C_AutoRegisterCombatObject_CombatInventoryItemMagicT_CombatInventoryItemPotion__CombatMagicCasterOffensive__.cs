@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This index is paired with 555 of the wrapped item type, and the two must change
                 // together.
-                return Main.GameInfo.GetTypeInstanceInfos(556);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(556);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This index is paired with 557 of the item wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(558);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(558);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This index must stay in step with the paired item wrapper, which uses 553.
-                return Main.GameInfo.GetTypeInstanceInfos(554);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(554);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This index is paired with 559 of the item wrapper it registers.
-                return Main.GameInfo.GetTypeInstanceInfos(560);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(560);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This index is paired with 561 of the restore item wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(562);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(562);
             }
         }
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Ids come in pairs: the item uses 611 and this registrar uses 612. Changing the
 				// order of the files breaks that pairing.
-				return Main.GameInfo.GetTypeInstanceInfos(612);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(612);
 			}
 		}
 		public override IntPtr Cast<T>()

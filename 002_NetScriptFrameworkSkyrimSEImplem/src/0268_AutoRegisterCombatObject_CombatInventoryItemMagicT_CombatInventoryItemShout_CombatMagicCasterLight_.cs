@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 616 is the one after the Light item's 615.
-				return Main.GameInfo.GetTypeInstanceInfos(616);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(616);
 			}
 		}
 		public override IntPtr Cast<T>()

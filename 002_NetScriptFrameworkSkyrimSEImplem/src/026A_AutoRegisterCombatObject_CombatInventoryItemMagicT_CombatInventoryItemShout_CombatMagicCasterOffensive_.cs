@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 618 follows the item's 617.
-				return Main.GameInfo.GetTypeInstanceInfos(618);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(618);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 620 is one above the item's 619.
-				return Main.GameInfo.GetTypeInstanceInfos(620);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(620);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id selects this wrapper's entry in the game type table. Ids 635 to 646 in
 				// this file go one per wrapper in declaration order, so each id belongs to exactly
 				// one class and must not be shared.
-				return Main.GameInfo.GetTypeInstanceInfos(635u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(635u);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(636u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(636u);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(637u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(637u);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(638u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(638u);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(639u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(639u);
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(640u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(640u);
 			}
 		}
 
@@ -403,7 +403,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(641u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(641u);
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(642u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(642u);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(643u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(643u);
 			}
 		}
 
@@ -572,7 +572,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(644u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(644u);
 			}
 		}
 
@@ -621,7 +621,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(645u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(645u);
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(646u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(646u);
 			}
 		}
 

@@ -1,7 +1,7 @@
 /* NetScriptFramework.SkyrimSE.Implementations/02_Impl_18xx.cs */
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// Looks up the registered type information under id 6168. Each wrapper in this
 				// file uses its own consecutive id, from 6168 through 6190, and swapping two ids
 				// would report the wrong type's information.
-				return Main.GameInfo.GetTypeInstanceInfos(6168u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6168u);
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6169u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6169u);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6170u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6170u);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6171u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6171u);
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6172u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6172u);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6173u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6173u);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6174u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6174u);
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6175u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6175u);
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6176u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6176u);
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6177u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6177u);
 			}
 		}
 
@@ -324,7 +324,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6178u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6178u);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6179u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6179u);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6180u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6180u);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6181u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6181u);
 			}
 		}
 
@@ -416,7 +416,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6182u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6182u);
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6183u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6183u);
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6184u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6184u);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6185u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6185u);
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6186u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6186u);
 			}
 		}
 
@@ -526,7 +526,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6187u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6187u);
 			}
 		}
 
@@ -548,7 +548,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6188u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6188u);
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6189u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6189u);
 			}
 		}
 
@@ -600,7 +600,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6190u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6190u);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_030e_AutoRegisterCombatObject_CombatPathT_CombatPathRequestStraightPath__CombatPathDestinationLocation__ : VirtualObject, AutoRegisterCombatObject<CombatPathT<CombatPathRequestStraightPath, CombatPathDestinationLocation>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(782); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(782); } }
 		public override IntPtr Cast<T>()
 		{
 			Type destinationType = typeof(T);

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 871 follows the id of the package data type it registers, 870.
-				return Main.GameInfo.GetTypeInstanceInfos(871);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(871);
 			}
 		}
 		/// <summary>

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 873 pairs with the location record's id 872.
-				return Main.GameInfo.GetTypeInstanceInfos(873);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(873);
 			}
 		}
 		/// <summary>

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 875 selects this creator's type records. Reusing another class's id
 				// would make its type information describe the wrong class.
-				return Main.GameInfo.GetTypeInstanceInfos(875);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(875);
 			}
 		}
 		/// <summary>

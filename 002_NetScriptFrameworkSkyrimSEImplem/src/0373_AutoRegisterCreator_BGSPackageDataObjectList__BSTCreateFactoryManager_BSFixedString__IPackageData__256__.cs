@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 877 selects this creator's type records. It follows the object-list id
 				// 876.
-				return Main.GameInfo.GetTypeInstanceInfos(877);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(877);
 			}
 		}
 		/// <summary>

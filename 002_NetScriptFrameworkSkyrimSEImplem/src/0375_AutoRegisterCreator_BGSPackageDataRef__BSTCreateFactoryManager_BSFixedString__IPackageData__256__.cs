@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 879 selects this creator's type records.
-				return Main.GameInfo.GetTypeInstanceInfos(879);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(879);
 			}
 		}
 		/// <summary>

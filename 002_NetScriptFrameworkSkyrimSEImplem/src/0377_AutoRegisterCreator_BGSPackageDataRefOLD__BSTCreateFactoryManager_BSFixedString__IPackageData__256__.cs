@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 881 pairs with the id 880 of the record this creator registers.
-				return Main.GameInfo.GetTypeInstanceInfos(881);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(881);
 			}
 		}
 		/// <summary>

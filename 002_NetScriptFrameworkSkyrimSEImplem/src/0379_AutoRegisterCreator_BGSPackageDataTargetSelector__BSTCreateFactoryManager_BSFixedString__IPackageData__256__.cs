@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 883 selects this creator's type records. It must stay paired with this
 				// class, since TypeInfos is looked up by this number alone.
-				return Main.GameInfo.GetTypeInstanceInfos(883);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(883);
 			}
 		}
 		/// <summary>

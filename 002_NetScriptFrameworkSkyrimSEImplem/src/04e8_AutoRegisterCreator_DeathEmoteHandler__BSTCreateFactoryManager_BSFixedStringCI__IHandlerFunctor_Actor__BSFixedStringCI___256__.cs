@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each wrapper class passes its own fixed number here. Reusing another class's
                 // number would report that class's type information.
-                return Main.GameInfo.GetTypeInstanceInfos(1256);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1256);
             }
         }
         /// <summary>

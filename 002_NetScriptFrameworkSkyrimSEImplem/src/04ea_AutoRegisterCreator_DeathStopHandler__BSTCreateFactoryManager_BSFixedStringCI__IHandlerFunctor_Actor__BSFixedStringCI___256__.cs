@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This fixed number selects this class's own type information.
-                return Main.GameInfo.GetTypeInstanceInfos(1258);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1258);
             }
         }
         /// <summary>

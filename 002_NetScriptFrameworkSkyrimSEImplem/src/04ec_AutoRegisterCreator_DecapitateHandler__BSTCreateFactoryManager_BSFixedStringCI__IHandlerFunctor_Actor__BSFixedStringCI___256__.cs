@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This is a fixed number that is unique to this class.
-                return Main.GameInfo.GetTypeInstanceInfos(1260);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1260);
             }
         }
         /// <summary>

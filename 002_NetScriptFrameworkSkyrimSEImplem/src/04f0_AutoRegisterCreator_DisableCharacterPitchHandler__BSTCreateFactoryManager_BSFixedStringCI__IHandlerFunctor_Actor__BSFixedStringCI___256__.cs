@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This fixed number is unique to this class and selects its type information.
-                return Main.GameInfo.GetTypeInstanceInfos(1264);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1264);
             }
         }
         /// <summary>

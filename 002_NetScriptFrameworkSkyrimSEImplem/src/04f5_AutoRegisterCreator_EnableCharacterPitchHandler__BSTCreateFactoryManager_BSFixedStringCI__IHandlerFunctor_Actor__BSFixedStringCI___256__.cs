@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This fixed number is unique to this class.
-                return Main.GameInfo.GetTypeInstanceInfos(1269);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1269);
             }
         }
         /// <summary>

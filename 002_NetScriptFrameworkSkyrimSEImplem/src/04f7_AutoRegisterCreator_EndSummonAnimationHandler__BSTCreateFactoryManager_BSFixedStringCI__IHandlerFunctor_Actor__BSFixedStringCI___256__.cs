@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This fixed number selects this class's type information.
-                return Main.GameInfo.GetTypeInstanceInfos(1271);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1271);
             }
         }
         /// <summary>

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the array of type information that describes each virtual table this object contains.
         /// </summary>
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1842u);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1842u);
 
         /// <summary>
         /// Casts this instance to a given memory object type.

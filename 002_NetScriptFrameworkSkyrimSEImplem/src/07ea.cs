@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Type infos come from the game's table keyed by id 0x07ea, so the id must match this
 		/// wrapper or the wrong native type is described.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x07ea);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07ea);
 		/// <summary>
 		/// Try to cast this object reference to another type that is implemented as a VTable this object may reference.
 		/// </summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Type infos are looked up by id 0x07f1; changing it detaches this wrapper from its native
 		/// type.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x07f1);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07f1);
 		/// <summary>
 		/// Try to cast this object reference to another type that is implemented as a VTable this object may reference.
 		/// </summary>

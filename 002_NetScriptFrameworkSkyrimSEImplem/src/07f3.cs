@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Type infos are looked up by id 0x07f3; this creator pairs the flank goal with the flank
 		/// search policy.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x07f3);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07f3);
 		/// <summary>
 		/// Try to cast this object reference to another type that is implemented as a VTable this object may reference.
 		/// </summary>

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos are looked up by id 0x07f5; this id must stay paired with this creator.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x07f5);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07f5);
 		/// <summary>
 		/// Try to cast this object reference to another type that is implemented as a VTable this object may reference.
 		/// </summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id passed here must match this wrapper's type entry in the game info,
 				// because the returned type instances decide which objects get recognised as this
 				// class.
-				return Main.GameInfo.GetTypeInstanceInfos(2056u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2056u);
 			}
 		}
 

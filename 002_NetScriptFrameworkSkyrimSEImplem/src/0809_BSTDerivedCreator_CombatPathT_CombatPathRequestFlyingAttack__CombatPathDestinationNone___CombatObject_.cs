@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is one past the preceding wrapper's and must stay tied to this exact type
 				// entry.
-				return Main.GameInfo.GetTypeInstanceInfos(2057u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2057u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This type id pairs with the preceding creator-only wrapper but identifies a
 				// distinct game type.
-				return Main.GameInfo.GetTypeInstanceInfos(2058u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2058u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Changing this id would bind the wrapper to another game type's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(2059u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2059u);
 			}
 		}
 

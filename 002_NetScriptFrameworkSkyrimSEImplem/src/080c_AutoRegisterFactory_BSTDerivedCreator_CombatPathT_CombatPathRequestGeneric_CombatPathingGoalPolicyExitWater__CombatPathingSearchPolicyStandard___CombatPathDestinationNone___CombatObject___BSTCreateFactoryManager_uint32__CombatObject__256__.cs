@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id must stay aligned with the game info table entry for this exact generic
 				// instantiation.
-				return Main.GameInfo.GetTypeInstanceInfos(2060u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2060u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The ids in this group run consecutively, one per wrapped type, and each must
 				// keep its own entry.
-				return Main.GameInfo.GetTypeInstanceInfos(2061u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2061u);
 			}
 		}
 

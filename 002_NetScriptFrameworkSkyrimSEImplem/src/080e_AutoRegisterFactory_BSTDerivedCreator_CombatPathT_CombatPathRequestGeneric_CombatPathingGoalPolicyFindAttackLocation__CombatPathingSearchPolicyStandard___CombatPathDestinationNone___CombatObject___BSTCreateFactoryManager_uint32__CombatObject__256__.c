@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This id identifies this factory instantiation and must not be shared with its
 				// creator-only counterpart.
-				return Main.GameInfo.GetTypeInstanceInfos(2062u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2062u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id ties this class to its game type, and a wrong id makes objects of that
 				// type go unrecognised.
-				return Main.GameInfo.GetTypeInstanceInfos(2063u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2063u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id must match the game info entry for this exact factory type.
-				return Main.GameInfo.GetTypeInstanceInfos(2064u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2064u);
 			}
 		}
 

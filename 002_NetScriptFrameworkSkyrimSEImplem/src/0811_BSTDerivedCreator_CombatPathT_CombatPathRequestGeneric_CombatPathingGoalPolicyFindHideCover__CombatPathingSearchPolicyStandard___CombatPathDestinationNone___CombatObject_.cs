@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id must stay unique to this instantiation.
-				return Main.GameInfo.GetTypeInstanceInfos(2065u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2065u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id must remain paired with this exact factory instantiation in the game
 				// info.
-				return Main.GameInfo.GetTypeInstanceInfos(2066u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2066u);
 			}
 		}
 

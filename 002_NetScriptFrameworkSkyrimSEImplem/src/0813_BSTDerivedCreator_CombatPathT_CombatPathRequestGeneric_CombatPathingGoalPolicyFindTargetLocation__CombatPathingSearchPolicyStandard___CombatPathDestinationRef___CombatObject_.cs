@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id binds the class to its specific game type entry.
-				return Main.GameInfo.GetTypeInstanceInfos(2067u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2067u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id must match this factory type's entry and no other.
-				return Main.GameInfo.GetTypeInstanceInfos(2068u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2068u);
 			}
 		}
 

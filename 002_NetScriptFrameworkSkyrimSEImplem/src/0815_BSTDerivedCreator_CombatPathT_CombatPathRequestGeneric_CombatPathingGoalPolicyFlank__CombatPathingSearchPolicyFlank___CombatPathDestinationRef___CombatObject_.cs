@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id must stay tied to this instantiation's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(2069u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2069u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Index 2184 selects this type's entry in the game type table and must match the
                 // native layout these offsets were taken from.
-                return Main.GameInfo.GetTypeInstanceInfos(2184);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2184);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 2186 selects this type's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(2186);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2186);
             }
         }
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 2192 selects this type's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(2192);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2192);
             }
         }
 

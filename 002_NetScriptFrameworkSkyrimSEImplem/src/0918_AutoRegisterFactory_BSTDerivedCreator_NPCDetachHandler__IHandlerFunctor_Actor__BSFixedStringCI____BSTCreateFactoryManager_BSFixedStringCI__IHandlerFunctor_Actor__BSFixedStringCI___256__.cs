@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info is looked up by the fixed index 2328, one past the plain creator wrapper.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2328);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2328);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

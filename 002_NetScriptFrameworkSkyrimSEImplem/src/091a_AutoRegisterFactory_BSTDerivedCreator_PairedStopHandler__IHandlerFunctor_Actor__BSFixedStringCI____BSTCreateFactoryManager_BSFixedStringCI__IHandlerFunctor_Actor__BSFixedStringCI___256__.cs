@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Fixed type info index 2330, one past the matching plain creator wrapper.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2330);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2330);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Fixed type info index 2334, paired with the plain creator wrapper at 2333.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2334);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2334);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

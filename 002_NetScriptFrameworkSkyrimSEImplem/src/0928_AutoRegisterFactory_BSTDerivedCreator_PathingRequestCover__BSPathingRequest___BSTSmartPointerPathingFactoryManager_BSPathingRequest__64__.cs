@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Fixed type info index 2344, paired with the plain creator wrapper at 2343.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2344);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2344);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The number passed selects which type record this wrapper reports, here 4127.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4127);
+		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4127);
 
 		/// <summary>
 		/// Only the wrapper's own interface is recognised; it maps to the object's start address,

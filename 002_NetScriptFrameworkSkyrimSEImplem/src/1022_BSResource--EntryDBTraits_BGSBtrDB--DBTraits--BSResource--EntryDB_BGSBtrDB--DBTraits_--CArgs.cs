@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Reports type record 4130; this id must stay tied to the CArgs type viewed here.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4130);
+		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4130);
 
 		/// <summary>
 		/// Only the CArgs view resolves, to the unchanged address; other types give zero, never a

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Reports type record 4131 for this entry type.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4131);
+		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4131);
 
 		/// <summary>
 		/// Casting to the entry interface returns Address unchanged; for any other T the result is

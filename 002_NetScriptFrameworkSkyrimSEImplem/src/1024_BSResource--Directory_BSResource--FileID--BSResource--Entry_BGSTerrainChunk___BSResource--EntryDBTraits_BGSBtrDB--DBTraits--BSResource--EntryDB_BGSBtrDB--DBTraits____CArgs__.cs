@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Reports type record 4132 for this directory type.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4132);
+		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4132);
 
 		/// <summary>
 		/// Only the directory view resolves, at offset 0 from Address; any other T yields zero, so

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Reports type record 4134 for this traits type.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4134);
+		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4134);
 
 		/// <summary>
 		/// Only the traits view resolves, at offset 0; every other requested type returns zero, and

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Runtime type record 4171 describes this entry type. The list comes from the game info
 		/// table, not from this class.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4171u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4171u);
 
 		/// <summary>
 		/// Returns the address of the requested base type inside this object. Any type not listed

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Bound to type record 4172. If the number changes, the view no longer matches the object
 		/// it wraps.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4172u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4172u);
 
 		/// <summary>
 		/// Exact type match only. A derived or differently parameterized interface returns

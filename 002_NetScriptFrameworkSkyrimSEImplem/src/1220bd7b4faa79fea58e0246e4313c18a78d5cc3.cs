@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// This number selects the type descriptions for this exact instantiation and differs in
         /// each sibling class.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4640); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4640); } }
         public override string ToString() {
             var sb = new System.Text.StringBuilder(128);
             var q = 0;

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number is the game type identifier for this wrapper. Changing it makes the
                 // framework match this wrapper against a different game type.
-                return Main.GameInfo.GetTypeInstanceInfos(5438);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5438);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This identifier selects the game type instance info for this wrapper. It must
                 // match the type the wrapped object really is.
-                return Main.GameInfo.GetTypeInstanceInfos(5439);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5439);
             }
         }
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This identifier selects the game type instance info for this wrapper. It is
                 // unique among these wrappers.
-                return Main.GameInfo.GetTypeInstanceInfos(5443);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5443);
             }
         }
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Basic VirtualObject implementation
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-			=> Main.GameInfo.GetTypeInstanceInfos(8344u);
+			=> NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8344u);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id picks this type's entries in the game's runtime type table and must match
                 // the type this class wraps.
-                return Main.GameInfo.GetTypeInstanceInfos(9220);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9220);
             }
         }
 

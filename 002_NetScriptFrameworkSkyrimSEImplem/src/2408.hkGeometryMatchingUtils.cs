@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must stay unique per wrapper, because a wrong id reports another type's
                 // runtime info.
-                return Main.GameInfo.GetTypeInstanceInfos(9224);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9224);
             }
         }
 

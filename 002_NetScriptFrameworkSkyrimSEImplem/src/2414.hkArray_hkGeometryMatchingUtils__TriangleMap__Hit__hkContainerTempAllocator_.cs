@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9236);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9236);
             }
         }
 

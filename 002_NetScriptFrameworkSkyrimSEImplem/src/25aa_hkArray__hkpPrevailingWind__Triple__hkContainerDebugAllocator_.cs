@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type identity comes from the game info table under this fixed id, so this wrapper and
         /// the hkArrayBase view share one entry list.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9642); // hkArray<hkpPrevailingWind::Triple,hkContainerDebugAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9642); // hkArray<hkpPrevailingWind::Triple,hkContainerDebugAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

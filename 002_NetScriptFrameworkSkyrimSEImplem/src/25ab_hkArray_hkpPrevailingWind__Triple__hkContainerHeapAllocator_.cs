@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type identity is looked up under this fixed id; only the allocator part of the name
         /// separates it from the debug and temp variants.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9643); // hkArray<hkpPrevailingWind::Triple,hkContainerHeapAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9643); // hkArray<hkpPrevailingWind::Triple,hkContainerHeapAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

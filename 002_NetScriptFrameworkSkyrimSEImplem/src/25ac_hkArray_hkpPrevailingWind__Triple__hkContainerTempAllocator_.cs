@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The fixed id ties this wrapper to the temp allocator variant; the element type matches
         /// the debug and heap wrappers.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9644); // hkArray<hkpPrevailingWind::Triple,hkContainerTempAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9644); // hkArray<hkpPrevailingWind::Triple,hkContainerTempAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The fixed id names the debug allocator array of hkpProperty records held inline, not
         /// pointers.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9646); // hkArray<hkpProperty,hkContainerDebugAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9646); // hkArray<hkpProperty,hkContainerDebugAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

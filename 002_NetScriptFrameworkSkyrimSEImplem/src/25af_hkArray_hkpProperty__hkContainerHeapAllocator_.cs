@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The fixed id names the heap allocator array of hkpProperty records; only the allocator
         /// differs from its neighbours.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9647); // hkArray<hkpProperty,hkContainerHeapAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9647); // hkArray<hkpProperty,hkContainerHeapAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

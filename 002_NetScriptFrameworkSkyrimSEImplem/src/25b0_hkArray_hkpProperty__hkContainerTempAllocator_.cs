@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The fixed id names the temp allocator array of hkpProperty records.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9648); // hkArray<hkpProperty,hkContainerTempAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9648); // hkArray<hkpProperty,hkContainerTempAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The native element is a pointer to hkpRigidBody, while the interface is written with the
         /// plain type name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9649); // hkArray<hkpRigidBody *,hkContainerDebugAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9649); // hkArray<hkpRigidBody *,hkContainerDebugAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

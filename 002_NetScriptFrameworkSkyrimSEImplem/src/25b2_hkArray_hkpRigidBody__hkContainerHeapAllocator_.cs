@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The heap allocator array holds hkpRigidBody pointers even though the interface names the
         /// plain type.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9650); // hkArray<hkpRigidBody *,hkContainerHeapAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9650); // hkArray<hkpRigidBody *,hkContainerHeapAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The temp allocator array also stores hkpRigidBody pointers rather than inline bodies.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9651); // hkArray<hkpRigidBody *,hkContainerTempAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9651); // hkArray<hkpRigidBody *,hkContainerTempAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

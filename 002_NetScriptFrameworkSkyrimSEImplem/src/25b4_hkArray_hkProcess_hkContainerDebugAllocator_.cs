@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Elements are hkProcess pointers natively; the interface uses the plain type name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9652); // hkArray<hkProcess *,hkContainerDebugAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9652); // hkArray<hkProcess *,hkContainerDebugAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Heap allocator variant of the hkProcess pointer array under its own fixed id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9653); // hkArray<hkProcess *,hkContainerHeapAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9653); // hkArray<hkProcess *,hkContainerHeapAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Temp allocator variant of the hkProcess pointer array under its own fixed id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9654); // hkArray<hkProcess *,hkContainerTempAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9654); // hkArray<hkProcess *,hkContainerTempAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

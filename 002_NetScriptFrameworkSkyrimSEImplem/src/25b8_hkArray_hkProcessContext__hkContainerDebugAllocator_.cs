@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Elements are hkProcessContext pointers natively, though the interface names the plain
         /// type; this id is the debug allocator variant.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9656); // hkArray<hkProcessContext *,hkContainerDebugAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9656); // hkArray<hkProcessContext *,hkContainerDebugAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

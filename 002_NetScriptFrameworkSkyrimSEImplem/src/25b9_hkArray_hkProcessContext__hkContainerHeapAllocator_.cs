@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Heap allocator variant holding hkProcessContext pointers, identified by this fixed id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9657); // hkArray<hkProcessContext *,hkContainerHeapAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9657); // hkArray<hkProcessContext *,hkContainerHeapAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The fixed id names the temp allocator array of inline hkpRootCdBodyPair records.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9666); // hkArray<hkpRootCdBodyPair,hkContainerTempAllocator>
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9666); // hkArray<hkpRootCdBodyPair,hkContainerTempAllocator>
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(709);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(709);
 			}
 		}
 		public override IntPtr Cast<T>()

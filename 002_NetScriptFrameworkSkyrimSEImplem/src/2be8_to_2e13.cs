@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // This wrapper passes its own id, and no other wrapper here uses the same one; the ids
             // in this file run one per class from 11770 to 11794. The list is looked up on every
             // read and is not cached here.
-            get { return Main.GameInfo.GetTypeInstanceInfos(11770); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11770); }
         }
         /// <summary>
         /// Returns the address of the requested interface view of this object, or IntPtr.Zero when
@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11771); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11771); }
         }
         public override IntPtr Cast<T>()
         {
@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11772); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11772); }
         }
         public override IntPtr Cast<T>()
         {
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11773); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11773); }
         }
         public override IntPtr Cast<T>()
         {
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11774); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11774); }
         }
         public override IntPtr Cast<T>()
         {
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11775); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11775); }
         }
         public override IntPtr Cast<T>()
         {
@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11776); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11776); }
         }
         public override IntPtr Cast<T>()
         {
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11777); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11777); }
         }
         public override IntPtr Cast<T>()
         {
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11778); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11778); }
         }
         public override IntPtr Cast<T>()
         {
@@ -265,7 +265,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11779); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11779); }
         }
         public override IntPtr Cast<T>()
         {
@@ -291,7 +291,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11780); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11780); }
         }
         public override IntPtr Cast<T>()
         {
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11781); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11781); }
         }
         public override IntPtr Cast<T>()
         {
@@ -343,7 +343,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11782); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11782); }
         }
         public override IntPtr Cast<T>()
         {
@@ -369,7 +369,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11783); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11783); }
         }
         public override IntPtr Cast<T>()
         {
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11784); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11784); }
         }
         public override IntPtr Cast<T>()
         {
@@ -421,7 +421,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11785); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11785); }
         }
         public override IntPtr Cast<T>()
         {
@@ -447,7 +447,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11786); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11786); }
         }
         public override IntPtr Cast<T>()
         {
@@ -473,7 +473,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11787); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11787); }
         }
         public override IntPtr Cast<T>()
         {
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11788); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11788); }
         }
         public override IntPtr Cast<T>()
         {
@@ -525,7 +525,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11789); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11789); }
         }
         public override IntPtr Cast<T>()
         {
@@ -551,7 +551,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11790); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11790); }
         }
         public override IntPtr Cast<T>()
         {
@@ -577,7 +577,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11791); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11791); }
         }
         public override IntPtr Cast<T>()
         {
@@ -603,7 +603,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11792); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11792); }
         }
         public override IntPtr Cast<T>()
         {
@@ -629,7 +629,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11793); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11793); }
         }
         public override IntPtr Cast<T>()
         {
@@ -655,7 +655,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(11794); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11794); }
         }
         public override IntPtr Cast<T>()
         {

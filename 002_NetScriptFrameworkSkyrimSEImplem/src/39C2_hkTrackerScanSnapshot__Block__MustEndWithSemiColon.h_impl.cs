@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39c2_hkTrackerScanSnapshot__Block__MustEndWithSemiColon : MemoryObject, hkTrackerScanSnapshot.Block.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14786);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14786);
 
         public override IntPtr Cast<T>()
         {

@@ -8,10 +8,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_39c3_hkTrackerScanSnapshot__MustEndWithSemiColon : MemoryObject, hkTrackerScanSnapshot.MustEndWithSemiColon
     {
         /// <summary>
-        /// The info is fetched from Main.GameInfo by this fixed id on every read and is not cached
+        /// The info is fetched from NetScriptFramework.Main.GameInfo by this fixed id on every read and is not cached
         /// here.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14787);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14787);
 
         public override IntPtr Cast<T>()
         {

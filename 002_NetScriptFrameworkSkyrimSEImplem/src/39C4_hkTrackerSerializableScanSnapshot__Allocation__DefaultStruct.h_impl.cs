@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39c4_hkTrackerSerializableScanSnapshot__Allocation__DefaultStruct : MemoryObject, hkTrackerSerializableScanSnapshot.Allocation.DefaultStruct
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14788);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14788);
 
         /// <summary>
         /// Returns Address plus the offset of T inside this object, or IntPtr.Zero when T is not

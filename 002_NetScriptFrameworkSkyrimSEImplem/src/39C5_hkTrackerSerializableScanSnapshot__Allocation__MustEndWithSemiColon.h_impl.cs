@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39c5_hkTrackerSerializableScanSnapshot__Allocation__MustEndWithSemiColon : MemoryObject, hkTrackerSerializableScanSnapshot.Allocation.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14789);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14789);
 
         public override IntPtr Cast<T>()
         {

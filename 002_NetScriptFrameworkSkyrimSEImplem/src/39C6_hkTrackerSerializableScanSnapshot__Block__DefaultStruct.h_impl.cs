@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39c6_hkTrackerSerializableScanSnapshot__Block__DefaultStruct : MemoryObject, hkTrackerSerializableScanSnapshot.Block.DefaultStruct
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14790);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14790);
 
         public override IntPtr Cast<T>()
         {

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39c7_hkTrackerSerializableScanSnapshot__Block__MustEndWithSemiColon : MemoryObject, hkTrackerSerializableScanSnapshot.Block.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14791);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14791);
 
         /// <summary>
         /// A cast to this exact type returns the object's own address; any other T, including

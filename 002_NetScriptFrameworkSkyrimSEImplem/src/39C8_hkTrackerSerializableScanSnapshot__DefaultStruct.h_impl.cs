@@ -8,9 +8,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_39c8_hkTrackerSerializableScanSnapshot__DefaultStruct : MemoryObject, hkTrackerSerializableScanSnapshot.DefaultStruct
     {
         /// <summary>
-        /// The list is looked up again from Main.GameInfo by the fixed id on each access.
+        /// The list is looked up again from NetScriptFramework.Main.GameInfo by the fixed id on each access.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14792);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14792);
 
         public override IntPtr Cast<T>()
         {

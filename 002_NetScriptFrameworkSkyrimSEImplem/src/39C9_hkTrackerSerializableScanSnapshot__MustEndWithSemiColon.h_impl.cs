@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39c9_hkTrackerSerializableScanSnapshot__MustEndWithSemiColon : MemoryObject, hkTrackerSerializableScanSnapshot.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14793);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14793);
 
         public override IntPtr Cast<T>()
         {

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39ca_hkTrackerSnapshot__Allocation__MustEndWithSemiColon : MemoryObject, hkTrackerSnapshot.Allocation.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14794);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14794);
 
         /// <summary>
         /// Answers only for its own exact type, at offset 0; any other T returns IntPtr.Zero rather

@@ -8,10 +8,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_39cc_hkTrackerStringMapLayoutHandler__MustEndWithSemiColon : MemoryObject, hkTrackerStringMapLayoutHandler.MustEndWithSemiColon
     {
         /// <summary>
-        /// The fixed id keys the lookup in Main.GameInfo; changing it would report another type's
+        /// The fixed id keys the lookup in NetScriptFramework.Main.GameInfo; changing it would report another type's
         /// instance info.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14796);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14796);
 
         public override IntPtr Cast<T>()
         {

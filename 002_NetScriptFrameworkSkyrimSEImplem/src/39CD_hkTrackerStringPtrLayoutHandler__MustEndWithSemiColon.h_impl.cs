@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39cd_hkTrackerStringPtrLayoutHandler__MustEndWithSemiColon : MemoryObject, hkTrackerStringPtrLayoutHandler.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14797);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14797);
 
         /// <summary>
         /// Address comes back unchanged for this exact type, so 0x4000 gives 0x4000; every other T

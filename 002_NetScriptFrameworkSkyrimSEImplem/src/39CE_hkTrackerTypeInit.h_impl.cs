@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39ce_hkTrackerTypeInit : MemoryObject, hkTrackerTypeInit
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14798);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14798);
 
         /// <summary>
         /// Only hkTrackerTypeInit itself matches; its nested MustEndWithSemiColon is a separate

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39d1_hkTrackerTypeLayout__MustEndWithSemiColon : MemoryObject, hkTrackerTypeLayout.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14801);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14801);
 
         /// <summary>
         /// Returns Address for this exact type and IntPtr.Zero for any other T; callers should test

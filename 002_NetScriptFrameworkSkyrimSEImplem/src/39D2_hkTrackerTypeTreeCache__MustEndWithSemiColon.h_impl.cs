@@ -8,9 +8,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_39d2_hkTrackerTypeTreeCache__MustEndWithSemiColon : MemoryObject, hkTrackerTypeTreeCache.MustEndWithSemiColon
     {
         /// <summary>
-        /// The type info comes from Main.GameInfo by this fixed id on every access.
+        /// The type info comes from NetScriptFramework.Main.GameInfo by this fixed id on every access.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14802);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14802);
 
         public override IntPtr Cast<T>()
         {

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39d6_hkTrackerTypeTreeParser__TokenContainer : MemoryObject, hkTrackerTypeTreeParser.TokenContainer
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14806);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14806);
 
         /// <summary>
         /// A cast to this exact type returns Address unchanged; any other T, including Token or

@@ -8,9 +8,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_39d9_hkTrackerTypeTreeTextCache__MustEndWithSemiColon : MemoryObject, hkTrackerTypeTreeTextCache.MustEndWithSemiColon
     {
         /// <summary>
-        /// This fixed lookup id into Main.GameInfo is queried on every access rather than cached.
+        /// This fixed lookup id into NetScriptFramework.Main.GameInfo is queried on every access rather than cached.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14809);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14809);
 
         public override IntPtr Cast<T>()
         {

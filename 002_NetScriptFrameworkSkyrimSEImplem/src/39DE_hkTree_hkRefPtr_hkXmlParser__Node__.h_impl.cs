@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39de_hkTree_hkRefPtr_hkXmlParser__Node__ : MemoryObject, hkTree<hkRefPtr<hkXmlParser.Node>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14814);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14814);
 
         public override IntPtr Cast<T>()
         {

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_39df_hkTreeBundleRayCastUtil : MemoryObject, hkTreeBundleRayCastUtil
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14815);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14815);
 
         /// <summary>
         /// Returns Address for this exact type, so 0x8000 gives 0x8000, and IntPtr.Zero for any

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects which game type records describe this object; it differs from
 				// file to file.
-				return Main.GameInfo.GetTypeInstanceInfos(16821);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16821);
 			}
 		}
 

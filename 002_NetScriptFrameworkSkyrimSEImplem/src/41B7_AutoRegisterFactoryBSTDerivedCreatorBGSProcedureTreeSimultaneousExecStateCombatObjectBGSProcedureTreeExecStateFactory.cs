@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16823);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16823);
 			}
 		}
 

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
             get {
-                return Main.GameInfo.GetTypeInstanceInfos(17371);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17371);
             }
         }
         

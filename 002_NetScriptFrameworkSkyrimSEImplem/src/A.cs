@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// class in the order of this file. Copying a class without changing the id would make it
 		/// report another class's type information.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2765); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2765); } }
 		/// <summary>
 		/// Asking for any type other than the three listed here gives IntPtr.Zero, not an
 		/// exception, so callers must check for zero before using the result as an address.
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Same lookup pattern with id 2766. The id alone decides which type information this
 		/// wrapper reports.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2766); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2766); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2767. Each id must stay unique to this class.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2767); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2767); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2768 is looked up on every property read. Nothing here caches the result.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2768); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2768); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2769.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2769); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2769); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2770.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2770); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2770); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2771.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2771); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2771); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2772.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2772); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2772); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2773.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2773); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2773); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2774.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2774); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2774); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -222,7 +222,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2775.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2775); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2775); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -241,7 +241,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2776.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2776); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2776); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2777.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2777); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2777); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -279,7 +279,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2778.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2778); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2778); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -298,7 +298,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2779.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2779); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2779); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2780.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2780); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2780); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);
@@ -336,7 +336,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 2781, the last in this file's run of ids.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2781); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2781); } }
 		public override IntPtr Cast<T>()
 		{
 			var qtype = typeof(T);

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 // Type: AlchemyItem::AlchemyItemData
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15243u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15243u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id passed to GetTypeInstanceInfos is a fixed key for this one game type; ids
 				// run one after another across this file, so copying a class without changing its
 				// id would report the wrong type.
-				return Main.GameInfo.GetTypeInstanceInfos(10931u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10931u);
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10932u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10932u);
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10933u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10933u);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10934u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10934u);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10935u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10935u);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10936u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10936u);
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10937u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10937u);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10938u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10938u);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10939u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10939u);
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10940u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10940u);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10941u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10941u);
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10942u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10942u);
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10943u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10943u);
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10944u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10944u);
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10945u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10945u);
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10946u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10946u);
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10947u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10947u);
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10948u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10948u);
 			}
 		}
 
@@ -441,7 +441,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10949u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10949u);
 			}
 		}
 
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10950u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10950u);
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10951u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10951u);
 			}
 		}
 
@@ -518,7 +518,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id here skips the one before it in the sequence, so ids must be taken from
 				// the type table and not worked out by counting the classes in this file.
-				return Main.GameInfo.GetTypeInstanceInfos(10953u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10953u);
 			}
 		}
 
@@ -540,7 +540,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10954u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10954u);
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id jumps by two from the attribute wrapper, so the id for a nested type
 				// cannot be inferred from its parent's id.
-				return Main.GameInfo.GetTypeInstanceInfos(10956u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10956u);
 			}
 		}
 
@@ -588,7 +588,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10957u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10957u);
 			}
 		}
 
@@ -610,7 +610,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10958u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10958u);
 			}
 		}
 
@@ -633,7 +633,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10959u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10959u);
 			}
 		}
 
@@ -657,7 +657,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10960u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10960u);
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10961u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10961u);
 			}
 		}
 
@@ -705,7 +705,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10962u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10962u);
 			}
 		}
 

@@ -947,7 +947,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(458);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(458);
 			}
 		}
 

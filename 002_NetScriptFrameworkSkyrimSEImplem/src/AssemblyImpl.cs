@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -58,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6396);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6396);
             }
         }
 
@@ -134,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6397);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6397);
             }
         }
 
@@ -198,7 +199,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6398);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6398);
             }
         }
 
@@ -258,7 +259,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6399);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6399);
             }
         }
 
@@ -318,7 +319,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6400);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6400);
             }
         }
 
@@ -378,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6401);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6401);
             }
         }
 
@@ -438,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6402);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6402);
             }
         }
 
@@ -498,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6403);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6403);
             }
         }
 
@@ -558,7 +559,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6404);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6404);
             }
         }
 
@@ -618,7 +619,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6405);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6405);
             }
         }
 
@@ -678,7 +679,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6406);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6406);
             }
         }
 
@@ -738,7 +739,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6407);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6407);
             }
         }
 
@@ -798,7 +799,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6408);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6408);
             }
         }
 
@@ -858,7 +859,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6409);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6409);
             }
         }
 
@@ -918,7 +919,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6410);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6410);
             }
         }
 
@@ -978,7 +979,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6411);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6411);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Index into the framework's game type table; it must match this native type or
                 // TypeInfos reports another type's metadata.
-                return Main.GameInfo.GetTypeInstanceInfos(835);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(835);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type table index for this registration; it differs from the end handler's only
                 // by this number.
-                return Main.GameInfo.GetTypeInstanceInfos(836);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(836);
             }
         }
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The lookup runs on every property read, and nothing is cached in this wrapper.
                 // The id is one of a consecutive run in this file (13690 to 13718), one per
                 // wrapper class.
-                return Main.GameInfo.GetTypeInstanceInfos(13690);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13690);
             }
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13691);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13691);
             }
         }
         public override IntPtr Cast<T>()
@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13692);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13692);
             }
         }
         public override IntPtr Cast<T>()
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13693);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13693);
             }
         }
         public override IntPtr Cast<T>()
@@ -144,7 +144,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13694);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13694);
             }
         }
         public override IntPtr Cast<T>()
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13695);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13695);
             }
         }
         public override IntPtr Cast<T>()
@@ -199,7 +199,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13696);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13696);
             }
         }
         public override IntPtr Cast<T>()
@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13697);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13697);
             }
         }
         public override IntPtr Cast<T>()
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13698);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13698);
             }
         }
         public override IntPtr Cast<T>()
@@ -278,7 +278,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13699);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13699);
             }
         }
         public override IntPtr Cast<T>()
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13700);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13700);
             }
         }
         public override IntPtr Cast<T>()
@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13701);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13701);
             }
         }
         public override IntPtr Cast<T>()
@@ -354,7 +354,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13702);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13702);
             }
         }
         public override IntPtr Cast<T>()
@@ -382,7 +382,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13703);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13703);
             }
         }
         public override IntPtr Cast<T>()
@@ -410,7 +410,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13704);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13704);
             }
         }
         public override IntPtr Cast<T>()
@@ -437,7 +437,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13705);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13705);
             }
         }
         public override IntPtr Cast<T>()
@@ -464,7 +464,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13706);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13706);
             }
         }
         public override IntPtr Cast<T>()
@@ -491,7 +491,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13707);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13707);
             }
         }
         public override IntPtr Cast<T>()
@@ -515,7 +515,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13708);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13708);
             }
         }
         public override IntPtr Cast<T>()
@@ -543,7 +543,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13709);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13709);
             }
         }
         public override IntPtr Cast<T>()
@@ -567,7 +567,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13710);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13710);
             }
         }
         public override IntPtr Cast<T>()
@@ -591,7 +591,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13711);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13711);
             }
         }
         public override IntPtr Cast<T>()
@@ -619,7 +619,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13712);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13712);
             }
         }
         public override IntPtr Cast<T>()
@@ -656,7 +656,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13713);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13713);
             }
         }
         public override IntPtr Cast<T>()
@@ -684,7 +684,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13714);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13714);
             }
         }
         public override IntPtr Cast<T>()
@@ -712,7 +712,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13715);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13715);
             }
         }
         public override IntPtr Cast<T>()
@@ -746,7 +746,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13716);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13716);
             }
         }
         public override IntPtr Cast<T>()
@@ -773,7 +773,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13717);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13717);
             }
         }
         public override IntPtr Cast<T>()
@@ -800,7 +800,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13718);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13718);
             }
         }
         public override IntPtr Cast<T>()

@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// Each view is bound to one registered type id; this one is 8219, one above the
 				// view at 8218, and the ids must stay in step with the type data the game info
 				// loads.
-				return Main.GameInfo.GetTypeInstanceInfos(8219u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8219u);
 			}
 		}
 		public override nint Cast<T>()
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8220; the neighbouring views in this file use 8219 and 8221.
-				return Main.GameInfo.GetTypeInstanceInfos(8220u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8220u);
 			}
 		}
 		public override nint Cast<T>()
@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8221.
-				return Main.GameInfo.GetTypeInstanceInfos(8221u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8221u);
 			}
 		}
 		public override nint Cast<T>()
@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8222.
-				return Main.GameInfo.GetTypeInstanceInfos(8222u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8222u);
 			}
 		}
 		public override nint Cast<T>()
@@ -235,7 +235,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8223.
-				return Main.GameInfo.GetTypeInstanceInfos(8223u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8223u);
 			}
 		}
 		public override nint Cast<T>()
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8224.
-				return Main.GameInfo.GetTypeInstanceInfos(8224u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8224u);
 			}
 		}
 		public override nint Cast<T>()
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8225.
-				return Main.GameInfo.GetTypeInstanceInfos(8225u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8225u);
 			}
 		}
 		public override nint Cast<T>()
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8226.
-				return Main.GameInfo.GetTypeInstanceInfos(8226u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8226u);
 			}
 		}
 		public override nint Cast<T>()
@@ -423,7 +423,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8227.
-				return Main.GameInfo.GetTypeInstanceInfos(8227u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8227u);
 			}
 		}
 		public override nint Cast<T>()
@@ -469,7 +469,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8228.
-				return Main.GameInfo.GetTypeInstanceInfos(8228u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8228u);
 			}
 		}
 		public override nint Cast<T>()
@@ -498,7 +498,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8229.
-				return Main.GameInfo.GetTypeInstanceInfos(8229u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8229u);
 			}
 		}
 		public override nint Cast<T>()
@@ -527,7 +527,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8230.
-				return Main.GameInfo.GetTypeInstanceInfos(8230u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8230u);
 			}
 		}
 		public override nint Cast<T>()
@@ -577,7 +577,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8231.
-				return Main.GameInfo.GetTypeInstanceInfos(8231u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8231u);
 			}
 		}
 		public override nint Cast<T>()
@@ -629,7 +629,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registered type id 8232, the last in this run of consecutive ids.
-				return Main.GameInfo.GetTypeInstanceInfos(8232u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8232u);
 			}
 		}
 		public override nint Cast<T>()

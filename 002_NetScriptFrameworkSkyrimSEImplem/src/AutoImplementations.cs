@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e6b_hkJobQueueHwSetup : MemoryObject, hkJobQueueHwSetup
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11883); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11883); } }
 		/// <summary>
 		/// Returns the address at which this object can be viewed as T, or IntPtr.Zero when T is
 		/// not a type this wrapper supports. Callers must check for IntPtr.Zero before using the
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e6d_hkJobQueueHwSetup__MustEndWithSemiColon : MemoryObject, hkJobQueueHwSetup.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11885); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11885); } }
 		/// <summary>
 		/// Same contract as the other wrappers: the address for the one listed type, IntPtr.Zero
 		/// for every other type argument, including interfaces this class does not list.
@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e6f_hkJobThreadPool__MustEndWithSemiColon : MemoryObject, hkJobThreadPool.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11887); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11887); } }
 		/// <summary>
 		/// Only hkJobThreadPool.MustEndWithSemiColon is accepted. hkJobThreadPool itself has no
 		/// check in this class and yields IntPtr.Zero.
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e70_hkKdTree : MemoryObject, hkKdTree
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11888); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11888); } }
 		/// <summary>
 		/// The object's own interface at offset zero is the only accepted view, so Cast returns
 		/// either Address or IntPtr.Zero and never another value.
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e71_hkKdTree__MustEndWithSemiColon : MemoryObject, hkKdTree.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11889); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11889); } }
 		/// <summary>
 		/// The nested MustEndWithSemiColon interface is matched separately from hkKdTree. Asking
 		/// this wrapper for hkKdTree returns IntPtr.Zero.
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e72_hkKdTreeAabbCastUtils : MemoryObject, hkKdTreeAabbCastUtils
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11890); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11890); } }
 		/// <summary>
 		/// Only one type is accepted, at offset zero. The result is either Address or IntPtr.Zero.
 		/// </summary>
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e73_hkKdTreeAabbCastUtils__hkCastAabbInput : MemoryObject, hkKdTreeAabbCastUtils.hkCastAabbInput
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11891); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11891); } }
 		/// <summary>
 		/// The nested input type is matched by its full nested interface. The outer
 		/// hkKdTreeAabbCastUtils is not accepted by this wrapper.
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e74_hkKdTreeAabbCastUtils__hkCastAabbInput__MustEndWithSemiColon : MemoryObject, hkKdTreeAabbCastUtils.hkCastAabbInput.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11892); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11892); } }
 		/// <summary>
 		/// Three levels of nesting are still a single exact type comparison. None of the enclosing
 		/// interfaces resolve here.
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e75_hkKdTreeAabbCastUtils__MustEndWithSemiColon : MemoryObject, hkKdTreeAabbCastUtils.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11893); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11893); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e76_hkKdTreeAabbCastUtils__NodeState : MemoryObject, hkKdTreeAabbCastUtils.NodeState
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11894); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11894); } }
 		/// <summary>
 		/// Only NodeState at offset zero is supported. Other requests fall through to IntPtr.Zero.
 		/// </summary>
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e77_hkKdTreeAabbCastUtils__NodeState__MustEndWithSemiColon : MemoryObject, hkKdTreeAabbCastUtils.NodeState.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11895); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11895); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e78_hkKdTreeAabbQueryUtils : MemoryObject, hkKdTreeAabbQueryUtils
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11896); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11896); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -198,7 +198,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e79_hkKdTreeAlignedNodePair : MemoryObject, hkKdTreeAlignedNodePair
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11897); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11897); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -210,7 +210,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e7a_hkKdTreeBuilder_hkKdTreeProjectedEntry_const____hkKdTreeProjectedEntry___0_ : MemoryObject, hkKdTreeBuilder<hkKdTreeProjectedEntry, hkKdTreeProjectedEntry, UnknownGenArg_0>
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11898); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11898); } }
 		/// <summary>
 		/// The third generic argument is the UnknownGenArg_0 placeholder. A caller must ask for
 		/// exactly this closed generic type. The same builder closed over other arguments is a
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e7b_hkKdTreeBuilderSparseWriter : MemoryObject, hkKdTreeBuilderSparseWriter
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11899); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11899); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -241,7 +241,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e7c_hkKdTreeBuildingUtils : MemoryObject, hkKdTreeBuildingUtils
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11900); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11900); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e7d_hkKdTreeBuildInput__BuildRecursiveInput : MemoryObject, hkKdTreeBuildInput.BuildRecursiveInput
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11901); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11901); } }
 		/// <summary>
 		/// BuildRecursiveInput is matched by its nested interface. No check covers the outer
 		/// hkKdTreeBuildInput, so asking for it returns IntPtr.Zero.
@@ -269,7 +269,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e7e_hkKdTreeBuildInput__BuildRecursiveInput__MustEndWithSemiColon : MemoryObject, hkKdTreeBuildInput.BuildRecursiveInput.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11902); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11902); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e7f_hkKdTreeBuildInput__Mediator__MustEndWithSemiColon : MemoryObject, hkKdTreeBuildInput.Mediator.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11903); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11903); } }
 		/// <summary>
 		/// Only the Mediator's nested MustEndWithSemiColon is accepted. Mediator itself is not
 		/// listed here and resolves to IntPtr.Zero.
@@ -297,7 +297,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e81_hkKdTreeBuildInput__TreeStream : MemoryObject, hkKdTreeBuildInput.TreeStream
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11905); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11905); } }
 		/// <summary>
 		/// TreeStream is accepted at offset zero. Its nested MustEndWithSemiColon is handled by a
 		/// separate wrapper and does not match here.
@@ -313,7 +313,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e82_hkKdTreeBuildInput__TreeStream__MustEndWithSemiColon : MemoryObject, hkKdTreeBuildInput.TreeStream.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11906); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11906); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -325,7 +325,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e83_hkKdTreeBuildInput__WorkingSet : MemoryObject, hkKdTreeBuildInput.WorkingSet
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11907); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11907); } }
 		/// <summary>
 		/// WorkingSet is the only accepted view. The nested interface of the same name path
 		/// resolves only through its own wrapper.
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e84_hkKdTreeBuildInput__WorkingSet__MustEndWithSemiColon : MemoryObject, hkKdTreeBuildInput.WorkingSet.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11908); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11908); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e85_hkKdTreeCollidableRayBundleCaster : VirtualObject, hkKdTreeCollidableRayBundleCaster, hkKdTreeBundleCastCollector
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11909); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11909); } }
 		/// <summary>
 		/// This is the only wrapper in the file that answers for two interfaces. A request for
 		/// hkKdTreeBundleCastCollector resolves to the same address as a request for
@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e86_hkKdTreeCollidableRayBundleCaster__MustEndWithSemiColon : MemoryObject, hkKdTreeCollidableRayBundleCaster.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11910); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11910); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -391,7 +391,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e87_hkKdTreeCpuBroadphaseBundleCastCollector__MustEndWithSemiColon : MemoryObject, hkKdTreeCpuBroadphaseBundleCastCollector.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11911); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11911); } }
 		/// <summary>
 		/// Only the nested interface is accepted. hkKdTreeCpuBroadphaseBundleCastCollector itself
 		/// has no check in this class.
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e88_hkKdTreeMath : MemoryObject, hkKdTreeMath
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11912); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11912); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -419,7 +419,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e89_hkKdTreeNode__Leaf : MemoryObject, hkKdTreeNode.Leaf
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11913); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11913); } }
 		/// <summary>
 		/// Leaf is accepted at offset zero. Requests for Node or for
 		/// hkKdTreeNode.MustEndWithSemiColon return IntPtr.Zero from this wrapper.
@@ -435,7 +435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e8a_hkKdTreeNode__MustEndWithSemiColon : MemoryObject, hkKdTreeNode.MustEndWithSemiColon
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11914); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11914); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T); int? offset = null;
@@ -447,7 +447,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2e8b_hkKdTreeNode__Node : MemoryObject, hkKdTreeNode.Node
 	{
 		/// <summary>All known type information for this instance type in the game.</summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11915); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11915); } }
 		/// <summary>
 		/// Node is accepted at offset zero. Leaf and the other nested hkKdTreeNode interfaces each
 		/// resolve only through their own wrappers.

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The identifier 0x509 selects this creator's entry in the game type table, and each
 		/// wrapper class uses its own identifier.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x509);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x509);
 
 		/// <summary>
 		/// This returns the address of the requested base-type view of this native object, or

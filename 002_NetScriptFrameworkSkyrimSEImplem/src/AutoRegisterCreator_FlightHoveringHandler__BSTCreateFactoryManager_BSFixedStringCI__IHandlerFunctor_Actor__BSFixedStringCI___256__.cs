@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The identifier 0x50d selects this creator's entry in the game type table.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x50d);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x50d);
 
 		public sealed override IntPtr Cast<T>()
 		{

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0529_AutoRegisterCreator_InterruptCastHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<InterruptCastHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<InterruptCastHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<InterruptCastHandler, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0529);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0529);
 
 		/// <summary>
 		/// Returns the native address of the requested view, or IntPtr.Zero when T is not one of

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_052b_AutoRegisterCreator_InventoryUpdateData__BSTCreateFactoryManager_BSFixedString__IUIMessageData__16__ : VirtualObject, AutoRegisterCreator<InventoryUpdateData, BSTCreateFactoryManager<BSFixedString, IUIMessageData, UnknownGenArg_16>>, AutoRegisterFactory<BSTDerivedCreator<InventoryUpdateData, CombatObject>, BSTCreateFactoryManager<BSFixedString, IUIMessageData, UnknownGenArg_16>>, BSTDerivedCreator<InventoryUpdateData, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x052b);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x052b);
 
 		public override IntPtr Cast<T>()
 		{

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_052d_AutoRegisterCreator_JumpAnimEventHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<JumpAnimEventHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<JumpAnimEventHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<JumpAnimEventHandler, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x052d);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x052d);
 
 		public override IntPtr Cast<T>()
 		{

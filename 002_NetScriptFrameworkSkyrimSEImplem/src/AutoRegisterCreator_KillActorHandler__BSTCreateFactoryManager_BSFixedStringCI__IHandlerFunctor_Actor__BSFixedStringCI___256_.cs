@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_052f_AutoRegisterCreator_KillActorHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<KillActorHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<KillActorHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<KillActorHandler, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x052f);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x052f);
 
 		public override IntPtr Cast<T>()
 		{

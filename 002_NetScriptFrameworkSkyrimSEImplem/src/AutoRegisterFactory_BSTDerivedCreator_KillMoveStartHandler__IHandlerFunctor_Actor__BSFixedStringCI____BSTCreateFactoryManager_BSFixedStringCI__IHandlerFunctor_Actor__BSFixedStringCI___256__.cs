@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		/// <summary>
 		/// Gets the original type information for this object.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2202); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2202); } }
 
 		/// <summary>
 		/// Casts to the specified type.

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id passed here must stay paired with this class, because it picks which game type
 		/// records describe this wrapper.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17079U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17079U);
 
 		public override nint Cast<T>()
 		{

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 #pragma warning disable CS1591 // No XML code comment warning
 #pragma warning disable 1573 // Disable missing parameter comments
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each wrapper class uses its own type record number, so this number must stay
                 // paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(2364);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2364);
             }
         }
         public override nint Cast<T>()

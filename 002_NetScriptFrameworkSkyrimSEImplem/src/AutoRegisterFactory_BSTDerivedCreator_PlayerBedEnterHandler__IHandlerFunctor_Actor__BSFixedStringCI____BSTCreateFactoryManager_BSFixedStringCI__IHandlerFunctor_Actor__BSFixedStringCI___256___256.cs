@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 #pragma warning disable CS1591 // No XML code comment warning
 #pragma warning disable 1573 // Disable missing parameter comments
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This record number is paired with this class alone, so changing it breaks the
                 // type lookup.
-                return Main.GameInfo.GetTypeInstanceInfos(2378);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2378);
             }
         }
         public override nint Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 // Type: BGSDestructibleObjectForm::DestructibleObjectStage
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15256u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15256u);
 			}
 		}
 

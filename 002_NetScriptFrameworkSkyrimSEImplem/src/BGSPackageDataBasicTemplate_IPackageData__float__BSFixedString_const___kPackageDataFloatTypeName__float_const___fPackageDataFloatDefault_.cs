@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 0xa92 ties this wrapper to its registered type info, so it must match
                 // the id in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa92);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa92);
             }
         }
         public override IntPtr Cast<T>()

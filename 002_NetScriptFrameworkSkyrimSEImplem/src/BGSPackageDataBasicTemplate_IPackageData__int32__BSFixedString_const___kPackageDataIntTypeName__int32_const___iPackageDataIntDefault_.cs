@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa93 must stay paired with this class, as its name shows.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa93);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa93);
             }
         }
         public override IntPtr Cast<T>()

@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15968);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15968);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15969);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15969);
 			}
 		}
 

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xa95);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa95);
             }
         }
         public override IntPtr Cast<T>()

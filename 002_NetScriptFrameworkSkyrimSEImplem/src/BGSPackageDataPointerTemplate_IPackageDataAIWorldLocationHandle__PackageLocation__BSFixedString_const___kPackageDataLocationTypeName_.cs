@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xa98);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa98);
             }
         }
         public override IntPtr Cast<T>()

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa96 must match this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa96);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa96);
             }
         }
         public override IntPtr Cast<T>()

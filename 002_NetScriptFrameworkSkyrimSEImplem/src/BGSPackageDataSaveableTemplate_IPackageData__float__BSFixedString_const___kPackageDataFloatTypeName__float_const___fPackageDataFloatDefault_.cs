@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa99 is distinct from the basic float id 0xa92.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa99);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa99);
             }
         }
         public override IntPtr Cast<T>()

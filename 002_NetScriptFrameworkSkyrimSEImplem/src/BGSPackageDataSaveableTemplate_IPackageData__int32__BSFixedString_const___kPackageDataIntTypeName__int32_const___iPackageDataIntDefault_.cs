@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa9a is distinct from the basic int32 id 0xa93.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa9a);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa9a);
             }
         }
         public override IntPtr Cast<T>()

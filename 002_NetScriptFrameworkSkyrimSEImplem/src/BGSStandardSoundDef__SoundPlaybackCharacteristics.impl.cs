@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0B01);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B01);
 			}
 		}
 

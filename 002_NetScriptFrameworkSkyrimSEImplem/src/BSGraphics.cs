@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-                return Main.GameInfo.GetTypeInstanceInfos(3674u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3674u);
 			}
 		}
         #endregion
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-                return Main.GameInfo.GetTypeInstanceInfos(3675u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3675u);
 			}
 		}
         #endregion

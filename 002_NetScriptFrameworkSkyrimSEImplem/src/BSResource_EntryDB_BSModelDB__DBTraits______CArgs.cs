@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 4164 selects this type's runtime type records; ids in this group run
                 // from 4159 to 4170, one per wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4164);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4164);
             }
         }
 

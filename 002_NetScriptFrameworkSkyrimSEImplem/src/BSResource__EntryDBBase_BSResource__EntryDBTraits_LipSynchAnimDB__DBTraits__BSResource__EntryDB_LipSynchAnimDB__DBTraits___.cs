@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The argument 4201 picks this type's instance records from the game info tables.
                 // It must stay paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(4201);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4201);
             }
         }
         public override IntPtr Cast<T>()

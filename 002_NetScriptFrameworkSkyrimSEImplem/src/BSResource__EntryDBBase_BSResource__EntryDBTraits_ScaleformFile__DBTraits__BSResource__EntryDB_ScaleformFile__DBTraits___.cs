@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type instance index 4202 belongs to this wrapper alone.
-                return Main.GameInfo.GetTypeInstanceInfos(4202);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4202);
             }
         }
         public override IntPtr Cast<T>()

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15260u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15260u);
 			}
 		}
 

@@ -141,7 +141,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects this class's type entries in the framework's game info, and must
 				// stay distinct per wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(4650);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4650);
 			}
 		}
 

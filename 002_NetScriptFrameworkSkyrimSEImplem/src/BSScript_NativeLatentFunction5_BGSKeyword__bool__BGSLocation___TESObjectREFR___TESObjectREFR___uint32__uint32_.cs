@@ -144,7 +144,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info id for this wrapper; each wrapper in the series uses the next id.
-				return Main.GameInfo.GetTypeInstanceInfos(4651);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4651);
 			}
 		}
 

@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Selects this class's entries in the framework's game info by id.
-				return Main.GameInfo.GetTypeInstanceInfos(4652);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4652);
 			}
 		}
 

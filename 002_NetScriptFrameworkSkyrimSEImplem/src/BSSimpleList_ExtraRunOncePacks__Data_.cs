@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return GetEnumerator();
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15760);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15760);
 
 		public override IntPtr Cast<T>()
 		{

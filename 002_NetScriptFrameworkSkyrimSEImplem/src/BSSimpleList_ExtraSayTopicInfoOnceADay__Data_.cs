@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return GetEnumerator();
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15763);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15763);
 
 		public override IntPtr Cast<T>()
 		{

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4733u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4733u);
             }
         }
 
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4734u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4734u);
             }
         }
 
@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4735u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4735u);
             }
         }
 

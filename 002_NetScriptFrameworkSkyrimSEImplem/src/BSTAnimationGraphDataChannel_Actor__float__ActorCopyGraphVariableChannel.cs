@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4736u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4736u);
             }
         }
 
@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4737u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4737u);
             }
         }
 
@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4738u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4738u);
             }
         }
 
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4739u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4739u);
             }
         }
 
@@ -235,7 +235,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4740u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4740u);
             }
         }
 
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4741u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4741u);
             }
         }
 

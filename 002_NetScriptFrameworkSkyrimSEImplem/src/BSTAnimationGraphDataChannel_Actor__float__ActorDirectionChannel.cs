@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4742u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4742u);
             }
         }
 
@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4743u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4743u);
             }
         }
 
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4744u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4744u);
             }
         }
 
@@ -178,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4745u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4745u);
             }
         }
 
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4746u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4746u);
             }
         }
 
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4747u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4747u);
             }
         }
 
@@ -319,7 +319,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4748u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4748u);
             }
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_134b_BSTEventSink_LevelIncrease__Event_ : VirtualObject, BSTEventSink<LevelIncrease.Event>
     {
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(4939); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4939); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

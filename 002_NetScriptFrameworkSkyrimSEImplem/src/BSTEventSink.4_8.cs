@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_134c_BSTEventSink_LocationCleared__Event_ : VirtualObject, BSTEventSink<LocationCleared.Event>
     {
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(4940); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4940); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

@@ -19,9 +19,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the runtime type records by this fixed identifier on every get. Nothing
-				// is cached here, so each access goes through Main.GameInfo again. The list is
+				// is cached here, so each access goes through NetScriptFramework.Main.GameInfo again. The list is
 				// read-only, and callers must not expect to modify it.
-				return Main.GameInfo.GetTypeInstanceInfos(16783/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedurePatrol__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16783/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedurePatrol__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The identifiers here run consecutively in the same order as the classes, 16783
 				// through 16801. A class given the wrong number would report the type records of a
 				// neighbouring type.
-				return Main.GameInfo.GetTypeInstanceInfos(16784 /*BSTDerivedCreator_BGSProcedurePatrolExecState__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16784 /*BSTDerivedCreator_BGSProcedurePatrolExecState__CombatObject_*/);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16785/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedurePatrolExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16785/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedurePatrolExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16786 /*BSTDerivedCreator_BGSProcedurePursue__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16786 /*BSTDerivedCreator_BGSProcedurePursue__CombatObject_*/);
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16787/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedurePursue__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16787/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedurePursue__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16788 /*BSTDerivedCreator_BGSProcedureSandbox__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16788 /*BSTDerivedCreator_BGSProcedureSandbox__CombatObject_*/);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16789/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSandbox__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16789/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSandbox__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16790 /*BSTDerivedCreator_BGSProcedureSandboxExecState__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16790 /*BSTDerivedCreator_BGSProcedureSandboxExecState__CombatObject_*/);
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16791/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSandboxExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16791/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSandboxExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16792 /*BSTDerivedCreator_BGSProcedureSay__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16792 /*BSTDerivedCreator_BGSProcedureSay__CombatObject_*/);
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16793/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSay__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16793/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSay__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16794 /*BSTDerivedCreator_BGSProcedureSayExecState__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16794 /*BSTDerivedCreator_BGSProcedureSayExecState__CombatObject_*/);
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16795/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSayExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16795/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSayExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
 			}
 		}
 
@@ -416,7 +416,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16796 /*BSTDerivedCreator_BGSProcedureShout__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16796 /*BSTDerivedCreator_BGSProcedureShout__CombatObject_*/);
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16797/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureShout__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16797/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureShout__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16798 /*BSTDerivedCreator_BGSProcedureShoutExecState__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16798 /*BSTDerivedCreator_BGSProcedureShoutExecState__CombatObject_*/);
 			}
 		}
 
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16799/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureShoutExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16799/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureShoutExecState__CombatObject___BGSProcedureTreeExecStateFactory_*/);
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16800 /*BSTDerivedCreator_BGSProcedureSit__CombatObject_*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16800 /*BSTDerivedCreator_BGSProcedureSit__CombatObject_*/);
 			}
 		}
 
@@ -554,7 +554,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16801/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSit__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16801/*AutoRegisterFactory_BSTDerivedCreator_BGSProcedureSit__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__*/);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The hex id must match this class's id. The list returned describes the game-side type,
 		/// and a wrong id would attach another type's metadata to this wrapper.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1584); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1584); } }
 
 		/// <summary>
 		/// The match is by exact Type equality, not assignability. A base or derived interface that
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1585_BSTSingletonSDMBase_BSTSDMTraits_BSSpeedSamplerDBManager__BSTSingletonSDMOpStaticBuffer_BSSpeedSamplerDBManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<BSSpeedSamplerDBManager, BSTSingletonSDMOpStaticBuffer1<BSSpeedSamplerDBManager>>>, BSTSDMTraits<BSSpeedSamplerDBManager, BSTSingletonSDMOpStaticBuffer1<BSSpeedSamplerDBManager>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1585); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1585); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1586_BSTSingletonSDMBase_BSTSDMTraits_BSThreadEvent__anonymous_namespace__Source__BSTSingletonSDMOpStaticBuffer_BSThreadEvent__anonymous_namespace__Source___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<BSThreadEvent.anonymous_namespace.Source, BSTSingletonSDMOpStaticBuffer1<BSThreadEvent.anonymous_namespace.Source>>>, BSTSDMTraits<BSThreadEvent.anonymous_namespace.Source, BSTSingletonSDMOpStaticBuffer1<BSThreadEvent.anonymous_namespace.Source>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1586); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1586); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1587_BSTSingletonSDMBase_BSTSDMTraits_BSTObjectDictionary_BSResponse__BSTSingletonSDMOpStaticBuffer_BSTObjectDictionary_BSResponse___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSFixedStringCI, Actor, BSFixedStringCI, DoNothingUnhandledPolicy0>, unknown>, BSFixedStringCI, ResponseDefinitionMissPolicy0, PreloadResponsesInitializationPolicy0>, BSTSingletonSDMOpStaticBuffer1<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSFixedStringCI, Actor, BSFixedStringCI, DoNothingUnhandledPolicy0>, unknown>, BSFixedStringCI, ResponseDefinitionMissPolicy0, PreloadResponsesInitializationPolicy0>>>>, BSTSDMTraits<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSFixedStringCI, Actor, BSFixedStringCI, DoNothingUnhandledPolicy0>, unknown>, BSFixedStringCI, ResponseDefinitionMissPolicy0, PreloadResponsesInitializationPolicy0>, BSTSingletonSDMOpStaticBuffer1<BSTObjectDictionary<BSTSmartPointer<BSResponse<BSFixedStringCI, Actor, BSFixedStringCI, DoNothingUnhandledPolicy0>, unknown>, BSFixedStringCI, ResponseDefinitionMissPolicy0, PreloadResponsesInitializationPolicy0>>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1587); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1587); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1588_BSTSingletonSDMBase_BSTSDMTraits_BSTObjectDictionary_BSTSmartPointer_IHandlerFunctor_Actor__BSFixedStringCI___BSTSmartPointerIntrusiveRefCount___BSFixedStringCI__HandlerCreationMissPolicy__NoInitializationPolicy___BSTSingletonSDMOpStaticBuffer_BSTObjectDictionary_BSTSmartPointer_IHandlerFunctor_Actor__BSFixedStringCI___BSTSmartPointerIntrusiveRefCount___BSFixedStringCI__HandlerCreationMissPolicy__NoInitializationPolicy____ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<BSTObjectDictionary<BSTSmartPointer<IHandlerFunctor<Actor, BSFixedStringCI>, unknown>, BSFixedStringCI, HandlerCreationMissPolicy0, NoInitializationPolicy0>, BSTSingletonSDMOpStaticBuffer1<BSTObjectDictionary<BSTSmartPointer<IHandlerFunctor<Actor, BSFixedStringCI>, unknown>, BSFixedStringCI, HandlerCreationMissPolicy0, NoInitializationPolicy0>>>>, BSTSDMTraits<BSTObjectDictionary<BSTSmartPointer<IHandlerFunctor<Actor, BSFixedStringCI>, unknown>, BSFixedStringCI, HandlerCreationMissPolicy0, NoInitializationPolicy0>, BSTSingletonSDMOpStaticBuffer1<BSTObjectDictionary<BSTSmartPointer<IHandlerFunctor<Actor, BSFixedStringCI>, unknown>, BSFixedStringCI, HandlerCreationMissPolicy0, NoInitializationPolicy0>>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1588); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1588); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -158,7 +158,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1589_BSTSingletonSDMBase_BSTSDMTraits_CharacterCollisionHandler__BSTSingletonSDMOpStaticBuffer_CharacterCollisionHandler___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<CharacterCollisionHandler, BSTSingletonSDMOpStaticBuffer1<CharacterCollisionHandler>>>, BSTSDMTraits<CharacterCollisionHandler, BSTSingletonSDMOpStaticBuffer1<CharacterCollisionHandler>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1589); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1589); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -182,7 +182,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_158a_BSTSingletonSDMBase_BSTSDMTraits_FOCollisionListener__BSTSingletonSDMOpStaticBuffer_FOCollisionListener___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<FOCollisionListener, BSTSingletonSDMOpStaticBuffer1<FOCollisionListener>>>, BSTSDMTraits<FOCollisionListener, BSTSingletonSDMOpStaticBuffer1<FOCollisionListener>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x158A); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x158A); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_158b_BSTSingletonSDMBase_BSTSDMTraits_GarbageCollector__BSTSingletonSDMOpStaticBuffer_GarbageCollector___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<GarbageCollector, BSTSingletonSDMOpStaticBuffer1<GarbageCollector>>>, BSTSDMTraits<GarbageCollector, BSTSingletonSDMOpStaticBuffer1<GarbageCollector>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x158B); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x158B); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_158c_BSTSingletonSDMBase_BSTSDMTraits_HelpMessageManager__BSTSingletonSDMOpStaticBuffer_HelpMessageManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<HelpMessageManager, BSTSingletonSDMOpStaticBuffer1<HelpMessageManager>>>, BSTSDMTraits<HelpMessageManager, BSTSingletonSDMOpStaticBuffer1<HelpMessageManager>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x158C); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x158C); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -252,7 +252,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_158d_BSTSingletonSDMBase_BSTSDMTraits_Inventory3DManager__BSTSingletonSDMOpStaticBuffer_Inventory3DManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<Inventory3DManager, BSTSingletonSDMOpStaticBuffer1<Inventory3DManager>>>, BSTSDMTraits<Inventory3DManager, BSTSingletonSDMOpStaticBuffer1<Inventory3DManager>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x158D); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x158D); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -276,7 +276,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_158e_BSTSingletonSDMBase_BSTSDMTraits_JobListManager__ServingThread__BSTSingletonSDMOpStaticBuffer_JobListManager__ServingThread___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<JobListManager.ServingThread, BSTSingletonSDMOpStaticBuffer1<JobListManager.ServingThread>>>, BSTSDMTraits<JobListManager.ServingThread, BSTSingletonSDMOpStaticBuffer1<JobListManager.ServingThread>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x158E); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x158E); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_158f_BSTSingletonSDMBase_BSTSDMTraits_MagicFavorites__BSTSingletonSDMOpStaticBuffer_MagicFavorites___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<MagicFavorites, BSTSingletonSDMOpStaticBuffer1<MagicFavorites>>>, BSTSDMTraits<MagicFavorites, BSTSingletonSDMOpStaticBuffer1<MagicFavorites>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x158F); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x158F); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1590_BSTSingletonSDMBase_BSTSDMTraits_MenuControls__BSTSingletonSDMOpStaticBuffer_MenuControls___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<MenuControls, BSTSingletonSDMOpStaticBuffer1<MenuControls>>>, BSTSDMTraits<MenuControls, BSTSingletonSDMOpStaticBuffer1<MenuControls>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1590); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1590); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1591_BSTSingletonSDMBase_BSTSDMTraits_MenuTopicManager__BSTSingletonSDMOpStaticBuffer_MenuTopicManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<MenuTopicManager, BSTSingletonSDMOpStaticBuffer1<MenuTopicManager>>>, BSTSDMTraits<MenuTopicManager, BSTSingletonSDMOpStaticBuffer1<MenuTopicManager>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1591); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1591); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the static-buffer singleton of the anonymous-namespace Manager. All three
 	/// related interfaces it implements share the object's own address.
 	/// </summary>
-	internal sealed class impl_151f_BSTSingletonSDM_AppResourceCaching__anonymous_namespace__Manager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<global::AppResourceCaching.anonymous_namespace.Manager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<global::AppResourceCaching.anonymous_namespace.Manager>>
+	internal sealed class impl_151f_BSTSingletonSDM_AppResourceCaching__anonymous_namespace__Manager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.AppResourceCaching.anonymous_namespace.Manager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.AppResourceCaching.anonymous_namespace.Manager>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id handed to the game info lookup. It must stay paired with this wrapper's
 				// type.
-				return Main.GameInfo.GetTypeInstanceInfos(5407);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5407);
 			}
 		}
 
@@ -30,15 +30,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Stays null unless the requested type is one of the three listed interfaces.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<AppResourceCaching.anonymous_namespace.Manager>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<AppResourceCaching.anonymous_namespace.Manager>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<AppResourceCaching.anonymous_namespace.Manager>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<AppResourceCaching.anonymous_namespace.Manager, BSTSingletonSDMOpStaticBuffer1<AppResourceCaching.anonymous_namespace.Manager>>)))
 			{
 				type = (int)(0);
 			}

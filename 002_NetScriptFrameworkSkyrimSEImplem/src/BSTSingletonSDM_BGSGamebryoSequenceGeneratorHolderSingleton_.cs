@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BGSGamebryoSequenceGeneratorHolderSingleton singleton. The singleton base
 	/// and traits views both sit at offset zero inside it.
 	/// </summary>
-	internal sealed class impl_1522_BSTSingletonSDM_BGSGamebryoSequenceGeneratorHolderSingleton__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<global::BGSGamebryoSequenceGeneratorHolderSingleton>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<global::BGSGamebryoSequenceGeneratorHolderSingleton>>
+	internal sealed class impl_1522_BSTSingletonSDM_BGSGamebryoSequenceGeneratorHolderSingleton__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSGamebryoSequenceGeneratorHolderSingleton>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSGamebryoSequenceGeneratorHolderSingleton>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id for the type info lookup, tied to this exact wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5410);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5410);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Kept nullable so that "no match" stays distinct from a real offset of zero.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<BGSGamebryoSequenceGeneratorHolderSingleton>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<BGSGamebryoSequenceGeneratorHolderSingleton>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<BGSGamebryoSequenceGeneratorHolderSingleton>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BGSGamebryoSequenceGeneratorHolderSingleton, BSTSingletonSDMOpStaticBuffer1<BGSGamebryoSequenceGeneratorHolderSingleton>>)))
 			{
 				type = (int)(0);
 			}

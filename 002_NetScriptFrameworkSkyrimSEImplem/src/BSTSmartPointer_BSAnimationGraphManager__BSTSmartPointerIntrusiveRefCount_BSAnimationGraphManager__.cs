@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get { return FromAddress<BSAnimationGraphManager>(Memory.ReadPointer(Address, false)); }
         }
         #region MemoryObject
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17338); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17338); } }
         #endregion
         #endregion
 

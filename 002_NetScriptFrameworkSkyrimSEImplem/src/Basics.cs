@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// (0x435 here). Copying this wrapper without updating the id would report the type info of
 		/// a different native type.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x435); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x435); } }
 		/// <summary>
 		/// Returns the native address at which the requested base type begins inside this object,
 		/// or IntPtr.Zero when T is not one of the four listed bases. The type match is exact, so
@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x436 is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x436); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x436); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x437 is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x437); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x437); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x438 is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x438); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x438); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x439 is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x439); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x439); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The type info id 0x43a is the same as the number in the class name. It is written in
 		/// hex, like the class prefix 043a.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x43a); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x43a); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x43b is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x43b); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x43b); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x43c is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x43c); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x43c); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -267,7 +267,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x43d is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x43d); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x43d); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -295,7 +295,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x43e is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x43e); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x43e); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -323,7 +323,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x43f is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x43f); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x43f); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x440 is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x440); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x440); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);
@@ -383,7 +383,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type info id 0x441 is the same as the number in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x441); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x441); } }
 		public override IntPtr Cast<T>()
 		{
 			Type castType = typeof(T);

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type table index tied to this registration's layout.
-                return Main.GameInfo.GetTypeInstanceInfos(840);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(840);
             }
         }
 

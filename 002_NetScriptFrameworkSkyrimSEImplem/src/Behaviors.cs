@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5801u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5801u);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5802u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5802u);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5803u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5803u);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5804u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5804u);
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5805u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5805u);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5806u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5806u);
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5807u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5807u);
 			}
 		}
 
@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5808u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5808u);
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5809u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5809u);
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5810u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5810u);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5811u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5811u);
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5812u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5812u);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5813u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5813u);
 			}
 		}
 
@@ -372,7 +372,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5814u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5814u);
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5815u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5815u);
 			}
 		}
 
@@ -428,7 +428,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5816u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5816u);
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5817u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5817u);
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5818u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5818u);
 			}
 		}
 
@@ -549,7 +549,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5819u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5819u);
 			}
 		}
 
@@ -575,7 +575,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5820u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5820u);
 			}
 		}
 
@@ -601,7 +601,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5821u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5821u);
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5822u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5822u);
 			}
 		}
 
@@ -653,7 +653,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5823u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5823u);
 			}
 		}
 
@@ -679,7 +679,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5824u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5824u);
 			}
 		}
 
@@ -705,7 +705,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5825u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5825u);
 			}
 		}
 
@@ -731,7 +731,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5826u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5826u);
 			}
 		}
 
@@ -757,7 +757,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5827u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5827u);
 			}
 		}
 
@@ -783,7 +783,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5828u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5828u);
 			}
 		}
 
@@ -809,7 +809,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5829u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5829u);
 			}
 		}
 
@@ -835,7 +835,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5830u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5830u);
 			}
 		}
 
@@ -861,7 +861,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5831u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5831u);
 			}
 		}
 
@@ -887,7 +887,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5832u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5832u);
 			}
 		}
 

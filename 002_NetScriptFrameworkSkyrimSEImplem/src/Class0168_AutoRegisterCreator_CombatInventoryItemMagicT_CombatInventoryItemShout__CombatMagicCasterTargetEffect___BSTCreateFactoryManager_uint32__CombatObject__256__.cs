@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Index 1146 selects this native type in the framework's game info table, and each
                 // wrapper uses its own index.
-                return Main.GameInfo.GetTypeInstanceInfos(1146U); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1146U); 
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here equals the hex number in the class name. For example, 0x2c96
                 // is 11264 + 150 = 11414. Keep the two in step when adding or renaming a view.
-                return Main.GameInfo.GetTypeInstanceInfos(11414u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11414u);
             }
         }
 
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11416u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11416u);
             }
         }
 
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11418u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11418u);
             }
         }
 
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11419u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11419u);
             }
         }
 
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11421u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11421u);
             }
         }
 
@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11422u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11422u);
             }
         }
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11424u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11424u);
             }
         }
 
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11425u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11425u);
             }
         }
 
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11427u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11427u);
             }
         }
 
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11429u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11429u);
             }
         }
 
@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11431u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11431u);
             }
         }
 
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11433u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11433u);
             }
         }
 
@@ -388,7 +388,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11435u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11435u);
             }
         }
 
@@ -419,7 +419,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11436u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11436u);
             }
         }
 
@@ -446,7 +446,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11438u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11438u);
             }
         }
 
@@ -476,7 +476,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11440u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11440u);
             }
         }
 
@@ -503,7 +503,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11442u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11442u);
             }
         }
 
@@ -534,7 +534,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11443u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11443u);
             }
         }
 
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11445u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11445u);
             }
         }
 
@@ -592,7 +592,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11446u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11446u);
             }
         }
 
@@ -623,7 +623,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11447u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11447u);
             }
         }
 
@@ -653,7 +653,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11449u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11449u);
             }
         }
 
@@ -680,7 +680,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11451u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11451u);
             }
         }
 
@@ -711,7 +711,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11452u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11452u);
             }
         }
 
@@ -755,7 +755,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11453u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11453u);
             }
         }
 
@@ -786,7 +786,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11455u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11455u);
             }
         }
 
@@ -817,7 +817,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11457u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11457u);
             }
         }
 
@@ -848,7 +848,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11459u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11459u);
             }
         }
 
@@ -879,7 +879,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11460u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11460u);
             }
         }
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3017u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3017u);
     }
     }
 
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3018u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3018u);
     }
     }
 
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3019u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3019u);
     }
     }
 
@@ -269,7 +269,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3020u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3020u);
     }
     }
 
@@ -603,7 +603,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3021u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3021u);
     }
     }
 
@@ -640,7 +640,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3022u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3022u);
     }
     }
 
@@ -667,7 +667,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3023u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3023u);
     }
     }
 
@@ -694,7 +694,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3024u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3024u);
     }
     }
 
@@ -729,7 +729,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3025u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3025u);
     }
     }
 
@@ -756,7 +756,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3026u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3026u);
     }
     }
 
@@ -783,7 +783,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3027u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3027u);
     }
     }
 
@@ -820,7 +820,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3028u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3028u);
     }
     }
 
@@ -847,7 +847,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3029u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3029u);
     }
     }
 
@@ -880,7 +880,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3030u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3030u);
     }
     }
 
@@ -907,7 +907,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3031u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3031u);
     }
     }
 
@@ -934,7 +934,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
        get
     {
-            return Main.GameInfo.GetTypeInstanceInfos(3032u);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3032u);
     }
     }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must stay at 12352 to match the 3040 in the class name. Passing a
                 // neighbour's id would report another structure's layout for this memory.
-                return Main.GameInfo.GetTypeInstanceInfos(12352);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12352);
             }
         }
 
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12353);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12353);
             }
         }
 
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12354);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12354);
             }
         }
 
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12355);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12355);
             }
         }
 
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12356);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12356);
             }
         }
 
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12357);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12357);
             }
         }
 
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12358);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12358);
             }
         }
 
@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12359);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12359);
             }
         }
 
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12360);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12360);
             }
         }
 
@@ -249,7 +249,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12361);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12361);
             }
         }
 
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12362);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12362);
             }
         }
 
@@ -295,7 +295,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12363);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12363);
             }
         }
 
@@ -318,7 +318,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12364);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12364);
             }
         }
 
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12365);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12365);
             }
         }
 
@@ -364,7 +364,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12366);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12366);
             }
         }
 
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12367);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12367);
             }
         }
 
@@ -410,7 +410,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12368);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12368);
             }
         }
 
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12369);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12369);
             }
         }
 
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12370);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12370);
             }
         }
 
@@ -491,7 +491,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12371);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12371);
             }
         }
 
@@ -522,7 +522,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12372);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12372);
             }
         }
 
@@ -550,7 +550,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12373);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12373);
             }
         }
 
@@ -575,7 +575,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12374);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12374);
             }
         }
 
@@ -603,7 +603,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12375);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12375);
             }
         }
 
@@ -629,7 +629,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12376);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12376);
             }
         }
 
@@ -656,7 +656,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12377);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12377);
             }
         }
 
@@ -679,7 +679,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12378);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12378);
             }
         }
 
@@ -702,7 +702,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12379);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12379);
             }
         }
 
@@ -728,7 +728,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12380);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12380);
             }
         }
 
@@ -755,7 +755,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12381);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12381);
             }
         }
 
@@ -782,7 +782,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12382);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12382);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // 0x16DD is the key used to look up this binding's runtime type information. It
                 // must match the number in the class name, or scripts will see the type
                 // information of a different node.
-                return Main.GameInfo.GetTypeInstanceInfos(0x16DD);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16DD);
             }
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x16DE matches the number in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x16DE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16DE);
             }
         }
         public override nint Cast<T>()
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x16DF matches the number in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x16DF);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16DF);
             }
         }
         public override nint Cast<T>()
@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x16E0 matches the number in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E0);
             }
         }
         public override nint Cast<T>()
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E1);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E1);
             }
         }
         public override nint Cast<T>()
@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E2);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E2);
             }
         }
         public override nint Cast<T>()
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E3);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E3);
             }
         }
         public override nint Cast<T>()
@@ -290,7 +290,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E4);
             }
         }
         public override nint Cast<T>()
@@ -326,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E5);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E5);
             }
         }
         public override nint Cast<T>()
@@ -362,7 +362,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E6);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E6);
             }
         }
         public override nint Cast<T>()
@@ -397,7 +397,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E7);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E7);
             }
         }
         public override nint Cast<T>()
@@ -433,7 +433,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E8);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E8);
             }
         }
         public override nint Cast<T>()
@@ -468,7 +468,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16E9);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16E9);
             }
         }
         public override nint Cast<T>()
@@ -506,7 +506,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16EA);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16EA);
             }
         }
         public override nint Cast<T>()
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16EB);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16EB);
             }
         }
         public override nint Cast<T>()
@@ -580,7 +580,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16EC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16EC);
             }
         }
         public override nint Cast<T>()
@@ -616,7 +616,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x16ED);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x16ED);
             }
         }
         public override nint Cast<T>()

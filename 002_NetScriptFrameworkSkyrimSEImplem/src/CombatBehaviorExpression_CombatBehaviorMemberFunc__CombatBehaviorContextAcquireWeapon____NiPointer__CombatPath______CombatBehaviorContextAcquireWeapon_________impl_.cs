@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This type id must differ from the one used by the matching member-function
 				// wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5729);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5729);
 			}
 		}
 

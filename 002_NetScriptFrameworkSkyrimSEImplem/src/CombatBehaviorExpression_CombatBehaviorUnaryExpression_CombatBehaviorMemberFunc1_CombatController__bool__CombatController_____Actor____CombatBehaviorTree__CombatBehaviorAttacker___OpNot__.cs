@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The type id is passed straight to the game info lookup. With consecutive ids for nested
         /// wrappers, a swapped id would report the wrong type list.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1690); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1690); } }
         public override IntPtr Cast<T>()
         {
             Type typeOf = typeof(T);

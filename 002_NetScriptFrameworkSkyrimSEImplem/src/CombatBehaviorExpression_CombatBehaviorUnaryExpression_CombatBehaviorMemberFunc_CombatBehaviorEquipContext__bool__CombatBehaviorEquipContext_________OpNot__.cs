@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_168b_CombatBehaviorExpression_CombatBehaviorUnaryExpression_CombatBehaviorMemberFunc_CombatBehaviorEquipContext__bool__CombatBehaviorEquipContext_________OpNot__ : MemoryObject, CombatBehaviorExpression<CombatBehaviorUnaryExpression<CombatBehaviorMemberFunc<CombatBehaviorEquipContext, System.IntPtr>, OpNot>>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x168B); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x168B); } }
         public override IntPtr Cast<T>()
         {
             Type typeOf = typeof(T);

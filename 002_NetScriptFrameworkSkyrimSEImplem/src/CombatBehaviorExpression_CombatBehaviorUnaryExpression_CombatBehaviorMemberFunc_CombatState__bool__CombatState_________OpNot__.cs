@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_168c_CombatBehaviorExpression_CombatBehaviorUnaryExpression_CombatBehaviorMemberFunc_CombatState__bool__CombatState_________OpNot__ : MemoryObject, CombatBehaviorExpression<CombatBehaviorUnaryExpression<CombatBehaviorMemberFunc<CombatState, System.IntPtr>, OpNot>>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x168C); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x168C); } }
         public override IntPtr Cast<T>()
         {
             Type typeOf = typeof(T);

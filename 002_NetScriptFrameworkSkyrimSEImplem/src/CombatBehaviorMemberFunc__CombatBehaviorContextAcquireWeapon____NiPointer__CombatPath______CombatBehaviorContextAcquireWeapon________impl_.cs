@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number selects this wrapper's registered game type entries. It must stay
 				// unique to this type and match the registration.
-				return Main.GameInfo.GetTypeInstanceInfos(5728);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5728);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 5752 must stay distinct from 5748, since the interface alone cannot
 				// separate the two wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(5752);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5752);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// class-name hex 0x1794 written in decimal, and each following class steps by one, so a
         /// new wrapper needs its name suffix and its id kept in step.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6036);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6036);
 
         public override IntPtr Cast<T>()
         {
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x1795 is 6037, one past the previous wrapper.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6037);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6037);
 
         public override IntPtr Cast<T>()
         {
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x1796 is 6038.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6038);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6038);
 
         public override IntPtr Cast<T>()
         {
@@ -93,7 +93,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x1797 is 6039.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6039);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6039);
 
         public override IntPtr Cast<T>()
         {
@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x1798 is 6040.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6040);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6040);
 
         public override IntPtr Cast<T>()
         {
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x1799 is 6041. The next suffix goes on to the letters a to f rather than to 179_10.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6041);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6041);
 
         public override IntPtr Cast<T>()
         {
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x179a is 6042, which is 6032 plus 10.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6042);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6042);
 
         public override IntPtr Cast<T>()
         {
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x179b is 6043.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6043);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6043);
 
         public override IntPtr Cast<T>()
         {
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x179c is 6044.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6044);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6044);
 
         public override IntPtr Cast<T>()
         {
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x179d is 6045.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6045);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6045);
 
         public override IntPtr Cast<T>()
         {
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x179e is 6046.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6046);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6046);
 
         public override IntPtr Cast<T>()
         {
@@ -265,7 +265,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x179f is 6047.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6047);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6047);
 
         public override IntPtr Cast<T>()
         {
@@ -285,7 +285,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a0 is 6048, the first id past the 0x179f row, which is 6047.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6048);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6048);
 
         public override IntPtr Cast<T>()
         {
@@ -305,7 +305,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a1 is 6049.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6049);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6049);
 
         public override IntPtr Cast<T>()
         {
@@ -325,7 +325,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a2 is 6050.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6050);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6050);
 
         public override IntPtr Cast<T>()
         {
@@ -345,7 +345,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a3 is 6051.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6051);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6051);
 
         public override IntPtr Cast<T>()
         {
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a4 is 6052.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6052);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6052);
 
         public override IntPtr Cast<T>()
         {
@@ -385,7 +385,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a5 is 6053.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6053);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6053);
 
         public override IntPtr Cast<T>()
         {
@@ -405,7 +405,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a6 is 6054.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6054);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6054);
 
         public override IntPtr Cast<T>()
         {
@@ -425,7 +425,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a7 is 6055.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6055);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6055);
 
         public override IntPtr Cast<T>()
         {
@@ -445,7 +445,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a8 is 6056.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6056);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6056);
 
         public override IntPtr Cast<T>()
         {
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x17a9 is 6057.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6057);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6057);
 
         public override IntPtr Cast<T>()
         {
@@ -486,7 +486,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 0x17aa is 6058, the last id in this range, which is 6036 plus 22 for the 23 wrappers
         /// shown.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6058);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6058);
 
         public override IntPtr Cast<T>()
         {

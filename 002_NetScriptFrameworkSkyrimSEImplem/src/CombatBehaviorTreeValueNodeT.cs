@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 6106 is this class's registered type id; it must stay equal to the 17da in the
 				// class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6106u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6106u);
 			}
 		}
 

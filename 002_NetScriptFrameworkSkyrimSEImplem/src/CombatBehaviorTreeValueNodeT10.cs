@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6115 matches the 17e3 in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6115u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6115u);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6116 matches the 17e4 in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6116u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6116u);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6117 matches the 17e5 in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6117u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6117u);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6118 matches the 17e6 in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6118u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6118u);
 			}
 		}
 

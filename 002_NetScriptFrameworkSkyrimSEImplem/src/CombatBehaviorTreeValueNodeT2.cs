@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6107 must match the 17db in the class name, one above the previous class.
-				return Main.GameInfo.GetTypeInstanceInfos(6107u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6107u);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6108 matches the 17dc in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6108u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6108u);
 			}
 		}
 

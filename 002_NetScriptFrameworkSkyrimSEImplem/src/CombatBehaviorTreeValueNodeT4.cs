@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6109 matches the 17dd in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6109u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6109u);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 6110 matches the 17de in the class name. Changing one without the other breaks
 				// the type lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(6110u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6110u);
 			}
 		}
 

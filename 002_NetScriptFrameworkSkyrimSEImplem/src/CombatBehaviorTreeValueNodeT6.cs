@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6111 matches the 17df in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6111u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6111u);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6112 matches the 17e0 in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6112u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6112u);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6113 is what makes this class different from the one for 6112. It matches 17e1.
-				return Main.GameInfo.GetTypeInstanceInfos(6113u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6113u);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6114 matches the 17e2 in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(6114u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6114u);
 			}
 		}
 

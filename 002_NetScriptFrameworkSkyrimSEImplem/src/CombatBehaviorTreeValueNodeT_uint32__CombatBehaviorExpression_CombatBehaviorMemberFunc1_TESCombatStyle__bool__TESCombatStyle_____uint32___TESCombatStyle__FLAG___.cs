@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17e9_CombatBehaviorTreeValueNodeT_uint32__CombatBehaviorExpression_CombatBehaviorMemberFunc1_TESCombatStyle__bool__TESCombatStyle_____uint32___TESCombatStyle__FLAG___ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, CombatBehaviorExpression<CombatBehaviorMemberFunc1<TESCombatStyle, IntPtr, TESCombatStyle.FLAG>>>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6121);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6121);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17e7_CombatBehaviorTreeValueNodeT_uint32__CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatGroup__bool__CombatGroup_________ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatGroup, IntPtr>>>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6119);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6119);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

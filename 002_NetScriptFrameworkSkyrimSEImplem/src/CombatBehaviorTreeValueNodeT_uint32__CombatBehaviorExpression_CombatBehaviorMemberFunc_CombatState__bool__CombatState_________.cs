@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17e8_CombatBehaviorTreeValueNodeT_uint32__CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatState__bool__CombatState_________ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatState, IntPtr>>>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6120);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6120);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

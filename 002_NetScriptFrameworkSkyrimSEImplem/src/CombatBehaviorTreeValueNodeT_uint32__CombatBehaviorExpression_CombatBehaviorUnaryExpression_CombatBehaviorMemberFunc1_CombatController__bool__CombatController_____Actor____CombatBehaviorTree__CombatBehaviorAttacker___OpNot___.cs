@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17ec_CombatBehaviorTreeValueNodeT_uint32__CombatBehaviorExpression_CombatBehaviorUnaryExpression_CombatBehaviorMemberFunc1_CombatController__bool__CombatController_____Actor____CombatBehaviorTree__CombatBehaviorAttacker___OpNot___ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, CombatBehaviorExpression<CombatBehaviorUnaryExpression<CombatBehaviorMemberFunc1<CombatController, IntPtr, CombatBehaviorTree.CombatBehaviorAttacker>, OpNot>>>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6124);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6124);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_168f_CombatBehaviorUnaryExpression_CombatBehaviorMemberFunc1_CombatController__bool__CombatController_____Actor____CombatBehaviorTree__CombatBehaviorAttacker___OpNot_ : MemoryObject, CombatBehaviorUnaryExpression<CombatBehaviorMemberFunc1<CombatController, System.IntPtr, CombatBehaviorTree.CombatBehaviorAttacker>, OpNot>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x168F); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x168F); } }
         public override IntPtr Cast<T>()
         {
             Type typeOf = typeof(T);

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id passed to GetTypeInstanceInfos must match the game type named in the
 				// trailing comment. Each wrapper in this file uses its own consecutive id, running
 				// from 1875 to 1890.
-				return Main.GameInfo.GetTypeInstanceInfos(1875); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterReanimate>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1875); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterReanimate>,CombatObject>
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The factory id is always one more than the id of the creator it wraps. For
 				// example, the creator uses 1875 and its factory uses 1876.
-				return Main.GameInfo.GetTypeInstanceInfos(1876); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterReanimate>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1876); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterReanimate>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1877); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterRestore>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1877); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterRestore>,CombatObject>
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1878); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterRestore>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1878); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterRestore>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1879); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterScript>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1879); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterScript>,CombatObject>
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1880); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterScript>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1880); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterScript>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1881); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterStagger>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1881); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterStagger>,CombatObject>
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1882); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterStagger>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1882); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterStagger>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1883); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterSummon>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1883); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterSummon>,CombatObject>
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1884); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterSummon>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1884); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterSummon>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1885); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterTargetEffect>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1885); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterTargetEffect>,CombatObject>
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1886); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterTargetEffect>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1886); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterTargetEffect>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -380,7 +380,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1887); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterWard>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1887); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterWard>,CombatObject>
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1888); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterWard>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1888); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemPotion,CombatMagicCasterWard>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 
@@ -439,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1889); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemScroll,CombatMagicCasterArmor>,CombatObject>
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1889); // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemScroll,CombatMagicCasterArmor>,CombatObject>
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 1890 follows 1889 for the scroll creator, which keeps the
 				// creator-then-factory numbering.
-				return Main.GameInfo.GetTypeInstanceInfos(1890); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemScroll,CombatMagicCasterArmor>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1890); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemScroll,CombatMagicCasterArmor>,CombatObject>,BSTCreateFactoryManager<uint32,CombatObject,UnknownGenArg_256> >
 			}
 		}
 

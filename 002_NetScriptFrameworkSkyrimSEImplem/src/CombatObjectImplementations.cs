@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// This number selects the game type record for this wrapper. The sequence runs one per
 		/// class, 2346 through 2363, and no two wrappers in this file may share a value.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2346u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2346u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_092b_BSTDerivedCreator_PathingRequestFly__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestFly, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2347u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2347u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_092c_AutoRegisterFactory_BSTDerivedCreator_PathingRequestFly__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestFly, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestFly, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2348u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2348u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_092d_BSTDerivedCreator_PathingRequestFlyAction__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestFlyAction, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2349u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2349u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_092e_AutoRegisterFactory_BSTDerivedCreator_PathingRequestFlyAction__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestFlyAction, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestFlyAction, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2350u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2350u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_092f_BSTDerivedCreator_PathingRequestFlyHover__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestFlyHover, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2351u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2351u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0930_AutoRegisterFactory_BSTDerivedCreator_PathingRequestFlyHover__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestFlyHover, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestFlyHover, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2352u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2352u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0931_BSTDerivedCreator_PathingRequestFlyLand__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestFlyLand, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2353u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2353u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -230,7 +230,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0932_AutoRegisterFactory_BSTDerivedCreator_PathingRequestFlyLand__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestFlyLand, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestFlyLand, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2354u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2354u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -256,7 +256,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0933_BSTDerivedCreator_PathingRequestFlyOrbit__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestFlyOrbit, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2355u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2355u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -280,7 +280,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0934_AutoRegisterFactory_BSTDerivedCreator_PathingRequestFlyOrbit__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestFlyOrbit, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestFlyOrbit, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2356u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2356u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -306,7 +306,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0935_BSTDerivedCreator_PathingRequestFlyTakeOff__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestFlyTakeOff, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2357u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2357u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0936_AutoRegisterFactory_BSTDerivedCreator_PathingRequestFlyTakeOff__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestFlyTakeOff, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestFlyTakeOff, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2358u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2358u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -356,7 +356,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0937_BSTDerivedCreator_PathingRequestHide__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestHide, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2359u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2359u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -380,7 +380,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0938_AutoRegisterFactory_BSTDerivedCreator_PathingRequestHide__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestHide, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestHide, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2360u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2360u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -406,7 +406,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0939_BSTDerivedCreator_PathingRequestLOS__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestLOS, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2361u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2361u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -430,7 +430,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_093a_AutoRegisterFactory_BSTDerivedCreator_PathingRequestLOS__BSPathingRequest___BSTSmartPointerPathingFactoryManager_BSPathingRequest__64__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<PathingRequestLOS, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<PathingRequestLOS, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2362u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2362u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -456,7 +456,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_093b_BSTDerivedCreator_PathingRequestOptimalLocation__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<PathingRequestOptimalLocation, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2363u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2363u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

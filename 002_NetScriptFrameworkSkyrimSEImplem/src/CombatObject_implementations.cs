@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
       // The number is this wrapper's index in the game type table. Each wrapper in this file uses
       // its own index, one higher than the one before it, and that index must match the type the
       // object really has.
-      get { return Main.GameInfo.GetTypeInstanceInfos(1923); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1923); }
     }
     public override IntPtr Cast<T>()
     {
@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1924); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1924); }
     }
     public override IntPtr Cast<T>()
     {
@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1925); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1925); }
     }
     public override IntPtr Cast<T>()
     {
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1926); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1926); }
     }
     public override IntPtr Cast<T>()
     {
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1927); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1927); }
     }
     public override IntPtr Cast<T>()
     {
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1928); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1928); }
     }
     public override IntPtr Cast<T>()
     {
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1929); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1929); }
     }
     public override IntPtr Cast<T>()
     {
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1930); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1930); }
     }
     public override IntPtr Cast<T>()
     {
@@ -197,7 +197,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1931); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1931); }
     }
     public override IntPtr Cast<T>()
     {
@@ -217,7 +217,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1932); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1932); }
     }
     public override IntPtr Cast<T>()
     {
@@ -238,7 +238,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1933); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1933); }
     }
     public override IntPtr Cast<T>()
     {
@@ -258,7 +258,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1934); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1934); }
     }
     public override IntPtr Cast<T>()
     {
@@ -279,7 +279,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1935); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1935); }
     }
     public override IntPtr Cast<T>()
     {
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1936); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1936); }
     }
     public override IntPtr Cast<T>()
     {
@@ -320,7 +320,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1937); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1937); }
     }
     public override IntPtr Cast<T>()
     {
@@ -340,7 +340,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
   {
     public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(1938); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1938); }
     }
     public override IntPtr Cast<T>()
     {

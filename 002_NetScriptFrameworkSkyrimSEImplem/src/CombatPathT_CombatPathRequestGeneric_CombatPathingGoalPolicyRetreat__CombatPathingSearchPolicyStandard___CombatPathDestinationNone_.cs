@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(742U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(742U);
 			}
 		}
 

@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The number selects this type's entry in the game type table. Each class uses its own
 		/// number, so copying a class means changing it.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6466);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6466);
 	}
 
 	internal sealed class impl_1943_ConsoleNativeUIMenu : VirtualObject, ConsoleNativeUIMenu
@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(GRefCountImplCore)) offset = 0;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6467);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6467);
 	}
 
 	internal sealed class impl_1944_ConsoleOpenHandler : VirtualObject, ConsoleOpenHandler
@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSIntrusiveRefCounted)) offset = 0x8;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6468);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6468);
 	}
 
 	internal sealed class impl_1945_ContainerMenu : VirtualObject, ContainerMenu
@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(GRefCountImplCore)) offset = 0;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6469);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6469);
 	}
 
 	internal sealed class impl_1946_CraftingMenu : VirtualObject, CraftingMenu
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(GRefCountImplCore)) offset = 0;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6470);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6470);
 	}
 
 	/// <summary>
@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(CraftingSubMenus)) offset = 0;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6471);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6471);
 	}
 
 	internal sealed class impl_1948_CraftingSubMenus__AlchemyMenu : VirtualObject, CraftingSubMenus.AlchemyMenu
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSTEventSink<TESFurnitureEvent>)) offset = 0x10;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6472);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6472);
 	}
 
 	internal sealed class impl_1949_CraftingSubMenus__AlchemyMenu__CraftItemCallback : VirtualObject, CraftingSubMenus.AlchemyMenu.CraftItemCallback
@@ -223,7 +223,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSIntrusiveRefCounted)) offset = 0x8;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6473);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6473);
 	}
 
 	internal sealed class impl_194a_CraftingSubMenus__AlchemyMenu__ModEffectivenessFunctor : VirtualObject, CraftingSubMenus.AlchemyMenu.ModEffectivenessFunctor
@@ -236,7 +236,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(CraftingSubMenus.AlchemyMenu.ModEffectivenessFunctor)) offset = 0;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6474);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6474);
 	}
 
 	internal sealed class impl_194b_CraftingSubMenus__AlchemyMenu__QuitMenuCallback : VirtualObject, CraftingSubMenus.AlchemyMenu.QuitMenuCallback
@@ -255,7 +255,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSIntrusiveRefCounted)) offset = 0x8;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6475);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6475);
 	}
 
 	internal sealed class impl_194c_CraftingSubMenus__ConstructibleObjectMenu : VirtualObject, CraftingSubMenus.ConstructibleObjectMenu
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSTEventSink<TESFurnitureEvent>)) offset = 0x10;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6476);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6476);
 	}
 
 	internal sealed class impl_194d_CraftingSubMenus__ConstructibleObjectMenu__CreationConfirmCallback : VirtualObject, CraftingSubMenus.ConstructibleObjectMenu.CreationConfirmCallback
@@ -293,7 +293,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSIntrusiveRefCounted)) offset = 0x8;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6477);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6477);
 	}
 
 	internal sealed class impl_194e_CraftingSubMenus__CraftingSubMenu : VirtualObject, CraftingSubMenus.CraftingSubMenu
@@ -312,7 +312,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSTEventSink<TESFurnitureEvent>)) offset = 0x10;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6478);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6478);
 	}
 
 	internal sealed class impl_194f_CraftingSubMenus__EnchantConstructMenu : VirtualObject, CraftingSubMenus.EnchantConstructMenu
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSTEventSink<TESFurnitureEvent>)) offset = 0x10;
 			return offset.HasValue ? (Address + offset.Value) : IntPtr.Zero;
 		}
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6479);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6479);
 	}
 
 }

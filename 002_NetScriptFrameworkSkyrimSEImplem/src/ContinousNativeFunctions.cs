@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BSScript;
-using BSScript.NF_util;
+using NetScriptFramework.SkyrimSE.BSScript;
+using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 

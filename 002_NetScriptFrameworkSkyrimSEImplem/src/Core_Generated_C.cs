@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // Each wrapper passes its own fixed id to GetTypeInstanceInfos. The ids run
                 // consecutively with the class prefix, so 0x03bc is 956 and 0x03bd is 957, and an
                 // id must stay paired with the class that carries the same hex prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(956U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(956U);
             }
         }
         public override IntPtr Cast<T>()
@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(957U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(957U);
             }
         }
         public override IntPtr Cast<T>()
@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(958U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(958U);
             }
         }
         public override IntPtr Cast<T>()
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(959U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(959U);
             }
         }
         public override IntPtr Cast<T>()
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(960U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(960U);
             }
         }
         public override IntPtr Cast<T>()
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(961U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(961U);
             }
         }
         public override IntPtr Cast<T>()
@@ -208,7 +208,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(962U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(962U);
             }
         }
         public override IntPtr Cast<T>()
@@ -237,7 +237,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(963U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(963U);
             }
         }
         public override IntPtr Cast<T>()
@@ -265,7 +265,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(964U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(964U);
             }
         }
         public override IntPtr Cast<T>()
@@ -296,7 +296,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(965U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(965U);
             }
         }
         public override IntPtr Cast<T>()
@@ -325,7 +325,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(966U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(966U);
             }
         }
         public override IntPtr Cast<T>()
@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(967U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(967U);
             }
         }
         public override IntPtr Cast<T>()
@@ -382,7 +382,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(968U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(968U);
             }
         }
         public override IntPtr Cast<T>()
@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(969U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(969U);
             }
         }
         public override IntPtr Cast<T>()
@@ -439,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(970U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(970U);
             }
         }
         public override IntPtr Cast<T>()
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(971U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(971U);
             }
         }
         public override IntPtr Cast<T>()
@@ -496,7 +496,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(972U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(972U);
             }
         }
         public override IntPtr Cast<T>()

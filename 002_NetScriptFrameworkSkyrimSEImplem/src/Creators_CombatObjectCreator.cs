@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The index 1156 selects this type's game instances. It must stay paired with this
 				// class, because the neighbouring creator classes use the consecutive indexes 1157
 				// to 1167.
-				return Main.GameInfo.GetTypeInstanceInfos(1156U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1156U);
 			}
 		}
 

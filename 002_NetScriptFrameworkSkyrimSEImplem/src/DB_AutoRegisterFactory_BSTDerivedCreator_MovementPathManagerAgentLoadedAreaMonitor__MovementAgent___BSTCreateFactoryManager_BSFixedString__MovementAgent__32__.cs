@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type id 2292 selects the game type entries for this auto-register factory.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2292);
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2292);
 
         /// <summary>
         /// The factory view sits at the start of the object, and the creator views sit eight bytes

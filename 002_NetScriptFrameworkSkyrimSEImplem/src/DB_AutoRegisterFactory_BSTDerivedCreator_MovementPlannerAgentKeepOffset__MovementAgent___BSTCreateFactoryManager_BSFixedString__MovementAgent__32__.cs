@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type id 2302 selects the game type entries for this factory wrapper.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2302);
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2302);
 
         /// <summary>
         /// The factory view is at offset zero and the creator views at offset eight.

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4F8);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4F8);
             }
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4F9);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4F9);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4FA);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4FA);
             }
         }
         /// <summary>
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4FB);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4FB);
             }
         }
         /// <summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_164c_CombatBehaviorExpression_CombatBehaviorFunc1_bool_____float___CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorContextMagic__float__CombatBehaviorContextMagic__________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorFunc1<IntPtr, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorContextMagic, IntPtr>>>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5708);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5708);
 
 		public override IntPtr Cast<T>()
 		{
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_164d_CombatBehaviorMemberFunc_CombatBehaviorContextShout__float__CombatBehaviorContextShout_______ : MemoryObject, CombatBehaviorMemberFunc<CombatBehaviorContextShout, IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5709);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5709);
 
 		public override IntPtr Cast<T>()
 		{
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_164e_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorContextShout__float__CombatBehaviorContextShout________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorContextShout, IntPtr>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5710);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5710);
 
 		public override IntPtr Cast<T>()
 		{
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_164f_CombatBehaviorFunc1_bool_____float___CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorContextShout__float__CombatBehaviorContextShout_________ : MemoryObject, CombatBehaviorFunc1<IntPtr, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorContextShout, IntPtr>>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5711);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5711);
 
 		public override IntPtr Cast<T>()
 		{
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1650_CombatBehaviorExpression_CombatBehaviorFunc1_bool_____float___CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorContextShout__float__CombatBehaviorContextShout__________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorFunc1<IntPtr, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorContextShout, IntPtr>>>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5712);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5712);
 
 		public override IntPtr Cast<T>()
 		{
@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		BSTCaseInsensitiveStringMap<Setting> SettingCollectionMap<Setting>.Settings => FromAddress<BSTCaseInsensitiveStringMap<Setting>>(Address + 280);
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5713);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5713);
 
 		public override IntPtr Cast<T>()
 		{
@@ -361,7 +361,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5714);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5714);
 
 		public override IntPtr Cast<T>()
 		{

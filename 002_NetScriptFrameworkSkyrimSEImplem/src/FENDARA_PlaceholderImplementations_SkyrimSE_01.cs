@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_1653_CombatBehaviorFunc1_float_____SettingT_GameSettingCollection_____SettingT_GameSettingCollection___ : MemoryObject, CombatBehaviorFunc1<IntPtr, SettingT<GameSettingCollection>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5715);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5715);
 
 		public override IntPtr Cast<T>()
 		{
@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1654_CombatBehaviorExpression_CombatBehaviorFunc1_float_____SettingT_GameSettingCollection_____SettingT_GameSettingCollection____ : MemoryObject, CombatBehaviorExpression<CombatBehaviorFunc1<IntPtr, SettingT<GameSettingCollection>>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5716);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5716);
 
 		public override IntPtr Cast<T>()
 		{
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1655_CombatBehaviorMemberFunc_Actor__bool__ActorState_______ : MemoryObject, CombatBehaviorMemberFunc<Actor, IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5717);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5717);
 
 		public override IntPtr Cast<T>()
 		{
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1656_CombatBehaviorExpression_CombatBehaviorMemberFunc_Actor__bool__ActorState________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<Actor, IntPtr>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5718);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5718);
 
 		public override IntPtr Cast<T>()
 		{
@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1657_IMovementState : VirtualObject, IMovementState
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5719);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5719);
 
 		public override IntPtr Cast<T>()
 		{
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1658_CombatBehaviorMemberFunc_Actor__bool__IMovementState_______ : MemoryObject, CombatBehaviorMemberFunc<Actor, IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5720);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5720);
 
 		public override IntPtr Cast<T>()
 		{
@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1659_CombatBehaviorExpression_CombatBehaviorMemberFunc_Actor__bool__IMovementState________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<Actor, IntPtr>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5721);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5721);
 
 		public override IntPtr Cast<T>()
 		{
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_165a_CombatBehaviorMemberFunc_CombatBehaviorContextAcquireWeapon__bool__CombatBehaviorContextAcquireWeapon_______ : MemoryObject, CombatBehaviorMemberFunc<CombatBehaviorContextAcquireWeapon, IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5722);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5722);
 
 		public override IntPtr Cast<T>()
 		{
@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_165b_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorContextAcquireWeapon__bool__CombatBehaviorContextAcquireWeapon________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorContextAcquireWeapon, IntPtr>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5723);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5723);
 
 		public override IntPtr Cast<T>()
 		{
@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_165c_CombatBehaviorMemberFunc_CombatBehaviorContextAcquireWeapon__CombatAcquireItem_const____CombatBehaviorContextAcquireWeapon_______ : MemoryObject, CombatBehaviorMemberFunc<CombatBehaviorContextAcquireWeapon, IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5724);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5724);
 
 		public override IntPtr Cast<T>()
 		{
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_165d_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorContextAcquireWeapon__CombatAcquireItem_const____CombatBehaviorContextAcquireWeapon________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorContextAcquireWeapon, IntPtr>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5725);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5725);
 
 		public override IntPtr Cast<T>()
 		{
@@ -301,7 +301,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return false;
 		}
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5726);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5726);
 
 		public override IntPtr Cast<T>()
 		{
@@ -375,7 +375,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5727);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5727);
 
 		public override IntPtr Cast<T>()
 		{

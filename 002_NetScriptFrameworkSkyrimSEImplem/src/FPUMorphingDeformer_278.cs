@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d4_hkaFPUMorphingDeformer : VirtualObject, hkaFPUMorphingDeformer
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8916);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8916);
 
 		public override IntPtr Cast<T>()
 		{
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d5_hkaFPUMorphingDeformer__hkaFPUBinding : MemoryObject, hkaFPUMorphingDeformer.hkaFPUBinding
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8917);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8917);
 
 		public override IntPtr Cast<T>()
 		{
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d6_hkaFPUMorphingDeformer__hkaFPUBinding__MustEndWithSemiColon : MemoryObject, hkaFPUMorphingDeformer.hkaFPUBinding.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8918);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8918);
 
 		public override IntPtr Cast<T>()
 		{
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d7_hkaFPUMorphingDeformer__MustEndWithSemiColon : MemoryObject, hkaFPUMorphingDeformer.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8919);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8919);
 
 		public override IntPtr Cast<T>()
 		{
@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d8_hkaFPUSkinningDeformer : MemoryObject, hkaFPUSkinningDeformer
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8920);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8920);
 
 		public override IntPtr Cast<T>()
 		{

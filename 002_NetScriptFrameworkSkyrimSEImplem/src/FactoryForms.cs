@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 6250 is 0x186a, the hex number in this class's name. Each class below uses the next id
 		/// in the same way, up to 6268 (0x187c).
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6250u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6250u); } }
 
 		/// <summary>
 		/// This maps an interface type to the address where that view of the object starts. Only
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6251 is 0x186b, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6251u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6251u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6252 is 0x186c, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6252u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6252u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6253 is 0x186d, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6253u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6253u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -167,7 +167,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6254 is 0x186e, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6254u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6254u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6255 is 0x186f, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6255u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6255u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6256 is 0x1870, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6256u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6256u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6257 is 0x1871, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6257u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6257u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -283,7 +283,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6258 is 0x1872, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6258u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6258u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -312,7 +312,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6259 is 0x1873, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6259u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6259u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6260 is 0x1874, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6260u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6260u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6261 is 0x1875, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6261u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6261u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -399,7 +399,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6262 is 0x1876, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6262u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6262u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -428,7 +428,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6263 is 0x1877, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6263u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6263u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -457,7 +457,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6264 is 0x1878, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6264u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6264u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -486,7 +486,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6265 is 0x1879, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6265u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6265u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -515,7 +515,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6266 is 0x187a, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6266u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6266u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 6267 is 0x187b, the hex number in this class's name.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6267u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6267u); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -574,7 +574,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 6268 is 0x187c, the hex number in this class's name. It is the last id used in this
 		/// file.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6268u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6268u); } }
 
 		public override IntPtr Cast<T>()
 		{

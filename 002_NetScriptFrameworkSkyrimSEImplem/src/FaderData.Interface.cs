@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4FC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4FC);
             }
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4FD);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4FD);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4FE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4FE);
             }
         }
         /// <summary>
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x4FF);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4FF);
             }
         }
         /// <summary>

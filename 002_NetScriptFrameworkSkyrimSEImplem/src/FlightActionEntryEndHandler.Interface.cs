@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x500);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x500);
             }
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x501);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x501);
             }
         }
         /// <summary>

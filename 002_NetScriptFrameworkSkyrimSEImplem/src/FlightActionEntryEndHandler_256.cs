@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id 2152 picks this class's entries in the game type table; each wrapper
 				// in this group uses its own consecutive id.
-				return Main.GameInfo.GetTypeInstanceInfos(2152u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2152u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x502);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x502);
             }
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x503);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x503);
             }
         }
         /// <summary>

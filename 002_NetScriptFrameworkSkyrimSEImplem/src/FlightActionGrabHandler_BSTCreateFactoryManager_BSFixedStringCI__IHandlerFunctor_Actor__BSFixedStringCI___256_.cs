@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2154 selects this factory's entries in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2154u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2154u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x504);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x504);
             }
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x505);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x505);
             }
         }
         /// <summary>

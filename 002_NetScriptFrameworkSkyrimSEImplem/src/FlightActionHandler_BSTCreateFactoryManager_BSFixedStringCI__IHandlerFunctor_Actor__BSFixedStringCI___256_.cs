@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2156 identifies this factory in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2156u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2156u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x506);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x506);
             }
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x507);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x507);
             }
         }
         /// <summary>

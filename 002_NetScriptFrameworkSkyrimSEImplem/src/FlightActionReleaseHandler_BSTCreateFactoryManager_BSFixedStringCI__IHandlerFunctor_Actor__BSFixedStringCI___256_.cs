@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2158 identifies this factory's entries.
-				return Main.GameInfo.GetTypeInstanceInfos(2158u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2158u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2160 identifies this factory.
-				return Main.GameInfo.GetTypeInstanceInfos(2160u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2160u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2162 identifies this factory's entries.
-				return Main.GameInfo.GetTypeInstanceInfos(2162u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2162u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2164 identifies this factory.
-				return Main.GameInfo.GetTypeInstanceInfos(2164u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2164u);
 			}
 		}
 		public override IntPtr Cast<T>()

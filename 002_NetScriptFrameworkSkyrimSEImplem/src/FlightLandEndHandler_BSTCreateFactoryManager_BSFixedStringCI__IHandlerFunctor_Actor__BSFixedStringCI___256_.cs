@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2166 identifies this factory's entries.
-				return Main.GameInfo.GetTypeInstanceInfos(2166u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2166u);
 			}
 		}
 		public override IntPtr Cast<T>()

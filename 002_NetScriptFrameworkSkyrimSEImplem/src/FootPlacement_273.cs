@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The record id 8908 ties this wrapper to its runtime type records; ids run in step with
 		/// the class suffix, so 0x22cc is 8908.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8908);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8908);
 
 		public override IntPtr Cast<T>()
 		{
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22cd_hkaFootPlacementIkSolver__Setup : MemoryObject, hkaFootPlacementIkSolver.Setup
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8909);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8909);
 
 		public override IntPtr Cast<T>()
 		{
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22ce_hkaFootPlacementIkSolver__Setup__MustEndWithSemiColon : MemoryObject, hkaFootPlacementIkSolver.Setup.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8910);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8910);
 
 		public override IntPtr Cast<T>()
 		{

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22cf_hkaFootstepAnalysisInfo__DefaultStruct : MemoryObject, hkaFootstepAnalysisInfo.DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8911);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8911);
 
 		public override IntPtr Cast<T>()
 		{
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d0_hkaFootstepAnalysisInfo__MustEndWithSemiColon : MemoryObject, hkaFootstepAnalysisInfo.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8912);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8912);
 
 		public override IntPtr Cast<T>()
 		{
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d1_hkaFootstepAnalysisInfoContainer__DefaultStruct : MemoryObject, hkaFootstepAnalysisInfoContainer.DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8913);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8913);
 
 		public override IntPtr Cast<T>()
 		{
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d2_hkaFootstepAnalysisInfoContainer__MustEndWithSemiColon : MemoryObject, hkaFootstepAnalysisInfoContainer.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8914);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8914);
 
 		public override IntPtr Cast<T>()
 		{
@@ -116,7 +116,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22d3_hkaFootStepTiming : MemoryObject, hkaFootStepTiming
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8915);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8915);
 
 		public override IntPtr Cast<T>()
 		{

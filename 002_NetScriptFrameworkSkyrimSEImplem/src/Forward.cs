@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The id 13563 selects this type's registration. Ids run upward by one per wrapper
                 // in this file (13563 to 13592), so a new or moved wrapper must use its own id,
                 // not a neighbour's.
-                return Main.GameInfo.GetTypeInstanceInfos(13563);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13563);
             }
         }
 
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13564);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13564);
             }
         }
 
@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13565);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13565);
             }
         }
 
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13566);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13566);
             }
         }
 
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13567);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13567);
             }
         }
 
@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13568);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13568);
             }
         }
 
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13569);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13569);
             }
         }
 
@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13570);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13570);
             }
         }
 
@@ -324,7 +324,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13571);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13571);
             }
         }
 
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13572);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13572);
             }
         }
 
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13573);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13573);
             }
         }
 
@@ -430,7 +430,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13574);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13574);
             }
         }
 
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13575);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13575);
             }
         }
 
@@ -500,7 +500,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13576);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13576);
             }
         }
 
@@ -535,7 +535,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13577);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13577);
             }
         }
 
@@ -570,7 +570,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13578);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13578);
             }
         }
 
@@ -605,7 +605,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13579);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13579);
             }
         }
 
@@ -640,7 +640,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13580);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13580);
             }
         }
 
@@ -675,7 +675,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13581);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13581);
             }
         }
 
@@ -711,7 +711,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13582);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13582);
             }
         }
 
@@ -757,7 +757,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13583);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13583);
             }
         }
 
@@ -792,7 +792,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13584);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13584);
             }
         }
 
@@ -827,7 +827,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13585);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13585);
             }
         }
 
@@ -862,7 +862,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13586);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13586);
             }
         }
 
@@ -897,7 +897,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13587);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13587);
             }
         }
 
@@ -932,7 +932,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13588);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13588);
             }
         }
 
@@ -967,7 +967,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13589);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13589);
             }
         }
 
@@ -1002,7 +1002,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13590);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13590);
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13591);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13591);
             }
         }
 
@@ -1073,7 +1073,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13592);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13592);
             }
         }
 

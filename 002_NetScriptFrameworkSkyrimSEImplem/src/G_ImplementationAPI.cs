@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19d9);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19d9);
             }
         }
     }
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19da);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19da);
             }
         }
     }
@@ -175,7 +175,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19db);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19db);
             }
         }
     }
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19dc);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19dc);
             }
         }
     }
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19dd);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19dd);
             }
         }
     }
@@ -293,7 +293,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19de);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19de);
             }
         }
     }
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19df);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19df);
             }
         }
     }
@@ -400,7 +400,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e0);
             }
         }
     }
@@ -439,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e1);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e1);
             }
         }
     }
@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e2);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e2);
             }
         }
     }
@@ -525,7 +525,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e3);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e3);
             }
         }
     }
@@ -564,7 +564,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e4);
             }
         }
     }
@@ -604,7 +604,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e5);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e5);
             }
         }
     }
@@ -643,7 +643,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e6);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e6);
             }
         }
     }
@@ -736,7 +736,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x19e7);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x19e7);
             }
         }
     }

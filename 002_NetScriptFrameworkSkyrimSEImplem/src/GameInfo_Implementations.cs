@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id passed here selects the metadata this wrapper reports. Each class in this
 				// file uses its own id, so copying a class without changing the id would make it
 				// report another type's metadata.
-				return Main.GameInfo.GetTypeInstanceInfos(5225);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5225);
 			}
 		}
 		/// <summary>
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5226);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5226);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5227);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5227);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -119,7 +119,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5228);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5228);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -149,7 +149,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5229);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5229);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5230);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5230);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5231);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5231);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5232);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5232);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -256,7 +256,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5233);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5233);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5234);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5234);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -309,7 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5235);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5235);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -334,7 +334,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5236);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5236);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -363,7 +363,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5237);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5237);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -390,7 +390,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5238);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5238);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -418,7 +418,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5239);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5239);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5240);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5240);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -471,7 +471,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5241);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5241);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -496,7 +496,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5242);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5242);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -524,7 +524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5243);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5243);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -549,7 +549,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5244);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5244);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -578,7 +578,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5245);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5245);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -603,7 +603,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5246);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5246);
 			}
 		}
 		/// <summary>

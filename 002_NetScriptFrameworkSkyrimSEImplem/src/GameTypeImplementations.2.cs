@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each class passes its own type id; the id must match the one in the class name,
 				// or type info for another engine type would be returned.
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b1u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b1u);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b2u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b2u);
 			}
 		}
 
@@ -424,7 +424,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b3u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b3u);
 			}
 		}
 
@@ -462,7 +462,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b4u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b4u);
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b5u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b5u);
 			}
 		}
 
@@ -688,7 +688,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b6u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b6u);
 			}
 		}
 
@@ -714,7 +714,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b7u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b7u);
 			}
 		}
 
@@ -738,7 +738,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b8u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b8u);
 			}
 		}
 
@@ -764,7 +764,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20b9u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20b9u);
 			}
 		}
 
@@ -790,7 +790,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20bau);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20bau);
 			}
 		}
 
@@ -814,7 +814,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20bbu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20bbu);
 			}
 		}
 
@@ -838,7 +838,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20bcu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20bcu);
 			}
 		}
 
@@ -862,7 +862,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20bdu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20bdu);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1060);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1060);
             }
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1061);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1061);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1062);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1062);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1063);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1063);
             }
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1064);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1064);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1065);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1065);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -216,7 +216,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1066);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1066);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -248,7 +248,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1067);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1067);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -276,7 +276,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1068);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1068);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -308,7 +308,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1069);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1069);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -336,7 +336,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1070);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1070);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -368,7 +368,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1071);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1071);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1072);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1072);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -464,7 +464,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1073);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1073);
             }
         }
         /// <summary>
@@ -496,7 +496,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1074);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1074);
             }
         }
         /// <summary>
@@ -520,7 +520,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1075);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1075);
             }
         }
         public override System.IntPtr Cast<T>()
@@ -552,7 +552,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1076);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1076);
             }
         }
         public override System.IntPtr Cast<T>()

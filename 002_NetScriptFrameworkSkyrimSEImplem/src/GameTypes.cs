@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // uses its own id, and the ids run in the same order as the hexadecimal suffixes
                 // in the class names: 0x289c is 10396, 0x289d is 10397, and so on up to 0x28b8,
                 // which is 10424.
-                return Main.GameInfo.GetTypeInstanceInfos(10396);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10396);
             }
         }
 
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10397);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10397);
             }
         }
 
@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10398);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10398);
             }
         }
 
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10399);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10399);
             }
         }
 
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10400);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10400);
             }
         }
 
@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10401);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10401);
             }
         }
 
@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10402);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10402);
             }
         }
 
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10403);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10403);
             }
         }
 
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10404);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10404);
             }
         }
 
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10405);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10405);
             }
         }
 
@@ -247,7 +247,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10406);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10406);
             }
         }
 
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10407);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10407);
             }
         }
 
@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10408);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10408);
             }
         }
 
@@ -310,7 +310,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10409);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10409);
             }
         }
 
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10410);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10410);
             }
         }
 
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10411);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10411);
             }
         }
 
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10412);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10412);
             }
         }
 
@@ -409,7 +409,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10413);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10413);
             }
         }
 
@@ -430,7 +430,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10414);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10414);
             }
         }
 
@@ -451,7 +451,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10415);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10415);
             }
         }
 
@@ -472,7 +472,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10416);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10416);
             }
         }
 
@@ -493,7 +493,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10417);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10417);
             }
         }
 
@@ -514,7 +514,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10418);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10418);
             }
         }
 
@@ -535,7 +535,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10419);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10419);
             }
         }
 
@@ -560,7 +560,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10420);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10420);
             }
         }
 
@@ -585,7 +585,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10421);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10421);
             }
         }
 
@@ -608,7 +608,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10422);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10422);
             }
         }
 
@@ -629,7 +629,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10423);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10423);
             }
         }
 
@@ -654,7 +654,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10424);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10424);
             }
         }
 

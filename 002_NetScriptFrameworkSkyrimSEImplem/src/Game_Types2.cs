@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4449u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4449u);
             }
         }
         /// <summary>
@@ -391,7 +391,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4450u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4450u);
             }
         }
         /// <summary>
@@ -557,7 +557,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4451u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4451u);
             }
         }
         public override string ToString()
@@ -714,7 +714,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4452u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4452u);
             }
         }
         public override string ToString()
@@ -871,7 +871,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4453u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4453u);
             }
         }
         public override string ToString()

@@ -73,7 +73,7 @@ internal sealed class impl_2141_StatsMenu : VirtualObject, StatsMenu // 2141
 	/// The key 0x2141 must match the number in this class name; a mismatch would attach another
 	/// type's instance info to this wrapper.
 	/// </summary>
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2141); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2141); } }
 	/// <summary>
 	/// Maps an interface type to the address of that part inside this object, following the native
 	/// multiple-inheritance layout.
@@ -115,7 +115,7 @@ internal sealed class impl_2142_StatsNode : VirtualObject, StatsNode // 2142
 	BSTSmartPointer<BSAnimationGraphManager, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphManager>> SimpleAnimationGraphManagerHolder.AnimationGraphManager { get { return MemoryObject.FromAddress<BSTSmartPointer<BSAnimationGraphManager, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphManager>>>(Address + 8); } }
 	//default: SimpleAnimationGraphManagerHolder
 	NiPointer<SimpleAnimationGraphManagerLoadingTask> SimpleAnimationGraphManagerHolder.LoadingTask { get { return MemoryObject.FromAddress<NiPointer<SimpleAnimationGraphManagerLoadingTask>>(Address + 16); } }
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2142); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2142); } }
 	/// <summary>
 	/// StatsNode places its event sink at byte 24 and its ref-count base at byte 32. The
 	/// animation-holder bases start at 0, matching the fields read at 8 and 16.
@@ -144,7 +144,7 @@ internal sealed class impl_2143_std___Unforced : MemoryObject, std0._Unforced //
 	/// These std wrappers have no fields of their own; only their own interface is castable, and
 	/// always at offset 0.
 	/// </summary>
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2143); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2143); } }
 	/// <summary>
 	/// Only the exact interface type is recognised, so asking for any other type returns
 	/// IntPtr.Zero.
@@ -162,7 +162,7 @@ internal sealed class impl_2143_std___Unforced : MemoryObject, std0._Unforced //
 // std::_Ph<1>
 internal sealed class impl_2144_std___Ph_1_ : MemoryObject, std0._Ph<UnknownGenArg_1> // 2144
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2144); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2144); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -176,7 +176,7 @@ internal sealed class impl_2144_std___Ph_1_ : MemoryObject, std0._Ph<UnknownGenA
 // std::_Ph<2>
 internal sealed class impl_2145_std___Ph_2_ : MemoryObject, std0._Ph<UnknownGenArg_2> // 2145
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2145); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2145); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -194,7 +194,7 @@ internal sealed class impl_2146_std___Binder_std___Unforced__void__BSPlatform__B
 	/// Bound-callback wrappers expose no fields. The member-function pointer is carried as IntPtr
 	/// in the generic arguments, so only the binder interface itself can be cast to.
 	/// </summary>
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2146); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2146); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -210,7 +210,7 @@ internal sealed class impl_2146_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Ph<3>
 internal sealed class impl_2147_std___Ph_3_ : MemoryObject, std0._Ph<UnknownGenArg_3> // 2147
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2147); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2147); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -224,7 +224,7 @@ internal sealed class impl_2147_std___Ph_3_ : MemoryObject, std0._Ph<UnknownGenA
 // std::_Binder<std::_Unforced, void (BSPlatform::BSBNetAccountManager::*<lambda_08b430a7f2b81104fd12548665c8be78>)(BSPlatform::BNetResult,unsigned __int64,BSTArray<BSPlatform::BSEntitlement,BSTArrayHeapAllocator> const &,BSPlatform::BNetResult,BSTArray<BSPlatform::BSEntitlement,BSTArrayHeapAllocator>),BSPlatform::BSBNetAccountManager *,std::_Ph<1> const &,std::_Ph<2> const &,std::_Ph<3> const &,BSPlatform::BNetResult,BSTArray<BSPlatform::BSEntitlement,BSTArrayHeapAllocator>>
 internal sealed class impl_2148_std___Binder_std___Unforced__void__BSPlatform__BSBNetAccountManager_____BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSEntitlement__BSTArrayHeapAllocator__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSEntitlement__BSTArrayHeapAllocator_____BSPlatform__BSBNetAccountManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSEntitlement__BSTArrayHeapAllocator___ : MemoryObject, std0._Binder8<std0._Unforced, IntPtr, BSPlatform.BSBNetAccountManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, std0._Ph<UnknownGenArg_3>, BSPlatform.BNetResult, BSTArray<BSPlatform.BSEntitlement, BSTArrayHeapAllocator>> // 2148
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2148); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2148); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -240,7 +240,7 @@ internal sealed class impl_2148_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Binder<std::_Unforced, void (BSPlatform::BSBNetAccountManager::*<lambda_48024b794f6debb0bd4f11dd50ad1aa2>)(BSPlatform::BNetResult,unsigned __int64,BSTArray<BSPlatform::BSLegalDocument,BSTArrayHeapAllocator> const &,BSPlatform::BNetResult,BSTArray<BSPlatform::BSLegalDocument,BSTArrayHeapAllocator>),BSPlatform::BSBNetAccountManager *,std::_Ph<1> const &,std::_Ph<2> const &,std::_Ph<3> const &,BSPlatform::BNetResult,BSTArray<BSPlatform::BSLegalDocument,BSTArrayHeapAllocator>>
 internal sealed class impl_2149_std___Binder_std___Unforced__void__BSPlatform__BSBNetAccountManager_____BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSLegalDocument__BSTArrayHeapAllocator__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSLegalDocument__BSTArrayHeapAllocator_____BSPlatform__BSBNetAccountManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSLegalDocument__BSTArrayHeapAllocator___ : MemoryObject, std0._Binder8<std0._Unforced, IntPtr, BSPlatform.BSBNetAccountManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, std0._Ph<UnknownGenArg_3>, BSPlatform.BNetResult, BSTArray<BSPlatform.BSLegalDocument, BSTArrayHeapAllocator>> // 2149
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x2149); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2149); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -255,7 +255,7 @@ internal sealed class impl_2149_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Binder<std::_Unforced, void (BSPlatform::BSModsManager::*<lambda_08b6c4eee165660c453528f6c013bf14>)(BSPlatform::BNetResult,unsigned __int64,BSPlatform::BNetResult),BSPlatform::BSModsManager *,std::_Ph<1> const &,std::_Ph<2> const &,BSPlatform::BNetResult>
 internal sealed class impl_214a_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSPlatform__BNetResult____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____BSPlatform__BNetResult__ : MemoryObject, std0._Binder6<std0._Unforced, IntPtr, BSPlatform.BSModsManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, BSPlatform.BNetResult> // 214a
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x214a); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x214a); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -271,7 +271,7 @@ internal sealed class impl_214a_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Binder<std::_Unforced, void (BSPlatform::BSModsManager::*<lambda_72f0a64def8fcf31c0e37673004704db>)(BSPlatform::BNetResult,unsigned __int64,BSPlatform::BSUserContent const &,BSPlatform::BNetResult,BSPlatform::BSUserContent),BSPlatform::BSModsManager *,std::_Ph<1> const &,std::_Ph<2> const &,std::_Ph<3> const &,BSPlatform::BNetResult,BSPlatform::BSUserContent>
 internal sealed class impl_214b_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const____BSPlatform__BNetResult___BSPlatform__BSUserContent____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSPlatform__BSUserContent__ : MemoryObject, std0._Binder8<std0._Unforced, IntPtr, BSPlatform.BSModsManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, std0._Ph<UnknownGenArg_3>, BSPlatform.BNetResult, BSPlatform.BSUserContent> // 214b
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x214b); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x214b); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -285,7 +285,7 @@ internal sealed class impl_214b_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Binder<std::_Unforced, void (BSPlatform::BSModsManager::*<lambda_75372b9525e46b10081c39e9bd9bf8dd>)(BSPlatform::BNetResult,unsigned __int64,BSTArray<BSPlatform::BSUserContent,BSTArrayHeapAllocator> const &,BSPlatform::BNetResult,BSTArray<BSPlatform::BSUserContent,BSTArrayHeapAllocator>),BSPlatform::BSModsManager *,std::_Ph<1> const &,std::_Ph<2> const &,std::_Ph<3> const &,BSPlatform::BNetResult,BSTArray<BSPlatform::BSUserContent,BSTArrayHeapAllocator>>
 internal sealed class impl_214c_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator_____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator___ : MemoryObject, std0._Binder8<std0._Unforced, IntPtr, BSPlatform.BSModsManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, std0._Ph<UnknownGenArg_3>, BSPlatform.BNetResult, BSTArray<BSPlatform.BSUserContent, BSTArrayHeapAllocator>> // 214c
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x214c); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x214c); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -299,7 +299,7 @@ internal sealed class impl_214c_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Binder<std::_Unforced, void (BSPlatform::BSModsManager::*<lambda_000ad3d7ceeaf97c05c1d1a43d21e58a>)(BSPlatform::BNetResult,unsigned __int64,BSTArray<BSStringT<char,4294967295,DynamicMemoryManagementPol>,BSTArrayHeapAllocator> const &,BSPlatform::BNetResult,BSTArray<BSStringT<char,4294967295,DynamicMemoryManagementPol>,BSTArrayHeapAllocator>),BSPlatform::BSModsManager *,std::_Ph<1> const &,std::_Ph<2> const &,std::_Ph<3> const &,BSPlatform::BNetResult,BSTArray<BSStringT<char,4294967295,DynamicMemoryManagementPol>,BSTArrayHeapAllocator>>
 internal sealed class impl_214d_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSTArray_BSStringT_char_4294967295_DynamicMemoryManagementPol___BSTArrayHeapAllocator___BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSStringT_char_4294967295_DynamicMemoryManagementPol___BSTArrayHeapAllocator___ : MemoryObject, std0._Binder8<std0._Unforced, IntPtr, BSPlatform.BSModsManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, std0._Ph<UnknownGenArg_3>, BSPlatform.BNetResult, BSTArray<BSStringT<sbyte, UnknownGenArg_4294967295, DynamicMemoryManagementPol>, BSTArrayHeapAllocator>> // 214d
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x214d); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x214d); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);
@@ -315,7 +315,7 @@ internal sealed class impl_214d_std___Binder_std___Unforced__void__BSPlatform__B
 // std::_Binder<std::_Unforced,void (BSPlatform::BSModsManager::*const)(BSPlatform::BNetResult,unsigned __int64,char const *,BSPlatform::BNetResult),BSPlatform::BSModsManager *,std::_Ph<1> const &,std::_Ph<2> const &,std::_Ph<3> const &,BSPlatform::BNetResult>
 internal sealed class impl_214e_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__char_const____BSPlatform__BNetResult____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult__ : MemoryObject, std0._Binder7<std0._Unforced, IntPtr, BSPlatform.BSModsManager, std0._Ph<UnknownGenArg_1>, std0._Ph<UnknownGenArg_2>, std0._Ph<UnknownGenArg_3>, BSPlatform.BNetResult> // 214e
 {
-	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x214e); } }
+	public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x214e); } }
 	public override IntPtr Cast<T>()
 	{
 		Type t = typeof(T);

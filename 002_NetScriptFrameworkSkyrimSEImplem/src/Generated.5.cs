@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each class asks for its own id. The ids rise by one per class in file order,
                 // from 9170 to 9194, and must not be shared between classes.
-                return Main.GameInfo.GetTypeInstanceInfos(9170);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9170);
             }
         }
 
@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9171);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9171);
             }
         }
 
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9172);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9172);
             }
         }
 
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9173);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9173);
             }
         }
 
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9174);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9174);
             }
         }
 
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9175);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9175);
             }
         }
 
@@ -217,7 +217,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9176);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9176);
             }
         }
 
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9177);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9177);
             }
         }
 
@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9178);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9178);
             }
         }
 
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9179);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9179);
             }
         }
 
@@ -333,7 +333,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9180);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9180);
             }
         }
 
@@ -361,7 +361,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9181);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9181);
             }
         }
 
@@ -389,7 +389,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9182);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9182);
             }
         }
 
@@ -421,7 +421,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9183);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9183);
             }
         }
 
@@ -451,7 +451,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9184);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9184);
             }
         }
 
@@ -479,7 +479,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9185);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9185);
             }
         }
 
@@ -507,7 +507,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9186);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9186);
             }
         }
 
@@ -539,7 +539,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9187);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9187);
             }
         }
 
@@ -579,7 +579,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9188);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9188);
             }
         }
 
@@ -608,7 +608,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9189);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9189);
             }
         }
 
@@ -636,7 +636,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9190);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9190);
             }
         }
 
@@ -664,7 +664,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9191);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9191);
             }
         }
 
@@ -695,7 +695,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9192);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9192);
             }
         }
 
@@ -724,7 +724,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9193);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9193);
             }
         }
 
@@ -756,7 +756,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(9194);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9194);
             }
         }
 

@@ -5,6 +5,7 @@ using NetScriptFramework.SkyrimSE.Native;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 using KeyInfo = NetScriptFramework.SkyrimSE.KeyInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -33,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x18de is this wrapper's type id and must stay the same as the id in the class
 				// name, or the wrong type information is returned.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18de);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18de);
 			}
 		}
 		/// <summary>
@@ -79,7 +80,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			{
 				// 0x18df matches the id in this class name; the ids run one after another through
 				// this file.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18df);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18df);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -115,7 +116,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e0, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e0);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e0);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -150,7 +151,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e1.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e1);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e1);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -184,7 +185,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e2.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e2);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e2);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -219,7 +220,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e3.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e3);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e3);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -253,7 +254,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e4.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e4);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e4);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -287,7 +288,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e5.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e5);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e5);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -322,7 +323,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e6.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e6);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e6);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -356,7 +357,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e7.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e7);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e7);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -390,7 +391,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e8.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e8);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e8);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -424,7 +425,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18e9.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18e9);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18e9);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -458,7 +459,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18ea.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18ea);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18ea);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -492,7 +493,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18eb.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18eb);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18eb);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -526,7 +527,7 @@ vftOffset = vftOffset ?? ((specialTypeOf == typeof(IFormFactory)) ? 0 : (int?)nu
 			get
 			{
 				// Type id 0x18ec, the last in this run.
-				return Main.GameInfo.GetTypeInstanceInfos(0x18ec);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18ec);
 			}
 		}
 		public override IntPtr Cast<T>()

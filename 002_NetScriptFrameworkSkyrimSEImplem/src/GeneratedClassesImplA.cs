@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 // ReSharper disable All
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Each wrapper asks the game info for its own type id. If the id is changed, the type
 		/// information returned no longer matches this layout.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7781); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7781); } }
 
 		/// <summary>
 		/// Returns the address of the part of this object that the requested type describes. The
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		int GRefCountImplCore.RefCount { get { return Memory.ReadInt32(this.Address + 8); } }
 		GPtr<GFxMovieView> JournalTab.View { get { return MemoryObject.FromAddress<GPtr<GFxMovieView>>(this.Address + 16); } }
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7782); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7782); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		int PlayerInputHandler.Enabled { get { return Memory.ReadInt32(this.Address + 8); } }
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7783); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7783); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1e68_KeywordDispelFunctor : VirtualObject, KeywordDispelFunctor, MagicTarget.ForEachActiveEffectVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7784); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7784); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		UInt32 IDEvent.KeyMask { get { return Memory.ReadUInt32(this.Address + 32); } set { Memory.WriteUInt32(this.Address + 32, value); } }
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7785); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7785); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		GFxValue KinectMenu.Root { get { return MemoryObject.FromAddress<GFxValue>(this.Address + 56); } }
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7786); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7786); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1e6b_LargestAreaFunctor : VirtualObject, LargestAreaFunctor, MagicItemTraversalFunctor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7787); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7787); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -228,7 +228,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		InputContextIds IMenu.Context { get { return (InputContextIds)Memory.ReadInt32(this.Address + 32); } }
 		GPtr<FxDelegate> IMenu.Delegate { get { return MemoryObject.FromAddress<GPtr<FxDelegate>>(this.Address + 40); } }
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7788); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7788); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -313,7 +313,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7789); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7789); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -328,7 +328,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1e6e_LightEffect__AttachBestLightVisitor : VirtualObject, LightEffect.AttachBestLightVisitor, MagicTarget.ForEachActiveEffectVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7790); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7790); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BSTSmartPointer<BSAnimationGraphManager, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphManager>> SimpleAnimationGraphManagerHolder.AnimationGraphManager { get { return MemoryObject.FromAddress<BSTSmartPointer<BSAnimationGraphManager, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphManager>>>(this.Address + 8); } }
 		NiPointer<SimpleAnimationGraphManagerLoadingTask> SimpleAnimationGraphManagerHolder.LoadingTask { get { return MemoryObject.FromAddress<NiPointer<SimpleAnimationGraphManagerLoadingTask>>(this.Address + 16); } }
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7791); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7791); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1e70_LipSynchAnimDB__LipAudioInterface : VirtualObject, LipSynchAnimDB.LipAudioInterface, BSExternalAudioIO.ExternalIOInterface, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7792); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7792); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -402,7 +402,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return isZero;
 		}
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7793); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7793); } }
 
 		public override IntPtr Cast<T>()
 		{

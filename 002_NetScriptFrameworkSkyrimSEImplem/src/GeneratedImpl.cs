@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The list comes from the game info registry for id 9348 and is fetched again on
 				// every read. Nothing is cached in this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(9348);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9348);
 			}
 		}
 		
@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9349);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9349);
 			}
 		}
 		
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9350);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9350);
 			}
 		}
 		
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9351);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9351);
 			}
 		}
 		
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9352);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9352);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9353);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9353);
 			}
 		}
 		
@@ -267,7 +267,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9354);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9354);
 			}
 		}
 		
@@ -301,7 +301,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9355);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9355);
 			}
 		}
 		
@@ -339,7 +339,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9356);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9356);
 			}
 		}
 		
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9357);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9357);
 			}
 		}
 		
@@ -415,7 +415,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9358);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9358);
 			}
 		}
 		
@@ -450,7 +450,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9359);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9359);
 			}
 		}
 		
@@ -485,7 +485,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9360);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9360);
 			}
 		}
 		
@@ -523,7 +523,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9361);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9361);
 			}
 		}
 		
@@ -557,7 +557,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9362);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9362);
 			}
 		}
 		
@@ -595,7 +595,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9363);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9363);
 			}
 		}
 		
@@ -633,7 +633,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9364);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9364);
 			}
 		}
 		
@@ -671,7 +671,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9365);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9365);
 			}
 		}
 		
@@ -705,7 +705,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9366);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9366);
 			}
 		}
 		
@@ -743,7 +743,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9367);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9367);
 			}
 		}
 		
@@ -781,7 +781,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9368);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9368);
 			}
 		}
 		
@@ -820,7 +820,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9369);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9369);
 			}
 		}
 		
@@ -854,7 +854,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9370);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9370);
 			}
 		}
 		
@@ -892,7 +892,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9371);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9371);
 			}
 		}
 		
@@ -931,7 +931,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9372);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9372);
 			}
 		}
 		

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// Type info is looked up by a fixed id, 10594; each wrapper in this file has its
 				// own id, one higher than the wrapper before it, so the id and the class must be
 				// changed together.
-				return Main.GameInfo.GetTypeInstanceInfos(10594);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10594);
 			}
 		}
 		/// <summary>
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10595);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10595);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10596);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10596);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10597);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10597);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10598);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10598);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10599);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10599);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -219,7 +219,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10600);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10600);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -250,7 +250,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10601);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10601);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -282,7 +282,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10602);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10602);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -313,7 +313,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10603);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10603);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -344,7 +344,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10604);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10604);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -375,7 +375,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10605);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10605);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -406,7 +406,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10606);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10606);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -437,7 +437,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10607);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10607);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -468,7 +468,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10608);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10608);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10609);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10609);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -530,7 +530,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10610);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10610);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10611);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10611);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -592,7 +592,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10612);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10612);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -623,7 +623,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10613);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10613);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -654,7 +654,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10614);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10614);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -685,7 +685,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10615);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10615);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -716,7 +716,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10616);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10616);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -747,7 +747,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10617);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10617);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -779,7 +779,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10618);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10618);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -810,7 +810,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10619);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10619);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -841,7 +841,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10620);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10620);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -872,7 +872,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10621);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10621);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -2,9 +2,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using NetScriptFramework;
     using NetScriptFramework.SkyrimSE;
-    using BSScript;
-    using BSScript.Internal;
-    using BSScript.NF_util;
+    using NetScriptFramework.SkyrimSE.BSScript;
+    using NetScriptFramework.SkyrimSE.BSScript.Internal;
+    using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
     /// <summary>
     /// View over a script native function that takes a TESNPC and returns bool; all field reads

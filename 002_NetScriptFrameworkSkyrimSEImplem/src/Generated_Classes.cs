@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The type index passed here is what ties this view to its native type records.
                 // Each sibling view passes its own distinct index, so copying a class without
                 // changing it would report the wrong records.
-                return Main.GameInfo.GetTypeInstanceInfos(1240U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1240U);
             }
         }
         
@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1241U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1241U);
             }
         }
         
@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1242U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1242U);
             }
         }
         
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1243U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1243U);
             }
         }
 
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1244U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1244U);
             }
         }
         
@@ -271,7 +271,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1245U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1245U);
             }
         }
         
@@ -325,7 +325,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1246U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1246U);
             }
         }
         
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1247U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1247U);
             }
         }
         
@@ -428,7 +428,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1248U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1248U);
             }
         }
         
@@ -481,7 +481,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1249U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1249U);
             }
         }
         
@@ -533,7 +533,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1250U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1250U);
             }
         }
         
@@ -584,7 +584,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1251U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1251U);
             }
         }
         
@@ -635,7 +635,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1252U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1252U);
             }
         }
         
@@ -686,7 +686,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1253U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1253U);
             }
         }
 
@@ -778,7 +778,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1254U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1254U);
             }
         }
 
@@ -831,7 +831,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1255U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1255U);
             }
         }
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The id is the class-name prefix written in hex (0x3afe is 15102). Ids run one
                 // apart through this file, up to 15130 for 3b1a. A class that is added or renamed
                 // must keep its name and id in step.
-                return Main.GameInfo.GetTypeInstanceInfos(15102);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15102);
             }
         }
         
@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15103);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15103);
             }
         }
         
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15104);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15104);
             }
         }
         
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15105);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15105);
             }
         }
         
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 15106 is 0x3b02, matching the class-name prefix, like the other ids in this
                 // file.
-                return Main.GameInfo.GetTypeInstanceInfos(15106);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15106);
             }
         }
         
@@ -153,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15107);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15107);
             }
         }
         
@@ -173,7 +173,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15108);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15108);
             }
         }
         
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15109);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15109);
             }
         }
         
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15110);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15110);
             }
         }
         
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15111);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15111);
             }
         }
         
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15112);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15112);
             }
         }
         
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15113);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15113);
             }
         }
         
@@ -297,7 +297,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15114);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15114);
             }
         }
         
@@ -321,7 +321,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15115);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15115);
             }
         }
         
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15116);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15116);
             }
         }
         
@@ -367,7 +367,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 15117 is 0x3b0d, matching the prefix. It must stay tied to this class, because
                 // the three offsets below belong to this layout alone.
-                return Main.GameInfo.GetTypeInstanceInfos(15117);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15117);
             }
         }
         
@@ -405,7 +405,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15118);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15118);
             }
         }
         
@@ -425,7 +425,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15119);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15119);
             }
         }
         
@@ -445,7 +445,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15120);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15120);
             }
         }
         
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15121);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15121);
             }
         }
         
@@ -485,7 +485,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15122);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15122);
             }
         }
         
@@ -505,7 +505,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15123);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15123);
             }
         }
         
@@ -525,7 +525,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15124);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15124);
             }
         }
         
@@ -545,7 +545,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15125);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15125);
             }
         }
         
@@ -565,7 +565,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15126);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15126);
             }
         }
         
@@ -585,7 +585,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15127);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15127);
             }
         }
         
@@ -605,7 +605,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15128);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15128);
             }
         }
         
@@ -625,7 +625,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15129);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15129);
             }
         }
         
@@ -645,7 +645,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15130);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15130);
             }
         }
         

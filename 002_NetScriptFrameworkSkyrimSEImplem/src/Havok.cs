@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11847U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11847U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11848U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11848U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11849U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11849U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11850U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11850U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11851U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11851U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11852U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11852U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -210,7 +210,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11853U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11853U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11854U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11854U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11855U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11855U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11856U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11856U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11857U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11857U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11858U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11858U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -382,7 +382,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11859U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11859U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11860U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11860U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -432,7 +432,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11861U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11861U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -457,7 +457,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11862U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11862U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -482,7 +482,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11864U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11864U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -509,7 +509,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11865U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11865U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -534,7 +534,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11869U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11869U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -564,7 +564,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11870U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11870U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -589,7 +589,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11871U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11871U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -614,7 +614,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11872U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11872U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -641,7 +641,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11874U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11874U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -667,7 +667,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11875U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11875U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -692,7 +692,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11876U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11876U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -717,7 +717,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11877U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11877U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -750,7 +750,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11878U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11878U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -775,7 +775,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11881U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11881U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>
@@ -801,7 +801,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A list of all instances of this type that was found in the executable.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11882U); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11882U); } }
 		/// <summary>
 		/// Casts this classes memory address into the pointer from another type.
 		/// </summary>

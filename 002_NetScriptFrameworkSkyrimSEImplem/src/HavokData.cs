@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// in this group uses its own value, one higher than the wrapper before it, so two wrappers
         /// never report the same type information.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10313u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10313u);
     
         /// <summary>
         /// Returns the address to use when this object is viewed as TType, or IntPtr.Zero when that
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// type. Its type information is looked up on its own and is not shared with the outer
         /// wrapper.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10314u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10314u);
     
         /// <summary>
         /// Only the nested type itself is accepted. Asking this object for the outer
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Each element type has its own number. The float array uses a different table entry from
         /// the sbyte array, even though the code shape is the same.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10315u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10315u);
     
         public override IntPtr Cast<TType>()
         {
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The value sits directly after the one used by the float array wrapper above.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10316u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10316u);
     
         public override IntPtr Cast<TType>()
         {
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkAabb elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10317u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10317u);
     
         public override IntPtr Cast<TType>()
         {
@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the hkAabb array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10318u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10318u);
     
         public override IntPtr Cast<TType>()
         {
@@ -178,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The element type is a nested Node of a generic tree that has two type arguments. Each of
         /// those arguments takes part in the exact match below.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10319u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10319u);
     
         public override IntPtr Cast<TType>()
         {
@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information for the nested type that belongs with the hkAabbTreeAabb, ushort tree
         /// Node array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10320u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10320u);
     
         public override IntPtr Cast<TType>()
         {
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array whose Node comes from the hkAabbTreeAabb16, ushort tree.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10321u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10321u);
     
         public override IntPtr Cast<TType>()
         {
@@ -250,7 +250,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the hkAabbTreeAabb16 Node array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10322u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10322u);
     
         public override IntPtr Cast<TType>()
         {
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkaAnimationControl elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10323u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10323u);
     
         public override IntPtr Cast<TType>()
         {
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the hkaAnimationControl array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10324u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10324u);
     
         public override IntPtr Cast<TType>()
         {
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkaAnimationControlListener elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10325u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10325u);
     
         public override IntPtr Cast<TType>()
         {
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the listener array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10326u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10326u);
     
         public override IntPtr Cast<TType>()
         {
@@ -364,7 +364,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information for the array whose elements are the nested Annotation type of
         /// hkaAnnotationTrack.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10327u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10327u);
     
         public override IntPtr Cast<TType>()
         {
@@ -388,7 +388,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the Annotation array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10328u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10328u);
     
         public override IntPtr Cast<TType>()
         {
@@ -410,7 +410,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkaAnnotationTrack elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10329u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10329u);
     
         public override IntPtr Cast<TType>()
         {
@@ -432,7 +432,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the hkaAnnotationTrack array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10330u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10330u);
     
         public override IntPtr Cast<TType>()
         {
@@ -454,7 +454,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkaBone elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10331u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10331u);
     
         public override IntPtr Cast<TType>()
         {
@@ -476,7 +476,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the hkaBone array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10332u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10332u);
     
         public override IntPtr Cast<TType>()
         {
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information for the array of hkaCcdIkSolver.IkConstraint elements. The next
         /// wrapper, the hkaChunkPoolCinfo array, takes the number directly after this one.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10333u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10333u);
     
         public override IntPtr Cast<TType>()
         {
@@ -522,7 +522,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkaChunkPoolCinfo elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10334u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10334u);
     
         public override IntPtr Cast<TType>()
         {
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the hkaChunkPoolCinfo array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10335u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10335u);
     
         public override IntPtr Cast<TType>()
         {
@@ -567,7 +567,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information for the array of hkaDefaultAnimationControlListener elements. It is
         /// kept apart from the hkaAnimationControlListener array above.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10336u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10336u);
     
         public override IntPtr Cast<TType>()
         {
@@ -591,7 +591,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the default listener array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10337u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10337u);
     
         public override IntPtr Cast<TType>()
         {
@@ -613,7 +613,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the array of hkaDefaultChunkCache.slotUnit elements.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10338u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10338u);
     
         public override IntPtr Cast<TType>()
         {
@@ -635,7 +635,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information for the nested type of the slotUnit array.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10339u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10339u);
     
         public override IntPtr Cast<TType>()
         {
@@ -658,7 +658,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information for the array of hkaDeltaCompressedAnimation.CompressionParams
         /// elements. This is the highest number in this group.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10340u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10340u);
     
         public override IntPtr Cast<TType>()
         {

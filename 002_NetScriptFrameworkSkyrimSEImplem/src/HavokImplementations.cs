@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// in this file uses a distinct id, one higher than the previous class, so copying a class
         /// without changing the id would report another type's info.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9956);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9956);
 
         /// <summary>
         /// Returns the native address of the requested interface view, or IntPtr.Zero when T is not
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26e5_hkRefPtr_hkxMeshSection_ : MemoryObject, hkRefPtr<hkxMeshSection>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9957);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9957);
 
         /// <summary>
         /// Exactly one view is supported, at offset 0. Any other T, including hkxMeshSection
@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26e6_hkArray_hkRefPtr_hkxMeshSection___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxMeshSection>, hkContainerDebugAllocator>, hkArrayBase<hkRefPtr<hkxMeshSection>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9958);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9958);
 
         public override IntPtr Cast<T>()
         {
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26e7_hkArray_hkRefPtr_hkxMeshSection___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxMeshSection>, hkContainerHeapAllocator>, hkArrayBase<hkRefPtr<hkxMeshSection>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9959);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9959);
 
         public override IntPtr Cast<T>()
         {
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26e8_hkArray_hkRefPtr_hkxMeshSection___hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxMeshSection>, hkContainerTempAllocator>, hkArrayBase<hkRefPtr<hkxMeshSection>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9960);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9960);
 
         public override IntPtr Cast<T>()
         {
@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26e9_hkRefPtr_hkxNode_ : MemoryObject, hkRefPtr<hkxNode>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9961);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9961);
 
         public override IntPtr Cast<T>()
         {
@@ -216,7 +216,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26ea_hkArray_hkRefPtr_hkxNode___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxNode>, hkContainerDebugAllocator>, hkArrayBase<hkRefPtr<hkxNode>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9962);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9962);
 
         public override IntPtr Cast<T>()
         {
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26eb_hkArray_hkRefPtr_hkxNode___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxNode>, hkContainerHeapAllocator>, hkArrayBase<hkRefPtr<hkxNode>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9963);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9963);
 
         public override IntPtr Cast<T>()
         {
@@ -276,7 +276,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26ec_hkArray_hkRefPtr_hkxNode___hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxNode>, hkContainerTempAllocator>, hkArrayBase<hkRefPtr<hkxNode>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9964);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9964);
 
         public override IntPtr Cast<T>()
         {
@@ -306,7 +306,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26ed_hkRefPtr_hkxNodeSelectionSet_ : MemoryObject, hkRefPtr<hkxNodeSelectionSet>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9965);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9965);
 
         public override IntPtr Cast<T>()
         {
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26ee_hkArray_hkRefPtr_hkxNodeSelectionSet___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxNodeSelectionSet>, hkContainerDebugAllocator>, hkArrayBase<hkRefPtr<hkxNodeSelectionSet>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9966);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9966);
 
         public override IntPtr Cast<T>()
         {
@@ -362,7 +362,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26ef_hkArray_hkRefPtr_hkxNodeSelectionSet___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxNodeSelectionSet>, hkContainerHeapAllocator>, hkArrayBase<hkRefPtr<hkxNodeSelectionSet>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9967);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9967);
 
         public override IntPtr Cast<T>()
         {
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f0_hkArray_hkRefPtr_hkxNodeSelectionSet___hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxNodeSelectionSet>, hkContainerTempAllocator>, hkArrayBase<hkRefPtr<hkxNodeSelectionSet>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9968);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9968);
 
         public override IntPtr Cast<T>()
         {
@@ -422,7 +422,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f1_hkRefPtr_hkxSkinBinding_ : MemoryObject, hkRefPtr<hkxSkinBinding>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9969);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9969);
 
         public override IntPtr Cast<T>()
         {
@@ -448,7 +448,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f2_hkArray_hkRefPtr_hkxSkinBinding___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxSkinBinding>, hkContainerDebugAllocator>, hkArrayBase<hkRefPtr<hkxSkinBinding>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9970);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9970);
 
         public override IntPtr Cast<T>()
         {
@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f3_hkArray_hkRefPtr_hkxSkinBinding___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxSkinBinding>, hkContainerHeapAllocator>, hkArrayBase<hkRefPtr<hkxSkinBinding>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9971);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9971);
 
         public override IntPtr Cast<T>()
         {
@@ -508,7 +508,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f4_hkArray_hkRefPtr_hkxSkinBinding___hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxSkinBinding>, hkContainerTempAllocator>, hkArrayBase<hkRefPtr<hkxSkinBinding>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9972);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9972);
 
         public override IntPtr Cast<T>()
         {
@@ -538,7 +538,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f5_hkRefPtr_hkxTextureFile_ : MemoryObject, hkRefPtr<hkxTextureFile>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9973);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9973);
 
         public override IntPtr Cast<T>()
         {
@@ -564,7 +564,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f6_hkArray_hkRefPtr_hkxTextureFile___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxTextureFile>, hkContainerDebugAllocator>, hkArrayBase<hkRefPtr<hkxTextureFile>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9974);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9974);
 
         public override IntPtr Cast<T>()
         {
@@ -594,7 +594,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f7_hkArray_hkRefPtr_hkxTextureFile___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxTextureFile>, hkContainerHeapAllocator>, hkArrayBase<hkRefPtr<hkxTextureFile>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9975);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9975);
 
         public override IntPtr Cast<T>()
         {
@@ -624,7 +624,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f8_hkArray_hkRefPtr_hkxTextureFile___hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxTextureFile>, hkContainerTempAllocator>, hkArrayBase<hkRefPtr<hkxTextureFile>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9976);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9976);
 
         public override IntPtr Cast<T>()
         {
@@ -654,7 +654,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26f9_hkRefPtr_hkxTextureInplace_ : MemoryObject, hkRefPtr<hkxTextureInplace>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9977);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9977);
 
         public override IntPtr Cast<T>()
         {
@@ -680,7 +680,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26fa_hkArray_hkRefPtr_hkxTextureInplace___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxTextureInplace>, hkContainerDebugAllocator>, hkArrayBase<hkRefPtr<hkxTextureInplace>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9978);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9978);
 
         public override IntPtr Cast<T>()
         {
@@ -711,7 +711,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_26fb_hkArray_hkRefPtr_hkxTextureInplace___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRefPtr<hkxTextureInplace>, hkContainerHeapAllocator>, hkArrayBase<hkRefPtr<hkxTextureInplace>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9979);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9979);
 
         public override IntPtr Cast<T>()
         {

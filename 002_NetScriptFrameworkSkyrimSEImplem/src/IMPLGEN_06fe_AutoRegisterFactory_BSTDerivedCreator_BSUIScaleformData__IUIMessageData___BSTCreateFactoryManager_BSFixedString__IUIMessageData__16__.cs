@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// Type index 1790 picks this class's entry in the game type table; each wrapper in
 			// this series uses the next index, so renumbering breaks lookup.
-			get	{ return Main.GameInfo.GetTypeInstanceInfos(1790u); }
+			get	{ return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1790u); }
 		}
 
 		/// <summary>

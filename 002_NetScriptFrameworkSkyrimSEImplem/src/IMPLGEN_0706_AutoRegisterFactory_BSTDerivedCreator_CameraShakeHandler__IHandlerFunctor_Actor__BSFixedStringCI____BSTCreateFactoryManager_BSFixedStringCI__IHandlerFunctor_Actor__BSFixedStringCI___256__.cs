@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get	{ return Main.GameInfo.GetTypeInstanceInfos(1798u); }
+			get	{ return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1798u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_177d_CombatBehaviorTreeNodeObjectBase_CombatBehaviorAttackLow_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorAttackLow>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6013); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6013); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_177e_CombatBehaviorTreeNodeObjectBase_CombatBehaviorBackoff_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorBackoff>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6014); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6014); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_177f_CombatBehaviorTreeNodeObjectBase_CombatBehaviorBash_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorBash>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6015); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6015); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1780_CombatBehaviorTreeNodeObjectBase_CombatBehaviorBlock_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorBlock>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6016); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6016); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1781_CombatBehaviorTreeNodeObjectBase_CombatBehaviorBlockAttack_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorBlockAttack>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6017); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6017); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1782_CombatBehaviorTreeNodeObjectBase_CombatBehaviorCastConcentrationSpell_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorCastConcentrationSpell>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6018); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6018); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1783_CombatBehaviorTreeNodeObjectBase_CombatBehaviorCastImmediateSpell_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorCastImmediateSpell>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6019); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6019); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1784_CombatBehaviorTreeNodeObjectBase_CombatBehaviorCastShout_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorCastShout>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6020); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6020); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1785_CombatBehaviorTreeNodeObjectBase_CombatBehaviorChase_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorChase>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6021); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6021); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1786_CombatBehaviorTreeNodeObjectBase_CombatBehaviorCheckUnreachableTarget_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorCheckUnreachableTarget>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6022); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6022); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1787_CombatBehaviorTreeNodeObjectBase_CombatBehaviorChildSelector_ConditionalChildSelector__ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorChildSelector<ConditionalChildSelector>>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6023); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6023); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1788_CombatBehaviorTreeNodeObjectBase_CombatBehaviorChildSelector_RandomValueChildSelector__ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorChildSelector<RandomValueChildSelector>>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6024); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6024); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -298,7 +298,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1789_CombatBehaviorTreeNodeObjectBase_CombatBehaviorChildSelector_ValueChildSelector__ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorChildSelector<ValueChildSelector>>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6025); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6025); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -321,7 +321,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_178a_CombatBehaviorTreeNodeObjectBase_CombatBehaviorCircle_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorCircle>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6026); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6026); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -344,7 +344,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_178b_CombatBehaviorTreeNodeObjectBase_CombatBehaviorCircleDistant_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorCircleDistant>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6027); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6027); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_178c_CombatBehaviorTreeNodeObjectBase_CombatBehaviorDisableAim_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorDisableAim>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6028); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6028); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_178d_CombatBehaviorTreeNodeObjectBase_CombatBehaviorDiveBomb_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorDiveBomb>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6029); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6029); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -408,7 +408,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_178e_CombatBehaviorTreeNodeObjectBase_CombatBehaviorDodgeThreat_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorDodgeThreat>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6030); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6030); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -429,7 +429,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_178f_CombatBehaviorTreeNodeObjectBase_CombatBehaviorDrinkPotion_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorDrinkPotion>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6031); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6031); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -450,7 +450,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1790_CombatBehaviorTreeNodeObjectBase_CombatBehaviorDynamicConditionalNode_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorDynamicConditionalNode>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6032); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6032); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -472,7 +472,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1791_CombatBehaviorTreeNodeObjectBase_CombatBehaviorDynamicSelector_ConditionalChildSelector__ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorDynamicSelector<ConditionalChildSelector>>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6033); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6033); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -498,7 +498,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1792_CombatBehaviorTreeNodeObjectBase_CombatBehaviorEnableBlackboardFlag_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorEnableBlackboardFlag>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6034); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6034); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()
@@ -519,7 +519,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1793_CombatBehaviorTreeNodeObjectBase_CombatBehaviorEquipObject_ : VirtualObject, CombatBehaviorTreeNodeObjectBase<CombatBehaviorEquipObject>
 	{
 		/// <inheritdoc/>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6035); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6035); } }
 
 		/// <inheritdoc/>
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 		/// wrapper in this file uses its own consecutive number, so two wrappers must never share
 		/// one.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5522); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5522); } }
 		/// <summary>
 		/// Cast returns the address at which the object can be viewed as T, or IntPtr.Zero when T
 		/// is not one of the listed interfaces. Callers must treat a zero result as "not castable",
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 	/// </summary>
 	sealed class impl_1593_BSTSingletonSDMBase_BSTSDMTraits_NavMeshObstacleManager__BSTSingletonSDMOpStaticBuffer_NavMeshObstacleManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<NavMeshObstacleManager, BSTSingletonSDMOpStaticBuffer1<NavMeshObstacleManager>>>, BSTSDMTraits<NavMeshObstacleManager, BSTSingletonSDMOpStaticBuffer1<NavMeshObstacleManager>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5523); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5523); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_1594_BSTSingletonSDMBase_BSTSDMTraits_Pathing__BSTSingletonSDMOpStaticBuffer_Pathing___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<Pathing, BSTSingletonSDMOpStaticBuffer1<Pathing>>>, BSTSDMTraits<Pathing, BSTSingletonSDMOpStaticBuffer1<Pathing>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5524); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5524); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_1595_BSTSingletonSDMBase_BSTSDMTraits_PlayerCamera__BSTSingletonSDMOpStaticBuffer_PlayerCamera___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<PlayerCamera, BSTSingletonSDMOpStaticBuffer1<PlayerCamera>>>, BSTSDMTraits<PlayerCamera, BSTSingletonSDMOpStaticBuffer1<PlayerCamera>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5525); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5525); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_1596_BSTSingletonSDMBase_BSTSDMTraits_PlayerControls__BSTSingletonSDMOpStaticBuffer_PlayerControls___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<PlayerControls, BSTSingletonSDMOpStaticBuffer1<PlayerControls>>>, BSTSDMTraits<PlayerControls, BSTSingletonSDMOpStaticBuffer1<PlayerControls>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5526); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5526); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_1597_BSTSingletonSDMBase_BSTSDMTraits_PlayerRegionState__BSTSingletonSDMOpStaticBuffer_PlayerRegionState___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<PlayerRegionState, BSTSingletonSDMOpStaticBuffer1<PlayerRegionState>>>, BSTSDMTraits<PlayerRegionState, BSTSingletonSDMOpStaticBuffer1<PlayerRegionState>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5527); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5527); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 	/// </summary>
 	sealed class impl_1598_BSTSingletonSDMBase_BSTSDMTraits_SkyrimScript__PathingCallbackMgr__BSTSingletonSDMOpStaticBuffer_SkyrimScript__PathingCallbackMgr___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<SkyrimScript.PathingCallbackMgr, BSTSingletonSDMOpStaticBuffer1<SkyrimScript.PathingCallbackMgr>>>, BSTSDMTraits<SkyrimScript.PathingCallbackMgr, BSTSingletonSDMOpStaticBuffer1<SkyrimScript.PathingCallbackMgr>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5528); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5528); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_1599_BSTSingletonSDMBase_BSTSDMTraits_SkyrimScript__QuestCallbackMgr__BSTSingletonSDMOpStaticBuffer_SkyrimScript__QuestCallbackMgr___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<SkyrimScript.QuestCallbackMgr, BSTSingletonSDMOpStaticBuffer1<SkyrimScript.QuestCallbackMgr>>>, BSTSDMTraits<SkyrimScript.QuestCallbackMgr, BSTSingletonSDMOpStaticBuffer1<SkyrimScript.QuestCallbackMgr>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5529); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5529); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_159a_BSTSingletonSDMBase_BSTSDMTraits_SkyrimScript__SoundCallbackMgr__BSTSingletonSDMOpStaticBuffer_SkyrimScript__SoundCallbackMgr___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<SkyrimScript.SoundCallbackMgr, BSTSingletonSDMOpStaticBuffer1<SkyrimScript.SoundCallbackMgr>>>, BSTSDMTraits<SkyrimScript.SoundCallbackMgr, BSTSingletonSDMOpStaticBuffer1<SkyrimScript.SoundCallbackMgr>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5530); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5530); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_159b_BSTSingletonSDMBase_BSTSDMTraits_SkyrimSpeechRecognition__BSTSingletonSDMOpStaticBuffer_SkyrimSpeechRecognition___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<SkyrimSpeechRecognition, BSTSingletonSDMOpStaticBuffer1<SkyrimSpeechRecognition>>>, BSTSDMTraits<SkyrimSpeechRecognition, BSTSingletonSDMOpStaticBuffer1<SkyrimSpeechRecognition>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5531); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5531); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -158,7 +158,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_159c_BSTSingletonSDMBase_BSTSDMTraits_SkyrimVM__BSTSingletonSDMOpStaticBuffer_SkyrimVM___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<SkyrimVM, BSTSingletonSDMOpStaticBuffer1<SkyrimVM>>>, BSTSDMTraits<SkyrimVM, BSTSingletonSDMOpStaticBuffer1<SkyrimVM>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5532); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5532); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -170,7 +170,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_159d_BSTSingletonSDMBase_BSTSDMTraits_StaticAvoidNodeManager__BSTSingletonSDMOpStaticBuffer_StaticAvoidNodeManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<StaticAvoidNodeManager, BSTSingletonSDMOpStaticBuffer1<StaticAvoidNodeManager>>>, BSTSDMTraits<StaticAvoidNodeManager, BSTSingletonSDMOpStaticBuffer1<StaticAvoidNodeManager>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5533); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5533); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 	/// </summary>
 	sealed class impl_159e_BSTSingletonSDMBase_BSTSDMTraits_TESAudio__ScriptedMusicState__BSTSingletonSDMOpStaticBuffer_TESAudio__ScriptedMusicState___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<TESAudio.ScriptedMusicState, BSTSingletonSDMOpStaticBuffer1<TESAudio.ScriptedMusicState>>>, BSTSDMTraits<TESAudio.ScriptedMusicState, BSTSingletonSDMOpStaticBuffer1<TESAudio.ScriptedMusicState>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5534); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5534); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -198,7 +198,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 
 	sealed class impl_159f_BSTSingletonSDMBase_BSTSDMTraits_UIBlurManager__BSTSingletonSDMOpStaticBuffer_UIBlurManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<UIBlurManager, BSTSingletonSDMOpStaticBuffer1<UIBlurManager>>>, BSTSDMTraits<UIBlurManager, BSTSingletonSDMOpStaticBuffer1<UIBlurManager>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5535); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5535); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 	/// </summary>
 	sealed class impl_15a0_BSTSingletonSDMBase_BSTSDMTraits_UISaveLoadManager__BSTSingletonSDMOpStaticBuffer_UISaveLoadManager___ : MemoryObject, BSTSingletonSDMBase<BSTSDMTraits<UISaveLoadManager, BSTSingletonSDMOpStaticBuffer1<UISaveLoadManager>>>, BSTSDMTraits<UISaveLoadManager, BSTSingletonSDMOpStaticBuffer1<UISaveLoadManager>> // -V3010, -V3073
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5536); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5536); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -236,7 +236,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 		/// alive in the game.
 		/// </summary>
 		IMovementParameters BSTSmartPointer<IMovementParameters, unknown>.Target { get { return MemoryObject.FromAddress<IMovementParameters>(Memory.ReadPointer(Address + 0)); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5537); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5537); } }
 		public override IntPtr Cast<T>()
 		{
 			Type tp = typeof(T); int? offset = null;
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // -V3010
 		/// themselves using the element size.
 		/// </summary>
 		IntPtr BSTStaticFreeList<ActorMovementMessageMap<UnknownGenArg_16>.RawMessageHandlerWrapperType, UnknownGenArg_16>.Elements { get { return Memory.ReadPointer(Address + 24); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5538); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5538); } }
 		/// <summary>
 		/// Both the static free list interface and the base free list interface resolve to offset
 		/// 0. This means the base part is laid out at the very start of the object, vtable

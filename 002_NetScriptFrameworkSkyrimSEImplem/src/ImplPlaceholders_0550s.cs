@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id passed here must equal the one in this class's name (0x54C). A mismatch would
         /// report another type's runtime information for this object.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x54C);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x54C);
 
         /// <summary>
         /// This converts the wrapped address to the address of base T. It never reads memory; it
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x54D must match the class name, like every TypeInfos lookup in this file.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x54D);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x54D);
 
         public override System.IntPtr Cast<T>()
         {
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x54E must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x54E);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x54E);
 
         public override System.IntPtr Cast<T>()
         {
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x54F must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x54F);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x54F);
 
         public override System.IntPtr Cast<T>()
         {
@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x550 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x550);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x550);
 
         public override System.IntPtr Cast<T>()
         {
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x551 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x551);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x551);
 
         public override System.IntPtr Cast<T>()
         {
@@ -231,7 +231,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x552 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x552);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x552);
 
         public override System.IntPtr Cast<T>()
         {
@@ -257,7 +257,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x553 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x553);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x553);
 
         public override System.IntPtr Cast<T>()
         {
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x554 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x554);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x554);
 
         public override System.IntPtr Cast<T>()
         {
@@ -320,7 +320,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x555 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x555);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x555);
 
         public override System.IntPtr Cast<T>()
         {
@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x556 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x556);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x556);
 
         public override System.IntPtr Cast<T>()
         {
@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x557 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x557);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x557);
 
         public override System.IntPtr Cast<T>()
         {
@@ -409,7 +409,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x558 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x558);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x558);
 
         public override System.IntPtr Cast<T>()
         {
@@ -435,7 +435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x559 must match the class name.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x559);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x559);
 
         public override System.IntPtr Cast<T>()
         {

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Text;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
-	using BSScript.NF_util;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 	/// <summary>
 	/// Wrapper over a native four-argument script function bound to BGSMessage with no return
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The instance-info id is unique to this class, and each sibling class below uses
 				// its own id.
-				return Main.GameInfo.GetTypeInstanceInfos(4598u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4598u);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id must stay distinct from the one used by each sibling wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(4599u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4599u);
 			}
 		}
 
@@ -537,7 +537,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This instance-info id belongs to this class alone.
-				return Main.GameInfo.GetTypeInstanceInfos(4600u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4600u);
 			}
 		}
 
@@ -723,7 +723,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This instance-info id belongs to this class alone.
-				return Main.GameInfo.GetTypeInstanceInfos(4601u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4601u);
 			}
 		}
 
@@ -909,7 +909,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This instance-info id belongs to this class alone.
-				return Main.GameInfo.GetTypeInstanceInfos(4602u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4602u);
 			}
 		}
 

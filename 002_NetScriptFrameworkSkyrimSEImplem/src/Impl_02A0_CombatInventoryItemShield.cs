@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return false;
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(672); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(672); } }
 		/// <summary>
 		/// Offsets are byte distances from this object's address to each base view; a type not
 		/// listed yields IntPtr.Zero instead of throwing.

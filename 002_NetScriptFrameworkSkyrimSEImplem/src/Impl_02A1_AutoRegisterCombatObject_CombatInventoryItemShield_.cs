@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Registration index 673 in the game type table; it must match the native class named in
 		/// the vtable comment above.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(673); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(673); } }
 
 		/// <summary>
 		/// The first three types share the object start and the creator views sit 8 bytes in; any

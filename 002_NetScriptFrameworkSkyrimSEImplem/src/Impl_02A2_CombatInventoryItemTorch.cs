@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return false;
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(674); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(674); } }
 		/// <summary>
 		/// Maps each base type to its byte offset from this object; an unlisted type gives
 		/// IntPtr.Zero, which callers must check before use.

@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2884u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2884u);
 			}
 		}
 

@@ -175,7 +175,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2889u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2889u);
 			}
 		}
 

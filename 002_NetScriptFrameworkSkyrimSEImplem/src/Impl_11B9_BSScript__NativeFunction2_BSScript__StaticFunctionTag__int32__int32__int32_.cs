@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// 4537 selects this type's entry in the game info.
-				return Main.GameInfo.GetTypeInstanceInfos(4537);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4537);
 			}
 		}
 	} // impl_11b9_BSScript__NativeFunction2_BSScript__StaticFunctionTag__int32__int32__int32_

@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// 4538 is this type's id in the game info.
-				return Main.GameInfo.GetTypeInstanceInfos(4538);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4538);
 			}
 		}
 	} // impl_11ba_BSScript__NativeFunction2_BSScript__StaticFunctionTag__TESForm___uint32__BSFixedString_const___

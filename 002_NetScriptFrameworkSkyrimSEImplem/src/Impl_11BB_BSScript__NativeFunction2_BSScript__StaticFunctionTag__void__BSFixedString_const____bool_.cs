@@ -168,7 +168,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// 4539 selects this type's game info entry.
-				return Main.GameInfo.GetTypeInstanceInfos(4539);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4539);
 			}
 		}
 	} // impl_11bb_BSScript__NativeFunction2_BSScript__StaticFunctionTag__void__BSFixedString_const____bool_

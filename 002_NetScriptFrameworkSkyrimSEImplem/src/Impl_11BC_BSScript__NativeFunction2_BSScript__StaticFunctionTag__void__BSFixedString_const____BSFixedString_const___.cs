@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// 4540 is this wrapper's type-info id.
-				return Main.GameInfo.GetTypeInstanceInfos(4540);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4540);
 			}
 		}
 	} // impl_11bc_BSScript__NativeFunction2_BSScript__StaticFunctionTag__void__BSFixedString_const____BSFixedString_const___

@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// 4541 is this type's game info id.
-				return Main.GameInfo.GetTypeInstanceInfos(4541);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4541);
 			}
 		}
 	} // impl_11bd_BSScript__NativeFunction2_BSScript__StaticFunctionTag__void__BSFixedString_const____float_

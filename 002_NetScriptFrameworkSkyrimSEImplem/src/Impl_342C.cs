@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_342c_hkPointerMap_uint64__hkArray_hkObjectSerialize__GlobalFixup__hkContainerHeapAllocator____hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<ulong, hkArray<hkObjectSerialize.GlobalFixup, hkContainerHeapAllocator>, hkContainerHeapAllocator>
 	{
 		// Returns a list of available runtime types (ie. classes) that this instance is of
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13356);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13356);
 
 		public override IntPtr Cast<T>()
 		{

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_3438_hkPointerMap_uint64__hkQemSimplifier__EdgeContraction___hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<ulong, hkQemSimplifier.EdgeContraction, hkContainerHeapAllocator>.MustEndWithSemiColon
 	{
 		// Returns a list of available runtime types (ie. classes) that this instance is of
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13368);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13368);
 
 		public override IntPtr Cast<T>()
 		{

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 	Gets an array of all type information for this class.
 		/// </summary>
 		/// <value>The type infos.</value>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13476u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13476u);
 		
 		#endregion
 

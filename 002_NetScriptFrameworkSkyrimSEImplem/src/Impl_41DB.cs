@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get {
                 // The id selects the game type-info entries this wrapper reports. Each wrapper
                 // uses its own id, one higher than the previous file.
-                return Main.GameInfo.GetTypeInstanceInfos(16859);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16859);
             }
         }
         public override IntPtr Cast<T>() {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get {
-                return Main.GameInfo.GetTypeInstanceInfos(16869);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16869);
             }
         }
         public override IntPtr Cast<T>() {

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17409u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17409u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// this file uses a different number, so copying one to another class would misreport its
         /// type.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4667);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4667);
 
         public override IntPtr Cast<T>()
         {
@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_123c_BSScript__UnlinkedTypes__Function : MemoryObject, BSScript.UnlinkedTypes.Function
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4668);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4668);
 
         public override IntPtr Cast<T>()
         {
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_123d_BSScript__UnlinkedTypes__Function__ConvertTypeFunctor : VirtualObject, BSScript.UnlinkedTypes.Function.ConvertTypeFunctor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4669);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4669);
 
         public override IntPtr Cast<T>()
         {
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_123e_BSScript__UnlinkedTypes__InstructionStream : MemoryObject, BSScript.UnlinkedTypes.InstructionStream
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4670);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4670);
 
         public override IntPtr Cast<T>()
         {
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_123f_BSScript__UnlinkedTypes__InstructionStream__InstructionFunctor : VirtualObject, BSScript.UnlinkedTypes.InstructionStream.InstructionFunctor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4671);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4671);
 
         public override IntPtr Cast<T>()
         {
@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_1240_BSSearchPath : VirtualObject, BSSearchPath
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4672);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4672);
 
         public override IntPtr Cast<T>()
         {
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_1241_BSSegmentedTriShape : VirtualObject, BSSegmentedTriShape
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4673);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4673);
 
         /// <summary>
         /// This must be paired with a later DecRef. An extra DecRef can bring the count to zero
@@ -393,7 +393,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_1242_BSShader : VirtualObject, BSShader
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4674);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4674);
 
         public void IncRef()
         {
@@ -440,7 +440,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_1243_BSShaderAccumulator : VirtualObject, BSShaderAccumulator
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4675);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4675);
 
         public void IncRef()
         {
@@ -524,7 +524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         uint BSShaderMaterial.HashKey => Memory.ReadUInt32(this.Address + 44);
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4676);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4676);
 
         public override IntPtr Cast<T>()
         {
@@ -549,7 +549,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_1245_BSShaderProperty : VirtualObject, BSShaderProperty
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4677);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4677);
 
         public void IncRef()
         {
@@ -677,7 +677,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     sealed class impl_1246_BSShaderProperty__ForEachVisitor : VirtualObject, BSShaderProperty.ForEachVisitor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4678);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4678);
 
         public override IntPtr Cast<T>()
         {

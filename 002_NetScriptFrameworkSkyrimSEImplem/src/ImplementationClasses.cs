@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The number is the registered type id for this wrapper. Ids run one apart in
                 // declaration order from 10761 to 10787, and each class keeps its own. Reusing or
                 // shifting one id would make this wrapper report another type's instance infos.
-                return Main.GameInfo.GetTypeInstanceInfos(10761);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10761);
             }
         }
 
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10762);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10762);
             }
         }
 
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10763);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10763);
             }
         }
 
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10764);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10764);
             }
         }
 
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10765);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10765);
             }
         }
 
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10766);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10766);
             }
         }
 
@@ -208,7 +208,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10767);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10767);
             }
         }
 
@@ -236,7 +236,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10768);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10768);
             }
         }
 
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10769);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10769);
             }
         }
 
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10770);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10770);
             }
         }
 
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10771);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10771);
             }
         }
 
@@ -350,7 +350,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10772);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10772);
             }
         }
 
@@ -378,7 +378,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10773);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10773);
             }
         }
 
@@ -406,7 +406,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10774);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10774);
             }
         }
 
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10775);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10775);
             }
         }
 
@@ -466,7 +466,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10776);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10776);
             }
         }
 
@@ -494,7 +494,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10777);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10777);
             }
         }
 
@@ -522,7 +522,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10778);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10778);
             }
         }
 
@@ -550,7 +550,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10779);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10779);
             }
         }
 
@@ -578,7 +578,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10780);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10780);
             }
         }
 
@@ -606,7 +606,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10781);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10781);
             }
         }
 
@@ -634,7 +634,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10782);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10782);
             }
         }
 
@@ -663,7 +663,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10783);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10783);
             }
         }
 
@@ -691,7 +691,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10784);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10784);
             }
         }
 
@@ -719,7 +719,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10785);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10785);
             }
         }
 
@@ -747,7 +747,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10786);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10786);
             }
         }
 
@@ -776,7 +776,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10787);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10787);
             }
         }
 

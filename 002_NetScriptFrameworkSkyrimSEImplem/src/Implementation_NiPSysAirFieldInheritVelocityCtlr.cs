@@ -312,7 +312,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 #line 17 "1"
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F65);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F65);
                 #line 18 "1"
             }
             #line 20 "1"
@@ -487,7 +487,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 #line 17 "2"
                 // The type id 0x1F66 must agree with the class name prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F66);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F66);
                 #line 18 "2"
             }
             #line 20 "2"
@@ -814,7 +814,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 #line 17 "3"
                 // The type id 0x1F67 must agree with the class name prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F67);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F67);
                 #line 18 "3"
             }
             #line 20 "3"
@@ -985,7 +985,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 #line 17 "4"
                 // The type id 0x1F68 must agree with the class name prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F68);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F68);
                 #line 18 "4"
             }
             #line 20 "4"
@@ -1128,7 +1128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 #line 17 "5"
                 // The type id 0x1F69 must agree with the class name prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F69);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F69);
                 #line 18 "5"
             }
             #line 20 "5"
@@ -1271,7 +1271,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 #line 17 "6"
                 // The type id 0x1F6A must agree with the class name prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F6A);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F6A);
                 #line 18 "6"
             }
             #line 20 "6"
@@ -1427,7 +1427,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 #line 17 "7"
                 // The type id 0x1F6B must agree with the class name prefix.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F6B);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F6B);
                 #line 18 "7"
             }
             #line 20 "7"

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key identifies this exact type to the game-info lookup. Reusing another
 				// class's key would report the wrong type information.
-				return Main.GameInfo.GetTypeInstanceInfos(4803U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4803U);
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper has its own key, and the allocator keys run consecutively from the
 				// first region.
-				return Main.GameInfo.GetTypeInstanceInfos(4804U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4804U);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4805U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4805U);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4806U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4806U);
 			}
 		}
 
@@ -311,7 +311,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4807U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4807U);
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4808U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4808U);
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4809U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4809U);
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4810U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4810U);
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4811U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4811U);
 			}
 		}
 
@@ -586,7 +586,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4812U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4812U);
 			}
 		}
 
@@ -628,7 +628,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4813U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4813U);
 			}
 		}
 
@@ -670,7 +670,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4814U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4814U);
 			}
 		}
 
@@ -712,7 +712,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4815U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4815U);
 			}
 		}
 
@@ -754,7 +754,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4816U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4816U);
 			}
 		}
 
@@ -796,7 +796,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4817U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4817U);
 			}
 		}
 
@@ -907,7 +907,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4818U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4818U);
 			}
 		}
 
@@ -1040,7 +1040,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4819U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4819U);
 			}
 		}
 
@@ -1091,7 +1091,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4820U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4820U);
 			}
 		}
 
@@ -1204,7 +1204,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4821U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4821U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7393);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7393);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce2_hkpPulleyConstraintData : NetScriptFramework.VirtualObject, hkpPulleyConstraintData, hkpConstraintData, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7394);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7394);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce3_hkpRackAndPinionConstraintData : NetScriptFramework.VirtualObject, hkpRackAndPinionConstraintData, hkpConstraintData, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7395);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7395);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce4_hkpRagdollConstraintData : NetScriptFramework.VirtualObject, hkpRagdollConstraintData, hkpConstraintData, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7396);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7396);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce5_hkpRagdollLimitsData : NetScriptFramework.VirtualObject, hkpRagdollLimitsData, hkpConstraintData, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7397);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7397);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce6_hkpRayCollidableFilter : NetScriptFramework.VirtualObject, hkpRayCollidableFilter, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7398);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7398);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce7_hkpRayHitCollector : NetScriptFramework.VirtualObject, hkpRayHitCollector, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7399);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7399);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce8_hkpRayShapeCollectionFilter : NetScriptFramework.VirtualObject, hkpRayShapeCollectionFilter, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7400);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7400);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -167,7 +167,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ce9_hkpRemoveTerminalsMoppModifier : NetScriptFramework.VirtualObject, hkpRemoveTerminalsMoppModifier, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>, hkpMoppModifier {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7401);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7401);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cea_hkpRemoveTerminalsMoppModifier2 : NetScriptFramework.VirtualObject, hkpRemoveTerminalsMoppModifier2, hkpRemoveTerminalsMoppModifier, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>, hkpMoppModifier {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7402);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7402);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ceb_hkpReorientAction : NetScriptFramework.VirtualObject, hkpReorientAction, hkpUnaryAction, hkpAction, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7403);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7403);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -231,7 +231,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cec_hkpReportContactMgr : NetScriptFramework.VirtualObject, hkpReportContactMgr, hkpDynamicsContactMgr, hkpContactMgr, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7404);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7404);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1ced_hkpReportContactMgr__Factory : NetScriptFramework.VirtualObject, hkpReportContactMgr.Factory, hkpContactMgrFactory, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7405);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7405);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cee_hkpRigidBody : NetScriptFramework.VirtualObject, hkpRigidBody, hkpEntity, hkpWorldObject, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7406);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7406);
 			}
 		}
 		/// <summary>
@@ -343,7 +343,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cef_hkPrismaticConstraintCinfo : NetScriptFramework.VirtualObject, hkPrismaticConstraintCinfo, hkConstraintCinfo, hkSerializableCinfo, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>, NetScriptFramework.IVirtualObject {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7407);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7407);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -363,7 +363,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf0_hkProcess : NetScriptFramework.VirtualObject, hkProcess, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7408);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7408);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf1_hkProcessFactory : NetScriptFramework.VirtualObject, hkProcessFactory, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>, hkSingleton<hkProcessFactory> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7409);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7409);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -401,7 +401,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf2_hkProductFeatures : NetScriptFramework.VirtualObject, hkProductFeatures, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>, hkSingleton<hkProductFeatures> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7410);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7410);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -422,7 +422,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf3_hkpRotationalConstraintData : NetScriptFramework.VirtualObject, hkpRotationalConstraintData, hkpConstraintData, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7411);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7411);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -441,7 +441,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf4_hkpSafeEaseConstraintsAction : NetScriptFramework.VirtualObject, hkpSafeEaseConstraintsAction, hkpEaseConstraintsAction, hkpArrayAction, hkpAction, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>, hkpConstraintListener {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7412);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7412);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf5_hkpSampledHeightFieldShape : NetScriptFramework.VirtualObject, hkpSampledHeightFieldShape, hkpHeightFieldShape, hkpShape, hkReferencedObject, hkBaseObject, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7413);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7413);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -491,7 +491,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf6_hkpSaveContactPointsUtil : NetScriptFramework.MemoryObject, hkpSaveContactPointsUtil, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7414);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7414);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>
@@ -507,7 +507,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	internal sealed class impl_1cf7_hkpSaveContactPointsUtil__EntitySelector : NetScriptFramework.VirtualObject, hkpSaveContactPointsUtil.EntitySelector, NetScriptFramework.IVirtualObject, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject> {
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(7415);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7415);
 			}
 		}
 		///<summary>Gets a void* pointer to the memory instance, casted to this type.</summary>

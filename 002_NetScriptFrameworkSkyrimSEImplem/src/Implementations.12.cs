@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id passed here (0x1EFD) matches the hex in the class name. A wrong id would
 				// report the type info of some other game type.
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EFDu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EFDu);
 			}
 		}
 		#endregion
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EFEu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EFEu);
 			}
 		}
 		#endregion
@@ -372,7 +372,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EFFu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EFFu);
 			}
 		}
 		#endregion
@@ -456,7 +456,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1F00u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F00u);
 			}
 		}
 		#endregion
@@ -538,7 +538,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1F01u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F01u);
 			}
 		}
 		#endregion
@@ -620,7 +620,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1F02u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F02u);
 			}
 		}
 		#endregion
@@ -704,7 +704,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id 0x1F03 must stay in step with the class name, just as 0x1EFE through
 				// 0x1F02 do in the classes above.
-				return Main.GameInfo.GetTypeInstanceInfos(0x1F03u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F03u);
 			}
 		}
 		#endregion

@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// here rise by one per class alongside the hex number in the class name (class 0x2716 uses
 		/// 10006, 0x2717 uses 10007), so a new class must keep both in step.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10006);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10006);
 
 		public override IntPtr Cast<T>()
 		{
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2717_hkArray_hkResource___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkResource, hkContainerHeapAllocator>, hkArrayBase<hkResource>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10007);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10007);
 
 		public override IntPtr Cast<T>()
 		{
@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2718_hkArray_hkResource___hkContainerTempAllocator_ : MemoryObject, hkArray<hkResource, hkContainerTempAllocator>, hkArrayBase<hkResource>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10008);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10008);
 
 		public override IntPtr Cast<T>()
 		{
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2719_hkResource__Export : MemoryObject, hkResource.Export
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10009);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10009);
 
 		public override IntPtr Cast<T>()
 		{
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_271a_hkArray_hkResource__Export__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkResource.Export, hkContainerDebugAllocator>, hkArrayBase<hkResource.Export>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10010);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10010);
 
 		public override IntPtr Cast<T>()
 		{
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_271b_hkArray_hkResource__Export__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkResource.Export, hkContainerHeapAllocator>, hkArrayBase<hkResource.Export>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10011);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10011);
 
 		public override IntPtr Cast<T>()
 		{
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_271c_hkArray_hkResource__Export__hkContainerTempAllocator_ : MemoryObject, hkArray<hkResource.Export, hkContainerTempAllocator>, hkArrayBase<hkResource.Export>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10012);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10012);
 
 		public override IntPtr Cast<T>()
 		{
@@ -204,7 +204,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_271d_hkResource__Import : MemoryObject, hkResource.Import
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10013);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10013);
 
 		public override IntPtr Cast<T>()
 		{
@@ -222,7 +222,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_271e_hkArray_hkResource__Import__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkResource.Import, hkContainerDebugAllocator>, hkArrayBase<hkResource.Import>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10014);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10014);
 
 		public override IntPtr Cast<T>()
 		{
@@ -244,7 +244,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_271f_hkArray_hkResource__Import__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkResource.Import, hkContainerHeapAllocator>, hkArrayBase<hkResource.Import>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10015);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10015);
 
 		public override IntPtr Cast<T>()
 		{
@@ -266,7 +266,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2720_hkArray_hkResource__Import__hkContainerTempAllocator_ : MemoryObject, hkArray<hkResource.Import, hkContainerTempAllocator>, hkArrayBase<hkResource.Import>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10016);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10016);
 
 		public override IntPtr Cast<T>()
 		{
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2721_hkArray_hkResourceContainer___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkResourceContainer, hkContainerHeapAllocator>, hkArrayBase<hkResourceContainer>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10017);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10017);
 
 		public override IntPtr Cast<T>()
 		{
@@ -314,7 +314,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2722_hkArray_hkResourceHandle___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkResourceHandle, hkContainerHeapAllocator>, hkArrayBase<hkResourceHandle>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10018);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10018);
 
 		public override IntPtr Cast<T>()
 		{
@@ -340,7 +340,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2723_hkResourceHandle__Link : MemoryObject, hkResourceHandle.Link
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10019);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10019);
 
 		public override IntPtr Cast<T>()
 		{
@@ -358,7 +358,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2724_hkArray_hkResourceHandle__Link__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkResourceHandle.Link, hkContainerHeapAllocator>, hkArrayBase<hkResourceHandle.Link>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10020);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10020);
 
 		public override IntPtr Cast<T>()
 		{
@@ -383,7 +383,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2725_hkRootLevelContainer : MemoryObject, hkRootLevelContainer
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10021);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10021);
 
 		public override IntPtr Cast<T>()
 		{
@@ -405,7 +405,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2726_hkRootLevelContainer__NamedVariant : MemoryObject, hkRootLevelContainer.NamedVariant
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10022);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10022);
 
 		public override IntPtr Cast<T>()
 		{
@@ -423,7 +423,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2727_hkArray_hkRootLevelContainer__NamedVariant__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRootLevelContainer.NamedVariant, hkContainerDebugAllocator>, hkArrayBase<hkRootLevelContainer.NamedVariant>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10023);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10023);
 
 		public override IntPtr Cast<T>()
 		{
@@ -445,7 +445,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2728_hkArray_hkRootLevelContainer__NamedVariant__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRootLevelContainer.NamedVariant, hkContainerHeapAllocator>, hkArrayBase<hkRootLevelContainer.NamedVariant>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10024);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10024);
 
 		public override IntPtr Cast<T>()
 		{
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_2729_hkArray_hkRootLevelContainer__NamedVariant__hkContainerTempAllocator_ : MemoryObject, hkArray<hkRootLevelContainer.NamedVariant, hkContainerTempAllocator>, hkArrayBase<hkRootLevelContainer.NamedVariant>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10025);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10025);
 
 		public override IntPtr Cast<T>()
 		{
@@ -493,7 +493,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_272a_hkRotation : MemoryObject, hkRotation, hkMatrix3
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10026);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10026);
 
 		public override IntPtr Cast<T>()
 		{
@@ -517,7 +517,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_272b_hkArray_hkRotation__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkRotation, hkContainerDebugAllocator>, hkArrayBase<hkRotation>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10027);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10027);
 
 		public override IntPtr Cast<T>()
 		{
@@ -539,7 +539,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_272c_hkArray_hkRotation__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkRotation, hkContainerHeapAllocator>, hkArrayBase<hkRotation>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10028);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10028);
 
 		public override IntPtr Cast<T>()
 		{
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_272d_hkArray_hkRotation__hkContainerTempAllocator_ : MemoryObject, hkArray<hkRotation, hkContainerTempAllocator>, hkArrayBase<hkRotation>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10029);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10029);
 
 		public override IntPtr Cast<T>()
 		{
@@ -588,7 +588,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_272e_hkPointerMap_void_const____int32__hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<hkHandle, int, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10030);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10030);
 
 		public override IntPtr Cast<T>()
 		{
@@ -612,7 +612,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_272f_hkSerializeMultiMap_void_const____int32__hkPointerMap_void_const____int32__hkContainerHeapAllocator__ : MemoryObject, hkSerializeMultiMap<hkHandle, int, hkPointerMap<hkHandle, int, hkContainerHeapAllocator>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10031);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10031);
 
 		public override IntPtr Cast<T>()
 		{
@@ -634,7 +634,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2730_hkSerializeMultiMap_void_const____int32__hkPointerMap_void_const____int32__hkContainerHeapAllocator____Value : MemoryObject, hkSerializeMultiMap<hkHandle, int, hkPointerMap<hkHandle, int, hkContainerHeapAllocator>>.Value
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10032);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10032);
 
 		public override IntPtr Cast<T>()
 		{

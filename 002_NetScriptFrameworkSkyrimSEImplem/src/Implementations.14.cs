@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11667); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11667); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11668); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11668); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11669); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11669); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11670); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11670); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11671); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11671); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11672); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11672); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -240,7 +240,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11673); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11673); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11674); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11674); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11675); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11675); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -336,7 +336,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11676); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11676); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -368,7 +368,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11677); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11677); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -403,7 +403,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11678); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11678); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -435,7 +435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11679); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11679); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11680); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11680); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11681); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11681); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -530,7 +530,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11682); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11682); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11683); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11683); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -593,7 +593,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11684); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11684); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -624,7 +624,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11685); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11685); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -655,7 +655,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11686); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11686); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -686,7 +686,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11687); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11687); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -718,7 +718,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11688); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11688); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -750,7 +750,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11689); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11689); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -781,7 +781,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11690); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11690); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -813,7 +813,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11691); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11691); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().
@@ -844,7 +844,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type infos where there is corresponding matches in client binary.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11692); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11692); } }
 
 		/// <summary>
 		/// Gets address to this instance from another type. Example: You have pointer to a Droid instance and would like to have a Uniform* instance. Call myDroid->Cast&lt;NetScriptFramework::SkyrimSE::Uniform>().

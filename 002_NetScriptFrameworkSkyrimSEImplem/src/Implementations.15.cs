@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id must match the registration for this exact structure. Reusing a
 				// neighbour's id would report the wrong type information without any error.
-				return Main.GameInfo.GetTypeInstanceInfos(15040);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15040);
 			}
 		}
 		/// <summary>
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15041);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15041);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15042);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15042);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15043);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15043);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15044);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15044);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15045);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15045);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15046);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15046);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15047);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15047);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15048);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15048);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15049);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15049);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -249,7 +249,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15050);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15050);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -271,7 +271,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15051);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15051);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -293,7 +293,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15052);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15052);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -319,7 +319,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15054);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15054);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15055);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15055);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -363,7 +363,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15056);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15056);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -385,7 +385,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15057);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15057);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15058);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15058);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -429,7 +429,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15059);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15059);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -451,7 +451,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15060);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15060);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -473,7 +473,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15061);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15061);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -495,7 +495,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15062);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15062);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -517,7 +517,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15063);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15063);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -539,7 +539,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15064);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15064);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15065);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15065);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -583,7 +583,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15066);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15066);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -605,7 +605,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15067);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15067);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -631,7 +631,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15068);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15068);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -657,7 +657,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15069);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15069);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -685,7 +685,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15071);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15071);
 			}
 		}
 		/// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// records. Each wrapper in this file uses its own consecutive key, so two wrappers must
         /// never share one.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17153); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17153); } }
         public override IntPtr Cast<T>()
         {
             // The checks compare exact Type objects, so T must be the same closed generic type
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4302_BSTDerivedCreator_RefHandleUIData__CombatObject_ : VirtualObject, BSTDerivedCreator<RefHandleUIData, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17154); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17154); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4303_AutoRegisterFactory_BSTDerivedCreator_RefHandleUIData__CombatObject___BSTCreateFactoryManager_BSFixedString__IUIMessageData__16__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<RefHandleUIData, CombatObject>, BSTCreateFactoryManager<BSFixedString, IUIMessageData, UnknownGenArg_16>>, BSTDerivedCreator<RefHandleUIData, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17155); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17155); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4304_BSTDerivedCreator_RemoveRagdollHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<RemoveRagdollHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17156); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17156); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4305_AutoRegisterFactory_BSTDerivedCreator_RemoveRagdollHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<RemoveRagdollHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RemoveRagdollHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17157); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17157); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4306_BSTDerivedCreator_RightHandSpellCastHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<RightHandSpellCastHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17158); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17158); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4307_AutoRegisterFactory_BSTDerivedCreator_RightHandSpellCastHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<RightHandSpellCastHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RightHandSpellCastHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17159); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17159); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4308_BSTDerivedCreator_RightHandSpellFireHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<RightHandSpellFireHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17160); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17160); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -182,7 +182,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4309_AutoRegisterFactory_BSTDerivedCreator_RightHandSpellFireHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<RightHandSpellFireHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RightHandSpellFireHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17161); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17161); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_430a_BSTDerivedCreator_RightHandWeaponDrawHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<RightHandWeaponDrawHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17162); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17162); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -217,7 +217,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_430b_AutoRegisterFactory_BSTDerivedCreator_RightHandWeaponDrawHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<RightHandWeaponDrawHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RightHandWeaponDrawHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17163); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17163); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -234,7 +234,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_430c_BSTDerivedCreator_RightHandWeaponSheatheHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<RightHandWeaponSheatheHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17164); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17164); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_430d_AutoRegisterFactory_BSTDerivedCreator_RightHandWeaponSheatheHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<RightHandWeaponSheatheHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RightHandWeaponSheatheHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17165); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17165); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_430e_BSTDerivedCreator_StaggeredStopHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<StaggeredStopHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17166); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17166); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -285,7 +285,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_430f_AutoRegisterFactory_BSTDerivedCreator_StaggeredStopHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<StaggeredStopHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<StaggeredStopHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17167); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17167); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4310_BSTDerivedCreator_StopMountCameraHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<StopMountCameraHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17168); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17168); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -319,7 +319,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4311_AutoRegisterFactory_BSTDerivedCreator_StopMountCameraHandler__CombatObject___BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<StopMountCameraHandler, CombatObject>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<StopMountCameraHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17169); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17169); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);
@@ -337,7 +337,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4312_BSTDerivedCreator_ZeroPitchHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<ZeroPitchHandler, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17170); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17170); } }
         public override IntPtr Cast<T>()
         {
             Type type_ = typeof(T);

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// ZeroPitchHandler+BSTDerivedCreator<ZeroPitchHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<ZeroPitchHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17171);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17171);
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// TESFormUIData+BSTDerivedCreator<TESFormUIData,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17172);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17172);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// TESFormUIData+BSTDerivedCreator<TESFormUIData,CombatObject>+BSTCreateFactoryManager<BSFixedString,IUIMessageData [16]>+AutoRegisterFactory<BSTDerivedCreator<TESFormUIData,CombatObject>,BSTCreateFactoryManager<BSFixedString,IUIMessageData,UnknownGenArg_16>>
-				return Main.GameInfo.GetTypeInstanceInfos(17173);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17173);
 			}
 		}
 
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// VampireFeedEndHandler+BSTDerivedCreator<VampireFeedEndHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17174);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17174);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// VampireFeedEndHandler+BSTDerivedCreator<VampireFeedEndHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<VampireFeedEndHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17175);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17175);
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponBeginDrawRightHandler+BSTDerivedCreator<WeaponBeginDrawRightHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17176);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17176);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponBeginDrawRightHandler+BSTDerivedCreator<WeaponBeginDrawRightHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<WeaponBeginDrawRightHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17177);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17177);
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponBeginSheatheRightHandler+BSTDerivedCreator<WeaponBeginSheatheRightHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17178);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17178);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponBeginSheatheRightHandler+BSTDerivedCreator<WeaponBeginSheatheRightHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<WeaponBeginSheatheRightHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17179);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17179);
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponLeftSwingHandler+BSTDerivedCreator<WeaponLeftSwingHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17180);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17180);
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponLeftSwingHandler+BSTDerivedCreator<WeaponLeftSwingHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<WeaponLeftSwingHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17181);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17181);
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponRightSwingHandler+BSTDerivedCreator<WeaponRightSwingHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17182);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17182);
 			}
 		}
 
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// WeaponRightSwingHandler+BSTDerivedCreator<WeaponRightSwingHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<WeaponRightSwingHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17183);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17183);
 			}
 		}
 
@@ -426,7 +426,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// VoiceSpellCastHandler+BSTDerivedCreator<VoiceSpellCastHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17184);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17184);
 			}
 		}
 
@@ -456,7 +456,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// VoiceSpellCastHandler+BSTDerivedCreator<VoiceSpellCastHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<VoiceSpellCastHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17185);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17185);
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// VoiceSpellFireHandler+BSTDerivedCreator<VoiceSpellFireHandler,CombatObject>
-				return Main.GameInfo.GetTypeInstanceInfos(17186);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17186);
 			}
 		}
 
@@ -516,7 +516,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// VoiceSpellFireHandler+BSTDerivedCreator<VoiceSpellFireHandler,CombatObject>+BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI> [256]>+AutoRegisterFactory<BSTDerivedCreator<VoiceSpellFireHandler,CombatObject>,BSTCreateFactoryManager<BSFixedStringCI,IHandlerFunctor<Actor,BSFixedStringCI>,UnknownGenArg_256>>
-				return Main.GameInfo.GetTypeInstanceInfos(17187);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17187);
 			}
 		}
 
@@ -548,7 +548,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// BSResource::Entry<BGSDistantObjectBlock,BSResource::EntryDBTraits<BSFaceGenDB::TRI::DBTraits,BSResource::EntryDB<BSFaceGenDB::TRI::DBTraits> >::CArgs>
-				return Main.GameInfo.GetTypeInstanceInfos(17198);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17198);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // The index passed here selects this wrapper's entry in the game type table; it must stay
         // in step with the impl prefix (0x00a8 is 168), and each wrapper in this file uses the
         // next index.
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(168);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(168);
 
         public override IntPtr Cast<T>()
         {
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Index 169 matches the 0x00a9 prefix of this class.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(169);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(169);
 
         public override IntPtr Cast<T>()
         {
@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         // Index 170 matches the 0x00aa prefix; the Cast offsets below mirror the summon
         // registration wrapper, one 8-byte slot per creator.
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(170);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(170);
 
         public override IntPtr Cast<T>()
         {
@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Index 171 matches the 0x00ab prefix of this class.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(171);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(171);
 
         public override IntPtr Cast<T>()
         {

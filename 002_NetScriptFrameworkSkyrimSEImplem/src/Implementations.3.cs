@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// 728 is this type's index in the game type table; each wrapper uses its own
 				// index, and the numbers here follow the hexadecimal suffix in the class names
 				// (0x2d8 = 728).
-				return Main.GameInfo.GetTypeInstanceInfos(728u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(728u);
 			}
 		}
 	}
@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(729u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(729u);
 			}
 		}
 	}
@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The index 730 must match the 02da in the class name; if it is copied from a
 				// neighbouring class, the wrong layout information is reported.
-				return Main.GameInfo.GetTypeInstanceInfos(730u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(730u);
 			}
 		}
 	}
@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(731u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(731u);
 			}
 		}
 	}
@@ -309,7 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(732u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(732u);
 			}
 		}
 	}
@@ -345,7 +345,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(733u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(733u);
 			}
 		}
 	}
@@ -448,7 +448,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(734u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(734u);
 			}
 		}
 	}
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(735u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(735u);
 			}
 		}
 	}
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(736u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(736u);
 			}
 		}
 	}
@@ -580,7 +580,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(737u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(737u);
 			}
 		}
 	}
@@ -684,7 +684,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(738u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(738u);
 			}
 		}
 	}
@@ -735,7 +735,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(739u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(739u);
 			}
 		}
 	}
@@ -775,7 +775,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(740u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(740u);
 			}
 		}
 	}

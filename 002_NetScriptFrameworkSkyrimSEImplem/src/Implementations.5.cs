@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// removing a class shifts that pairing.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1501U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1501U);
 
         #region Casting
         /// <summary>
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// than its handler's id here.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1502U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1502U);
 
         #region Casting
         /// <summary>
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1503U is this handler's type-info id, and 1504U belongs to its creator below.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1503U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1503U);
 
         #region Casting
         /// <summary>
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05e0_AutoRegisterCreator_PitchOverrideEndHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<PitchOverrideEndHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<PitchOverrideEndHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<PitchOverrideEndHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1504U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1504U);
 
         #region Casting
         /// <summary>
@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1505U is this handler's type-info id, paired with 1506U for its creator.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1505U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1505U);
 
         #region Casting
         /// <summary>
@@ -190,7 +190,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05e2_AutoRegisterCreator_PitchOverrideStartHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<PitchOverrideStartHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<PitchOverrideStartHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<PitchOverrideStartHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1506U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1506U);
 
         #region Casting
         /// <summary>
@@ -222,7 +222,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1507U is this handler's type-info id, paired with 1508U for its creator.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1507U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1507U);
 
         #region Casting
         /// <summary>
@@ -255,7 +255,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05e4_AutoRegisterCreator_PlayerBedEnterHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<PlayerBedEnterHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<PlayerBedEnterHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<PlayerBedEnterHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1508U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1508U);
 
         #region Casting
         /// <summary>
@@ -288,7 +288,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1509U is this handler's type-info id, paired with 1510U for its creator.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1509U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1509U);
 
         #region Casting
         /// <summary>
@@ -320,7 +320,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05e6_AutoRegisterCreator_PlayerChairEnterHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<PlayerChairEnterHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<PlayerChairEnterHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<PlayerChairEnterHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1510U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1510U);
 
         #region Casting
         /// <summary>
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1511U is this handler's type-info id, paired with 1512U for its creator.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1511U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1511U);
 
         #region Casting
         /// <summary>
@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05e8_AutoRegisterCreator_PlayerFurnitureExitHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<PlayerFurnitureExitHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<PlayerFurnitureExitHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<PlayerFurnitureExitHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1512U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1512U);
 
         #region Casting
         /// <summary>
@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1513U is this handler's type-info id, paired with 1514U for its creator.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1513U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1513U);
 
         #region Casting
         /// <summary>
@@ -438,7 +438,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05ea_AutoRegisterCreator_RagdollStartHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<RagdollStartHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<RagdollStartHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RagdollStartHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1514U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1514U);
 
         #region Casting
         /// <summary>
@@ -471,7 +471,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// last pair in this file.
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1515U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1515U);
 
         #region Casting
         /// <summary>
@@ -498,7 +498,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_05ec_AutoRegisterCreator_RecoilStopHandler__BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterCreator<RecoilStopHandler, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, AutoRegisterFactory<BSTDerivedCreator<RecoilStopHandler, CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<RecoilStopHandler, CombatObject>, IBSTCreator<CombatObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(1516U);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1516U);
 
         #region Casting
         /// <summary>

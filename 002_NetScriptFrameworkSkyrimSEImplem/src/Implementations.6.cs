@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		/// The number passed in must match this wrapper's registered type id, shown in hex as 06ec
 		/// in the class name (1772 decimal); each wrapper here uses the next id in sequence.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1772U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1772U); } }
 		/// <summary>
 		/// Returns the address at which this object can be used as T, or IntPtr.Zero when T is not
 		/// one of the types listed below; the checks are exclusive, so their order does not change
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BowReleaseHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1773U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1773U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BowReleaseHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>,
 		BSTDerivedCreator<BowReleaseHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1774U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1774U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BowZoomStartHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1775U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1775U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BowZoomStartHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>,
 		BSTDerivedCreator<BowZoomStartHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1776U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1776U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BowZoomStopHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1777U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1777U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -178,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BowZoomStopHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>,
 		BSTDerivedCreator<BowZoomStopHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1778U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1778U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BShkVisibilityController, BShkNonTransformController>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1779U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1779U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BShkVisibilityController, BShkNonTransformController>, BSTCreateFactoryManager<BSFixedString, BShkNonTransformController, UnknownGenArg_32>>,
 		BSTDerivedCreator<BShkVisibilityController, BShkNonTransformController>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1780U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1780U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -252,7 +252,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BSNullImplAudio, BSAudio>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1781U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1781U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BSNullImplAudio, BSAudio>, BSTCreateFactoryManager<BSFixedStringCI, BSAudio, UnknownGenArg_4>>,
 		BSTDerivedCreator<BSNullImplAudio, BSAudio>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1782U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1782U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BSPathingRequest, BSPathingRequest>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1783U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1783U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BSPathingRequest, BSPathingRequest>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>,
 		BSTDerivedCreator<BSPathingRequest, BSPathingRequest>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1784U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1784U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -345,7 +345,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BSPathingSolution, BSPathingSolution>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1785U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1785U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -368,7 +368,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BSPathingSolution, BSPathingSolution>, BSTSmartPointerPathingFactoryManager<BSPathingSolution, UnknownGenArg_64>>,
 		BSTDerivedCreator<BSPathingSolution, BSPathingSolution>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1786U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1786U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BSUIMessageData, IUIMessageData>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1787U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1787U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -415,7 +415,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		AutoRegisterFactory<BSTDerivedCreator<BSUIMessageData, IUIMessageData>, BSTCreateFactoryManager<BSFixedString, IUIMessageData, UnknownGenArg_16>>,
 		BSTDerivedCreator<BSUIMessageData, IUIMessageData>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1788U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1788U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);
@@ -439,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations // type_id from: 1772
 		VirtualObject,
 		BSTDerivedCreator<BSUIScaleformData, IUIMessageData>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1789U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1789U); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// uses a different id, so copying a class without changing the id would report another
 		/// type's data.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e7f); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e7f); } }
 		/// <summary>
 		/// Maps a requested view type to the address of that view inside the object. Unknown types
 		/// yield IntPtr.Zero rather than throwing, so callers must check for zero before reading.
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e80); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e80); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e81); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e81); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e82); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e82); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e83); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e83); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e84); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e84); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e85); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e85); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e86); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e86); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e87); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e87); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -389,7 +389,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e88); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e88); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -425,7 +425,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e89); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e89); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -461,7 +461,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e8a); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e8a); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e8b); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e8b); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;
@@ -534,7 +534,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			return false;
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0e8c); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0e8c); } }
 		public override IntPtr Cast<T>() {
 			Type classType = typeof(T);
 			int? offset = null;

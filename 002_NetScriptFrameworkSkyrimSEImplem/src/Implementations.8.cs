@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		bool BSScript.NF_util.NativeFunctionBase.IsLatent => (Memory.ReadUInt8((IntPtr)((long)this.Address + 66L)) & 1) != 0;
 		uint BSScript.NF_util.NativeFunctionBase.UserFlags => Memory.ReadUInt32((IntPtr)((long)this.Address + 68L));
 		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString => MemoryObject.FromAddress<BSFixedString>(this.Address + 72);
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4304);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4304);
 
 		public override string ToString()
 		{
@@ -116,7 +116,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		bool BSScript.NF_util.NativeFunctionBase.IsLatent => (Memory.ReadUInt8((IntPtr)((long)this.Address + 66L)) & 1) != 0;
 		uint BSScript.NF_util.NativeFunctionBase.UserFlags => Memory.ReadUInt32((IntPtr)((long)this.Address + 68L));
 		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString => MemoryObject.FromAddress<BSFixedString>(this.Address + 72);
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4305);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4305);
 
 		public override string ToString()
 		{
@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		bool BSScript.NF_util.NativeFunctionBase.IsLatent => (Memory.ReadUInt8((IntPtr)((long)this.Address + 66L)) & 1) != 0;
 		uint BSScript.NF_util.NativeFunctionBase.UserFlags => Memory.ReadUInt32((IntPtr)((long)this.Address + 68L));
 		BSFixedString BSScript.NF_util.NativeFunctionBase.DocString => MemoryObject.FromAddress<BSFixedString>(this.Address + 72);
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4306);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4306);
 
 		public override string ToString()
 		{
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				(InvokeArgument)id));
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4307);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4307);
 
 		public override string ToString()
 		{

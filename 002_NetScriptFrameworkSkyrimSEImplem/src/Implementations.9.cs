@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// This key must stay unique per wrapper class. The sibling classes here use 4325, 4326 and
         /// 4327.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4324); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4324); } }
 
         public override string ToString()
         {
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool BSScript.NF_util.NativeFunctionBase.IsLatent { get { { return (Memory.ReadUInt8(Address + 66, false) & 1) != 0; }; } }
         System.UInt32 BSScript.NF_util.NativeFunctionBase.UserFlags { get { { return Memory.ReadUInt32(Address + 68, false); }; } }
         BSFixedString BSScript.NF_util.NativeFunctionBase.DocString { get { { return MemoryObject.FromAddress<BSFixedString>(Address + 72); }; } }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4325); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4325); } }
 
         public override string ToString()
         {
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool BSScript.NF_util.NativeFunctionBase.IsLatent { get { { return (Memory.ReadUInt8(Address + 66, false) & 1) != 0; }; } }
         System.UInt32 BSScript.NF_util.NativeFunctionBase.UserFlags { get { { return Memory.ReadUInt32(Address + 68, false); }; } }
         BSFixedString BSScript.NF_util.NativeFunctionBase.DocString { get { { return MemoryObject.FromAddress<BSFixedString>(Address + 72); }; } }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4326); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4326); } }
 
         public override string ToString()
         {
@@ -367,7 +367,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         NetScriptFramework.FixedMemoryArray<BGSVolumetricLighting> TESWeather.VolumetricLighting { get { { IntPtr __item = Address + 2216; return new NetScriptFramework.FixedMemoryArray<BGSVolumetricLighting>(new NetScriptFramework.ArrayHandlers.MemoryArrayTypeHandler_Reference<BGSVolumetricLighting>(), __item, 4); }; } }
         BGSShaderParticleGeometryData TESWeather.PrecipitationData { get { return MemoryObject.FromAddress<BGSShaderParticleGeometryData>(Memory.ReadPointer(Address + 2248, false)); } }
         BGSReferenceEffect TESWeather.ReferenceEffect { get { return MemoryObject.FromAddress<BGSReferenceEffect>(Memory.ReadPointer(Address + 2256, false)); } }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4327); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4327); } }
 
         public override string ToString()
         {

@@ -1,7 +1,7 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using NetScriptFramework;
-    using NetScriptFramework.GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     using System;
     using System.Collections.Generic;
 
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(144);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(144);
             }
         }
 
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(145);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(145);
             }
         }
 
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(146);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(146);
             }
         }
 
@@ -403,7 +403,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(147);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(147);
             }
         }
 

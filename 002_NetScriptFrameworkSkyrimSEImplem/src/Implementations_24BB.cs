@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// This id differs from the heap and temp allocator variants, which are separate
 			// bindings.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9403u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9403u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// Its own type id keeps it apart from the debug and temp variants.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9404u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9404u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id separates this variant from the heap and debug allocator bindings.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9405u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9405u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number passed here selects this type's instance info in the game data; each
 				// wrapper uses its own number, so these must not be shared or swapped between
 				// classes.
-				return Main.GameInfo.GetTypeInstanceInfos(17562);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17562);
 			}
 		}
 		/// <summary>
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17563);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17563);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17564);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17564);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17566);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17566);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17567);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17567);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17568);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17568);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17569);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17569);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -210,7 +210,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17570);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17570);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -238,7 +238,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17571);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17571);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -266,7 +266,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17572);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17572);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -288,7 +288,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17573);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17573);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -310,7 +310,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17574);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17574);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -337,7 +337,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17575);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17575);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17576);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17576);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17577);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17577);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -409,7 +409,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17578);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17578);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17579);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17579);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -577,7 +577,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17580);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17580);
 			}
 		}
 		public override IntPtr Cast<T>()

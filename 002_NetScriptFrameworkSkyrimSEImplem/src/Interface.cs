@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number identifies this type's registered info in the game data. It must match
             // this exact layout, or the offsets used in Cast stop describing the real object.
-            get { return Main.GameInfo.GetTypeInstanceInfos(17097); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17097); }
         }
         override public IntPtr Cast<T>()
         {
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17098); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17098); }
         }
         override public IntPtr Cast<T>()
         {
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17099); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17099); }
         }
         override public IntPtr Cast<T>()
         {
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17100); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17100); }
         }
         override public IntPtr Cast<T>()
         {
@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17101); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17101); }
         }
         override public IntPtr Cast<T>()
         {
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17102); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17102); }
         }
         override public IntPtr Cast<T>()
         {
@@ -175,7 +175,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17103); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17103); }
         }
         override public IntPtr Cast<T>()
         {
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17104); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17104); }
         }
         override public IntPtr Cast<T>()
         {
@@ -223,7 +223,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17105); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17105); }
         }
         override public IntPtr Cast<T>()
         {
@@ -248,7 +248,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17106); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17106); }
         }
         override public IntPtr Cast<T>()
         {
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17107); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17107); }
         }
         override public IntPtr Cast<T>()
         {
@@ -297,7 +297,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17108); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17108); }
         }
         override public IntPtr Cast<T>()
         {
@@ -321,7 +321,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17109); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17109); }
         }
         override public IntPtr Cast<T>()
         {
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17110); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17110); }
         }
         override public IntPtr Cast<T>()
         {
@@ -369,7 +369,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17111); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17111); }
         }
         override public IntPtr Cast<T>()
         {
@@ -394,7 +394,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17112); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17112); }
         }
         override public IntPtr Cast<T>()
         {
@@ -417,7 +417,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17113); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17113); }
         }
         override public IntPtr Cast<T>()
         {
@@ -442,7 +442,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         override public IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(17114); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17114); }
         }
         override public IntPtr Cast<T>()
         {
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The type info IDs run one per wrapper, from 17097 to 17115, in the same order as the
             // classes. A new or reordered wrapper needs its own matching ID.
-            get { return Main.GameInfo.GetTypeInstanceInfos(17115); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17115); }
         }
         override public IntPtr Cast<T>()
         {

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22dc_hkaInterleavedUncompressedAnimation__DefaultStruct : MemoryObject, hkaInterleavedUncompressedAnimation.DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8924);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8924);
 
 		public override IntPtr Cast<T>()
 		{
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22dd_hkaInterleavedUncompressedAnimation__MustEndWithSemiColon : MemoryObject, hkaInterleavedUncompressedAnimation.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8925);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8925);
 
 		public override IntPtr Cast<T>()
 		{

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22de_hkaKeyFrameHierarchyUtility : MemoryObject, hkaKeyFrameHierarchyUtility
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8926);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8926);
 
 		public override IntPtr Cast<T>()
 		{
@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22df_hkaKeyFrameHierarchyUtility__BodyData : MemoryObject, hkaKeyFrameHierarchyUtility.BodyData
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8927);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8927);
 
 		public override IntPtr Cast<T>()
 		{
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e0_hkaKeyFrameHierarchyUtility__BodyData__MustEndWithSemiColon : MemoryObject, hkaKeyFrameHierarchyUtility.BodyData.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8928);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8928);
 
 		public override IntPtr Cast<T>()
 		{
@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e1_hkaKeyFrameHierarchyUtility__ControlData : MemoryObject, hkaKeyFrameHierarchyUtility.ControlData
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8929);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8929);
 
 		public override IntPtr Cast<T>()
 		{
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e2_hkaKeyFrameHierarchyUtility__ControlData__DefaultStruct : MemoryObject, hkaKeyFrameHierarchyUtility.ControlData.DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8930);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8930);
 
 		public override IntPtr Cast<T>()
 		{
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e3_hkaKeyFrameHierarchyUtility__ControlData__MustEndWithSemiColon : MemoryObject, hkaKeyFrameHierarchyUtility.ControlData.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8931);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8931);
 
 		public override IntPtr Cast<T>()
 		{
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e4_hkaKeyFrameHierarchyUtility__DefaultStruct : MemoryObject, hkaKeyFrameHierarchyUtility.DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8932);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8932);
 
 		public override IntPtr Cast<T>()
 		{
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e5_hkaKeyFrameHierarchyUtility__KeyFrameData : MemoryObject, hkaKeyFrameHierarchyUtility.KeyFrameData
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8933);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8933);
 
 		public override IntPtr Cast<T>()
 		{
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e6_hkaKeyFrameHierarchyUtility__KeyFrameData__MustEndWithSemiColon : MemoryObject, hkaKeyFrameHierarchyUtility.KeyFrameData.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8934);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8934);
 
 		public override IntPtr Cast<T>()
 		{
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e7_hkaKeyFrameHierarchyUtility__MustEndWithSemiColon : MemoryObject, hkaKeyFrameHierarchyUtility.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8935);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8935);
 
 		public override IntPtr Cast<T>()
 		{
@@ -248,7 +248,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e8_hkaKeyFrameHierarchyUtility__Output : MemoryObject, hkaKeyFrameHierarchyUtility.Output
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8936);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8936);
 
 		public override IntPtr Cast<T>()
 		{
@@ -271,7 +271,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22e9_hkaKeyFrameHierarchyUtility__Output__MustEndWithSemiColon : MemoryObject, hkaKeyFrameHierarchyUtility.Output.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8937);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8937);
 
 		public override IntPtr Cast<T>()
 		{
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_22ea_hkaKeyFrameHierarchyUtility__WorkElem : MemoryObject, hkaKeyFrameHierarchyUtility.WorkElem
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos((uint)8938);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)8938);
 
 		public override IntPtr Cast<T>()
 		{

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(284);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(284);
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(287);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(287);
             }
         }
         /// <summary>

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(289);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(289);
             }
         }
         public override IntPtr Cast<T>()

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The number given to GetTypeInstanceInfos matches the numeric prefix of the class name, 1
         /// here. Renumbering one without the other attaches the wrong type information.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// the ValueModifierEffect layout, which is why ActiveEffect itself has no such member.
         /// </summary>
         ActorValueIndices ValueModifierEffect.ActorValue { get { return (ActorValueIndices)Memory.ReadInt32(Address + 144); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         IntPtr AbstractHeap.SmallFreeLists { get { return Memory.ReadPointer(Address + 168); } }
         IntPtr AbstractHeap.LargeFreeTrees { get { return Memory.ReadPointer(Address + 424); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool ActiveEffect.IsInactive { get { return (Memory.ReadUInt32(Address + 124) & 0x8000u) != 0; } }
         Actor ActiveEffect.Target { get { IntPtr t_this = Cast<ActiveEffect>(); if (t_this == IntPtr.Zero) throw new NullReferenceException("this"); return FromAddress<Actor>(Memory.InvokeCdecl(__VIDS.VID53762.Value, new InvokeArgument(0), new InvokeArgument(0), new InvokeArgument(t_this))); } }
         ActorValueIndices ValueModifierEffect.ActorValue { get { return (ActorValueIndices)Memory.ReadInt32(Address + 144); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0005_ActionActivateDoneHandler : VirtualObject, ActionActivateDoneHandler
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -210,7 +210,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0006_ActionInput : VirtualObject, ActionInput
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -224,7 +224,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0007_ActionOutput : MemoryObject, ActionOutput
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         int PlayerInputHandler.Enabled { get { return Memory.ReadInt32(Address + 8); } }
         bool HeldStateHandler.IsHeld { get { return (Memory.ReadUInt8(Address + 16) & 1) != 0; } }
         bool ActivateHandler.Disabled { get { return (Memory.ReadUInt8(Address + 27) & 1) != 0; } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -285,7 +285,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
         bool ActiveEffect.IsInactive { get { return (Memory.ReadUInt32(Address + 124) & 0x8000u) != 0; } }
         Actor ActiveEffect.Target { get { IntPtr t_this = Cast<ActiveEffect>(); if (t_this == IntPtr.Zero) throw new NullReferenceException("this"); return FromAddress<Actor>(Memory.InvokeCdecl(__VIDS.VID53762.Value, new InvokeArgument(0), new InvokeArgument(0), new InvokeArgument(t_this))); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_000a_ActiveEffect__ForEachHitEffectVisitor : VirtualObject, ActiveEffect.ForEachHitEffectVisitor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10); } }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Looks up the framework's type info under the fixed id 5200. Each wrapper below
 				// uses its own id, and they step up by one.
-				return Main.GameInfo.GetTypeInstanceInfos(5200U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5200U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5212, which follows the buffer wrapper's 5211.
-				return Main.GameInfo.GetTypeInstanceInfos(5212U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5212U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5214, which follows the buffer wrapper's 5213.
-				return Main.GameInfo.GetTypeInstanceInfos(5214U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5214U);
 			}
 		}
 

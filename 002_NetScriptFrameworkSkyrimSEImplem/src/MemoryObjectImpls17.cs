@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5216, which follows the buffer wrapper's 5215.
-				return Main.GameInfo.GetTypeInstanceInfos(5216U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5216U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5220, which follows the buffer wrapper's 5219.
-				return Main.GameInfo.GetTypeInstanceInfos(5220U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5220U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5224, which follows the buffer wrapper's 5223.
-				return Main.GameInfo.GetTypeInstanceInfos(5224U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5224U);
 			}
 		}
 

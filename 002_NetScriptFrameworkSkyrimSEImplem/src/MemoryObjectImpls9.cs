@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5208, which follows the buffer wrapper's 5207.
-				return Main.GameInfo.GetTypeInstanceInfos(5208U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5208U);
 			}
 		}
 

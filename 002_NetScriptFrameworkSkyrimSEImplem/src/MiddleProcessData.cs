@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 16208 is 0x3f50, the same number as the class name suffix. It selects the type info
 			// records for this layout.
-			get { return Main.GameInfo.GetTypeInstanceInfos(16208); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16208); }
 		}
     }
 	internal sealed class impl_3f51_HighProcessData : MemoryObject, HighProcessData, IMemoryObject, IEquatable<IMemoryObject>
@@ -514,7 +514,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 16209 is 0x3f51, which matches this class name's suffix.
-			get { return Main.GameInfo.GetTypeInstanceInfos(16209); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16209); }
 		}
     }
     internal sealed class impl_3f52_ActorPackage : MemoryObject, ActorPackage, IMemoryObject, IEquatable<IMemoryObject>
@@ -585,7 +585,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 16210 is 0x3f52, which matches this class name's suffix.
-			get { return Main.GameInfo.GetTypeInstanceInfos(16210); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16210); }
 		}
 	}
 }

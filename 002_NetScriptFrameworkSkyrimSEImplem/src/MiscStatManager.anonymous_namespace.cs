@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// View for the anonymous-namespace scope of MiscStatManager; a plain MemoryObject with no
 	/// fields read here.
 	/// </summary>
-	internal sealed class impl_1e9e_MiscStatManager__anonymous_namespace : global::NetScriptFramework.MemoryObject, global::MiscStatManager.anonymous_namespace // MiscStatManager::`anonymous-namespace', 0x01E9E
+	internal sealed class impl_1e9e_MiscStatManager__anonymous_namespace : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.MiscStatManager.anonymous_namespace // MiscStatManager::`anonymous-namespace', 0x01E9E
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// Only its own type matches, at offset 0; every other requested type returns
 			// IntPtr.Zero, so callers must check for zero.
-			if(type == typeof(global::MiscStatManager.anonymous_namespace))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.anonymous_namespace))
 				offset = 0;
 			if(offset != null)
 				return (Address + offset.Value);

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// RevertStatVisitor view; its IMiscStatVisitor base sits 8 bytes in rather than at the start.
 	/// </summary>
-	internal sealed class impl_1e9f_MiscStatManager__anonymous_namespace__RevertStatVisitor : global::NetScriptFramework.VirtualObject, global::MiscStatManager.anonymous_namespace.RevertStatVisitor // MiscStatManager::`anonymous-namespace'::RevertStatVisitor, 0x01E9F
+	internal sealed class impl_1e9f_MiscStatManager__anonymous_namespace__RevertStatVisitor : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MiscStatManager.anonymous_namespace.RevertStatVisitor // MiscStatManager::`anonymous-namespace'::RevertStatVisitor, 0x01E9F
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -34,11 +34,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if(type == typeof(global::MiscStatManager.anonymous_namespace.RevertStatVisitor))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.anonymous_namespace.RevertStatVisitor))
 				offset = 0;
 			// Casting to IMiscStatVisitor gives Address + 8, so that pointer differs from the
 			// object's own address.
-			if(type == typeof(global::MiscStatManager.IMiscStatVisitor))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.IMiscStatVisitor))
 				offset = 8;
 			if(offset != null)
 				return (Address + offset.Value);

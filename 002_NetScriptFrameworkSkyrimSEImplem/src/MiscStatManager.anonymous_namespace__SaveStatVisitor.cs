@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// SaveStatVisitor view; like RevertStatVisitor, IMiscStatVisitor is reached 8 bytes in.
 	/// </summary>
-	internal sealed class impl_1ea0_MiscStatManager__anonymous_namespace__SaveStatVisitor : global::NetScriptFramework.VirtualObject, global::MiscStatManager.anonymous_namespace.SaveStatVisitor // MiscStatManager::`anonymous-namespace'::SaveStatVisitor, 0x01EA0
+	internal sealed class impl_1ea0_MiscStatManager__anonymous_namespace__SaveStatVisitor : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MiscStatManager.anonymous_namespace.SaveStatVisitor // MiscStatManager::`anonymous-namespace'::SaveStatVisitor, 0x01EA0
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -34,11 +34,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if(type == typeof(global::MiscStatManager.anonymous_namespace.SaveStatVisitor))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.anonymous_namespace.SaveStatVisitor))
 				offset = 0;
 			// Casting to IMiscStatVisitor gives Address + 8, so do not treat that interface
 			// pointer as the object start.
-			if(type == typeof(global::MiscStatManager.IMiscStatVisitor))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.IMiscStatVisitor))
 				offset = 8;
 			if(offset != null)
 				return (Address + offset.Value);

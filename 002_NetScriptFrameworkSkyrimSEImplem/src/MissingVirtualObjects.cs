@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e0);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e0);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e1);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e1);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e2);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e2);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e3);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e3);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e4);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e4);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -169,7 +169,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e5);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e5);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e6);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e6);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -223,7 +223,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e7);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e7);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -250,7 +250,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e8);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e8);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08e9);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08e9);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08ea);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08ea);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08eb);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08eb);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -358,7 +358,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08ec);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08ec);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -386,7 +386,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08ed);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08ed);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -414,7 +414,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08ee);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08ee);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08ef);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08ef);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -470,7 +470,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08f0);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08f0);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08f1);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08f1);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>
@@ -526,7 +526,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns a list of virtual machine type infos.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x08f2);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x08f2);
         /// <summary>
         /// Casts a pointer to this virtual object to a specific type.
         /// </summary>

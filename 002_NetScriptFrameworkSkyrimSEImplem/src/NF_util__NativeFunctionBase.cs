@@ -3,7 +3,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.IO;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.Tools;
@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The key 0x1230 selects this class's entry in the game info table.
-				return Main.GameInfo.GetTypeInstanceInfos(0x1230);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1230);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The id must equal the hex in the class name. Lookup by a wrong id would return type
             // info for another native type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x11be); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11be); }
         }
 
         public override string ToString()
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
         {
             // The id has to stay equal to the 0x11bf in the class name.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x11bf); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11bf); }
         }
 
         public override string ToString()
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
         {
             // The id must match the 0x11c0 in the class name.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x11c0); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11c0); }
         }
 
         public override string ToString()
@@ -549,7 +549,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
         {
             // The id must match the 0x11c1 in the class name.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x11c1); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11c1); }
         }
 
         public override string ToString()

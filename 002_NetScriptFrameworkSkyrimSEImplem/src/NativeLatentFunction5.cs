@@ -3,7 +3,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.IO;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.Tools;
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 0x122d must match this class's entry in the game info table, or the
 				// wrong version data is returned.
-				return Main.GameInfo.GetTypeInstanceInfos(0x122d);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x122d);
 			}
 		}
 

@@ -6,7 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std0;
+	using NetScriptFramework.SkyrimSE.std0;
 	using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 	// std::_Func_base<void, BSPlatform::BNetResult, ulong long, BSTArray<BSPlatform::BSLegalDocument,BSTArrayHeapAllocator> const &>
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8533);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8533);
 			}
 		}
 

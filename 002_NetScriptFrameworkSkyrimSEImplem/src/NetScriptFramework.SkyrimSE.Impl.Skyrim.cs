@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8304);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8304);
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8305);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8305);
 			}
 		}
 
@@ -328,7 +328,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8306);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8306);
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8307);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8307);
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8308);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8308);
 			}
 		}
 
@@ -570,7 +570,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8309);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8309);
 			}
 		}
 
@@ -595,7 +595,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8310);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8310);
 			}
 		}
 
@@ -622,7 +622,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8311);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8311);
 			}
 		}
 
@@ -647,7 +647,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8312);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8312);
 			}
 		}
 
@@ -676,7 +676,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8313);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8313);
 			}
 		}
 
@@ -699,7 +699,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8314);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8314);
 			}
 		}
 

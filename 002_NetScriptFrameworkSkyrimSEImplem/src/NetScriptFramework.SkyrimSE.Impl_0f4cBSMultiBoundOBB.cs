@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3916);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3916);
             }
         }
 

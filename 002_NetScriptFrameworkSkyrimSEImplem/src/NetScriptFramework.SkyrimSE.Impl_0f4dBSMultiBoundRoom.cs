@@ -328,7 +328,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3917);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3917);
             }
         }
 

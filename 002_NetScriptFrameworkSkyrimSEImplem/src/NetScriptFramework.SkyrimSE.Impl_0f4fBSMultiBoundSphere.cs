@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3919);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3919);
             }
         }
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_01cd_BSFastNavmeshEdgeHandle : MemoryObject, BSFastNavmeshEdgeHandle
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(461); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(461); } }
 
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_01ce_AStarSearch_BSFastNavmeshTriLocation__BSFastNavmeshEdgeHandle__3_ : VirtualObject, AStarSearch<BSFastNavmeshTriLocation, BSFastNavmeshEdgeHandle, UnknownGenArg_3>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(462); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(462); } }
 
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_01d0_AStarSearch_BSFastNavmeshTriLocation__void___3_ : VirtualObject, AStarSearch<BSFastNavmeshTriLocation, IntPtr, UnknownGenArg_3>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(464); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(464); } }
 
         public override IntPtr Cast<T>()
         {

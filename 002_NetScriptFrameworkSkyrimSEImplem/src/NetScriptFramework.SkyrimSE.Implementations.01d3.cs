@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// FromAddress unchanged.
         /// </summary>
         BSPathingDoor BSTSmartPointer<BSPathingDoor, unknown>.Target { get { return MemoryObject.FromAddress<BSPathingDoor>(Memory.ReadPointer(this.Address, false)); } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(467); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(467); } }
 
         public override IntPtr Cast<T>()
         {

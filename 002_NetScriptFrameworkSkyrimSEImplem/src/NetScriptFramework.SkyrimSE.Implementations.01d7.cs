@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_01d7_AStarSearch_BSPathSmootherPOVNode__BSPathSmootherPOVLink__12_ : VirtualObject, AStarSearch<BSPathSmootherPOVNode, BSPathSmootherPOVLink, UnknownGenArg_12>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(471); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(471); } }
 
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_01da_AStarSearch_ParentSpaceNode__TeleportLink__1_ : VirtualObject, AStarSearch<ParentSpaceNode, TeleportLink, UnknownGenArg_1>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(474); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(474); } }
 
         public override IntPtr Cast<T>()
         {

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Only bit 0 of the byte at 0x30 is read; the other bits of that byte are ignored.
         /// </summary>
         bool Atmosphere.UpdateFogDistance { get { return ((Memory.ReadUInt8(this.Address + 0x30) & 0x1) != 0x0); } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(475); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(475); } }
 
         public override IntPtr Cast<T>()
         {

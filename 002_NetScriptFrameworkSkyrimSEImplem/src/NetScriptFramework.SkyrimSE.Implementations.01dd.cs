@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
             return false;
         }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(477); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(477); } }
 
         public override IntPtr Cast<T>()
         {

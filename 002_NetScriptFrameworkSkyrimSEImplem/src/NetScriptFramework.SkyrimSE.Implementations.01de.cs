@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Held state is bit 0 of the byte at 0x10; the other bits are ignored.
         /// </summary>
         bool HeldStateHandler.IsHeld { get { return ((Memory.ReadUInt8(this.Address + 0x10) & 0x1) != 0x0); } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(478); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(478); } }
 
         public override IntPtr Cast<T>()
         {

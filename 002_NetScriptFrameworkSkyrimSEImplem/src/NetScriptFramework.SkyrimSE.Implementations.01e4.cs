@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// uses.
         /// </summary>
         int PlayerInputHandler.Enabled { get { return Memory.ReadInt32(this.Address + 0x8); } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(484); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(484); } }
 
         public override IntPtr Cast<T>()
         {

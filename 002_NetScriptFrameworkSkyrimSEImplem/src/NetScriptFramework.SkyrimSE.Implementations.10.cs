@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15310u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15310u);
             }
         }
 
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15311u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15311u);
             }
         }
 
@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15312u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15312u);
             }
         }
 
@@ -199,7 +199,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15313u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15313u);
             }
         }
 
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15314u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15314u);
             }
         }
 
@@ -293,7 +293,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15316u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15316u);
             }
         }
 
@@ -350,7 +350,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15319u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15319u);
             }
         }
 
@@ -398,7 +398,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15320u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15320u);
             }
         }
 
@@ -432,7 +432,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15321u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15321u);
             }
         }
 
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15324u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15324u);
             }
         }
 
@@ -505,7 +505,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15326u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15326u);
             }
         }
 
@@ -546,7 +546,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15330u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15330u);
             }
         }
 
@@ -651,7 +651,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15340u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15340u);
             }
         }
 
@@ -704,7 +704,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15342u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15342u);
             }
         }
 
@@ -759,7 +759,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15343u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15343u);
             }
         }
 
@@ -808,7 +808,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15344u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15344u);
             }
         }
 
@@ -875,7 +875,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15345u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15345u);
             }
         }
 

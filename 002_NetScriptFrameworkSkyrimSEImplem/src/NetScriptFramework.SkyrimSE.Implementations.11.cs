@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             /// The id selects this array's type-instance records in the game info; each wrapper
             /// uses its own id.
             /// </summary>
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17430);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17430);
 
             public override IntPtr Cast<T>()
             {
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_4417_BSTArray_ExtraAttachedArrows3D__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraAttachedArrows3D.Data, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17431);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17431);
 
             public override IntPtr Cast<T>()
             {
@@ -204,7 +204,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_4418_BSTArray_CellGrassData___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<CellGrassData, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17432);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17432);
 
             public override IntPtr Cast<T>()
             {
@@ -287,7 +287,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_4419_BSTArray_ExtraDismemberedLimbs__Data___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraDismemberedLimbs.Data, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17433);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17433);
 
             public override IntPtr Cast<T>()
             {
@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_441a_BSTArray_ExtraFactionChanges__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraFactionChanges.Data, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17434);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17434);
 
             public override IntPtr Cast<T>()
             {
@@ -454,7 +454,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_441b_BSTArray_ExtraFollower__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraFollower.Data, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17435);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17435);
 
             public override IntPtr Cast<T>()
             {
@@ -538,7 +538,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_441c_BSTArray_AITimeStamp__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<AITimeStamp, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17436);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17436);
 
             public override IntPtr Cast<T>()
             {
@@ -621,7 +621,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Implementation
         internal sealed class impl_441d_BSTArray_ExtraGuardedRefData__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraGuardedRefData.Data, BSTArrayHeapAllocator>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17437);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17437);
 
             public override IntPtr Cast<T>()
             {
@@ -708,7 +708,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         internal sealed class impl_441e_BSTSmartPointerIntrusiveRefCount_RefrInteraction_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<RefrInteraction>
         {
-            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17438);
+            public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17438);
 
             public override IntPtr Cast<T>()
             {

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// The number passed here selects this type's entries in the game type table. Each view
 			// uses its own value, so copying a class needs a new value.
-			get { return Main.GameInfo.GetTypeInstanceInfos(17689u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17689u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17691u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17691u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17693u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17693u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17695u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17695u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17697u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17697u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -222,7 +222,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17699u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17699u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17701u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17701u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -435,7 +435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17702u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17702u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -556,7 +556,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17703u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17703u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -574,7 +574,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17704u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17704u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -595,7 +595,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17705u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17705u); }
 		}
 		public override IntPtr Cast<T>()
 		{

@@ -369,7 +369,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 0x0B0E is this type's id in the game's type table and matches the class name's
                 // prefix. Each class in this file passes its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B0E);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B0E);
             }
         }
 
@@ -402,7 +402,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B0F);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B0F);
             }
         }
 
@@ -434,7 +434,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B10);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B10);
             }
         }
 
@@ -459,7 +459,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B11);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B11);
             }
         }
 
@@ -484,7 +484,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B12);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B12);
             }
         }
 
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B13);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B13);
             }
         }
 
@@ -782,7 +782,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B14);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B14);
             }
         }
 
@@ -892,7 +892,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B15);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B15);
             }
         }
 

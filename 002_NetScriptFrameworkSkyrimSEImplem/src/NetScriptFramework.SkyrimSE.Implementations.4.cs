@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a callback object whose callback view and BaseCallback view both start at the object's
     /// address.
     /// </summary>
-    internal sealed class impl_0cac_bnet__Callback_bnet__UniquePtr_bnet__VCCS__Wallet__Balance___bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<global::bnet.UniquePtr<global::bnet.VCCS.Wallet.Balance>, global::bnet.HttpResponseInfo>, global::bnet.BaseCallback
+    internal sealed class impl_0cac_bnet__Callback_bnet__UniquePtr_bnet__VCCS__Wallet__Balance___bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.UniquePtr<global::NetScriptFramework.SkyrimSE.bnet.VCCS.Wallet.Balance>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id passed here selects this wrapper's game type; each wrapper in this file
 				// uses its own id, and two wrappers must not share one.
-				return Main.GameInfo.GetTypeInstanceInfos(3244u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3244u);
 			}
 		}
 
@@ -31,11 +31,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // Null means no match so far; a match sets the offset, and if a type were tested twice
             // the later test would win.
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<global::bnet.UniquePtr<global::bnet.VCCS.Wallet.Balance>, global::bnet.HttpResponseInfo>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.UniquePtr<global::NetScriptFramework.SkyrimSE.bnet.VCCS.Wallet.Balance>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -51,13 +51,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Plain memory object with no virtual base, so the only view it offers is its own type, at
     /// offset 0.
     /// </summary>
-    internal sealed class impl_0cad_bnet__VCCS__Catalog__ListItemsResult : global::NetScriptFramework.MemoryObject, global::bnet.VCCS.Catalog.ListItemsResult
+    internal sealed class impl_0cad_bnet__VCCS__Catalog__ListItemsResult : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.bnet.VCCS.Catalog.ListItemsResult
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3245u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3245u);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.VCCS.Catalog.ListItemsResult))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.VCCS.Catalog.ListItemsResult))
             {
                 num = new Nullable<int>(0);
             }
@@ -81,13 +81,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
     }
 
-    internal sealed class impl_0cae_bnet__Callback_bnet__VCCS__Catalog__ListItemsResult__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<global::bnet.VCCS.Catalog.ListItemsResult, global::bnet.HttpResponseInfo>, global::bnet.BaseCallback
+    internal sealed class impl_0cae_bnet__Callback_bnet__VCCS__Catalog__ListItemsResult__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.VCCS.Catalog.ListItemsResult, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3246u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3246u);
 			}
 		}
 
@@ -95,11 +95,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<global::bnet.VCCS.Catalog.ListItemsResult, global::bnet.HttpResponseInfo>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.VCCS.Catalog.ListItemsResult, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -114,13 +114,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Plain memory object; the only view it offers is WebSocketReadResult itself.
     /// </summary>
-    internal sealed class impl_0caf_bnet__WebSocketReadResult : global::NetScriptFramework.MemoryObject, global::bnet.WebSocketReadResult
+    internal sealed class impl_0caf_bnet__WebSocketReadResult : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.bnet.WebSocketReadResult
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3247u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3247u);
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.WebSocketReadResult))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.WebSocketReadResult))
             {
                 num = new Nullable<int>(0);
             }
@@ -140,13 +140,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
     }
 
-    internal sealed class impl_0cb0_bnet__Callback_bnet__WebSocketReadResult__bnet__WebSocketStatus_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<global::bnet.WebSocketReadResult, global::bnet.WebSocketStatus>, global::bnet.BaseCallback
+    internal sealed class impl_0cb0_bnet__Callback_bnet__WebSocketReadResult__bnet__WebSocketStatus_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.WebSocketReadResult, global::NetScriptFramework.SkyrimSE.bnet.WebSocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3248u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3248u);
 			}
 		}
 
@@ -154,11 +154,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<global::bnet.WebSocketReadResult, global::bnet.WebSocketStatus>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.WebSocketReadResult, global::NetScriptFramework.SkyrimSE.bnet.WebSocketStatus>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -174,13 +174,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// bnet_std.void_t here stands for a callback with no result value; the layout is the same as
     /// the other callbacks, with every view at offset 0.
     /// </summary>
-    internal sealed class impl_0cb1_bnet__Callback_bnet_std__void_t__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<global::bnet_std.void_t, global::bnet.HttpResponseInfo>, global::bnet.BaseCallback
+    internal sealed class impl_0cb1_bnet__Callback_bnet_std__void_t__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3249u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3249u);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<global::bnet_std.void_t, global::bnet.HttpResponseInfo>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -204,13 +204,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
     }
 
-    internal sealed class impl_0cb2_bnet__Callback_bnet_std__void_t__bnet__SocketStatus_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<global::bnet_std.void_t, global::bnet.SocketStatus>, global::bnet.BaseCallback
+    internal sealed class impl_0cb2_bnet__Callback_bnet_std__void_t__bnet__SocketStatus_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3250u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3250u);
 			}
 		}
 
@@ -218,11 +218,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<global::bnet_std.void_t, global::bnet.SocketStatus>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -234,13 +234,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
     }
 
-    internal sealed class impl_0cb3_bnet__Callback_bnet_std__void_t__bnet__WebSocketStatus_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<global::bnet_std.void_t, global::bnet.WebSocketStatus>, global::bnet.BaseCallback
+    internal sealed class impl_0cb3_bnet__Callback_bnet_std__void_t__bnet__WebSocketStatus_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.WebSocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3251u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3251u);
 			}
 		}
 
@@ -248,11 +248,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<global::bnet_std.void_t, global::bnet.WebSocketStatus>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.WebSocketStatus>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -264,13 +264,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
     }
 
-    internal sealed class impl_0cb4_bnet__Callback_bool__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<bool, global::bnet.HttpResponseInfo>, global::bnet.BaseCallback
+    internal sealed class impl_0cb4_bnet__Callback_bool__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<bool, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3252u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3252u);
 			}
 		}
 
@@ -278,11 +278,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<bool, global::bnet.HttpResponseInfo>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<bool, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -297,13 +297,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Type id 3254 is used here, and no wrapper in this file uses 3253.
     /// </summary>
-    internal sealed class impl_0cb6_bnet__Callback_uint64__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::bnet.Callback<ulong, global::bnet.HttpResponseInfo>, global::bnet.BaseCallback
+    internal sealed class impl_0cb6_bnet__Callback_uint64__bnet__HttpResponseInfo_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Callback<ulong, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3254u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3254u);
 			}
 		}
 
@@ -311,11 +311,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.Callback<ulong, global::bnet.HttpResponseInfo>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<ulong, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -331,13 +331,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A bound callback: the CallbackBind, Callback and BaseCallback views all start at the
     /// object's address.
     /// </summary>
-    internal sealed class impl_0cb7_bnet__CallbackBind_bnet__Callback_bnet___impl__FixedString_512__1__1__bnet___impl__StdAllocator_char____bnet__HttpResponseInfo___bnet__AuthenticationFlow_ : global::NetScriptFramework.VirtualObject, global::bnet.CallbackBind<global::bnet.Callback<global::bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::bnet._impl.StdAllocator<sbyte>>, global::bnet.HttpResponseInfo>, global::bnet.AuthenticationFlow>, global::bnet.Callback<global::bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::bnet._impl.StdAllocator<sbyte>>, global::bnet.HttpResponseInfo>, global::bnet.BaseCallback
+    internal sealed class impl_0cb7_bnet__CallbackBind_bnet__Callback_bnet___impl__FixedString_512__1__1__bnet___impl__StdAllocator_char____bnet__HttpResponseInfo___bnet__AuthenticationFlow_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::NetScriptFramework.SkyrimSE.bnet._impl.StdAllocator<sbyte>>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.AuthenticationFlow>, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::NetScriptFramework.SkyrimSE.bnet._impl.StdAllocator<sbyte>>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3255u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3255u);
 			}
 		}
 
@@ -347,15 +347,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Nullable<int> num = default(Nullable<int>);
             // The UnknownGenArg type arguments are part of the type identity, so T has to be
             // written with exactly these arguments or it will not match.
-            if (type == typeof(global::bnet.CallbackBind<global::bnet.Callback<global::bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::bnet._impl.StdAllocator<sbyte>>, global::bnet.HttpResponseInfo>, global::bnet.AuthenticationFlow>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::NetScriptFramework.SkyrimSE.bnet._impl.StdAllocator<sbyte>>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>, global::NetScriptFramework.SkyrimSE.bnet.AuthenticationFlow>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Callback<global::bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::bnet._impl.StdAllocator<sbyte>>, global::bnet.HttpResponseInfo>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet._impl.FixedString<UnknownGenArg_512, UnknownGenArg_1, UnknownGenArg_1, global::NetScriptFramework.SkyrimSE.bnet._impl.StdAllocator<sbyte>>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -370,13 +370,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Plain memory object; the only cast that succeeds is to SecureSocket itself.
     /// </summary>
-    internal sealed class impl_0cb8_bnet__SecureSocket : global::NetScriptFramework.MemoryObject, global::bnet.SecureSocket
+    internal sealed class impl_0cb8_bnet__SecureSocket : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3256u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3256u);
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.SecureSocket))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.SecureSocket))
             {
                 num = new Nullable<int>(0);
             }
@@ -400,13 +400,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the pImpl type on its own; a cast to SecureSocket returns zero here even though the
     /// names are related.
     /// </summary>
-    internal sealed class impl_0cb9_bnet__SecureSocket__pImpl : global::NetScriptFramework.MemoryObject, global::bnet.SecureSocket.pImpl
+    internal sealed class impl_0cb9_bnet__SecureSocket__pImpl : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3257u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3257u);
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.SecureSocket.pImpl))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl))
             {
                 num = new Nullable<int>(0);
             }
@@ -430,13 +430,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a job that the game lays out with three separate base views: the composite chain at
     /// offset 0, IJobCollection at 16 and the observable operation at 368.
     /// </summary>
-    internal sealed class impl_0cba_bnet__SecureSocket__pImpl__SecureSocketJob : global::NetScriptFramework.VirtualObject, global::bnet.SecureSocket.pImpl.SecureSocketJob, global::bnet.Parallel<global::bnet.ta.ThreadSafe, global::bnet.ta.NoErrorPropagation>, global::bnet.Composite<global::bnet.ta.ThreadSafe>, global::bnet._detail.implComposite<global::bnet.ta.ThreadSafe>, global::bnet._detail.Composite, global::bnet.Job, global::bnet.IJobCollection, global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>, global::bnet._impl.AsyncOperation
+    internal sealed class impl_0cba_bnet__SecureSocket__pImpl__SecureSocketJob : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob, global::NetScriptFramework.SkyrimSE.bnet.Parallel<global::NetScriptFramework.SkyrimSE.bnet.ta.ThreadSafe, global::NetScriptFramework.SkyrimSE.bnet.ta.NoErrorPropagation>, global::NetScriptFramework.SkyrimSE.bnet.Composite<global::NetScriptFramework.SkyrimSE.bnet.ta.ThreadSafe>, global::NetScriptFramework.SkyrimSE.bnet._detail.implComposite<global::NetScriptFramework.SkyrimSE.bnet.ta.ThreadSafe>, global::NetScriptFramework.SkyrimSE.bnet._detail.Composite, global::NetScriptFramework.SkyrimSE.bnet.Job, global::NetScriptFramework.SkyrimSE.bnet.IJobCollection, global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>, global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3258u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3258u);
 			}
 		}
 
@@ -450,43 +450,43 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Nullable<int> num = default(Nullable<int>);
             // The job view and the composite chain above it all share offset 0, so casting to any
             // of them returns the object's own address unchanged.
-            if (type == typeof(global::bnet.SecureSocket.pImpl.SecureSocketJob))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Parallel<global::bnet.ta.ThreadSafe, global::bnet.ta.NoErrorPropagation>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Parallel<global::NetScriptFramework.SkyrimSE.bnet.ta.ThreadSafe, global::NetScriptFramework.SkyrimSE.bnet.ta.NoErrorPropagation>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Composite<global::bnet.ta.ThreadSafe>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Composite<global::NetScriptFramework.SkyrimSE.bnet.ta.ThreadSafe>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet._detail.implComposite<global::bnet.ta.ThreadSafe>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._detail.implComposite<global::NetScriptFramework.SkyrimSE.bnet.ta.ThreadSafe>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet._detail.Composite))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._detail.Composite))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Job))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Job))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.IJobCollection))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.IJobCollection))
             {
                 // IJobCollection begins 16 bytes into the object; for an object at 0x1000 this
                 // cast returns 0x1010, while the composite and job views return 0x1000.
                 num = new Nullable<int>(16);
             }
-            if (type == typeof(global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>))
             {
                 // Observable and AsyncOperation share the offset 368, so both casts return one
                 // address; the two views begin at the same place in the object.
                 num = new Nullable<int>(368);
             }
-            if (type == typeof(global::bnet._impl.AsyncOperation))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation))
             {
                 num = new Nullable<int>(368);
             }
@@ -504,13 +504,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a receive job that has the same chain of bases as SecureSocketJob but a different
     /// size, which moves the observable view to offset 280.
     /// </summary>
-    internal sealed class impl_0cbb_bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob : global::NetScriptFramework.VirtualObject, global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob, global::bnet.Sequence<global::bnet.ta.NonThreadSafe, global::bnet.ta.ErrorPropagation>, global::bnet.Composite<global::bnet.ta.NonThreadSafe>, global::bnet._detail.implComposite<global::bnet.ta.NonThreadSafe>, global::bnet._detail.Composite, global::bnet.Job, global::bnet.IJobCollection, global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>, global::bnet._impl.AsyncOperation
+    internal sealed class impl_0cbb_bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob, global::NetScriptFramework.SkyrimSE.bnet.Sequence<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe, global::NetScriptFramework.SkyrimSE.bnet.ta.ErrorPropagation>, global::NetScriptFramework.SkyrimSE.bnet.Composite<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe>, global::NetScriptFramework.SkyrimSE.bnet._detail.implComposite<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe>, global::NetScriptFramework.SkyrimSE.bnet._detail.Composite, global::NetScriptFramework.SkyrimSE.bnet.Job, global::NetScriptFramework.SkyrimSE.bnet.IJobCollection, global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>, global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3259u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3259u);
 			}
 		}
 
@@ -518,44 +518,44 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Sequence<global::bnet.ta.NonThreadSafe, global::bnet.ta.ErrorPropagation>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Sequence<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe, global::NetScriptFramework.SkyrimSE.bnet.ta.ErrorPropagation>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Composite<global::bnet.ta.NonThreadSafe>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Composite<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet._detail.implComposite<global::bnet.ta.NonThreadSafe>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._detail.implComposite<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet._detail.Composite))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._detail.Composite))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Job))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Job))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.IJobCollection))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.IJobCollection))
             {
                 // IJobCollection is again 16 bytes in, the same as in SecureSocketJob, even though
                 // the observable offset differs.
                 num = new Nullable<int>(16);
             }
-            if (type == typeof(global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>))
             {
                 // The observable view sits at 280 here against 368 in SecureSocketJob, so these
                 // offsets belong to each concrete type and must not be copied between wrappers; at
                 // 0x2000 this cast gives 0x2118.
                 num = new Nullable<int>(280);
             }
-            if (type == typeof(global::bnet._impl.AsyncOperation))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation))
             {
                 num = new Nullable<int>(280);
             }
@@ -571,13 +571,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// The callback argument type is written as SocketStatus.SocketStatus_, not bnet.SocketStatus,
     /// so T must name that exact type to match.
     /// </summary>
-    internal sealed class impl_0cbc_bnet__CallbackBind_bnet__Callback_bnet__anonymous_namespace__SecBufferList_4___SocketStatus__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob_ : global::NetScriptFramework.VirtualObject, global::bnet.CallbackBind<global::bnet.Callback<global::bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::SocketStatus.SocketStatus_>, global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>, global::bnet.Callback<global::bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::SocketStatus.SocketStatus_>, global::bnet.BaseCallback
+    internal sealed class impl_0cbc_bnet__CallbackBind_bnet__Callback_bnet__anonymous_namespace__SecBufferList_4___SocketStatus__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::NetScriptFramework.SkyrimSE.SocketStatus.SocketStatus_>, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::NetScriptFramework.SkyrimSE.SocketStatus.SocketStatus_>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3260u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3260u);
 			}
 		}
 
@@ -585,15 +585,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.CallbackBind<global::bnet.Callback<global::bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::SocketStatus.SocketStatus_>, global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::NetScriptFramework.SkyrimSE.SocketStatus.SocketStatus_>, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Callback<global::bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::SocketStatus.SocketStatus_>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.anonymous_namespace.SecBufferList<UnknownGenArg_4>, global::NetScriptFramework.SkyrimSE.SocketStatus.SocketStatus_>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -609,13 +609,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a job with no composite base, so only the job view and the observable view exist, at
     /// offsets 0 and 16.
     /// </summary>
-    internal sealed class impl_0cbd_bnet__SecureSocket__pImpl__SecureSocketJob__HandshakeJob : global::NetScriptFramework.VirtualObject, global::bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob, global::bnet.Job, global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>, global::bnet._impl.AsyncOperation
+    internal sealed class impl_0cbd_bnet__SecureSocket__pImpl__SecureSocketJob__HandshakeJob : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob, global::NetScriptFramework.SkyrimSE.bnet.Job, global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>, global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3261u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3261u);
 			}
 		}
 
@@ -623,21 +623,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Job))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Job))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>))
             {
                 // With no composite chain before it, the observable view comes right after the job
                 // view, 16 bytes in; at 0x3000 this returns 0x3010.
                 num = new Nullable<int>(16);
             }
-            if (type == typeof(global::bnet._impl.AsyncOperation))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation))
             {
                 num = new Nullable<int>(16);
             }
@@ -653,13 +653,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A bound handshake callback; every view it offers starts at offset 0, the same as the other
     /// CallbackBind wrappers.
     /// </summary>
-    internal sealed class impl_0cbe_bnet__CallbackBind_bnet__Callback_bnet__ArrayView_uchar___bnet__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__HandshakeJob_ : global::NetScriptFramework.VirtualObject, global::bnet.CallbackBind<global::bnet.Callback<global::bnet.ArrayView<uchar>, global::bnet.SocketStatus>, global::bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob>, global::bnet.Callback<global::bnet.ArrayView<uchar>, global::bnet.SocketStatus>, global::bnet.BaseCallback
+    internal sealed class impl_0cbe_bnet__CallbackBind_bnet__Callback_bnet__ArrayView_uchar___bnet__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__HandshakeJob_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.ArrayView<uchar>, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob>, global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.ArrayView<uchar>, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.BaseCallback
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3262u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3262u);
 			}
 		}
 
@@ -667,15 +667,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.CallbackBind<global::bnet.Callback<global::bnet.ArrayView<uchar>, global::bnet.SocketStatus>, global::bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.ArrayView<uchar>, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.HandshakeJob>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Callback<global::bnet.ArrayView<uchar>, global::bnet.SocketStatus>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.ArrayView<uchar>, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.BaseCallback))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
             {
                 num = new Nullable<int>(0);
             }
@@ -690,13 +690,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps a decode job whose two base views are laid out the same way as in HandshakeJob.
     /// </summary>
-    internal sealed class impl_0cbf_bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob__DecodeJob : global::NetScriptFramework.VirtualObject, global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob.DecodeJob, global::bnet.Job, global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>, global::bnet._impl.AsyncOperation
+    internal sealed class impl_0cbf_bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob__DecodeJob : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob.DecodeJob, global::NetScriptFramework.SkyrimSE.bnet.Job, global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>, global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation
     {
         public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3263u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3263u);
 			}
 		}
 
@@ -704,21 +704,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             Nullable<int> num = default(Nullable<int>);
-            if (type == typeof(global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob.DecodeJob))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob.DecodeJob))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet.Job))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Job))
             {
                 num = new Nullable<int>(0);
             }
-            if (type == typeof(global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>))
             {
                 // The same layout as HandshakeJob: the job view is at offset 0 and the observable
                 // view and AsyncOperation share offset 16.
                 num = new Nullable<int>(16);
             }
-            if (type == typeof(global::bnet._impl.AsyncOperation))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation))
             {
                 num = new Nullable<int>(16);
             }

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// The id selects the registered type infos for this wrapper. Each class below must pass
         /// its own id, or it will report another type's infos.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e1f);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e1f);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e20_IMovementQueryState : VirtualObject, IMovementQueryState {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e20);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e20);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e21_IMovementQueryStaticAvoider : VirtualObject, IMovementQueryStaticAvoider {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e21);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e21);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e22_IMovementQueryTweener : VirtualObject, IMovementQueryTweener {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e22);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e22);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e23_IMovementSelectIdle : VirtualObject, IMovementSelectIdle {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e23);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e23);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e24_IMovementSetCorrectionData : VirtualObject, IMovementSetCorrectionData {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e24);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e24);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e25_IMovementSetGoal : VirtualObject, IMovementSetGoal {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e25);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e25);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e26_IMovementSetKeepOffsetFromActor : VirtualObject, IMovementSetKeepOffsetFromActor {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e26);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e26);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e27_IMovementSetPathFollowing : VirtualObject, IMovementSetPathFollowing {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e27);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e27);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e28_IMovementSetPlayerControls : VirtualObject, IMovementSetPlayerControls {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e28);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e28);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e29_IMovementSetSprinting : VirtualObject, IMovementSetSprinting {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e29);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e29);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e2a_IMovementSetState : VirtualObject, IMovementSetState {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e2a);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e2a);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e2b_IMovementSetStaticAvoider : VirtualObject, IMovementSetStaticAvoider {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e2b);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e2b);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e2c_IMovementSetTranslationControllerType : VirtualObject, IMovementSetTranslationControllerType {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e2c);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e2c);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -158,7 +158,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e2d_IMovementSetTweener : VirtualObject, IMovementSetTweener {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e2d);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e2d);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -168,7 +168,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e2e_IMovementSetWarp : VirtualObject, IMovementSetWarp {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e2e);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e2e);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// This filter set lists only its own type, so a cast to any other type returns IntPtr.Zero.
     /// </summary>
     sealed class impl_1e2f_INavmeshSearchFilterSet : VirtualObject, INavmeshSearchFilterSet {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e2f);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e2f);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// address therefore follows the collection's address.
         /// </summary>
         BSSimpleList<Setting> SettingCollectionList<Setting>.Settings => FromAddress<BSSimpleList<Setting>>(Address + 0x118);
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e30);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e30);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -241,7 +241,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
         IntPtr SettingCollection<Setting>.Handle => Memory.ReadPointer(Address + 0x110);
         BSSimpleList<Setting> SettingCollectionList<Setting>.Settings => FromAddress<BSSimpleList<Setting>>(Address + 0x118);
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e31);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e31);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// false.
         /// </summary>
         Boolean BSThread.Initialized => (Memory.ReadUInt8(Address + 0x48) & 0x1) != 0;
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e32);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e32);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -288,7 +288,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// different addresses.
     /// </summary>
     sealed class impl_1e33_InstantInteractionCallback : VirtualObject, InstantInteractionCallback {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e33);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e33);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -305,7 +305,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     sealed class impl_1e34_InterfacedClass : VirtualObject, InterfacedClass {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e34);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e34);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Seen data for integers starts at the same address as its SeenData base.
     /// </summary>
     sealed class impl_1e35_IntSeenData : VirtualObject, IntSeenData {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e35);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e35);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// at offset 0.
     /// </summary>
     sealed class impl_1e36_Inventory__StatInventoryVisitor : VirtualObject, Inventory.StatInventoryVisitor {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e36);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e36);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -345,7 +345,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// InventoryChanges itself succeeds.
     /// </summary>
     sealed class impl_1e37_InventoryChanges : MemoryObject, InventoryChanges {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e37);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e37);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// The soul-gem visitor shares its start address with the item-change visitor interface.
     /// </summary>
     sealed class impl_1e38_InventoryChanges__FindBestSoulGemVisitor : VirtualObject, InventoryChanges.FindBestSoulGemVisitor {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1e38);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1e38);
         public override IntPtr Cast<T>() {
             Type t = typeof(T);
             Int32? o = null;

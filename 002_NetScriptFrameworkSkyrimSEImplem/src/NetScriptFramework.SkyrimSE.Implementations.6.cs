@@ -9,7 +9,7 @@ internal sealed class impl_1e72_LoadGameMagicCasterVisitor : VirtualObject, Load
     /// The number identifies this type's entry in the game info tables. The classes here use
     /// consecutive numbers from 7794 to 7805, one per class.
     /// </summary>
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7794);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7794);
 
     /// <summary>
     /// Returns Address plus the offset of the subobject that implements T, or zero when T is not a
@@ -68,7 +68,7 @@ internal sealed class impl_1e73_LoadingMenu : VirtualObject, LoadingMenu, IMenu,
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7795);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7795);
 
     public override nint Cast<T>()
     {
@@ -93,7 +93,7 @@ internal sealed class impl_1e73_LoadingMenu : VirtualObject, LoadingMenu, IMenu,
 }
 internal sealed class impl_1e74_LoadStorageWrapper : VirtualObject, LoadStorageWrapper, BSStorage, BSIntrusiveRefCounted, IMemoryObject, IEquatable<IMemoryObject>, IVirtualObject
 {
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7796);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7796);
 
     public override nint Cast<T>()
     {
@@ -146,7 +146,7 @@ internal sealed class impl_1e75_LoadWaitSpinner : VirtualObject, LoadWaitSpinner
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7797);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7797);
 
     public override nint Cast<T>()
     {
@@ -227,7 +227,7 @@ internal sealed class impl_1e76_LocalMapCamera : VirtualObject, LocalMapCamera, 
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7798);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7798);
 
     public override nint Cast<T>()
     {
@@ -267,7 +267,7 @@ internal sealed class impl_1e77_LocalMapCamera__DefaultState : VirtualObject, Lo
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7799);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7799);
 
     public override nint Cast<T>()
     {
@@ -298,7 +298,7 @@ internal sealed class impl_1e78_LocalMapMenu : MemoryObject, LocalMapMenu, IMemo
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7800);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7800);
 
     public override nint Cast<T>()
     {
@@ -328,7 +328,7 @@ internal sealed class impl_1e79_LocalMapMenu__InputHandler : VirtualObject, Loca
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7801);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7801);
 
     public override nint Cast<T>()
     {
@@ -457,7 +457,7 @@ internal sealed class impl_1e7a_LockEffect : VirtualObject, LockEffect, ActiveEf
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7802);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7802);
 
     public override nint Cast<T>()
     {
@@ -501,7 +501,7 @@ internal sealed class impl_1e7b_LockpickingMenu : VirtualObject, LockpickingMenu
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7803);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7803);
 
     public override nint Cast<T>()
     {
@@ -533,7 +533,7 @@ internal sealed class impl_1e7b_LockpickingMenu : VirtualObject, LockpickingMenu
 }
 internal sealed class impl_1e7c_LongestDurationFunctor : VirtualObject, LongestDurationFunctor, MagicItemTraversalFunctor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
 {
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7804);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7804);
 
     public override nint Cast<T>()
     {
@@ -558,7 +558,7 @@ internal sealed class impl_1e7d_LookHandler : VirtualObject, LookHandler, Player
 
     #endregion
 
-    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7805);
+    public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7805);
 
     public override nint Cast<T>()
     {

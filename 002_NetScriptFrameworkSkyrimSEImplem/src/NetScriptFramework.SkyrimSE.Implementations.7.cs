@@ -10,10 +10,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// </summary>
 	internal sealed class impl_252f_hkArray_hkpEntity___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpEntity, hkContainerTempAllocator> {
 		/// <summary>
-		/// The number picks this type's records in Main.GameInfo. Each wrapper in this file asks
+		/// The number picks this type's records in NetScriptFramework.Main.GameInfo. Each wrapper in this file asks
 		/// for a different number, and one number must not be reused for another wrapper.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9519); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9519); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// every base here sits at offset 0.
 	/// </summary>
 	internal sealed class impl_2530_hkpEntityContactCollector : VirtualObject, hkpEntityContactCollector, hkpContactListener, hkpEntityListener {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9520); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9520); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// Wraps a contact point with no listed base type, so only its own type gives a nonzero result.
 	/// </summary>
 	internal sealed class impl_2531_hkpEntityContactCollector__ContactPoint : MemoryObject, hkpEntityContactCollector.ContactPoint {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9521); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9521); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -81,7 +81,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// hkArray type and the hkArrayBase of its element, both at offset 0.
 	/// </summary>
 	internal sealed class impl_2532_hkArray_hkpEntityContactCollector__ContactPoint__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpEntityContactCollector.ContactPoint, hkContainerDebugAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9522); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9522); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2533_hkArray_hkpEntityContactCollector__ContactPoint__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpEntityContactCollector.ContactPoint, hkContainerHeapAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9523); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9523); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2534_hkArray_hkpEntityContactCollector__ContactPoint__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpEntityContactCollector.ContactPoint, hkContainerTempAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9524); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9524); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2535_hkArray_hkpEntityListener___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpEntityListener, hkContainerDebugAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9525); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9525); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2536_hkArray_hkpEntityListener___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpEntityListener, hkContainerHeapAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9526); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9526); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -153,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2537_hkArray_hkpEntityListener___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpEntityListener, hkContainerTempAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9527); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9527); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// as the general subpart.
 	/// </summary>
 	internal sealed class impl_2538_hkpExtendedMeshShape__ShapesSubpart : MemoryObject, hkpExtendedMeshShape.ShapesSubpart {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9528); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9528); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2539_hkArray_hkpExtendedMeshShape__ShapesSubpart__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpExtendedMeshShape.ShapesSubpart, hkContainerDebugAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9529); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9529); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_253a_hkArray_hkpExtendedMeshShape__ShapesSubpart__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpExtendedMeshShape.ShapesSubpart, hkContainerHeapAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9530); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9530); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_253b_hkArray_hkpExtendedMeshShape__ShapesSubpart__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpExtendedMeshShape.ShapesSubpart, hkContainerTempAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9531); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9531); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -231,7 +231,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// Same layout as the shapes subpart: the subpart base is at offset 0.
 	/// </summary>
 	internal sealed class impl_253c_hkpExtendedMeshShape__TrianglesSubpart : MemoryObject, hkpExtendedMeshShape.TrianglesSubpart {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9532); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9532); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_253d_hkArray_hkpExtendedMeshShape__TrianglesSubpart__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpExtendedMeshShape.TrianglesSubpart, hkContainerDebugAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9533); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9533); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_253e_hkArray_hkpExtendedMeshShape__TrianglesSubpart__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpExtendedMeshShape.TrianglesSubpart, hkContainerHeapAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9534); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9534); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_253f_hkArray_hkpExtendedMeshShape__TrianglesSubpart__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpExtendedMeshShape.TrianglesSubpart, hkContainerTempAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9535); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9535); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// offset 0.
 	/// </summary>
 	internal sealed class impl_2540_hkpFirstPersonGunBulletListener : VirtualObject, hkpFirstPersonGunBulletListener {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9536); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9536); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -309,7 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2541_hkArray_hkpFirstPersonGunBulletListener___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpFirstPersonGunBulletListener, hkContainerDebugAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9537); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9537); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -323,7 +323,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2542_hkArray_hkpFirstPersonGunBulletListener___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpFirstPersonGunBulletListener, hkContainerHeapAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9538); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9538); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -337,7 +337,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 	}
 	internal sealed class impl_2543_hkArray_hkpFirstPersonGunBulletListener___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpFirstPersonGunBulletListener, hkContainerTempAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9539); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9539); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -355,7 +355,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// hkBaseObject, sits at offset 0.
 	/// </summary>
 	internal sealed class impl_2544_hkpFullManifoldAgent : VirtualObject, hkpFullManifoldAgent {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9540); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9540); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// Wraps the agent's contact point. Only its own type is accepted.
 	/// </summary>
 	internal sealed class impl_2545_hkpFullManifoldAgent__ContactPoint : MemoryObject, hkpFullManifoldAgent.ContactPoint {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9541); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9541); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// offset 0.
 	/// </summary>
 	internal sealed class impl_2546_hkArray_hkpFullManifoldAgent__ContactPoint__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpFullManifoldAgent.ContactPoint, hkContainerDebugAllocator> {
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9542); } }
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9542); } }
 		/// <summary>
 		/// Casts the memory object to given type. Virtual type is used for cast if available.
 		/// </summary>

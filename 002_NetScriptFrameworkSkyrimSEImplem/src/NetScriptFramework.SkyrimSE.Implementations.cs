@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The numeric argument picks this class's entry in the game type table. Each class here
         /// uses its own consecutive number, so reusing one would report another type's metadata.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(434); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(434); } }
         /// <summary>
         /// Each check compares types exactly, with no assignability test, so only the types listed
         /// map to an address. When several checks could match, the last one to assign wins, and
@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(435); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(435); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(436); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(436); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(437); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(437); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(438); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(438); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(439); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(439); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -228,7 +228,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(440); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(440); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -259,7 +259,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(441); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(441); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -290,7 +290,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(442); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(442); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(443); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(443); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -413,7 +413,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(444); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(444); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -445,7 +445,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(445); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(445); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -477,7 +477,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(446); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(446); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -509,7 +509,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(447); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(447); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -549,7 +549,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Unlike the other classes, this derives from MemoryObject rather than VirtualObject, and
         /// only its own type casts successfully.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(448); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(448); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -580,7 +580,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(449); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(449); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -611,7 +611,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(450); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(450); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -646,7 +646,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(451); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(451); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;
@@ -738,7 +738,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         #region [Implementation(s)]
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(452); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(452); } }
         public override IntPtr Cast<T>()
         {
             int? offset = null;

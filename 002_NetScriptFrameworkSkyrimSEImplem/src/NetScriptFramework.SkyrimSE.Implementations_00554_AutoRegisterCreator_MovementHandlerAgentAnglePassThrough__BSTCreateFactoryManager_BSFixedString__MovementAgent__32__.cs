@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1370 must stay paired with this exact class, because the type lookup
 				// relies on it.
-				return Main.GameInfo.GetTypeInstanceInfos(1370u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1370u);
 			}
 		}
 

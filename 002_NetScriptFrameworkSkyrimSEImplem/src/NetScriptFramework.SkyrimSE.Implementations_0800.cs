@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here must equal the hex id in this class's name, 0x07F8. If it is
                 // copied wrong, the wrapper reports the type info of a different engine type.
-                return Main.GameInfo.GetTypeInstanceInfos(0x07F8);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07F8);
             }
         }
 
@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 0x07F9 must stay paired with this class. The factory that registers this
                 // creator uses the next id, 0x07FA.
-                return Main.GameInfo.GetTypeInstanceInfos(0x07F9);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07F9);
             }
         }
 
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x07FA);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07FA);
             }
         }
 
@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 0x07FB pairs this creator with its factory, 0x07FC.
-                return Main.GameInfo.GetTypeInstanceInfos(0x07FB);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07FB);
             }
         }
 
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x07FC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07FC);
             }
         }
 
@@ -242,7 +242,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x07FD);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07FD);
             }
         }
 
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x07FE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07FE);
             }
         }
 
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x07FF);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x07FF);
             }
         }
 
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0800);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0800);
             }
         }
 
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0801);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0801);
             }
         }
 
@@ -427,7 +427,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0802);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0802);
             }
         }
 
@@ -466,7 +466,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0803);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0803);
             }
         }
 
@@ -501,7 +501,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0804);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0804);
             }
         }
 
@@ -541,7 +541,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0805);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0805);
             }
         }
 
@@ -578,7 +578,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0806);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0806);
             }
         }
 
@@ -622,7 +622,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id 0x0807 must stay unique to this wrapper. Reusing a neighbouring id would
                 // report another type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(0x0807);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0807);
             }
         }
 

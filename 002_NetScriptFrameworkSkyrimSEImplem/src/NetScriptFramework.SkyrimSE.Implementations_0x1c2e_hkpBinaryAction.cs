@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal unsafe sealed class impl_1c2e_hkpBinaryAction : VirtualObject, hkpBinaryAction // 1c2e
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1c2e);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1c2e);
 
         public override IntPtr Cast<T>()
         {

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal unsafe sealed class impl_1c2f_hkpBoxBoxAgent : VirtualObject, hkpBoxBoxAgent // 1c2f
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1c2f);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1c2f);
 
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal unsafe sealed class impl_1c34_hkpBroadPhaseBorder : VirtualObject, hkpBroadPhaseBorder, hkpWorldDeletionListener, hkpPhantomOverlapListener, hkpWorldPostSimulationListener // 1c34
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1c34);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1c34);
 
         public override IntPtr Cast<T>()
         {

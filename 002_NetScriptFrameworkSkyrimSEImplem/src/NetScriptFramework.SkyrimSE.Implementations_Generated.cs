@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The list is fetched on every read rather than cached in the wrapper.
-			get => Main.GameInfo.GetTypeInstanceInfos(16668u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16668u);
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16669u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16669u);
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16670u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16670u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16671u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16671u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -215,7 +215,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16672u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16672u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -250,7 +250,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16673u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16673u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -291,7 +291,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16674u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16674u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -326,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16675u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16675u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -369,7 +369,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16676u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16676u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -404,7 +404,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16677u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16677u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -445,7 +445,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16678u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16678u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -480,7 +480,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16679u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16679u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -523,7 +523,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16680u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16680u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -558,7 +558,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16681u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16681u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -601,7 +601,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16682u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16682u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -636,7 +636,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16683u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16683u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -677,7 +677,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16684u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16684u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -712,7 +712,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16685u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16685u);
 		}
 
 		public override IntPtr Cast<T>()
@@ -757,7 +757,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get => Main.GameInfo.GetTypeInstanceInfos(16686u);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16686u);
 		}
 
 		public override IntPtr Cast<T>()

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type info comes from the game's table under id 686; each wrapper here uses its
 				// own id.
-				return Main.GameInfo.GetTypeInstanceInfos(686u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(686u);
 			}
 		}
 		/// <summary>

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 687.
-				return Main.GameInfo.GetTypeInstanceInfos(687u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(687u);
 			}
 		}
 		/// <summary>

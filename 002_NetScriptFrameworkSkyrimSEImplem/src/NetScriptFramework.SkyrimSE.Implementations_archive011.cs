@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 689.
-				return Main.GameInfo.GetTypeInstanceInfos(689u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(689u);
 			}
 		}
 		/// <summary>

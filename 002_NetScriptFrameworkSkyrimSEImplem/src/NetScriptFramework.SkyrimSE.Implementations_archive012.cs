@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 690.
-				return Main.GameInfo.GetTypeInstanceInfos(690u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(690u);
 			}
 		}
 		/// <summary>

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 691.
-				return Main.GameInfo.GetTypeInstanceInfos(691u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(691u);
 			}
 		}
 		/// <summary>

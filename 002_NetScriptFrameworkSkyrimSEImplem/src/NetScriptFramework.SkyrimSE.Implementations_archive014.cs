@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 692.
-				return Main.GameInfo.GetTypeInstanceInfos(692u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(692u);
 			}
 		}
 		/// <summary>

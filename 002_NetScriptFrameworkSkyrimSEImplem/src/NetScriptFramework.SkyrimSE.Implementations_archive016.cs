@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 694.
-				return Main.GameInfo.GetTypeInstanceInfos(694u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(694u);
 			}
 		}
 		/// <summary>

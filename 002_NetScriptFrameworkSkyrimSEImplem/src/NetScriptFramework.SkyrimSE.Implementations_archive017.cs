@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 695.
-				return Main.GameInfo.GetTypeInstanceInfos(695u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(695u);
 			}
 		}
 		/// <summary>

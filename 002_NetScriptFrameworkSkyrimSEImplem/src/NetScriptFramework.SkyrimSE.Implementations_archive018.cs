@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 696.
-				return Main.GameInfo.GetTypeInstanceInfos(696u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(696u);
 			}
 		}
 		public override IntPtr Cast<T>() => typeof(T) == typeof(CombatPathDestinationLocation) ? base.Address : ((typeof(T) == typeof(CombatPathDestination)) ? base.Address : IntPtr.Zero);

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from the game's table under id 699.
-				return Main.GameInfo.GetTypeInstanceInfos(699u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(699u);
 			}
 		}
 		public override IntPtr Cast<T>() => typeof(T) == typeof(CombatPathDestinationRef) ? base.Address : ((typeof(T) == typeof(CombatPathDestination)) ? base.Address : IntPtr.Zero);

@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8083);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8083);
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8084);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8084);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number passed here selects the type-instance info for this class in the game
 				// info tables and differs for each wrapper. Keeping it paired with the right class
 				// matters.
-				return Main.GameInfo.GetTypeInstanceInfos(8085);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8085);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8086);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8086);
 			}
 		}
 
@@ -444,7 +444,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8087);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8087);
 			}
 		}
 
@@ -666,7 +666,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8088);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8088);
 			}
 		}
 
@@ -753,7 +753,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8089);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8089);
 			}
 		}
 

@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1FC4);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FC4);
 			}
 		}
 

@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8158);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8158);
 			}
 		}
 

@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8180u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8180u);
 			}
 		}
 		/// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// type.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8250);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8250);
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// the other map views.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8251);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8251);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// the other maps, with Capacity at offset 8, Data at 16 and Allocator at 24.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8252);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8252);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type info for the string-to-ushort map comes from this id.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8253);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8253);
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type info for the NiNode-keyed map comes from this id.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8254);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8254);
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type info for the NiObject-keyed map comes from this id.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8255);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8255);
 			}
 		}
 
@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type info for the uint-to-bool map comes from this id.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8256);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8256);
 			}
 		}
 
@@ -424,7 +424,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type info for the map of reference lists comes from this id.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8257);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8257);
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type info for the uint-to-TESFile map comes from this id.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8258);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8258);
 			}
 		}
 

@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8272);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8272);
 
         /// <summary>
         /// Both interfaces this type implements start at the object's own address, so the offset is
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8273);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8273);
 
         /// <summary>
         /// The offset is 0 for both implemented interfaces. Any other type yields IntPtr.Zero.
@@ -339,7 +339,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8274);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8274);
 
         /// <summary>
         /// The offset is 0 for both implemented interfaces. Any other type yields IntPtr.Zero.
@@ -462,7 +462,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8275);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8275);
 
         /// <summary>
         /// The offset is 0 for both implemented interfaces. Any other type yields IntPtr.Zero.
@@ -586,7 +586,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8276);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8276);
 
         /// <summary>
         /// The offset is 0 for both implemented interfaces. Any other type yields IntPtr.Zero.
@@ -710,7 +710,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8277);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8277);
 
         /// <summary>
         /// The offset is 0 for both implemented interfaces. Any other type yields IntPtr.Zero.

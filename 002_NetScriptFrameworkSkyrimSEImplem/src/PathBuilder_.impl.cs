@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Base builder view. Both of its types share the object's own address.
     /// </summary>
-    internal sealed class impl_180b_CombatPathBuilder : VirtualObject, global::CombatPathBuilder, global::IPathBuilder, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_180b_CombatPathBuilder : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6155);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6155);
 
         /// <summary>
         /// Returns Address for CombatPathBuilder or IPathBuilder and IntPtr.Zero for any other T.
@@ -39,9 +39,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             #region !!! CAST !!!
             // Each type is tested separately and the types are distinct, so at most one branch
             // applies. Adding a type means adding one more check with its offset.
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Open builder. The Open, base and interface types all start at the object's address, so
     /// casting between them never moves the pointer.
     /// </summary>
-    internal sealed class impl_180c_CombatPathBuilderOpen : VirtualObject, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_180c_CombatPathBuilderOpen : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6156);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6156);
 
         /// <summary>
         /// Any T outside the three listed types returns IntPtr.Zero, including the Standard builder
@@ -85,11 +85,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Standard builder. Like Open, it puts all of its types at offset 0. It does not list
     /// CombatPathBuilderOpen, so a cast to Open returns zero.
     /// </summary>
-    internal sealed class impl_180d_CombatPathBuilderStandard : VirtualObject, global::CombatPathBuilderStandard, global::CombatPathBuilder, global::IPathBuilder, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_180d_CombatPathBuilderStandard : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderStandard, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6157);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6157);
 
         /// <summary>
         /// Only CombatPathBuilderStandard, CombatPathBuilder and IPathBuilder match here.
@@ -131,11 +131,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderStandard))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderStandard))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// policy. It lists no policy type among its casts, so casting it to a goal or search policy
     /// returns zero.
     /// </summary>
-    internal sealed class impl_180e_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyExitWater__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyExitWater, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_180e_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyExitWater__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyExitWater, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6158);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6158);
 
         /// <summary>
         /// All four listed types map to offset 0, so the result is either Address or IntPtr.Zero.
@@ -177,13 +177,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyExitWater, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyExitWater, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -198,7 +198,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Open builder with the FindAttackLocation goal policy. Same shape as the ExitWater view: four
     /// types, all at offset 0.
     /// </summary>
-    internal sealed class impl_180f_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFindAttackLocation__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFindAttackLocation, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_180f_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFindAttackLocation__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFindAttackLocation, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6159);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6159);
 
         /// <summary>
         /// The generic type, Open, base and interface all return Address, and the policy types
@@ -225,13 +225,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFindAttackLocation, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFindAttackLocation, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Open builder with the FindCover goal policy. The only thing that sets it apart from the
     /// views around it is its id 6160, which is 0x1810.
     /// </summary>
-    internal sealed class impl_1810_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFindCover__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFindCover, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1810_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFindCover__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFindCover, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6160);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6160);
 
         /// <summary>
         /// Same four matches at offset 0. Any unlisted T returns IntPtr.Zero.
@@ -272,13 +272,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFindCover, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFindCover, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -293,7 +293,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Open builder with the FindHideCover goal policy. It is a separate view from FindCover and
     /// has its own id, 6161.
     /// </summary>
-    internal sealed class impl_1811_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFindHideCover__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFindHideCover, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1811_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFindHideCover__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFindHideCover, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -307,7 +307,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6161);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6161);
 
         public override IntPtr Cast<T>()
         {
@@ -316,13 +316,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFindHideCover, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFindHideCover, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -336,7 +336,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Open builder with the FlankDistant goal policy. It matches four types, all at offset 0.
     /// </summary>
-    internal sealed class impl_1812_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFlankDistant__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFlankDistant, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1812_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFlankDistant__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFlankDistant, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -350,7 +350,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6162);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6162);
 
         public override IntPtr Cast<T>()
         {
@@ -359,13 +359,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFlankDistant, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFlankDistant, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Open builder with the Flee goal policy, under id 6163 (0x1813).
     /// </summary>
-    internal sealed class impl_1813_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFlee__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFlee, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1813_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyFlee__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFlee, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -393,7 +393,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6163);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6163);
 
         public override IntPtr Cast<T>()
         {
@@ -402,13 +402,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyFlee, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyFlee, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -424,7 +424,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Location among its types, but this builder does not, so casting it to a goal policy returns
     /// zero.
     /// </summary>
-    internal sealed class impl_1814_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyLocation__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyLocation, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1814_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyLocation__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyLocation, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -438,7 +438,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6164);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6164);
 
         public override IntPtr Cast<T>()
         {
@@ -447,13 +447,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyLocation, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyLocation, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Open builder with the Retreat goal policy, under id 6165 (0x1815).
     /// </summary>
-    internal sealed class impl_1815_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyRetreat__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyRetreat, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1815_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicyRetreat__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyRetreat, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -481,7 +481,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6165);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6165);
 
         public override IntPtr Cast<T>()
         {
@@ -490,13 +490,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicyRetreat, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicyRetreat, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -511,7 +511,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Open builder with the Search goal policy. Unlike the search view for the same policy, which
     /// puts it at 488, this view lists no offset for the policy.
     /// </summary>
-    internal sealed class impl_1816_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicySearch__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicySearch, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1816_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicySearch__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicySearch, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -525,7 +525,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6166);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6166);
 
         public override IntPtr Cast<T>()
         {
@@ -534,13 +534,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicySearch, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicySearch, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 
@@ -555,7 +555,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Open builder with the SearchWander goal policy, under id 6167 (0x1817). This is the last id
     /// in the run, which starts at 6155.
     /// </summary>
-    internal sealed class impl_1817_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicySearchWander__CombatPathingSearchPolicyStandard_ : VirtualObject, global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicySearchWander, global::CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::CombatPathBuilderOpen, global::CombatPathBuilder, global::IPathBuilder
+    internal sealed class impl_1817_CombatPathBuilderT_CombatPathBuilderOpen__CombatPathingGoalPolicySearchWander__CombatPathingSearchPolicyStandard_ : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicySearchWander, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathBuilder, global::NetScriptFramework.SkyrimSE.IPathBuilder
     {
         #region ==================== CONSTRUCTORS ====================
 
@@ -569,7 +569,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets the type information for this instance on this game runtime (null if invalid game or target address).
         /// </summary>
         /// <value>The type infos.</value>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6167);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6167);
 
         public override IntPtr Cast<T>()
         {
@@ -578,13 +578,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? communicationId = null;
 
             #region !!! CAST !!!
-            if (t == typeof(global::CombatPathBuilderT<global::CombatPathBuilderOpen, global::CombatPathingGoalPolicySearchWander, global::CombatPathingSearchPolicyStandard>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderT<global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen, global::NetScriptFramework.SkyrimSE.CombatPathingGoalPolicySearchWander, global::NetScriptFramework.SkyrimSE.CombatPathingSearchPolicyStandard>))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilderOpen))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilderOpen))
                 communicationId = 0;
-            if (t == typeof(global::CombatPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatPathBuilder))
                 communicationId = 0;
-            if (t == typeof(global::IPathBuilder))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IPathBuilder))
                 communicationId = 0;
             #endregion
 

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id selects this wrapper's game type records. Each class in this file uses its own
         /// id, running from 2508 to 2519 in declaration order.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2508);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2508);
 
         /// <summary>
         /// Returns the address at which this object can be viewed as T, or IntPtr.Zero when T is
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09cd_AutoRegisterPathing_MovementMessageActivateDoor__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageActivateDoor, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageActivateDoor, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageActivateDoor, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageActivateDoor, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2509);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2509);
 
         /// <summary>
         /// Returns zero for any T not listed below, including the base MovementMessage forms of
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09ce_AutoRegisterPathing_MovementMessageActorCollision__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageActorCollision, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageActorCollision, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageActorCollision, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageActorCollision, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2510);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2510);
 
         public override IntPtr Cast<T>()
         {
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09cf_AutoRegisterPathing_MovementMessageBlocked__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageBlocked, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageBlocked, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageBlocked, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageBlocked, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2511);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2511);
 
         public override IntPtr Cast<T>()
         {
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d0_AutoRegisterPathing_MovementMessageFreezeDirection__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageFreezeDirection, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageFreezeDirection, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageFreezeDirection, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageFreezeDirection, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2512);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2512);
 
         public override IntPtr Cast<T>()
         {
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d1_AutoRegisterPathing_MovementMessageJump__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageJump, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageJump, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageJump, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageJump, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2513);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2513);
 
         public override IntPtr Cast<T>()
         {
@@ -177,7 +177,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d2_AutoRegisterPathing_MovementMessageMovementTypeChange__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageMovementTypeChange, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageMovementTypeChange, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageMovementTypeChange, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageMovementTypeChange, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2514);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2514);
 
         public override IntPtr Cast<T>()
         {
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d3_AutoRegisterPathing_MovementMessageNewPath__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageNewPath, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageNewPath, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageNewPath, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageNewPath, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2515);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2515);
 
         public override IntPtr Cast<T>()
         {
@@ -223,7 +223,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d4_AutoRegisterPathing_MovementMessagePathComplete__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessagePathComplete, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessagePathComplete, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessagePathComplete, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessagePathComplete, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2516);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2516);
 
         public override IntPtr Cast<T>()
         {
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d5_AutoRegisterPathing_MovementMessagePathFailed__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessagePathFailed, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessagePathFailed, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessagePathFailed, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessagePathFailed, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2517);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2517);
 
         public override IntPtr Cast<T>()
         {
@@ -269,7 +269,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d6_AutoRegisterPathing_MovementMessagePlayIdle__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessagePlayIdle, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessagePlayIdle, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessagePlayIdle, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessagePlayIdle, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2518);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2518);
 
         public override IntPtr Cast<T>()
         {
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_09d7_AutoRegisterPathing_MovementMessageSetStaticPath__BSTSmartPointerPathingFactoryManager_MovementMessage__64__ : VirtualObject, AutoRegisterPathing<MovementMessageSetStaticPath, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterCreator<MovementMessageSetStaticPath, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, AutoRegisterFactory<BSTDerivedCreator<MovementMessageSetStaticPath, CombatObject>, BSTSmartPointerPathingFactoryManager<MovementMessage, UnknownGenArg_64>>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>, BSTDerivedCreator<MovementMessageSetStaticPath, CombatObject>, IBSTCreator<CombatObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2519);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2519);
 
         public override IntPtr Cast<T>()
         {

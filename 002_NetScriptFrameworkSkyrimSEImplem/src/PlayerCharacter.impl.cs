@@ -3423,7 +3423,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x2090);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2090);
 			}
 		}
 

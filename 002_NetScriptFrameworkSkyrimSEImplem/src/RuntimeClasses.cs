@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id tells the framework which game layout this view matches. Each
 				// sibling view below uses a different id, and they must not be swapped.
-				return Main.GameInfo.GetTypeInstanceInfos(17775);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17775);
 			}
 
 		}
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id differs from the neighbouring views. It must match this element type.
-				return Main.GameInfo.GetTypeInstanceInfos(17776);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17776);
 			}
 
 		}
@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to this element type.
-				return Main.GameInfo.GetTypeInstanceInfos(17777);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17777);
 			}
 
 		}
@@ -582,7 +582,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to this element type.
-				return Main.GameInfo.GetTypeInstanceInfos(17778);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17778);
 			}
 
 		}
@@ -721,7 +721,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to this element type.
-				return Main.GameInfo.GetTypeInstanceInfos(17779);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17779);
 			}
 
 		}
@@ -860,7 +860,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to this element type.
-				return Main.GameInfo.GetTypeInstanceInfos(17780);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17780);
 			}
 
 		}
@@ -999,7 +999,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to this element type.
-				return Main.GameInfo.GetTypeInstanceInfos(17781);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17781);
 			}
 
 		}

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The type id is fixed per class and advances by 2 from one event source class to
 				// the next (17597, 17599, ...); it must match the type info registered for this
 				// exact layout.
-				return Main.GameInfo.GetTypeInstanceInfos(17597);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17597);
 			}
 		}
 		/// <summary>
@@ -141,7 +141,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 17599 is specific to this class; each event source class uses its own
 				// id.
-				return Main.GameInfo.GetTypeInstanceInfos(17599);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17599);
 			}
 		}
 		/// <summary>
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17601 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17601);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17601);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -281,7 +281,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17603 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17603);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17603);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -349,7 +349,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17605 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17605);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17605);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -417,7 +417,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17607 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17607);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17607);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -485,7 +485,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17609 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17609);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17609);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -553,7 +553,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17611 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17611);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17611);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -621,7 +621,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17613 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17613);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17613);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -689,7 +689,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17615 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17615);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17615);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -757,7 +757,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 17617 must stay paired with this class's event type.
-				return Main.GameInfo.GetTypeInstanceInfos(17617);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17617);
 			}
 		}
 		/// <summary>

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 16651 is one past the matching creator's 16650, which keeps each creator
                 // and its factory adjacent.
-                return Main.GameInfo.GetTypeInstanceInfos(16651U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16651U);
             }
         }
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16653 follows the draw-handler creator's 16652.
-                return Main.GameInfo.GetTypeInstanceInfos(16653U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16653U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16655 is one past the load-handler creator's 16654.
-                return Main.GameInfo.GetTypeInstanceInfos(16655U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16655U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16657 follows the anticipate-attack creator's 16656.
-                return Main.GameInfo.GetTypeInstanceInfos(16657U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16657U);
             }
         }
 

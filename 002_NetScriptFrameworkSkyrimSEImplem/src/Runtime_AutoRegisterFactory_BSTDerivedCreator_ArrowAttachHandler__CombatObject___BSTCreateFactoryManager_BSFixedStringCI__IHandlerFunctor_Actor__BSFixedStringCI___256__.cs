@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16659 follows the arrow-attach creator's 16658.
-                return Main.GameInfo.GetTypeInstanceInfos(16659U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16659U);
             }
         }
 

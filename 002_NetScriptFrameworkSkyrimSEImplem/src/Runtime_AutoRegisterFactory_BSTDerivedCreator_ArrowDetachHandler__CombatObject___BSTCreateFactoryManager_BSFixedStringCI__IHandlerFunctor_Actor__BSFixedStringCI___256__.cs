@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16661 comes right after the arrow-detach creator's 16660.
-                return Main.GameInfo.GetTypeInstanceInfos(16661U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16661U);
             }
         }
 

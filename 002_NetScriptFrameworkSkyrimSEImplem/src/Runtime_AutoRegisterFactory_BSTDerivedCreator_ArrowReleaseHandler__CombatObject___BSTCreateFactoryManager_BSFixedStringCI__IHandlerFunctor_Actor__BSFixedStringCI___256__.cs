@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16663 follows the arrow-release creator's 16662.
-                return Main.GameInfo.GetTypeInstanceInfos(16663U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16663U);
             }
         }
 

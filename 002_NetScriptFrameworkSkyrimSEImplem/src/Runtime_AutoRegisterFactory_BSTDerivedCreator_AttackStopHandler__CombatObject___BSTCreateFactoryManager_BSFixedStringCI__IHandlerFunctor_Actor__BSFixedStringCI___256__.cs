@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16665 is one past the attack-stop creator's 16664.
-                return Main.GameInfo.GetTypeInstanceInfos(16665U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16665U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16667 follows the attack-window-end creator's 16666.
-                return Main.GameInfo.GetTypeInstanceInfos(16667U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16667U);
             }
         }
 

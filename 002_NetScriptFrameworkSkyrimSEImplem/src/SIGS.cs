@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number passed here must match the ID noted above the class. Using another
 				// number would report another type's info.
-				return Main.GameInfo.GetTypeInstanceInfos(5312);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5312);
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5313.
-				return Main.GameInfo.GetTypeInstanceInfos(5313);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5313);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5314.
-				return Main.GameInfo.GetTypeInstanceInfos(5314);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5314);
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5315.
-				return Main.GameInfo.GetTypeInstanceInfos(5315);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5315);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5316.
-				return Main.GameInfo.GetTypeInstanceInfos(5316);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5316);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5317.
-				return Main.GameInfo.GetTypeInstanceInfos(5317);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5317);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5318.
-				return Main.GameInfo.GetTypeInstanceInfos(5318);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5318);
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5319.
-				return Main.GameInfo.GetTypeInstanceInfos(5319);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5319);
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5320.
-				return Main.GameInfo.GetTypeInstanceInfos(5320);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5320);
 			}
 		}
 
@@ -356,7 +356,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5321.
-				return Main.GameInfo.GetTypeInstanceInfos(5321);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5321);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5322.
-				return Main.GameInfo.GetTypeInstanceInfos(5322);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5322);
 			}
 		}
 
@@ -442,7 +442,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5323.
-				return Main.GameInfo.GetTypeInstanceInfos(5323);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5323);
 			}
 		}
 
@@ -476,7 +476,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Looks up the registered type info by this class's ID, 5324.
-				return Main.GameInfo.GetTypeInstanceInfos(5324);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5324);
 			}
 		}
 

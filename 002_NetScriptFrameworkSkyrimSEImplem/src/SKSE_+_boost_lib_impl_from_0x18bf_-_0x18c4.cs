@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6336u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6336u);
 			}
 		}
 		
@@ -567,7 +567,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6337u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6337u);
 			}
 		}
 		
@@ -615,7 +615,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6338u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6338u);
 			}
 		}
 		
@@ -662,7 +662,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6339u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6339u);
 			}
 		}
 		
@@ -709,7 +709,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6340u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6340u);
 			}
 		}
 		

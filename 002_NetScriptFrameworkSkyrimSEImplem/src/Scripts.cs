@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using anonymous_namespace;
+using NetScriptFramework.SkyrimSE.anonymous_namespace;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(160u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(160u);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(161u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(161u);
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(162u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(162u);
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(163u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(163u);
 			}
 		}
 

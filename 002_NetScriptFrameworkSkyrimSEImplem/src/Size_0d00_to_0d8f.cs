@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using bnet;
+using NetScriptFramework.SkyrimSE.bnet;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number keys this wrapper to its native type record in GameInfo; each wrapper
 				// uses its own value, rising by one per class in this file, and a wrong value
 				// returns another type's records.
-				return Main.GameInfo.GetTypeInstanceInfos(3458u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3458u);
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3459u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3459u);
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3460u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3460u);
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3461u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3461u);
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3462u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3462u);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3463u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3463u);
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3464u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3464u);
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3465u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3465u);
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3466u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3466u);
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3467u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3467u);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3468u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3468u);
 			}
 		}
 
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3469u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3469u);
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3470u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3470u);
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3471u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3471u);
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3472u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3472u);
 			}
 		}
 
@@ -495,7 +495,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3473u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3473u);
 			}
 		}
 
@@ -524,7 +524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3474u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3474u);
 			}
 		}
 
@@ -553,7 +553,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3475u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3475u);
 			}
 		}
 
@@ -582,7 +582,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3476u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3476u);
 			}
 		}
 

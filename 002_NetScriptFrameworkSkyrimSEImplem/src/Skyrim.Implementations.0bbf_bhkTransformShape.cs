@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// there gives whatever FromAddress returns for zero.
         /// </summary>
         hkBaseObject bhkRefObject.HavokObject { get { return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer((IntPtr)(base.Address + 16), false)); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3007); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3007); } }
         /// <summary>
         /// Every listed type shares the base address, so each cast returns Address unchanged.
         /// </summary>

@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The Havok object pointer is read fresh from offset 16 on each access.
         /// </summary>
         hkBaseObject bhkRefObject.HavokObject { get { return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer((IntPtr)(base.Address + 16), false)); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3009); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3009); } }
         /// <summary>
         /// All base types share offset 0, so every listed cast returns the base address.
         /// </summary>

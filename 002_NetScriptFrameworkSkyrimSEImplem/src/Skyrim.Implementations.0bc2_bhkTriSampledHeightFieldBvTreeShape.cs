@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The Havok object pointer lives at offset 16.
         /// </summary>
         hkBaseObject bhkRefObject.HavokObject { get { return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer((IntPtr)(base.Address + 16), false)); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3010); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3010); } }
         /// <summary>
         /// Single inheritance chain, so every listed cast gives offset 0.
         /// </summary>

@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Reads the Havok object pointer at offset 16.
         /// </summary>
         hkBaseObject bhkRefObject.HavokObject { get { return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer((IntPtr)(base.Address + 16), false)); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3012); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3012); } }
         /// <summary>
         /// All listed types share the base address.
         /// </summary>

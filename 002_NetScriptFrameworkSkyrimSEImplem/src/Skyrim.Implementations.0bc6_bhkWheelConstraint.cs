@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The Havok object pointer is at offset 16.
         /// </summary>
         hkBaseObject bhkRefObject.HavokObject { get { return MemoryObject.FromAddress<hkBaseObject>(Memory.ReadPointer((IntPtr)(base.Address + 16), false)); } }
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3014); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3014); } }
         public override nint Cast<T>()
         {
             System.Type type = typeof(T);

@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The index matches the hex number in the class name: 0x0b50 is 2896. The
 				// following classes continue in order, 2897 for 0x0b51 and so on.
-				return Main.GameInfo.GetTypeInstanceInfos(2896);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2896);
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2897);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2897);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2898);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2898);
 			}
 		}
 
@@ -401,7 +401,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2899);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2899);
 			}
 		}
 
@@ -522,7 +522,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2900);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2900);
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2901);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2901);
 			}
 		}
 
@@ -719,7 +719,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2902);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2902);
 			}
 		}
 
@@ -961,7 +961,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2903);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2903);
 			}
 		}
 

@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Looks up this wrapper's type-instance entries by its fixed numeric id. Each class in
         /// this file passes its own id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(4618u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4618u); }
 
         /// <summary>
         /// Produces the base text followed by "(File: f, Type: t, Name: n)". Any null or empty part
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Uses its own type-instance id. The id must stay paired with this class.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(4619u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4619u); }
 
         public override string ToString()
         {
@@ -394,7 +394,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 	
         #endregion
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(4620u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4620u); }
 
         public override string ToString()
         {
@@ -535,7 +535,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Has a distinct type-instance id. The rest of the layout is the same as the sibling
         /// classes.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(4621u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4621u); }
 
         public override string ToString()
         {
@@ -672,7 +672,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Has a distinct type-instance id. The field and vtable offsets are identical to the other
         /// wrappers.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(4622u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4622u); }
 
         public override string ToString()
         {

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 5666 selects this nested type's game type; a wrong id reports another
 				// type's information.
-				return Main.GameInfo.GetTypeInstanceInfos(5666);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5666);
 			}
 		}
 

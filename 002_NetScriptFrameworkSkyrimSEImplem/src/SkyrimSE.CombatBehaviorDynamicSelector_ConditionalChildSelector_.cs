@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 5676 selects this wrapper's game type; a wrong id reports another type's
 				// information.
-				return Main.GameInfo.GetTypeInstanceInfos(5676);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5676);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 5686 selects this expression's game type; a wrong id reports another
 				// type's information.
-				return Main.GameInfo.GetTypeInstanceInfos(5686);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5686);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 5685 selects this expression's game type; a wrong id reports another
 				// type's information.
-				return Main.GameInfo.GetTypeInstanceInfos(5685);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5685);
 			}
 		}
 

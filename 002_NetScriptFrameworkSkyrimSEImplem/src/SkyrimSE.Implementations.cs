@@ -13,15 +13,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper over a native script function object that takes a TESFaction and returns nothing.
     /// Name, type and file come from virtual calls; the remaining fields are read at fixed offsets.
     /// </summary>
-    internal sealed class impl_10f6_BSScript__NativeFunction0_TESFaction__void_ : NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::TESFaction, NetScriptFramework.VoidGenericArgument>
+    internal sealed class impl_10f6_BSScript__NativeFunction0_TESFaction__void_ : NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESFaction, NetScriptFramework.VoidGenericArgument>
     {
-        global::System.String global::BSScript.IFunction.SourceFileName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // The virtual call returns a pointer to a fixed string; if the wrapper for it is
                 // null, null is returned instead of text.
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
                 if (result != null)
                 {
                     return result.Text;
@@ -30,11 +30,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.FunctionName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
                 if (result != null)
                 {
                     return result.Text;
@@ -43,11 +43,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.ObjectTypeName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
                 if (result != null)
                 {
                     return result.Text;
@@ -60,43 +60,43 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The fixed strings for function, class and state names sit 8 bytes apart starting at
         /// offset 16.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 16);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 16);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 24);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 24);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 32);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 32);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>((IntPtr)this.Address + 40);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>((IntPtr)this.Address + 40);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
             }
         }
 
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// IsStatic, IsCallableFromTasklet and IsLatent are single bytes at offsets 64, 65 and 66,
         /// and only the lowest bit of each counts, so a byte of 2 reads as false.
         /// </summary>
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// UserFlags is a full 32-bit read at offset 68, after the three flag bytes and one unused
         /// byte.
         /// </summary>
-        global::System.UInt32 global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        global::System.UInt32 global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -140,11 +140,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 72);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 72);
             }
         }
 
@@ -173,21 +173,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 string info = global::System.String.Empty;
                 {
                     {
-                        global::System.String pluginName = ((global::BSScript.IFunction)obj).SourceFileName;
+                        global::System.String pluginName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).SourceFileName;
                         if (global::System.String.IsNullOrEmpty(pluginName))
                         {
                             pluginName = "<unknown_file>";
                         }
 
                         {
-                            global::System.String funcName = ((global::BSScript.IFunction)obj).FunctionName;
+                            global::System.String funcName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).FunctionName;
                             if (global::System.String.IsNullOrEmpty(funcName))
                             {
                                 funcName = "<unnamed_function>";
                             }
 
                             {
-                                global::System.String className = ((global::BSScript.IFunction)obj).ObjectTypeName;
+                                global::System.String className = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).ObjectTypeName;
                                 if (global::System.String.IsNullOrEmpty(className))
                                 {
                                     className = "<unnamed_type>";
@@ -228,10 +228,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction0<global::TESFaction, NetScriptFramework.VoidGenericArgument>)) { offset = 0; }
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
-            if (t == typeof(global::BSScript.IFunction)) { offset = 0; }
-            if (t == typeof(global::BSIntrusiveRefCounted)) { offset = 8; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESFaction, NetScriptFramework.VoidGenericArgument>)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) { offset = 8; }
             return !offset.HasValue ? IntPtr.Zero : ((IntPtr)this.Address + offset.Value);
         }
     }
@@ -245,17 +245,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper over an engine form record in memory; field getters read fixed offsets from the
     /// object's address, and others go through its virtual table.
     /// </summary>
-    internal sealed class impl_10f7_TESForm : NetScriptFramework.VirtualObject, global::TESForm
+    internal sealed class impl_10f7_TESForm : NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.TESForm
     {
-        global::TESFileContainer global::TESForm.FormSourceFiles
+        global::NetScriptFramework.SkyrimSE.TESFileContainer global::NetScriptFramework.SkyrimSE.TESForm.FormSourceFiles
         {
             get
             {
-                return MemoryObject.FromAddress<global::TESFileContainer>((IntPtr)this.Address + 8);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.TESFileContainer>((IntPtr)this.Address + 8);
             }
         }
 
-        global::System.UInt32 global::TESForm.FormFlags
+        global::System.UInt32 global::NetScriptFramework.SkyrimSE.TESForm.FormFlags
         {
             get
             {
@@ -263,7 +263,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.UInt32 global::TESForm.FormId
+        global::System.UInt32 global::NetScriptFramework.SkyrimSE.TESForm.FormId
         {
             get
             {
@@ -271,31 +271,31 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::TESForm.InGameFormFlags global::TESForm.FormGameFlags
+        global::NetScriptFramework.SkyrimSE.TESForm.InGameFormFlags global::NetScriptFramework.SkyrimSE.TESForm.FormGameFlags
         {
             get
             {
                 // The in-game flags are a 16-bit field at offset 24, directly followed by the
                 // one-byte form type at offset 26.
-                return (global::TESForm.InGameFormFlags)global::NetScriptFramework.Memory.ReadUInt16((IntPtr)this.Address + 24, false);
+                return (global::NetScriptFramework.SkyrimSE.TESForm.InGameFormFlags)global::NetScriptFramework.Memory.ReadUInt16((IntPtr)this.Address + 24, false);
             }
         }
 
-        global::FormTypes global::TESForm.FormType
+        global::NetScriptFramework.SkyrimSE.FormTypes global::NetScriptFramework.SkyrimSE.TESForm.FormType
         {
             get
             {
-                return (global::FormTypes)global::NetScriptFramework.Memory.ReadUInt8((IntPtr)this.Address + 26, false);
+                return (global::NetScriptFramework.SkyrimSE.FormTypes)global::NetScriptFramework.Memory.ReadUInt8((IntPtr)this.Address + 26, false);
             }
         }
 
-        global::System.String global::TESForm.EditorId
+        global::System.String global::NetScriptFramework.SkyrimSE.TESForm.EditorId
         {
             get
             {
                 // The virtual call returns a pointer to the editor ID text, or zero when there is
                 // none, in which case null is returned instead of reading address zero.
-                IntPtr address = this.InvokeVTableThisCall<global::TESForm>(400);
+                IntPtr address = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(400);
                 if (address == IntPtr.Zero)
                 {
                     return null;
@@ -304,14 +304,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Int32 global::TESForm.GoldValue
+        global::System.Int32 global::NetScriptFramework.SkyrimSE.TESForm.GoldValue
         {
             get
             {
                 // The native routine expects the TESForm view of this object; Cast yields zero
                 // only when the type is not listed, which would mean the wrapper is unusable, so
                 // that is reported as a null this.
-                IntPtr p = this.Cast<global::TESForm>();
+                IntPtr p = this.Cast<global::NetScriptFramework.SkyrimSE.TESForm>();
                 if (p == IntPtr.Zero)
                 {
                     throw new global::System.NullReferenceException("this");
@@ -328,24 +328,24 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::TESForm.Has3D
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.TESForm.Has3D
         {
             get
             {
-                return global::NetScriptFramework._IntPtrExtensions.ToBool(this.InvokeVTableThisCall<global::TESForm>(312));
+                return global::NetScriptFramework._IntPtrExtensions.ToBool(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(312));
             }
         }
 
         /// <summary>Checks whether this object has a specific keyword</summary>
         /// <param name="keyword">The keyword to check for</param>
         /// <returns>True if this object has the specified keyword</returns>
-        public bool HasKeyword(global::BGSKeyword keyword)
+        public bool HasKeyword(global::NetScriptFramework.SkyrimSE.BGSKeyword keyword)
         {
             // Both pointers are resolved before the native call: a missing form view throws
             // NullReferenceException, a null keyword throws ArgumentNullException, and a keyword
             // that cannot be viewed as BGSKeyword throws InvalidCastException, so the native
             // routine never receives zero.
-            IntPtr p = this.Cast<global::TESForm>();
+            IntPtr p = this.Cast<global::NetScriptFramework.SkyrimSE.TESForm>();
             if (p == IntPtr.Zero)
             {
                 throw new global::System.NullReferenceException("this");
@@ -354,7 +354,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 throw new global::System.ArgumentNullException("keyword");
             }
-            IntPtr keywordp = ((global::NetScriptFramework.IMemoryObject)keyword).Cast<global::BGSKeyword>();
+            IntPtr keywordp = ((global::NetScriptFramework.IMemoryObject)keyword).Cast<global::NetScriptFramework.SkyrimSE.BGSKeyword>();
             if (keywordp == IntPtr.Zero)
             {
                 throw new global::System.InvalidCastException("keyword to BGSKeyword");
@@ -393,7 +393,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return false;
         }
 
-        global::System.String global::TESForm.Name
+        global::System.String global::NetScriptFramework.SkyrimSE.TESForm.Name
         {
             get
             {
@@ -403,7 +403,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 using (MemoryAllocation args = global::NetScriptFramework.Memory.Allocate(16, 0, false))
                 {
                     args.Zero();
-                    IntPtr sresult = this.InvokeVTableThisCall<global::TESForm>(368, new NetScriptFramework.InvokeArgument[]
+                    IntPtr sresult = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(368, new NetScriptFramework.InvokeArgument[]
 					{
 						args.Address
 					});
@@ -413,11 +413,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::TESForm.PlayerKnows
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.TESForm.PlayerKnows
         {
             get
             {
-                return global::NetScriptFramework._IntPtrExtensions.ToBool(this.InvokeVTableThisCall<global::TESForm>(184));
+                return global::NetScriptFramework._IntPtrExtensions.ToBool(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(184));
             }
         }
 
@@ -554,8 +554,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::TESForm)) { offset = 0; }
-            if (t == typeof(global::BaseFormComponent)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.TESForm)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BaseFormComponent)) { offset = 0; }
             return !offset.HasValue ? IntPtr.Zero : ((IntPtr)this.Address + offset.Value);
         }
     }
@@ -569,13 +569,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Same layout and offsets as the TESFaction function wrapper above; this one takes a TESForm
     /// and returns a bool.
     /// </summary>
-    internal sealed class impl_10f8_BSScript__NativeFunction0_TESForm__bool_ : NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::TESForm, System.Boolean>
+    internal sealed class impl_10f8_BSScript__NativeFunction0_TESForm__bool_ : NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESForm, System.Boolean>
     {
-        global::System.String global::BSScript.IFunction.SourceFileName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
                 if (result != null)
                 {
                     return result.Text;
@@ -584,11 +584,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.FunctionName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
                 if (result != null)
                 {
                     return result.Text;
@@ -597,11 +597,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.ObjectTypeName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
                 if (result != null)
                 {
                     return result.Text;
@@ -610,47 +610,47 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 16);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 16);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 24);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 24);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 32);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 32);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>((IntPtr)this.Address + 40);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>((IntPtr)this.Address + 40);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -658,7 +658,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -666,7 +666,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -674,7 +674,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.UInt32 global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        global::System.UInt32 global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -682,11 +682,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 72);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 72);
             }
         }
 
@@ -709,21 +709,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 string info = global::System.String.Empty;
                 {
                     {
-                        global::System.String pluginName = ((global::BSScript.IFunction)obj).SourceFileName;
+                        global::System.String pluginName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).SourceFileName;
                         if (global::System.String.IsNullOrEmpty(pluginName))
                         {
                             pluginName = "<unknown_file>";
                         }
 
                         {
-                            global::System.String funcName = ((global::BSScript.IFunction)obj).FunctionName;
+                            global::System.String funcName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).FunctionName;
                             if (global::System.String.IsNullOrEmpty(funcName))
                             {
                                 funcName = "<unnamed_function>";
                             }
 
                             {
-                                global::System.String className = ((global::BSScript.IFunction)obj).ObjectTypeName;
+                                global::System.String className = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).ObjectTypeName;
                                 if (global::System.String.IsNullOrEmpty(className))
                                 {
                                     className = "<unnamed_type>";
@@ -756,10 +756,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction0<global::TESForm, System.Boolean>)) { offset = 0; }
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
-            if (t == typeof(global::BSScript.IFunction)) { offset = 0; }
-            if (t == typeof(global::BSIntrusiveRefCounted)) { offset = 8; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESForm, System.Boolean>)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) { offset = 8; }
             return !offset.HasValue ? IntPtr.Zero : ((IntPtr)this.Address + offset.Value);
         }
     }
@@ -772,13 +772,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Same layout as the other native function wrappers; takes a TESForm and returns Int32.
     /// </summary>
-    internal sealed class impl_10f9_BSScript__NativeFunction0_TESForm__int32_ : NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::TESForm, System.Int32>
+    internal sealed class impl_10f9_BSScript__NativeFunction0_TESForm__int32_ : NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESForm, System.Int32>
     {
-        global::System.String global::BSScript.IFunction.SourceFileName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
                 if (result != null)
                 {
                     return result.Text;
@@ -787,11 +787,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.FunctionName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
                 if (result != null)
                 {
                     return result.Text;
@@ -800,11 +800,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.ObjectTypeName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
                 if (result != null)
                 {
                     return result.Text;
@@ -813,47 +813,47 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 16);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 16);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 24);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 24);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 32);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 32);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>((IntPtr)this.Address + 40);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>((IntPtr)this.Address + 40);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -861,7 +861,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -869,7 +869,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -877,7 +877,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.UInt32 global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        global::System.UInt32 global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -885,11 +885,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 72);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 72);
             }
         }
 
@@ -912,21 +912,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 string info = global::System.String.Empty;
                 {
                     {
-                        global::System.String pluginName = ((global::BSScript.IFunction)obj).SourceFileName;
+                        global::System.String pluginName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).SourceFileName;
                         if (global::System.String.IsNullOrEmpty(pluginName))
                         {
                             pluginName = "<unknown_file>";
                         }
 
                         {
-                            global::System.String funcName = ((global::BSScript.IFunction)obj).FunctionName;
+                            global::System.String funcName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).FunctionName;
                             if (global::System.String.IsNullOrEmpty(funcName))
                             {
                                 funcName = "<unnamed_function>";
                             }
 
                             {
-                                global::System.String className = ((global::BSScript.IFunction)obj).ObjectTypeName;
+                                global::System.String className = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).ObjectTypeName;
                                 if (global::System.String.IsNullOrEmpty(className))
                                 {
                                     className = "<unnamed_type>";
@@ -959,10 +959,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction0<global::TESForm, System.Int32>)) { offset = 0; }
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
-            if (t == typeof(global::BSScript.IFunction)) { offset = 0; }
-            if (t == typeof(global::BSIntrusiveRefCounted)) { offset = 8; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESForm, System.Int32>)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) { offset = 8; }
             return !offset.HasValue ? IntPtr.Zero : ((IntPtr)this.Address + offset.Value);
         }
     }
@@ -975,13 +975,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Same layout as the other native function wrappers; takes a TESForm and returns UInt32.
     /// </summary>
-    internal sealed class impl_10fa_BSScript__NativeFunction0_TESForm__uint32_ : NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::TESForm, System.UInt32>
+    internal sealed class impl_10fa_BSScript__NativeFunction0_TESForm__uint32_ : NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESForm, System.UInt32>
     {
-        global::System.String global::BSScript.IFunction.SourceFileName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
                 if (result != null)
                 {
                     return result.Text;
@@ -990,11 +990,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.FunctionName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
                 if (result != null)
                 {
                     return result.Text;
@@ -1003,11 +1003,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.String global::BSScript.IFunction.ObjectTypeName
+        global::System.String global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                global::BSFixedString result = MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+                global::NetScriptFramework.SkyrimSE.BSFixedString result = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
                 if (result != null)
                 {
                     return result.Text;
@@ -1016,47 +1016,47 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 16);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 16);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 24);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 24);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 32);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 32);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>((IntPtr)this.Address + 40);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>((IntPtr)this.Address + 40);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>((IntPtr)this.Address + 48);
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -1064,7 +1064,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -1072,7 +1072,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.Boolean global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        global::System.Boolean global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -1080,7 +1080,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::System.UInt32 global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        global::System.UInt32 global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -1088,11 +1088,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>((IntPtr)this.Address + 72);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>((IntPtr)this.Address + 72);
             }
         }
 
@@ -1115,21 +1115,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 string info = global::System.String.Empty;
                 {
                     {
-                        global::System.String pluginName = ((global::BSScript.IFunction)obj).SourceFileName;
+                        global::System.String pluginName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).SourceFileName;
                         if (global::System.String.IsNullOrEmpty(pluginName))
                         {
                             pluginName = "<unknown_file>";
                         }
 
                         {
-                            global::System.String funcName = ((global::BSScript.IFunction)obj).FunctionName;
+                            global::System.String funcName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).FunctionName;
                             if (global::System.String.IsNullOrEmpty(funcName))
                             {
                                 funcName = "<unnamed_function>";
                             }
 
                             {
-                                global::System.String className = ((global::BSScript.IFunction)obj).ObjectTypeName;
+                                global::System.String className = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)obj).ObjectTypeName;
                                 if (global::System.String.IsNullOrEmpty(className))
                                 {
                                     className = "<unnamed_type>";
@@ -1162,10 +1162,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction0<global::TESForm, System.UInt32>)) { offset = 0; }
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
-            if (t == typeof(global::BSScript.IFunction)) { offset = 0; }
-            if (t == typeof(global::BSIntrusiveRefCounted)) { offset = 8; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESForm, System.UInt32>)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) { offset = 0; }
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) { offset = 8; }
             return !offset.HasValue ? IntPtr.Zero : ((IntPtr)this.Address + offset.Value);
         }
     }

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// wrapper here pairs the two the same way: 0x351a is 13594 and 0x3525 is 13605.
 				// Numbers skipped in the names, such as 0x3524, are skipped in the arguments too,
 				// so change a name and its argument together.
-				return Main.GameInfo.GetTypeInstanceInfos(13593);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13593);
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13594);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13594);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13595);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13595);
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13596);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13596);
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13597);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13597);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13598);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13598);
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13599);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13599);
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13600);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13600);
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13601);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13601);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13602);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13602);
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13603);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13603);
 			}
 		}
 
@@ -340,7 +340,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13605);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13605);
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13606);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13606);
 			}
 		}
 
@@ -397,7 +397,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13607);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13607);
 			}
 		}
 
@@ -423,7 +423,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13609);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13609);
 			}
 		}
 
@@ -449,7 +449,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13610);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13610);
 			}
 		}
 
@@ -475,7 +475,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13611);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13611);
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13613);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13613);
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13614);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13614);
 			}
 		}
 
@@ -553,7 +553,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13615);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13615);
 			}
 		}
 
@@ -583,7 +583,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13616);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13616);
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13617);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13617);
 			}
 		}
 
@@ -638,7 +638,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13618);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13618);
 			}
 		}
 
@@ -664,7 +664,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13620);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13620);
 			}
 		}
 
@@ -690,7 +690,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13621);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13621);
 			}
 		}
 
@@ -716,7 +716,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13622);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13622);
 			}
 		}
 
@@ -742,7 +742,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13623);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13623);
 			}
 		}
 
@@ -768,7 +768,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13624);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13624);
 			}
 		}
 
@@ -794,7 +794,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13625);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13625);
 			}
 		}
 
@@ -824,7 +824,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13626);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13626);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_33ff_hkPointerMap_hkTrackerScanSnapshot__Block_const____hkTrackerScanSnapshot__Block_const____hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<hkTrackerScanSnapshot.Block, hkTrackerScanSnapshot.Block, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13311u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13311u);
 		/// <summary>
 		/// Matches by exact Type equality, so only the one implemented interface gives a non-zero
 		/// result. A base interface, object or any other type gives IntPtr.Zero, and callers must
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13312 is 0x3400.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13312u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13312u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13313 is 0x3401.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13313u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13313u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3402_hkPointerMap_hkTrackerTypeTreeNode_const____hkTrackerTypeLayout_const____hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, hkTrackerTypeLayout, hkContainerDebugAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13314u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13314u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3403_hkPointerMap_hkTrackerTypeTreeNode_const____hkTrackerTypeLayout_const____hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, hkTrackerTypeLayout, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13315u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13315u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Id 13317 is 0x3405, matching the class name.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13317u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13317u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -168,7 +168,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3406_hkPointerMap_hkTrackerTypeTreeNode_const____hkTrackerTypeLayout_const____hkContainerTempAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, hkTrackerTypeLayout, hkContainerTempAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13318u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13318u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3407_hkPointerMap_hkTrackerTypeTreeNode_const____int32__hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, int, hkContainerDebugAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13319u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13319u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -210,7 +210,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3408_hkPointerMap_hkTrackerTypeTreeNode_const____int32__hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, int, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13320u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13320u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -235,7 +235,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13322 is 0x340a.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13322u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13322u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_340b_hkPointerMap_hkTrackerTypeTreeNode_const____int32__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, int, hkContainerTempAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13323u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13323u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -280,7 +280,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13324 is 0x340c.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13324u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13324u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -299,7 +299,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_340d_hkPointerMap_hkTrackerTypeTreeNode_const____uint64__hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, ulong, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13325u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13325u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -325,7 +325,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13327 is 0x340f.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13327u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13327u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -344,7 +344,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3410_hkPointerMap_hkTrackerTypeTreeNode_const____uint64__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<hkTrackerTypeTreeNode, ulong, hkContainerTempAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13328u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13328u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -369,7 +369,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13329 is 0x3411.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13329u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13329u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3412_hkPointerMap_int32__int32__hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<int, int, hkContainerDebugAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13330u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13330u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3413_hkPointerMap_int32__int32__hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<int, int, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13331u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13331u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13333 is 0x3415.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13333u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13333u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -455,7 +455,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3416_hkPointerMap_int32__int32__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<int, int, hkContainerTempAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13334u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13334u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -480,7 +480,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13335 is 0x3417.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13335u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13335u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_3418_hkPointerMap_uint32__hkFindClosestPositionUtil__Box___hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<uint, hkFindClosestPositionUtil.Box, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13336u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13336u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -524,7 +524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13338 is 0x341a.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13338u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13338u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -543,7 +543,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_341b_hkPointerMap_uint32__hkFindClosestPositionUtil__Box___hkContainerTempAllocator_ : MemoryObject, hkPointerMap<uint, hkFindClosestPositionUtil.Box, hkContainerTempAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13339u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13339u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -569,7 +569,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 13340 is 0x341c.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13340u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13340u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);
@@ -591,7 +591,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_341d_hkPointerMap_uint32__int32__hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<uint, int, hkContainerHeapAllocator>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13341u);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13341u);
 		public override IntPtr Cast<T>()
 		{
 			Type typeFromHandle = typeof(T);

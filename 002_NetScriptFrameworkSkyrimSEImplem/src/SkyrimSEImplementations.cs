@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7672);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7672);
 			}
 		}
 
@@ -163,7 +163,7 @@ if (typeOf == typeof(ImageSpaceEffect)) offset = 0;
 			{
 				// Each wrapper class asks for its own type id. These ids run in order from 7672 to
 				// 7684 across this file.
-				return Main.GameInfo.GetTypeInstanceInfos(7673);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7673);
 			}
 		}
 
@@ -301,7 +301,7 @@ if (typeOf == typeof(NiRefObject)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7674);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7674);
 			}
 		}
 
@@ -421,7 +421,7 @@ if (typeOf == typeof(NiRefObject)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7675);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7675);
 			}
 		}
 
@@ -542,7 +542,7 @@ if (typeOf == typeof(NiRefObject)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7676);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7676);
 			}
 		}
 
@@ -665,7 +665,7 @@ if (typeOf == typeof(NiRefObject)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7677);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7677);
 			}
 		}
 
@@ -697,7 +697,7 @@ if (typeOf == typeof(NiRefObject)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7678);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7678);
 			}
 		}
 
@@ -725,7 +725,7 @@ if (typeOf == typeof(ImageSpaceEffectParam)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7679);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7679);
 			}
 		}
 
@@ -747,7 +747,7 @@ if (typeOf == typeof(ImageSpaceEffectParam)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7680);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7680);
 			}
 		}
 
@@ -772,7 +772,7 @@ if (typeOf == typeof(ImageSpaceEffectParam)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7681);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7681);
 			}
 		}
 
@@ -799,7 +799,7 @@ if (typeOf == typeof(IMemoryStoreBase)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7682);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7682);
 			}
 		}
 
@@ -824,7 +824,7 @@ if (typeOf == typeof(IMemoryStoreBase)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7683);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7683);
 			}
 		}
 
@@ -852,7 +852,7 @@ if (typeOf == typeof(IMemoryStoreBase)) offset = 0;
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7684);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7684);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The record key 0x09d8 matches the hex id in the class name. The two must stay in step,
 		/// or the type records will describe a different type.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09d8u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09d8u); } }
 		/// <summary>
 		/// Cast&lt;T&gt; maps an interface type to the address of this object viewed as that
 		/// interface. The three auto-register interfaces share the object's base address, offset 0.
@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The record key 0x09d9 must stay equal to the id in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09d9u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09d9u); } }
 		/// <summary>
 		/// Same layout as the WarpToLocation wrapper: registrar interfaces at offset 0, creator
 		/// interfaces at offset 8. Unlisted types give IntPtr.Zero.
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09da must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09dau); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09dau); } }
 		/// <summary>
 		/// The registrar interfaces resolve to offset 0 and the creator interfaces to offset 8.
 		/// IBSTCreator&lt;CombatObject&gt; is shared by every wrapper in this file, so the same
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09db must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09dbu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09dbu); } }
 		/// <summary>
 		/// Offsets 0 and 8 follow the same split as the other pathing wrappers. A mismatch in any
 		/// generic argument makes that branch never match.
@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09dc must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09dcu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09dcu); } }
 		public override IntPtr Cast<T>() { var t = typeof(T); int? o = null; if (t == typeof(AutoRegisterSmartPtrDerivedPathingType<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindAttackLocation, CombatPathingSearchPolicyStandard>, BSPathingRequest, UnknownGenArg_64>)){ o = 0; } if (t == typeof(AutoRegisterCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindAttackLocation, CombatPathingSearchPolicyStandard>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindAttackLocation, CombatPathingSearchPolicyStandard>, CombatObject>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindAttackLocation, CombatPathingSearchPolicyStandard>, CombatObject>)){ o = 8; } if (t == typeof(IBSTCreator<CombatObject>)){ o = 8; } return o.HasValue ? Address + o.Value : IntPtr.Zero; }
 	}
 	/// <summary>
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09dd must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09ddu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09ddu); } }
 		public override IntPtr Cast<T>() { var t = typeof(T); int? o = null; if (t == typeof(AutoRegisterSmartPtrDerivedPathingType<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindCover, CombatPathingSearchPolicyStandard>, BSPathingRequest, UnknownGenArg_64>)){ o = 0; } if (t == typeof(AutoRegisterCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindCover, CombatPathingSearchPolicyStandard>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindCover, CombatPathingSearchPolicyStandard>, CombatObject>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindCover, CombatPathingSearchPolicyStandard>, CombatObject>)){ o = 8; } if (t == typeof(IBSTCreator<CombatObject>)){ o = 8; } return o.HasValue ? Address + o.Value : IntPtr.Zero; }
 	}
 	/// <summary>
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09de must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09deu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09deu); } }
 		public override IntPtr Cast<T>() { var t = typeof(T); int? o = null; if (t == typeof(AutoRegisterSmartPtrDerivedPathingType<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindHideCover, CombatPathingSearchPolicyStandard>, BSPathingRequest, UnknownGenArg_64>)){ o = 0; } if (t == typeof(AutoRegisterCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindHideCover, CombatPathingSearchPolicyStandard>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindHideCover, CombatPathingSearchPolicyStandard>, CombatObject>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindHideCover, CombatPathingSearchPolicyStandard>, CombatObject>)){ o = 8; } if (t == typeof(IBSTCreator<CombatObject>)){ o = 8; } return o.HasValue ? Address + o.Value : IntPtr.Zero; }
 	}
 	/// <summary>
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09df must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09dfu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09dfu); } }
 		public override IntPtr Cast<T>() { var t = typeof(T); int? o = null; if (t == typeof(AutoRegisterSmartPtrDerivedPathingType<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindTargetLocation, CombatPathingSearchPolicyStandard>, BSPathingRequest, UnknownGenArg_64>)){ o = 0; } if (t == typeof(AutoRegisterCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindTargetLocation, CombatPathingSearchPolicyStandard>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(AutoRegisterFactory<BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindTargetLocation, CombatPathingSearchPolicyStandard>, CombatObject>, BSTSmartPointerPathingFactoryManager<BSPathingRequest, UnknownGenArg_64>>)){ o = 0; } if (t == typeof(BSTDerivedCreator<CombatPathingRequestGeneric<CombatPathingGoalPolicyFindTargetLocation, CombatPathingSearchPolicyStandard>, CombatObject>)){ o = 8; } if (t == typeof(IBSTCreator<CombatObject>)){ o = 8; } return o.HasValue ? Address + o.Value : IntPtr.Zero; }
 	}
 	/// <summary>
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The key 0x09e0 must match the class name's id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x09e0u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09e0u); } }
 		/// <summary>
 		/// Both flank policy arguments must appear in every type checked here, or Cast returns
 		/// IntPtr.Zero for that interface.

@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The argument 13248 is 0x33c0, the id in this class's name and summary. Each
 				// wrapper in this file passes its own hex id converted to decimal, so a renamed or
 				// copied wrapper must get a matching number.
-				return Main.GameInfo.GetTypeInstanceInfos(13248);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13248);
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13249 is 0x33c1, the id in this class's name.
-				return Main.GameInfo.GetTypeInstanceInfos(13249);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13249);
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 13250 is 0x33c2. Every MustEndWithSemiColon in this file is a different nested
 				// type, so each one needs its own id and its own typeof check.
-				return Main.GameInfo.GetTypeInstanceInfos(13250);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13250);
 			}
 		}
 
@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13251 is 0x33c3.
-				return Main.GameInfo.GetTypeInstanceInfos(13251);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13251);
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13252 is 0x33c4.
-				return Main.GameInfo.GetTypeInstanceInfos(13252);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13252);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13253 is 0x33c5.
-				return Main.GameInfo.GetTypeInstanceInfos(13253);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13253);
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13254 is 0x33c6.
-				return Main.GameInfo.GetTypeInstanceInfos(13254);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13254);
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13255 is 0x33c7.
-				return Main.GameInfo.GetTypeInstanceInfos(13255);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13255);
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13256 is 0x33c8.
-				return Main.GameInfo.GetTypeInstanceInfos(13256);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13256);
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13257 is 0x33c9.
-				return Main.GameInfo.GetTypeInstanceInfos(13257);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13257);
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13258 is 0x33ca.
-				return Main.GameInfo.GetTypeInstanceInfos(13258);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13258);
 			}
 		}
 
@@ -543,7 +543,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13259 is 0x33cb.
-				return Main.GameInfo.GetTypeInstanceInfos(13259);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13259);
 			}
 		}
 
@@ -584,7 +584,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13260 is 0x33cc.
-				return Main.GameInfo.GetTypeInstanceInfos(13260);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13260);
 			}
 		}
 
@@ -626,7 +626,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13261 is 0x33cd.
-				return Main.GameInfo.GetTypeInstanceInfos(13261);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13261);
 			}
 		}
 
@@ -667,7 +667,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13262 is 0x33ce.
-				return Main.GameInfo.GetTypeInstanceInfos(13262);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13262);
 			}
 		}
 
@@ -708,7 +708,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13263 is 0x33cf.
-				return Main.GameInfo.GetTypeInstanceInfos(13263);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13263);
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13264 is 0x33d0.
-				return Main.GameInfo.GetTypeInstanceInfos(13264);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13264);
 			}
 		}
 
@@ -795,7 +795,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13265 is 0x33d1.
-				return Main.GameInfo.GetTypeInstanceInfos(13265);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13265);
 			}
 		}
 
@@ -837,7 +837,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 13267 is 0x33d3, taken from this class's own id and not from the previous
 				// wrapper's number plus one. The ids in this file are not contiguous.
-				return Main.GameInfo.GetTypeInstanceInfos(13267);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13267);
 			}
 		}
 
@@ -880,7 +880,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13268 is 0x33d4.
-				return Main.GameInfo.GetTypeInstanceInfos(13268);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13268);
 			}
 		}
 
@@ -922,7 +922,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13269 is 0x33d5.
-				return Main.GameInfo.GetTypeInstanceInfos(13269);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13269);
 			}
 		}
 
@@ -965,7 +965,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13270 is 0x33d6.
-				return Main.GameInfo.GetTypeInstanceInfos(13270);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13270);
 			}
 		}
 
@@ -1007,7 +1007,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 13272 is 0x33d8. The number follows the class id, so it skips values the way the
 				// id does.
-				return Main.GameInfo.GetTypeInstanceInfos(13272);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13272);
 			}
 		}
 
@@ -1048,7 +1048,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13273 is 0x33d9.
-				return Main.GameInfo.GetTypeInstanceInfos(13273);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13273);
 			}
 		}
 
@@ -1089,7 +1089,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13274 is 0x33da.
-				return Main.GameInfo.GetTypeInstanceInfos(13274);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13274);
 			}
 		}
 
@@ -1133,7 +1133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13275 is 0x33db.
-				return Main.GameInfo.GetTypeInstanceInfos(13275);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13275);
 			}
 		}
 
@@ -1176,7 +1176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13276 is 0x33dc.
-				return Main.GameInfo.GetTypeInstanceInfos(13276);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13276);
 			}
 		}
 
@@ -1217,7 +1217,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13278 is 0x33de, the id from this class's own name.
-				return Main.GameInfo.GetTypeInstanceInfos(13278);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13278);
 			}
 		}
 

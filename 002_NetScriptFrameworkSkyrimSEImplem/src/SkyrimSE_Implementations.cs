@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using bnet;
+using NetScriptFramework.SkyrimSE.bnet;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Each read asks the framework for the entries under id 3154. Nothing is cached here.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3154);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3154);
 
 		/// <summary>
 		/// Returns the address to use when this object is viewed as T. Returns IntPtr.Zero when T
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c53_bnet__WebSocketStatus : MemoryObject, WebSocketStatus
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3155);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3155);
 
 		public override IntPtr Cast<T>()
 		{
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c54_bnet__Callback_bnet__Notification__Frame__bnet__WebSocketStatus_ : VirtualObject, Callback<Notification.Frame, WebSocketStatus>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3156);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3156);
 
 		public override IntPtr Cast<T>()
 		{
@@ -93,7 +93,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c55_bnet__SessionToken : MemoryObject, SessionToken
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3157);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3157);
 
 		public override IntPtr Cast<T>()
 		{
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c56_bnet__Callback_bnet__SessionToken__bnet__HttpResponseInfo_ : VirtualObject, Callback<SessionToken, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3158);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3158);
 
 		public override IntPtr Cast<T>()
 		{
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c57_bnet__UgcReleaseNote : MemoryObject, UgcReleaseNote
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3159);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3159);
 
 		public override IntPtr Cast<T>()
 		{
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_0c58_bnet__Callback_bnet__UgcReleaseNote__bnet__HttpResponseInfo_ : VirtualObject, Callback<UgcReleaseNote, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3160);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3160);
 
 		public override IntPtr Cast<T>()
 		{
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c59_bnet__UgcType : MemoryObject, UgcType
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3161);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3161);
 
 		public override IntPtr Cast<T>()
 		{
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_0c5a_bnet__UgcType__UploadStatus : MemoryObject, UgcType.UploadStatus
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3162);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3162);
 
 		public override IntPtr Cast<T>()
 		{
@@ -208,7 +208,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_0c5b_bnet__Callback_bnet__UgcType__UploadStatus__bnet__HttpResponseInfo_ : VirtualObject, Callback<UgcType.UploadStatus, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3163);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3163);
 
 		public override IntPtr Cast<T>()
 		{
@@ -231,7 +231,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c5c_bnet__UniquePtr__const_bnet___impl__FixedVector_bnet___impl__FixedString_10__1__1__bnet___impl__StdAllocator_char____16__1__bnet___impl__StdAllocator_bnet___impl__FixedString_10__1__1__bnet___impl__StdAllocator_char_____ : MemoryObject, UniquePtr<bnet._impl.FixedVector<bnet._impl.FixedString<UnknownGenArg_10, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>, UnknownGenArg_16, UnknownGenArg_1, bnet._impl.StdAllocator<bnet._impl.FixedString<UnknownGenArg_10, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3164);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3164);
 
 		public override IntPtr Cast<T>()
 		{
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c5d_bnet__Callback_bnet__UniquePtr__const_bnet___impl__FixedVector_bnet___impl__FixedString_10__1__1__bnet___impl__StdAllocator_char____16__1__bnet___impl__StdAllocator_bnet___impl__FixedString_10__1__1__bnet___impl__StdAllocator_char_______bnet__HttpResponseInfo_ : VirtualObject, Callback<UniquePtr<bnet._impl.FixedVector<bnet._impl.FixedString<UnknownGenArg_10, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>, UnknownGenArg_16, UnknownGenArg_1, bnet._impl.StdAllocator<bnet._impl.FixedString<UnknownGenArg_10, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>>>, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3165);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3165);
 
 		public override IntPtr Cast<T>()
 		{
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c5e_bnet__UniquePtr_bnet___impl__FixedString_37__1__1__bnet___impl__StdAllocator_char___ : MemoryObject, UniquePtr<bnet._impl.FixedString<UnknownGenArg_37, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3166);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3166);
 
 		public override IntPtr Cast<T>()
 		{
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_0c5f_bnet__Callback_bnet__UniquePtr_bnet___impl__FixedString_37__1__1__bnet___impl__StdAllocator_char_____bnet__HttpResponseInfo_ : VirtualObject, Callback<UniquePtr<bnet._impl.FixedString<UnknownGenArg_37, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3167);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3167);
 
 		public override IntPtr Cast<T>()
 		{
@@ -314,7 +314,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c60_bnet__UniquePtr_bnet___impl__FixedVector_bnet___impl__FixedString_128__1__1__bnet___impl__StdAllocator_char____8__1__bnet___impl__StdAllocator_bnet___impl__FixedString_128__1__1__bnet___impl__StdAllocator_char_____ : MemoryObject, UniquePtr<bnet._impl.FixedVector<bnet._impl.FixedString<UnknownGenArg_128, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>, UnknownGenArg_8, UnknownGenArg_1, bnet._impl.StdAllocator<bnet._impl.FixedString<UnknownGenArg_128, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3168);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3168);
 
 		public override IntPtr Cast<T>()
 		{
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_0c61_bnet__Callback_bnet__UniquePtr_bnet___impl__FixedVector_bnet___impl__FixedString_128__1__1__bnet___impl__StdAllocator_char____8__1__bnet___impl__StdAllocator_bnet___impl__FixedString_128__1__1__bnet___impl__StdAllocator_char_______bnet__HttpResponseInfo_ : VirtualObject, Callback<UniquePtr<bnet._impl.FixedVector<bnet._impl.FixedString<UnknownGenArg_128, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>, UnknownGenArg_8, UnknownGenArg_1, bnet._impl.StdAllocator<bnet._impl.FixedString<UnknownGenArg_128, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>>>, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3169);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3169);
 
 		public override IntPtr Cast<T>()
 		{
@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c62_bnet__UniquePtr_bnet___impl__FixedVector_bnet___impl__FixedString_32__1__1__bnet___impl__StdAllocator_char____16__1__bnet___impl__StdAllocator_bnet___impl__FixedString_32__1__1__bnet___impl__StdAllocator_char_____ : MemoryObject, UniquePtr<bnet._impl.FixedVector<bnet._impl.FixedString<UnknownGenArg_32, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>, UnknownGenArg_16, UnknownGenArg_1, bnet._impl.StdAllocator<bnet._impl.FixedString<UnknownGenArg_32, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3170);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3170);
 
 		public override IntPtr Cast<T>()
 		{
@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_0c63_bnet__Callback_bnet__UniquePtr_bnet___impl__FixedVector_bnet___impl__FixedString_32__1__1__bnet___impl__StdAllocator_char____16__1__bnet___impl__StdAllocator_bnet___impl__FixedString_32__1__1__bnet___impl__StdAllocator_char_______bnet__HttpResponseInfo_ : VirtualObject, Callback<UniquePtr<bnet._impl.FixedVector<bnet._impl.FixedString<UnknownGenArg_32, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>, UnknownGenArg_16, UnknownGenArg_1, bnet._impl.StdAllocator<bnet._impl.FixedString<UnknownGenArg_32, UnknownGenArg_1, UnknownGenArg_1, bnet._impl.StdAllocator<sbyte>>>>>, HttpResponseInfo>, BaseCallback
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3171);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3171);
 
 		public override IntPtr Cast<T>()
 		{
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0c64_bnet__UniquePtr_bnet___impl__FixedVector_bnet__CMS__Message__5__1__bnet___impl__StdAllocator_bnet__CMS__Message___ : MemoryObject, UniquePtr<bnet._impl.FixedVector<CMS.Message, UnknownGenArg_5, UnknownGenArg_1, bnet._impl.StdAllocator<CMS.Message>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3172);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3172);
 
 		public override IntPtr Cast<T>()
 		{

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id is the class-name prefix read as hexadecimal: 0x2437 = 2*4096 + 4*256 + 3*16 + 7
 		/// = 9271. When adding a class, keep the prefix and this id in step.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9271);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9271);
 
 		public override IntPtr Cast<T>()
 		{
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2438_hkArray_hkKdTreeProjectedEntry__hkContainerTempAllocator_ : MemoryObject, hkArray<hkKdTreeProjectedEntry, hkContainerTempAllocator>, hkArrayBase<hkKdTreeProjectedEntry>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9272);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9272);
 
 		public override IntPtr Cast<T>()
 		{
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 9273 = 0x2439, matching the class-name prefix.
 		/// </summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9273);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9273);
 
 		public override IntPtr Cast<T>()
 		{
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_243a_hkArray_hkLocalFrame_const____hkContainerHeapAllocator_ : MemoryObject, hkArray<hkLocalFrame, hkContainerHeapAllocator>, hkArrayBase<hkLocalFrame>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9274);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9274);
 
 		public override IntPtr Cast<T>()
 		{
@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_243b_hkArray_hkLocalFrame_const____hkContainerTempAllocator_ : MemoryObject, hkArray<hkLocalFrame, hkContainerTempAllocator>, hkArrayBase<hkLocalFrame>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9275);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9275);
 
 		public override IntPtr Cast<T>()
 		{
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_243c_hkArray_hkLocalFrame___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkLocalFrame, hkContainerDebugAllocator>, hkArrayBase<hkLocalFrame>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9276);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9276);
 
 		public override IntPtr Cast<T>()
 		{
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_243d_hkArray_hkLocalFrame___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkLocalFrame, hkContainerHeapAllocator>, hkArrayBase<hkLocalFrame>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9277);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9277);
 
 		public override IntPtr Cast<T>()
 		{
@@ -169,7 +169,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_243e_hkArray_hkLocalFrame___hkContainerTempAllocator_ : MemoryObject, hkArray<hkLocalFrame, hkContainerTempAllocator>, hkArrayBase<hkLocalFrame>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9278);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9278);
 
 		public override IntPtr Cast<T>()
 		{
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_243f_hkMatrix3 : MemoryObject, hkMatrix3, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9279);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9279);
 
 		public override IntPtr Cast<T>()
 		{
@@ -215,7 +215,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2440_hkArray_hkMatrix3__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkMatrix3, hkContainerDebugAllocator>, hkArrayBase<hkMatrix3>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9280);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9280);
 
 		public override IntPtr Cast<T>()
 		{
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2441_hkArray_hkMatrix3__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkMatrix3, hkContainerHeapAllocator>, hkArrayBase<hkMatrix3>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9281);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9281);
 
 		public override IntPtr Cast<T>()
 		{
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2442_hkArray_hkMatrix3__hkContainerTempAllocator_ : MemoryObject, hkArray<hkMatrix3, hkContainerTempAllocator>, hkArrayBase<hkMatrix3>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9282);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9282);
 
 		public override IntPtr Cast<T>()
 		{
@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2443_hkMatrix4 : MemoryObject, hkMatrix4, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9283);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9283);
 
 		public override IntPtr Cast<T>()
 		{
@@ -290,7 +290,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2444_hkArray_hkMatrix4__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkMatrix4, hkContainerDebugAllocator>, hkArrayBase<hkMatrix4>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9284);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9284);
 
 		public override IntPtr Cast<T>()
 		{
@@ -308,7 +308,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2445_hkArray_hkMatrix4__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkMatrix4, hkContainerHeapAllocator>, hkArrayBase<hkMatrix4>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9285);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9285);
 
 		public override IntPtr Cast<T>()
 		{
@@ -326,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2446_hkArray_hkMatrix4__hkContainerTempAllocator_ : MemoryObject, hkArray<hkMatrix4, hkContainerTempAllocator>, hkArrayBase<hkMatrix4>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9286);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9286);
 
 		public override IntPtr Cast<T>()
 		{
@@ -348,7 +348,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2447_hkMemoryResourceHandle__ExternalLink : MemoryObject, hkMemoryResourceHandle.ExternalLink, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9287);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9287);
 
 		public override IntPtr Cast<T>()
 		{
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2448_hkArray_hkMemoryResourceHandle__ExternalLink__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkMemoryResourceHandle.ExternalLink, hkContainerDebugAllocator>, hkArrayBase<hkMemoryResourceHandle.ExternalLink>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9288);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9288);
 
 		public override IntPtr Cast<T>()
 		{
@@ -383,7 +383,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2449_hkArray_hkMemoryResourceHandle__ExternalLink__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkMemoryResourceHandle.ExternalLink, hkContainerHeapAllocator>, hkArrayBase<hkMemoryResourceHandle.ExternalLink>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9289);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9289);
 
 		public override IntPtr Cast<T>()
 		{
@@ -401,7 +401,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_244a_hkArray_hkMemoryResourceHandle__ExternalLink__hkContainerTempAllocator_ : MemoryObject, hkArray<hkMemoryResourceHandle.ExternalLink, hkContainerTempAllocator>, hkArrayBase<hkMemoryResourceHandle.ExternalLink>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9290);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9290);
 
 		public override IntPtr Cast<T>()
 		{
@@ -424,7 +424,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_244b_hkMeshBody : VirtualObject, hkMeshBody, hkReferencedObject, hkBaseObject, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9291);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9291);
 
 		public override IntPtr Cast<T>()
 		{
@@ -450,7 +450,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_244c_hkArray_hkMeshBody___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkMeshBody, hkContainerDebugAllocator>, hkArrayBase<hkMeshBody>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9292);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9292);
 
 		public override IntPtr Cast<T>()
 		{
@@ -468,7 +468,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_244d_hkArray_hkMeshBody___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkMeshBody, hkContainerHeapAllocator>, hkArrayBase<hkMeshBody>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9293);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9293);
 
 		public override IntPtr Cast<T>()
 		{
@@ -486,7 +486,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_244e_hkArray_hkMeshBody___hkContainerTempAllocator_ : MemoryObject, hkArray<hkMeshBody, hkContainerTempAllocator>, hkArrayBase<hkMeshBody>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9294);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9294);
 
 		public override IntPtr Cast<T>()
 		{
@@ -507,7 +507,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_244f_hkMeshBoneIndexMapping : MemoryObject, hkMeshBoneIndexMapping, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9295);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9295);
 
 		public override IntPtr Cast<T>()
 		{
@@ -528,7 +528,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2450_hkArray_hkMeshBoneIndexMapping__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkMeshBoneIndexMapping, hkContainerDebugAllocator>, hkArrayBase<hkMeshBoneIndexMapping>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9296);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9296);
 
 		public override IntPtr Cast<T>()
 		{

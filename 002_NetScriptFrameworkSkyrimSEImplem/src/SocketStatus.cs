@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class SocketStatus
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C46);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C46);
 			}
 		}
 

@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		uint TESDescription.FileOffset { get { return Memory.ReadUInt32(Address + 184, false); } }
 		BGSLocalizedStringDL TESDescription.DescriptionText { get { return MemoryObject.FromAddress<BGSLocalizedStringDL>(Address + 188); } }
 		SpellItem.Data SpellItem.SpellData { get { return MemoryObject.FromAddress<SpellItem.Data>(Address + 192); } }
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4228); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4228); } }
 		/// <summary>
 		/// Builds text such as "base(Name: EditorId `Name`, FormId: 0001A2B3, File: `b.esp &lt;-
 		/// a.esp`)". FormId is always present, so the parentheses are always added once the inner
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public System.Collections.Generic.IEnumerator<SpellItem> GetEnumerator() { return new enumerator(this); }
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4229); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4229); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -323,7 +323,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		ScrapHeap BSScrapArrayAllocator.Allocator { get { return MemoryObject.FromAddress<ScrapHeap>(Memory.ReadPointer(Address, false)); } }
 		nint BSScrapArrayAllocator.Data { get { return Memory.ReadPointer(Address + 8, false); } }
 		int BSScrapArrayAllocator.Capacity { get { return Memory.ReadInt32(Address + 16, false); } }
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4230); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4230); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1087_BSScrapMap_BGSImpactData___bool_ : VirtualObject, BSScrapMap<BGSImpactData, bool>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4231); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4231); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -356,7 +356,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1088_BSScrapMap_BGSTextureSet___bool_ : VirtualObject, BSScrapMap<BGSTextureSet, bool>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4232); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4232); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -371,7 +371,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1089_BSScrapMap_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____bool_ : VirtualObject, BSScrapMap<BSPointerHandle<TESObjectREFR, BSUntypedPointerHandle<UnknownGenArg_20, UnknownGenArg_6>>, bool>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4233); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4233); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -386,7 +386,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_108a_BSScrapMap_int32__TEX_SWAP__ : VirtualObject, BSScrapMap<int, TEX_SWAP>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4234); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4234); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -401,7 +401,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_108b_BSScrapMap_TESGlobal___bool_ : VirtualObject, BSScrapMap<TESGlobal, bool>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4235); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4235); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -416,7 +416,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_108c_BSScrapMap_TESObjectREFR___bool_ : VirtualObject, BSScrapMap<TESObjectREFR, bool>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4236); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4236); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -431,7 +431,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_108d_BSScrapMap_uint32__bool_ : VirtualObject, BSScrapMap<uint, bool>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4237); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4237); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -446,7 +446,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_108e_BSScrapMap_uint32__CombatBehaviorThread__ : VirtualObject, BSScrapMap<uint, CombatBehaviorThread>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4238); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4238); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -461,7 +461,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_108f_BSScrapMap_uint32__uint32_ : VirtualObject, BSScrapMap<uint, uint>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4239); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4239); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -476,7 +476,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1090_BSScript : MemoryObject, BSScript
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4240); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4240); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -490,7 +490,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_1091_BSScript__anonymous_namespace : MemoryObject, BSScript.anonymous_namespace
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4241); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4241); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);
@@ -508,7 +508,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1092_BSScript__anonymous_namespace__LinkerConvertTypeFunctor : VirtualObject, BSScript.anonymous_namespace.LinkerConvertTypeFunctor
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4242); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4242); } }
 		public override nint Cast<T>()
 		{
 			var t = typeof(T);

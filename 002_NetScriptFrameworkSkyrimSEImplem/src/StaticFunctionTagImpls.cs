@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper in this file passes its own type id (4429 to 4433, one per class).
 				// Reusing another class's id would report the wrong type instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(4429);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4429);
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id must stay unique to this class; see the note on the first wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(4430);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4430);
 			}
 		}
 
@@ -524,7 +524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This class is bound to type id 4431.
-				return Main.GameInfo.GetTypeInstanceInfos(4431);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4431);
 			}
 		}
 
@@ -761,7 +761,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This class is bound to type id 4432.
-				return Main.GameInfo.GetTypeInstanceInfos(4432);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4432);
 			}
 		}
 
@@ -999,7 +999,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This class is bound to type id 4433, the last of the consecutive ids in this
 				// file.
-				return Main.GameInfo.GetTypeInstanceInfos(4433);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4433);
 			}
 		}
 

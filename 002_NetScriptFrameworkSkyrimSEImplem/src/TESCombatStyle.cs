@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id passed here identifies this layout to GameInfo. Each sibling class uses
 				// the next id in sequence, 15961 through 15965, so a copied id would report the
 				// wrong type info.
-				return Main.GameInfo.GetTypeInstanceInfos(15961);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15961);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15962);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15962);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15963);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15963);
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15964);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15964);
 			}
 		}
 
@@ -421,7 +421,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15965);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15965);
 			}
 		}
 

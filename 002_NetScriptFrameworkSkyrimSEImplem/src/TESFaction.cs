@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15854); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15854); }
         }
         public override nint Cast<T>()
         {
@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15855); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15855); }
         }
         public override nint Cast<T>()
         {
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15856); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15856); }
         }
         public override nint Cast<T>()
         {
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15857); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15857); }
         }
         public override nint Cast<T>()
         {
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15858); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15858); }
         }
         public override nint Cast<T>()
         {
@@ -386,7 +386,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15859); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15859); }
         }
         public override nint Cast<T>()
         {
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15862); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15862); }
         }
         public override nint Cast<T>()
         {

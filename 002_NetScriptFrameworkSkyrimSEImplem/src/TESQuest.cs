@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15864); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15864); }
         }
         public override nint Cast<T>()
         {
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15865); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15865); }
         }
         public override nint Cast<T>()
         {
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15866); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15866); }
         }
         public override nint Cast<T>()
         {

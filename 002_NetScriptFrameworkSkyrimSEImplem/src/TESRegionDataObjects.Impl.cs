@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21CE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21CE);
             }
         }
         /// <summary>

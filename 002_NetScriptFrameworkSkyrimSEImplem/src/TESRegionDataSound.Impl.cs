@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21CF);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21CF);
             }
         }
         /// <summary>

@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21D0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21D0);
             }
         }
         /// <summary>

@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21D2);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21D2);
             }
         }
         /// <summary>

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15852); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15852); }
         }
         /// <summary>
         /// Only the interface this type implements maps to offset 0; any other requested type
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(15853); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15853); }
         }
         public override nint Cast<T>()
         {

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		ushort TESTopicInfo.Data.HoursUntilReset { get { return Memory.ReadUInt16(this.Address + 0x2, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F32); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F32); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESTopicInfo.ResponseData TESTopicInfo.ResponseData.Next { get { return MemoryObject.FromAddress<TESTopicInfo.ResponseData>(Memory.ReadPointer(this.Address + 0x40, false)); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F38); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F38); } }
 
 		public override IntPtr Cast<T>()
 		{

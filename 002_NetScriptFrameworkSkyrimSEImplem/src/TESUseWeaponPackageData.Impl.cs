@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21DB);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21DB);
             }
         }
         /// <summary>

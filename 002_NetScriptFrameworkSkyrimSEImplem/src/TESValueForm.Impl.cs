@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21DC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21DC);
             }
         }
         /// <summary>

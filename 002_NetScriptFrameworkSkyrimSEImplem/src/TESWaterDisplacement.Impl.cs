@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x21DD);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21DD);
             }
         }
         /// <summary>

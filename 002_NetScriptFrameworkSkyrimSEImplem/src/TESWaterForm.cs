@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		float TESWaterForm.WaterShaderData.FlowmapScale { get { return Memory.ReadFloat(this.Address + 0xE4, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F3A); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F3A); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		float TESWaterForm.DepthProperties.SpecularLighting { get { return Memory.ReadFloat(this.Address + 0xC, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F3C); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F3C); } }
 
 		public override IntPtr Cast<T>()
 		{

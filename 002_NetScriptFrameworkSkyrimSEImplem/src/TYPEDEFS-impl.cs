@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id passed to GetTypeInstanceInfos equals the hex number in the class name.
 				// For example, 0x27ac is 10156. Renaming or renumbering a class must keep the two
 				// in step, or TypeInfos will describe a different engine type.
-				return Main.GameInfo.GetTypeInstanceInfos(10156);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10156);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is 0x27ad = 10157. The ids run one apart in class order through this
 				// file, ending at 0x27c4 = 10180.
-				return Main.GameInfo.GetTypeInstanceInfos(10157);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10157);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10158);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10158);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27af = 10159.
-				return Main.GameInfo.GetTypeInstanceInfos(10159);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10159);
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b0 = 10160.
-				return Main.GameInfo.GetTypeInstanceInfos(10160);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10160);
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b1 = 10161.
-				return Main.GameInfo.GetTypeInstanceInfos(10161);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10161);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is 0x27b2 = 10162. This wrapper derives from VirtualObject rather than
 				// MemoryObject, but Cast follows the same offset-0 rule.
-				return Main.GameInfo.GetTypeInstanceInfos(10162);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10162);
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b3 = 10163.
-				return Main.GameInfo.GetTypeInstanceInfos(10163);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10163);
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b4 = 10164.
-				return Main.GameInfo.GetTypeInstanceInfos(10164);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10164);
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b5 = 10165.
-				return Main.GameInfo.GetTypeInstanceInfos(10165);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10165);
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is 0x27b6 = 10166. Like the gamepad handler, this type is a
 				// VirtualObject.
-				return Main.GameInfo.GetTypeInstanceInfos(10166);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10166);
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b7 = 10167.
-				return Main.GameInfo.GetTypeInstanceInfos(10167);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10167);
 			}
 		}
 
@@ -491,7 +491,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b8 = 10168.
-				return Main.GameInfo.GetTypeInstanceInfos(10168);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10168);
 			}
 		}
 
@@ -528,7 +528,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27b9 = 10169.
-				return Main.GameInfo.GetTypeInstanceInfos(10169);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10169);
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is 0x27ba = 10170. This is a VirtualObject, as are the other handler
 				// types.
-				return Main.GameInfo.GetTypeInstanceInfos(10170);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10170);
 			}
 		}
 
@@ -600,7 +600,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27bb = 10171.
-				return Main.GameInfo.GetTypeInstanceInfos(10171);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10171);
 			}
 		}
 
@@ -637,7 +637,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27bc = 10172.
-				return Main.GameInfo.GetTypeInstanceInfos(10172);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10172);
 			}
 		}
 
@@ -674,7 +674,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27bd = 10173.
-				return Main.GameInfo.GetTypeInstanceInfos(10173);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10173);
 			}
 		}
 
@@ -711,7 +711,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27be = 10174.
-				return Main.GameInfo.GetTypeInstanceInfos(10174);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10174);
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27bf = 10175.
-				return Main.GameInfo.GetTypeInstanceInfos(10175);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10175);
 			}
 		}
 
@@ -785,7 +785,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27c0 = 10176.
-				return Main.GameInfo.GetTypeInstanceInfos(10176);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10176);
 			}
 		}
 
@@ -822,7 +822,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27c1 = 10177.
-				return Main.GameInfo.GetTypeInstanceInfos(10177);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10177);
 			}
 		}
 
@@ -859,7 +859,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27c2 = 10178.
-				return Main.GameInfo.GetTypeInstanceInfos(10178);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10178);
 			}
 		}
 
@@ -893,7 +893,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27c3 = 10179.
-				return Main.GameInfo.GetTypeInstanceInfos(10179);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10179);
 			}
 		}
 
@@ -930,7 +930,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is 0x27c4 = 10180, the last in this file's run.
-				return Main.GameInfo.GetTypeInstanceInfos(10180);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10180);
 			}
 		}
 

@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number is a key into the game's type table. Each wrapper class uses its own
 				// key, and they run one after another, 17346 to 17362, in the same order as the
 				// classes.
-				return Main.GameInfo.GetTypeInstanceInfos(17346);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17346);
 			}
 		}
 		/// <summary>
@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17347);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17347);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -173,7 +173,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17348);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17348);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17349);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17349);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -210,7 +210,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17350);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17350);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17351);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17351);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -247,7 +247,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17352);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17352);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -263,7 +263,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17353);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17353);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -284,7 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17354);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17354);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -300,7 +300,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17355);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17355);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -321,7 +321,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17356);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17356);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -337,7 +337,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17357);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17357);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -358,7 +358,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17358);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17358);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -374,7 +374,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17359);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17359);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17360);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17360);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -485,7 +485,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17361);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17361);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -586,7 +586,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(17362);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17362);
 			}
 		}
 		public override IntPtr Cast<T>()

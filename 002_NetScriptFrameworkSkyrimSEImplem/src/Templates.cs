@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Type instance info is looked up by this class's fixed id on every access.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17716);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17716);
 
 		/// <summary>
 		/// Maps a requested view type to its address in this object. Unknown types give IntPtr.Zero
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		#region Type template implementation
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17717);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17717);
 
 		/// <summary>
 		/// Unknown types give IntPtr.Zero; the base view starts at offset 16.
@@ -339,7 +339,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		#region Type template implementation
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17718);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17718);
 
 		/// <summary>
 		/// Unknown types give IntPtr.Zero; the base view starts at offset 16.
@@ -453,7 +453,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		#region Type template implementation
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17719);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17719);
 
 		/// <summary>
 		/// Unknown types give IntPtr.Zero; the base view starts at offset 16.
@@ -567,7 +567,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		#region Type template implementation
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17720);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17720);
 
 		/// <summary>
 		/// Unknown types give IntPtr.Zero; the base view starts at offset 16.
@@ -681,7 +681,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		#region Type template implementation
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17721);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17721);
 
 		/// <summary>
 		/// Unknown types give IntPtr.Zero; the base view starts at offset 16.
@@ -795,7 +795,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		#region Type template implementation
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17722);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17722);
 
 		/// <summary>
 		/// Unknown types give IntPtr.Zero; the base view starts at offset 16.

@@ -15,9 +15,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The hex prefix in each class name equals this type id: 0x232a is 9002, and 0x2341 below
         /// is 9025. Keep the two in step when adding or renaming wrappers. The list is fetched from
-        /// Main.GameInfo on every get and is not cached here.
+        /// NetScriptFramework.Main.GameInfo on every get and is not cached here.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9002u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9002u); } }
         /// <summary>
         /// Returns Address plus the offset of the requested view, or IntPtr.Zero when T is not a
         /// view this object exposes. Callers must test for zero before reading memory through the
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type ids here run 9003, 9004, 9005 and then continue at 9007. The class prefixes
         /// likewise go from 232d to 232f, so id 9006 is not mapped in this file.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9003u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9003u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_232c_hkArray__enum_hkaDetectRagdollPenetration__BonePenetrationStatus__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkaDetectRagdollPenetration.BonePenetrationStatus, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9004u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9004u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -81,7 +81,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_232d_hkArray__enum_hkaDetectRagdollPenetration__BonePenetrationStatus__hkContainerTempAllocator_ : MemoryObject, hkArray<hkaDetectRagdollPenetration.BonePenetrationStatus, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9005u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9005u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_232f_hkArray__enum_hkpPhantomType__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpPhantomType, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9007u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9007u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_2330_hkArray__enum_hkpPhantomType__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpPhantomType, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9008u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9008u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_2331_hkArray__enum_hkpPhantomType__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpPhantomType, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9009u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9009u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Id 9010 belongs to the char const* layout named in the class. The char* layout uses
         /// 9013.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9010u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9010u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2333_hkArray_char_const____hkContainerHeapAllocator_ : MemoryObject, hkArray<string, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9011u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9011u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2334_hkArray_char_const____hkContainerTempAllocator_ : MemoryObject, hkArray<string, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9012u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9012u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -197,7 +197,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2335_hkArray_char___hkContainerDebugAllocator_ : MemoryObject, hkArray<string, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9013u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9013u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2336_hkArray_char___hkContainerHeapAllocator_ : MemoryObject, hkArray<string, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9014u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9014u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2337_hkArray_char___hkContainerTempAllocator_ : MemoryObject, hkArray<string, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9015u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9015u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2338_hkArray_char__hkContainerDebugAllocator_ : MemoryObject, hkArray<sbyte, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9016u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9016u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -261,7 +261,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_2339_hkArray_char__hkContainerHeapAllocator_ : MemoryObject, hkArray<sbyte, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9017u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9017u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_233a_hkArray_char__hkContainerTempAllocator_ : MemoryObject, hkArray<sbyte, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9018u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9018u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -291,7 +291,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_233b_hkArray_float__hkContainerDebugAllocator_ : MemoryObject, hkArray<float, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9019u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9019u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_233c_hkArray_float__hkContainerHeapAllocator_ : MemoryObject, hkArray<float, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9020u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9020u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_233d_hkArray_float__hkContainerTempAllocator_ : MemoryObject, hkArray<float, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9021u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9021u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -333,7 +333,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_233e_hkArray_hkAabb__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkAabb, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9022u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9022u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_233f_hkArray_hkAabb__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkAabb, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9023u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9023u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -359,7 +359,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_2340_hkArray_hkAabb__hkContainerTempAllocator_ : MemoryObject, hkArray<hkAabb, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9024u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9024u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_2341_hkArray_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint16___Node__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, ushort>.Node, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9025u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9025u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -394,7 +394,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_2342_hkArray_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint16___Node__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, ushort>.Node, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9026u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9026u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_2343_hkArray_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint16___Node__hkContainerTempAllocator_ : MemoryObject, hkArray<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, ushort>.Node, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9027u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9027u); } }
         public override IntPtr Cast<T>()
         {
             var type = typeof(T);

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_129d_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_12__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_12>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4765U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4765U);
 
 		/// <summary>
 		/// Both the specific helper interface and the general allocator-functor interface map to
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Type metadata is looked up by a fixed identifier per generated type; each view in this
 		/// file uses a different one, so they must stay paired with their class.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4766U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4766U);
 
 		/// <summary>
 		/// Only the allocator interface itself is accepted; any other requested type yields
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_129f_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_120__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_120>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4767U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4767U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4768U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4768U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -201,7 +201,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12a1_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_128__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_128>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4769U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4769U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -248,7 +248,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4770U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4770U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12a3_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_16__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_16>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4771U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4771U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4772U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4772U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -349,7 +349,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12a5_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_160__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_160>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4773U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4773U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4774U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4774U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -423,7 +423,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12a7_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_176__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_176>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4775U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4775U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -470,7 +470,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4776U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4776U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12a9_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_2048__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_2048>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4777U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4777U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4778U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4778U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -571,7 +571,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12ab_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_2080__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_2080>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4779U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4779U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -618,7 +618,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4780U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4780U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -645,7 +645,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12ad_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_224__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_224>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4781U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4781U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -692,7 +692,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4782U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4782U);
 
 		public override IntPtr Cast<T>()
 		{
@@ -719,7 +719,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_12af_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_24__ : VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_24>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4783U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4783U);
 
 		public override IntPtr Cast<T>()
 		{

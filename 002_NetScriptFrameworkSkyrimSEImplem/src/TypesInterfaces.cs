@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2572);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2572);
             }
         }
 
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2573);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2573);
             }
         }
 
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2574);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2574);
             }
         }
 
@@ -124,7 +124,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2575);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2575);
             }
         }
 
@@ -164,7 +164,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2576);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2576);
             }
         }
 
@@ -204,7 +204,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2577);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2577);
             }
         }
 
@@ -240,7 +240,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2578);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2578);
             }
         }
 
@@ -300,7 +300,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2579);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2579);
             }
         }
 
@@ -519,7 +519,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2580);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2580);
             }
         }
 
@@ -668,7 +668,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2581);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2581);
             }
         }
 
@@ -858,7 +858,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2582);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2582);
             }
         }
 
@@ -983,7 +983,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2583);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2583);
             }
         }
 
@@ -1026,7 +1026,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2584);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2584);
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2585);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2585);
             }
         }
 

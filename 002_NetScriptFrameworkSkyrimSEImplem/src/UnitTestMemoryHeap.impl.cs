@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Virtual functions and type dependent implementations.
 		/// </summary>
 		#region VTBL
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x21F6);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21F6);
 		/// <summary>
 		/// Maps a requested interface to the address of its part of this object. Every supported
 		/// type starts at offset 0, so each cast returns Address unchanged.

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Virtual functions and type dependent implementations.
 		/// </summary>
 		#region VTBL
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x21F7);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21F7);
 		/// <summary>
 		/// All supported interfaces share offset 0. Any other type gives a zero pointer.
 		/// </summary>

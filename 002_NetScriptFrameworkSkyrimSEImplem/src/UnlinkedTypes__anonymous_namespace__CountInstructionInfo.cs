@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.Tools;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The key 0x1239 selects this class's entry in the game info table.
-				return Main.GameInfo.GetTypeInstanceInfos(0x1239);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1239);
 			}
 		}
 

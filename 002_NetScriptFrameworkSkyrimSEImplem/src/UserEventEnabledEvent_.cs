@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5099u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5099u);
             }
         }
     }
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 5100 goes with suffix 13ec; changing one without the other points this wrapper
                 // at another game type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(5100u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5100u);
             }
         }
     }

@@ -1,9 +1,9 @@
 using System;
 using System.Text;
 using NetScriptFramework;
-using BSScript;
-using BSScript.Internal;
-using BSScript.NF_util;
+using NetScriptFramework.SkyrimSE.BSScript;
+using NetScriptFramework.SkyrimSE.BSScript.Internal;
+using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

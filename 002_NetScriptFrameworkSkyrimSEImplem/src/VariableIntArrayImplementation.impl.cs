@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Virtual functions and type dependent implementations.
 		/// </summary>
 		#region VTBL
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x21FC);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21FC);
 		/// <summary>
 		/// The hkData base types sit 8 bytes in, so a cast to them returns Address + 8. A caller
 		/// that uses Address for them would be off by 8.

@@ -2,6 +2,7 @@ using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -18,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// its own consecutive id from 2217 to 2234, so a duplicated id would make two wrappers
 		/// report the same type information.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2217);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2217);
 
 		public override IntPtr Cast<T>()
 		{
@@ -56,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08aa_AutoRegisterFactory_BSTDerivedCreator_MountDismountEndHandler__IHandlerFunctor_Actor__BSFixedStringCI____BSTCreateFactoryManager_BSFixedStringCI__IHandlerFunctor_Actor__BSFixedStringCI___256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MountDismountEndHandler, IHandlerFunctor<Actor, BSFixedStringCI>>, BSTCreateFactoryManager<BSFixedStringCI, IHandlerFunctor<Actor, BSFixedStringCI>, UnknownGenArg_256>>, BSTDerivedCreator<MountDismountEndHandler, IHandlerFunctor<Actor, BSFixedStringCI>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2218);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2218);
 
 		public override IntPtr Cast<T>()
 		{
@@ -94,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08ab_BSTDerivedCreator_MountInteraction__RefrInteraction_ : VirtualObject, BSTDerivedCreator<MountInteraction, RefrInteraction>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2219);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2219);
 
 		public override IntPtr Cast<T>()
 		{
@@ -122,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08ac_AutoRegisterFactory_BSTDerivedCreator_MountInteraction__RefrInteraction___BSTCreateFactoryManager_RefrInteraction__INTERACT_METHOD__RefrInteraction__1__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MountInteraction, RefrInteraction>, BSTCreateFactoryManager<RefrInteraction.INTERACT_METHOD, RefrInteraction, UnknownGenArg_1>>, BSTDerivedCreator<MountInteraction, RefrInteraction>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2220);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2220);
 
 		public override IntPtr Cast<T>()
 		{
@@ -151,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08ad_BSTDerivedCreator_MovementAgentActorAvoider__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementAgentActorAvoider, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2221);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2221);
 
 		public override IntPtr Cast<T>()
 		{
@@ -177,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08ae_AutoRegisterFactory_BSTDerivedCreator_MovementAgentActorAvoider__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementAgentActorAvoider, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementAgentActorAvoider, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2222);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2222);
 
 		public override IntPtr Cast<T>()
 		{
@@ -206,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08af_BSTDerivedCreator_MovementAgentActorState__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementAgentActorState, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2223);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2223);
 
 		public override IntPtr Cast<T>()
 		{
@@ -232,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b0_AutoRegisterFactory_BSTDerivedCreator_MovementAgentActorState__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementAgentActorState, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementAgentActorState, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2224);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2224);
 
 		public override IntPtr Cast<T>()
 		{
@@ -261,7 +262,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b1_BSTDerivedCreator_MovementAgentPathFollowerFlight__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementAgentPathFollowerFlight, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2225);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2225);
 
 		public override IntPtr Cast<T>()
 		{
@@ -287,7 +288,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b2_AutoRegisterFactory_BSTDerivedCreator_MovementAgentPathFollowerFlight__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementAgentPathFollowerFlight, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementAgentPathFollowerFlight, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2226);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2226);
 
 		public override IntPtr Cast<T>()
 		{
@@ -316,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b3_BSTDerivedCreator_MovementAgentPathFollowerStandard__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementAgentPathFollowerStandard, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2227);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2227);
 
 		public override IntPtr Cast<T>()
 		{
@@ -342,7 +343,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b4_AutoRegisterFactory_BSTDerivedCreator_MovementAgentPathFollowerStandard__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementAgentPathFollowerStandard, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementAgentPathFollowerStandard, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2228);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2228);
 
 		public override IntPtr Cast<T>()
 		{
@@ -371,7 +372,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b5_BSTDerivedCreator_MovementAgentPathFollowerVirtual__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementAgentPathFollowerVirtual, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2229);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2229);
 
 		public override IntPtr Cast<T>()
 		{
@@ -397,7 +398,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b6_AutoRegisterFactory_BSTDerivedCreator_MovementAgentPathFollowerVirtual__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementAgentPathFollowerVirtual, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementAgentPathFollowerVirtual, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2230);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2230);
 
 		public override IntPtr Cast<T>()
 		{
@@ -426,7 +427,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b7_BSTDerivedCreator_MovementHandlerAgentAngleController__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementHandlerAgentAngleController, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2231);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2231);
 
 		public override IntPtr Cast<T>()
 		{
@@ -452,7 +453,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b8_AutoRegisterFactory_BSTDerivedCreator_MovementHandlerAgentAngleController__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementHandlerAgentAngleController, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementHandlerAgentAngleController, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2232);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2232);
 
 		public override IntPtr Cast<T>()
 		{
@@ -481,7 +482,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08b9_BSTDerivedCreator_MovementHandlerAgentAngleGain__MovementAgent_ : VirtualObject, BSTDerivedCreator<MovementHandlerAgentAngleGain, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2233);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2233);
 
 		public override IntPtr Cast<T>()
 		{
@@ -507,7 +508,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_08ba_AutoRegisterFactory_BSTDerivedCreator_MovementHandlerAgentAngleGain__MovementAgent___BSTCreateFactoryManager_BSFixedString__MovementAgent__32__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<MovementHandlerAgentAngleGain, MovementAgent>, BSTCreateFactoryManager<BSFixedString, MovementAgent, UnknownGenArg_32>>, BSTDerivedCreator<MovementHandlerAgentAngleGain, MovementAgent>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2234);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2234);
 
 		public override IntPtr Cast<T>()
 		{

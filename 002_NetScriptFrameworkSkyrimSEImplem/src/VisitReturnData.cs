@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8719 is 0x220f, matching the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8719);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8719);
         }
 
         public override nint Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Virtual functions and type dependent implementations.
 		/// </summary>
 		#region VTBL
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x21FD);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21FD);
 		/// <summary>
 		/// Both supported types start at offset 0. Any other type gives a zero pointer.
 		/// </summary>

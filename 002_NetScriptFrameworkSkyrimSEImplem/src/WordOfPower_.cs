@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5102u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5102u);
             }
         }
     }
@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5103u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5103u);
             }
         }
     }
@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5104u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5104u);
             }
         }
     }
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5105u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5105u);
             }
         }
     }
@@ -150,7 +150,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5106u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5106u);
             }
         }
     }
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5107u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5107u);
             }
         }
     }

@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5108u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5108u);
             }
         }
     }
@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5109u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5109u);
             }
         }
     }
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5110u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5110u);
             }
         }
     }
@@ -303,7 +303,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5111u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5111u);
             }
         }
     }
@@ -372,7 +372,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5112u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5112u);
             }
         }
     }
@@ -441,7 +441,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5113u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5113u);
             }
         }
     }
@@ -510,7 +510,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5114u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5114u);
             }
         }
     }

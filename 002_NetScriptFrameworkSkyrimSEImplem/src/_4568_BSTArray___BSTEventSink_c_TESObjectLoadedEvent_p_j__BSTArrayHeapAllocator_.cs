@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -95,7 +95,7 @@ public NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESO
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4568);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4568);
 			}
 		}
 

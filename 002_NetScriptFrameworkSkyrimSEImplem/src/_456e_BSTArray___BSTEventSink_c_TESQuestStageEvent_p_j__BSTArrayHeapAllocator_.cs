@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -96,7 +96,7 @@ public NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESQ
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x456E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x456E);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information is looked up by the fixed index 2118, which must stay paired with this
         /// wrapper.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(2118); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2118); }
 
         public override IntPtr Cast<T>()
         {

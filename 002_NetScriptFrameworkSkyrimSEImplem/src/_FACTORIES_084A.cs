@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information comes from the fixed index 2122.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(2122); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2122); }
 
         public override IntPtr Cast<T>()
         {

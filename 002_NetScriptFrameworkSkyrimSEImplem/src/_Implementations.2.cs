@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2699U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2699U);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2700U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2700U);
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2701U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2701U);
 			}
 		}
 

@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8051);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8051);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8052);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8052);
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8053);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8053);
 			}
 		}
 
@@ -686,7 +686,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8054);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8054);
 			}
 		}
 
@@ -882,7 +882,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8055);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8055);
 			}
 		}
 

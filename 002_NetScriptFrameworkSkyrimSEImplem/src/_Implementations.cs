@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 453 is the registered type id for ArchiveFile; the following classes use 454 to
                 // 457 in the same order, so each id must match its own class.
-                return Main.GameInfo.GetTypeInstanceInfos(453);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(453);
             }
         }
 
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(454);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(454);
             }
         }
 
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(455);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(455);
             }
         }
 
@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(456);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(456);
             }
         }
 
@@ -257,7 +257,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(457);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(457);
             }
         }
 

@@ -1441,7 +1441,7 @@ internal sealed class impl_3e63_TESEffectShader__Data : MemoryObject, TESEffectS
 		{
 			// The numeric id selects this type's instance info from the game info tables. It must
 			// match the id used for this record type.
-			return Main.GameInfo.GetTypeInstanceInfos(15971u);
+			return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15971u);
 		}
 	}
 	/// <summary>

@@ -111,7 +111,7 @@ internal sealed class impl_3e6e_TESFaction__CrimeData : MemoryObject, TESFaction
 		get
 		{
 			// The type id selects the instance info for this crime data layout.
-			return Main.GameInfo.GetTypeInstanceInfos(15982u);
+			return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15982u);
 		}
 	}
 	/// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 0x12FB matches the number in this class name and selects the memory
 				// layouts reported for this instance.
-				return Main.GameInfo.GetTypeInstanceInfos(0x12FB);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x12FB);
 			}
 		}
 		#endregion

@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x12F7);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x12F7);
 			}
 		}
 		#endregion

@@ -327,7 +327,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x12F8);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x12F8);
 			}
 		}
 		#endregion

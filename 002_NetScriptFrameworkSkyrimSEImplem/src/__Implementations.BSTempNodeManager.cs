@@ -329,7 +329,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x12F9);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x12F9);
 			}
 		}
 		#endregion

@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x12FA);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x12FA);
 			}
 		}
 		#endregion

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// run consecutively from 4188 to 4200 across these wrappers. Each must stay unique, or two
 		/// wrappers would report the same type information.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4188);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4188);
 		/// <summary>
 		/// Only the one Directory interface is recognised, at offset 0, so a successful cast
 		/// returns Address unchanged. Every other type returns IntPtr.Zero, which callers must
@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Identifier 4189 is the next in the consecutive run and must not collide with its
 		/// neighbours.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4189);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4189);
 		/// <summary>
 		/// The single Directory view lives at offset 0. A cast to anything else, even another
 		/// Directory instantiation, fails with IntPtr.Zero because the generic arguments must match
@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Identifier 4190 is used for the texture Directory wrapper.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4190);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4190);
 		/// <summary>
 		/// Offset 0 for the texture Directory view. Any other type returns IntPtr.Zero.
 		/// </summary>
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Identifier 4191 is used for the Scaleform Directory wrapper.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4191);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4191);
 		/// <summary>
 		/// Offset 0 for the Scaleform Directory view. Any other type returns IntPtr.Zero.
 		/// </summary>
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Identifier 4192 is the first of the EntryDBBase wrappers, which run through 4200.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4192);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4192);
 		/// <summary>
 		/// Cast to BGSBtoDB.DBTraits yields Address plus 57, while the three BSResource views all
 		/// yield Address itself. With Address 0x1000 the result is 0x1039 for the traits view and
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BGSBtrDB::DBTraits,_EntryDB<BGSBtrDB::DBTraits>>>
 	internal sealed class impl_1061_BSResource__EntryDBBase_BSResource__EntryDBTraits_BGSBtrDB__DBTraits__BSResource__EntryDB_BGSBtrDB__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BGSBtrDB.DBTraits, BSResource.EntryDB<BGSBtrDB.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4193);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4193);
 		/// <summary>
 		/// Same offsets as the BGSBtoDB wrapper: 57 for BGSBtoDB.DBTraits and 0 for the three
 		/// BSResource views. Any other requested type, including BGSBtrDB.DBTraits on its own,
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BGSBttDB::DBTraits,_EntryDB<BGSBttDB::DBTraits>>>
 	internal sealed class impl_1062_BSResource__EntryDBBase_BSResource__EntryDBTraits_BGSBttDB__DBTraits__BSResource__EntryDB_BGSBttDB__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BGSBttDB.DBTraits, BSResource.EntryDB<BGSBttDB.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BGSBttDB.DBTraits, BSResource.EntryDB<BGSBttDB.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BGSBttDB.DBTraits, BSResource.EntryDB<BGSBttDB.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4194);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4194);
 		/// <summary>
 		/// Only BGSBtoDB.DBTraits is shifted, by 57. Callers must treat IntPtr.Zero as "not
 		/// castable" rather than as a valid address, since an unmatched type never reaches the
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BGSTerrainVisibilityDataDB::DBTraits,_EntryDB<BGSTerrainVisibilityDataDB::DBTraits>>>
 	internal sealed class impl_1063_BSResource__EntryDBBase_BSResource__EntryDBTraits_BGSTerrainVisibilityDataDB__DBTraits__BSResource__EntryDB_BGSTerrainVisibilityDataDB__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BGSTerrainVisibilityDataDB.DBTraits, BSResource.EntryDB<BGSTerrainVisibilityDataDB.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BGSTerrainVisibilityDataDB.DBTraits, BSResource.EntryDB<BGSTerrainVisibilityDataDB.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BGSTerrainVisibilityDataDB.DBTraits, BSResource.EntryDB<BGSTerrainVisibilityDataDB.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4195);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4195);
 		/// <summary>
 		/// Four views are recognised; BGSBtoDB.DBTraits sits 57 bytes past Address and the rest
 		/// share Address. Adding or reordering views here must keep these offsets in step with the
@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BSFaceGenDB::FG::DBTraits,_EntryDB<BSFaceGenDB::FG::DBTraits>>>
 	internal sealed class impl_1064_BSResource__EntryDBBase_BSResource__EntryDBTraits_BSFaceGenDB__FG__DBTraits__BSResource__EntryDB_BSFaceGenDB__FG__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BSFaceGenDB.FG.DBTraits, BSResource.EntryDB<BSFaceGenDB.FG.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BSFaceGenDB.FG.DBTraits, BSResource.EntryDB<BSFaceGenDB.FG.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BSFaceGenDB.FG.DBTraits, BSResource.EntryDB<BSFaceGenDB.FG.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4196);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4196);
 		/// <summary>
 		/// Offsets mirror the other EntryDBBase wrappers: 57 for BGSBtoDB.DBTraits and 0 for the
 		/// remaining three. Any type outside this list returns IntPtr.Zero.
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BSFaceGenDB::TRI::DBTraits,_EntryDB<BSFaceGenDB::TRI::DBTraits>>>
 	internal sealed class impl_1065_BSResource__EntryDBBase_BSResource__EntryDBTraits_BSFaceGenDB__TRI__DBTraits__BSResource__EntryDB_BSFaceGenDB__TRI__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BSFaceGenDB.TRI.DBTraits, BSResource.EntryDB<BSFaceGenDB.TRI.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BSFaceGenDB.TRI.DBTraits, BSResource.EntryDB<BSFaceGenDB.TRI.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BSFaceGenDB.TRI.DBTraits, BSResource.EntryDB<BSFaceGenDB.TRI.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4197);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4197);
 		/// <summary>
 		/// Same cast table as the FG wrapper, keyed on the TRI traits. BGSBtoDB.DBTraits maps to
 		/// Address plus 57, the other listed views to Address.
@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BShkbHkxDB::DBTraits,_EntryDB<BShkbHkxDB::DBTraits>>>
 	internal sealed class impl_1066_BSResource__EntryDBBase_BSResource__EntryDBTraits_BShkbHkxDB__DBTraits__BSResource__EntryDB_BShkbHkxDB__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BShkbHkxDB.DBTraits, BSResource.EntryDB<BShkbHkxDB.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BShkbHkxDB.DBTraits, BSResource.EntryDB<BShkbHkxDB.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BShkbHkxDB.DBTraits, BSResource.EntryDB<BShkbHkxDB.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4198);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4198);
 		/// <summary>
 		/// The cast table is keyed on the BShkbHkxDB traits. BGSBtoDB.DBTraits maps to Address plus
 		/// 57, the three BSResource views to Address. Unlisted types yield IntPtr.Zero.
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BSModelDB::DBTraits,_EntryDB<BSModelDB::DBTraits>>>
 	internal sealed class impl_1067_BSResource__EntryDBBase_BSResource__EntryDBTraits_BSModelDB__DBTraits__BSResource__EntryDB_BSModelDB__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BSModelDB.DBTraits, BSResource.EntryDB<BSModelDB.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BSModelDB.DBTraits, BSResource.EntryDB<BSModelDB.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BSModelDB.DBTraits, BSResource.EntryDB<BSModelDB.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4199);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4199);
 		/// <summary>
 		/// The BSModelDB base uses the same layout as the other bases here: 57 for
 		/// BGSBtoDB.DBTraits and 0 otherwise.
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	#region _BSResource::EntryDBBase<BSResource::EntryDBTraits<BSTextureDB::DBTraits,_EntryDB<BSTextureDB::DBTraits>>>
 	internal sealed class impl_1068_BSResource__EntryDBBase_BSResource__EntryDBTraits_BSTextureDB__DBTraits__BSResource__EntryDB_BSTextureDB__DBTraits___ : MemoryObject, BSResource.EntryDBBase<BSResource.EntryDBTraits<BSTextureDB.DBTraits, BSResource.EntryDB<BSTextureDB.DBTraits>>>, BGSBtoDB.DBTraits, BSResource.EntryDBTraits<BSTextureDB.DBTraits, BSResource.EntryDB<BSTextureDB.DBTraits>>, BSResource.Directory<uint, BSResource.Directory<BSResource.FileID, BSResource.Entry<BGSDistantObjectBlock, BSResource.EntryDBTraits<BSTextureDB.DBTraits, BSResource.EntryDB<BSTextureDB.DBTraits>>.CArgs>>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4200);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4200);
 		/// <summary>
 		/// The BSTextureDB base uses the same layout: 57 for BGSBtoDB.DBTraits and 0 for the rest.
 		/// The int offset is added to the pointer-sized address, so no truncation occurs.

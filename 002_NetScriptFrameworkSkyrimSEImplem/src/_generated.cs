@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The argument is this type's index in the framework's game type table; it must stay in
 		/// step with the table, because a wrong index would report another type's instance info.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(303);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(303);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0130_AssaultCrime__Event : MemoryObject, AssaultCrime.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(304);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(304);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0131_anonymous_namespace__MiscStatIncrementer_AssaultCrime__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<AssaultCrime.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(305);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(305);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0132_ChestsLooted : MemoryObject, ChestsLooted
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(306);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(306);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -93,7 +93,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_0133_ChestsLooted__Event : MemoryObject, ChestsLooted.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(307);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(307);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0134_anonymous_namespace__MiscStatIncrementer_ChestsLooted__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<ChestsLooted.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(308);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(308);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0135_ContractedDisease : MemoryObject, ContractedDisease
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(309);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(309);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -144,7 +144,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_0136_ContractedDisease__Event : MemoryObject, ContractedDisease.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(310);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(310);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0137_anonymous_namespace__MiscStatIncrementer_ContractedDisease__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<ContractedDisease.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(311);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(311);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0138_DragonSoulGained : MemoryObject, DragonSoulGained
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(312);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(312);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_0139_DragonSoulGained__Event : MemoryObject, DragonSoulGained.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(313);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(313);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_013a_anonymous_namespace__MiscStatIncrementer_DragonSoulGained__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<DragonSoulGained.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(314);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(314);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -232,7 +232,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_013b_GrandTheftHorse : MemoryObject, GrandTheftHorse
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(315);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(315);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_013c_GrandTheftHorse__Event : MemoryObject, GrandTheftHorse.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(316);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(316);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_013d_anonymous_namespace__MiscStatIncrementer_GrandTheftHorse__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<GrandTheftHorse.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(317);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(317);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -283,7 +283,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_013e_JailEscape : MemoryObject, JailEscape
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(318);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(318);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -297,7 +297,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_013f_JailEscape__Event : MemoryObject, JailEscape.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(319);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(319);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -315,7 +315,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0140_anonymous_namespace__MiscStatIncrementer_JailEscape__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<JailEscape.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(320);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(320);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -334,7 +334,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0141_Jailing : MemoryObject, Jailing
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(321);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(321);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -348,7 +348,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_0142_Jailing__Event : MemoryObject, Jailing.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(322);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(322);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -366,7 +366,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0143_anonymous_namespace__MiscStatIncrementer_Jailing__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<Jailing.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(323);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(323);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -385,7 +385,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0144_LocationCleared : MemoryObject, LocationCleared
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(324);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(324);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -399,7 +399,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_0145_LocationCleared__Event : MemoryObject, LocationCleared.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(325);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(325);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -417,7 +417,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0146_anonymous_namespace__MiscStatIncrementer_LocationCleared__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<LocationCleared.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(326);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(326);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0147_LocksPicked : MemoryObject, LocksPicked
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(327);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(327);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -450,7 +450,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_0148_LocksPicked__Event : MemoryObject, LocksPicked.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(328);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(328);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -468,7 +468,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_0149_anonymous_namespace__MiscStatIncrementer_LocksPicked__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<LocksPicked.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(329);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(329);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -487,7 +487,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_014a_MurderCrime : MemoryObject, MurderCrime
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(330);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(330);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -501,7 +501,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_014b_MurderCrime__Event : MemoryObject, MurderCrime.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(331);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(331);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);
@@ -520,7 +520,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_014c_anonymous_namespace__MiscStatIncrementer_MurderCrime__Event_ : VirtualObject, anonymous_namespace.MiscStatIncrementer<MurderCrime.Event>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(332);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(332);
 		public override IntPtr Cast<T>()
 		{
 			Type T__ = typeof(T);

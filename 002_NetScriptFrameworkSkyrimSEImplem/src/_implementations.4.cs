@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 0x24e7 is 9447; renaming or reordering a class without updating this id would attach the
 		/// wrong type info.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9447u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9447u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The type info list is fetched anew on every property read, so callers in hot loops
 		/// should cache it rather than read it repeatedly.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9448u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9448u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24e9_hkArray_hkpCompressedMeshShape__Chunk__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.Chunk, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9449u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9449u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24ea_hkpCompressedMeshShape__ConvexPiece : MemoryObject, hkpCompressedMeshShape.ConvexPiece
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9450u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9450u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24eb_hkArray_hkpCompressedMeshShape__ConvexPiece__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.ConvexPiece, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9451u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9451u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24ec_hkArray_hkpCompressedMeshShape__ConvexPiece__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.ConvexPiece, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9452u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9452u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24ed_hkArray_hkpCompressedMeshShape__ConvexPiece__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.ConvexPiece, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9453u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9453u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -177,7 +177,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24ee_hkpCompressedMeshShapeBuilder : MemoryObject, hkpCompressedMeshShapeBuilder
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9454u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9454u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24ef_hkpCompressedMeshShapeBuilder__Subpart : MemoryObject, hkpCompressedMeshShapeBuilder.Subpart
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9455u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9455u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f0_hkArray_hkpCompressedMeshShapeBuilder__Subpart__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShapeBuilder.Subpart, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9456u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9456u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f1_hkArray_hkpCompressedMeshShapeBuilder__Subpart__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShapeBuilder.Subpart, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9457u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9457u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -247,7 +247,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f2_hkArray_hkpCompressedMeshShapeBuilder__Subpart__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShapeBuilder.Subpart, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9458u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9458u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -269,7 +269,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24f3_hkpCompressedMeshShapeBuilder__TriangleMapping : MemoryObject, hkpCompressedMeshShapeBuilder.TriangleMapping
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9459u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9459u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -284,7 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f4_hkArray_hkpCompressedMeshShapeBuilder__TriangleMapping__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShapeBuilder.TriangleMapping, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9460u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9460u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f5_hkArray_hkpCompressedMeshShapeBuilder__TriangleMapping__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShapeBuilder.TriangleMapping, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9461u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9461u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -320,7 +320,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f6_hkArray_hkpCompressedMeshShapeBuilder__TriangleMapping__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShapeBuilder.TriangleMapping, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9462u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9462u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -342,7 +342,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24f7_hkArray_hkpConstraintChainInstance___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpConstraintChainInstance, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9463u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9463u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f8_hkArray_hkpConstraintChainInstance___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpConstraintChainInstance, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9464u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9464u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -378,7 +378,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24f9_hkArray_hkpConstraintChainInstance___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpConstraintChainInstance, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9465u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9465u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -400,7 +400,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24fa_hkArray_hkpConstraintInstance___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpConstraintInstance, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9466u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9466u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -418,7 +418,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24fb_hkArray_hkpConstraintInstance___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpConstraintInstance, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9467u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9467u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24fc_hkArray_hkpConstraintInstance___hkContainerTempAllocator_ : MemoryObject, hkArray<hkpConstraintInstance, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9468u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9468u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -458,7 +458,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_24fd_hkArray_hkpConstraintListener___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpConstraintListener, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9469u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9469u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -476,7 +476,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_24fe_hkArray_hkpConstraintListener___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpConstraintListener, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9470u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9470u);
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);

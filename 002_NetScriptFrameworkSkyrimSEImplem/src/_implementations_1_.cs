@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// step by 2 from one class to the next, so copying a class without changing this number
 		/// would report the wrong type.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17619); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17619); } }
 		
 		/// <summary>
 		/// Returns the address of this object viewed as T, adjusted by the offset of that interface
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44d5_BSTEventSource_TESFormDeleteEvent_ : MemoryObject, BSTEventSource<TESFormDeleteEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17621); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17621); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44d7_BSTEventSource_TESFurnitureEvent_ : MemoryObject, BSTEventSource<TESFurnitureEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17623); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17623); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44d9_BSTEventSource_TESGrabReleaseEvent_ : MemoryObject, BSTEventSource<TESGrabReleaseEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17625); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17625); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44db_BSTEventSource_TESHitEvent_ : MemoryObject, BSTEventSource<TESHitEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17627); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17627); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44dd_BSTEventSource_TESInitScriptEvent_ : MemoryObject, BSTEventSource<TESInitScriptEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17629); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17629); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44df_BSTEventSource_TESLoadGameEvent_ : MemoryObject, BSTEventSource<TESLoadGameEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17631); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17631); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44e1_BSTEventSource_TESLockChangedEvent_ : MemoryObject, BSTEventSource<TESLockChangedEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17633); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17633); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -252,7 +252,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44e3_BSTEventSource_TESMagicEffectApplyEvent_ : MemoryObject, BSTEventSource<TESMagicEffectApplyEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17635); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17635); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -278,7 +278,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44e5_BSTEventSource_TESMagicWardHitEvent_ : MemoryObject, BSTEventSource<TESMagicWardHitEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17637); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17637); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44e7_BSTEventSource_TESMoveAttachDetachEvent_ : MemoryObject, BSTEventSource<TESMoveAttachDetachEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17639); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17639); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_44e9_BSTEventSource_TESObjectLoadedEvent_ : MemoryObject, BSTEventSource<TESObjectLoadedEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17641); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17641); } }
 		
 		public override IntPtr Cast<T>()
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// The type-info id is passed straight to GameInfo. Each wrapper in this file uses its own
         /// number, and these must stay in step with the game info tables.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(409); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(409); }
         /// <summary>
         /// Matching is by exact type equality, not assignability. Any type not listed here,
         /// including one the interface inherits from indirectly, gets zero rather than an address.
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Another single-argument wrapper. Both its interfaces start at offset 0.
     /// </summary>
     internal sealed class impl_019a_anonymous_namespace__SingleObjectRefrHandleArgument : VirtualObject, anonymous_namespace.SingleObjectRefrHandleArgument {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(410); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(410); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Another single-argument wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_019b_anonymous_namespace__SinglePackageArgument : VirtualObject, anonymous_namespace.SinglePackageArgument {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(411); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(411); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Another argument wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_019c_anonymous_namespace__SingleRefAliasFunctionArguments : VirtualObject, anonymous_namespace.SingleRefAliasFunctionArguments {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(412); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(412); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// type, so a request for the float version returns zero here.
     /// </summary>
     internal sealed class impl_019d_anonymous_namespace__SingleSimpleArgument_bool_ : VirtualObject, anonymous_namespace.SingleSimpleArgument<bool> {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(413); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(413); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Closed generic wrapper for float. A request for the bool version returns zero here.
     /// </summary>
     internal sealed class impl_019e_anonymous_namespace__SingleSimpleArgument_float_ : VirtualObject, anonymous_namespace.SingleSimpleArgument<float> {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(414); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(414); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Event sink wrapper. The sink interface shares the object's start address.
     /// </summary>
     internal sealed class impl_019f_anonymous_namespace__SkillIncreaseToMiscStatHandler : VirtualObject, anonymous_namespace.SkillIncreaseToMiscStatHandler {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(415); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(415); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Path-following node visitor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01a0_anonymous_namespace__SkipJumpNode : VirtualObject, anonymous_namespace.SkipJumpNode {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(416); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(416); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Edge visitor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01a1_anonymous_namespace__SortIntersectingEdgesFunctor : VirtualObject, anonymous_namespace.SortIntersectingEdgesFunctor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(417); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(417); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Argument wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01a2_anonymous_namespace__SpellCastArguments : VirtualObject, anonymous_namespace.SpellCastArguments {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(418); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(418); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Casts to it must be offset, so the two views are not interchangeable.
     /// </summary>
     internal sealed class impl_01a3_anonymous_namespace__SpendSoulCallback : VirtualObject, anonymous_namespace.SpendSoulCallback {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(419); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(419); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// part is at +8.
     /// </summary>
     internal sealed class impl_01a4_anonymous_namespace__StageItemFinishedCallback : VirtualObject, anonymous_namespace.StageItemFinishedCallback {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(420); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(420); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -258,7 +258,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
             }
             return false;
         }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(421); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(421); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -276,7 +276,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     internal sealed class impl_01a6_anonymous_namespace__StatsStarSelector : VirtualObject, anonymous_namespace.StatsStarSelector {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(422); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(422); }
         /// <summary>
         /// Only the wrapper's own type is supported. Every other requested type returns zero.
         /// </summary>
@@ -291,7 +291,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         }
     }
     internal sealed class impl_01a7_anonymous_namespace__StatsStarSelectorPC : VirtualObject, anonymous_namespace.StatsStarSelectorPC {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(423); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(423); }
         /// <summary>
         /// Only the wrapper's own type is supported. Every other requested type returns zero.
         /// </summary>
@@ -309,7 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Hit-effect visitor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01a8_anonymous_namespace__StopHitEffectsVisitor : VirtualObject, anonymous_namespace.StopHitEffectsVisitor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(424); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(424); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -326,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Magic item functor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01a9_anonymous_namespace__StopStartEquipabilityFunctor : VirtualObject, anonymous_namespace.StopStartEquipabilityFunctor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(425); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(425); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -343,7 +343,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Inventory visitor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01aa_anonymous_namespace__StoreEnchantedItemsVisitor : VirtualObject, anonymous_namespace.StoreEnchantedItemsVisitor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(426); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(426); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Animation graph visitor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01ab_anonymous_namespace__SynchronizedClipGenVisitor : VirtualObject, anonymous_namespace.SynchronizedClipGenVisitor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(427); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(427); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Animation graph visitor wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01ac_anonymous_namespace__SynchronizedClipNameVisitor : VirtualObject, anonymous_namespace.SynchronizedClipNameVisitor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(428); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(428); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// at 0.
     /// </summary>
     internal sealed class impl_01ad_anonymous_namespace__ZLibCompression : VirtualObject, anonymous_namespace.ZLibCompression {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(429); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(429); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -413,7 +413,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Form factory wrapper. IFormFactory shares the object start address.
     /// </summary>
     internal sealed class impl_01ae_anonymous_namespace__TESObjectREFRFactory : VirtualObject, anonymous_namespace.TESObjectREFRFactory {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(430); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(430); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -430,7 +430,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Event callback at 0, ref-counted part at +8, the same as the other callback wrappers here.
     /// </summary>
     internal sealed class impl_01af_anonymous_namespace__TopicResultCallBack : VirtualObject, anonymous_namespace.TopicResultCallBack {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(431); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(431); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -451,7 +451,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Functor wrapper whose only listed base is the function-arguments interface, at offset 0.
     /// </summary>
     internal sealed class impl_01b0_anonymous_namespace__TrackedStatsEventFunctor : VirtualObject, anonymous_namespace.TrackedStatsEventFunctor {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(432); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(432); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;
@@ -468,7 +468,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     /// Argument wrapper with both interfaces at offset 0.
     /// </summary>
     internal sealed class impl_01b1_anonymous_namespace__TrapHitArguments : VirtualObject, anonymous_namespace.TrapHitArguments {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(433); }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(433); }
         public override nint Cast<T>() {
             var type = typeof(T);
             int? address = null;

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must match this exact factory type; a wrong id reports another type's
                 // info.
-                return Main.GameInfo.GetTypeInstanceInfos(1700u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1700u);
             }
         }
 

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id selects the type info for this factory only and must not be shared with
                 // the plain creator wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(1698u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1698u);
             }
         }
 

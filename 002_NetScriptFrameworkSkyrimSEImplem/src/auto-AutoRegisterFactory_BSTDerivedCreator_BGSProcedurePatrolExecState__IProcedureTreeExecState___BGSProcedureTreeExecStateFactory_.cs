@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must identify this exact factory type.
-                return Main.GameInfo.GetTypeInstanceInfos(1704u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1704u);
             }
         }
 

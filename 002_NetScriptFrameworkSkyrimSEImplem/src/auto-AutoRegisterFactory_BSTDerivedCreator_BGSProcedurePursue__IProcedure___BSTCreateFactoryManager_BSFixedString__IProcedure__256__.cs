@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id is unique to this factory and differs from the creator wrapper's id.
-                return Main.GameInfo.GetTypeInstanceInfos(1706u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1706u);
             }
         }
 

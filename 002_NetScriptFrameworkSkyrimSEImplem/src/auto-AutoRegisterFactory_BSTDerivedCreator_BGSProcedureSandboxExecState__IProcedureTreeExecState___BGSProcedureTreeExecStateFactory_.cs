@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id identifies exactly this factory type.
-                return Main.GameInfo.GetTypeInstanceInfos(1710u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1710u);
             }
         }
 

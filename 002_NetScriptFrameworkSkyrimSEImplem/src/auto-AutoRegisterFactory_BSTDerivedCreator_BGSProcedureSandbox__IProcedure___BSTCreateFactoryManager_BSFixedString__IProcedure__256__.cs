@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must belong to this factory type, not to the creator wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(1708u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1708u);
             }
         }
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must match this exact factory type.
-                return Main.GameInfo.GetTypeInstanceInfos(1714u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1714u);
             }
         }
 

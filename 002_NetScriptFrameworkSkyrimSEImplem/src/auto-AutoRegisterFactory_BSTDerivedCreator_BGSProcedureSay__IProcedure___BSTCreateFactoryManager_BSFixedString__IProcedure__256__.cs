@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id is unique to this factory type and differs from the creator wrapper's
                 // id.
-                return Main.GameInfo.GetTypeInstanceInfos(1712u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1712u);
             }
         }
 

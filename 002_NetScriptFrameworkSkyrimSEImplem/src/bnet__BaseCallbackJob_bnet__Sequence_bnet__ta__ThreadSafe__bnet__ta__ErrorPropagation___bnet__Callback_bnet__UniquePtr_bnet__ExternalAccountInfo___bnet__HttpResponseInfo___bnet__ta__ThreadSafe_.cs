@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::BaseCallbackJob<class bnet::Sequence<class bnet::ta::ThreadSafe, class bnet::ta::ErrorPropagation>, class bnet::Callback<class bnet::UniquePtr<class bnet::ExternalAccountInfo>, class bnet::HttpResponseInfo>, class bnet::ta::ThreadSafe> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C41);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C41);
 			}
 		}
 

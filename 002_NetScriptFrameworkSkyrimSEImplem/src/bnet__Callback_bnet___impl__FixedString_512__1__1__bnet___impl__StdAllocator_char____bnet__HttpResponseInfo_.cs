@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::Callback<class bnet::_impl::FixedString<512,1,1,class bnet::_impl::StdAllocator<char> >, class bnet::HttpResponseInfo> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C45);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C45);
 			}
 		}
 

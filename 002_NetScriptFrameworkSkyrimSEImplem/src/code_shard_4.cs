@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id passed here is the same hex value that appears in the class name. Each wrapper
 		/// must keep its own id for TypeInfos to describe the right native type.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1A9F);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A9F);
 
 		public override IntPtr Cast<T>()
 		{
@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aa0_HavokStreambufReader : VirtualObject, HavokStreambufReader
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA0);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA0);
 
 		public override IntPtr Cast<T>()
 		{
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aa1_HavokStreambufWriter : VirtualObject, HavokStreambufWriter
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA1);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA1);
 
 		public override IntPtr Cast<T>()
 		{
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aa2_HealthDamageFunctor : VirtualObject, HealthDamageFunctor
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA2);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA2);
 
 		public override IntPtr Cast<T>()
 		{
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		bool HeldStateHandler.IsHeld => (Memory.ReadUInt8(Address + 0x10, false) & 1) != 0;
 		
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA3);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA3);
 
 		public override IntPtr Cast<T>()
 		{
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aa4_HighActorCuller : VirtualObject, HighActorCuller
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA4);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA4);
 
 		public override IntPtr Cast<T>()
 		{
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1aa5_hkAabbTreeData : MemoryObject, hkAabbTreeData
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA5);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA5);
 
 		public override IntPtr Cast<T>()
 		{
@@ -144,7 +144,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aa6_hkAabbTreeData__hkAabbTreeAabb : MemoryObject, hkAabbTreeData.hkAabbTreeAabb
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA6);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA6);
 
 		public override IntPtr Cast<T>()
 		{
@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1aa8_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint16_ : VirtualObject, hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, UInt16>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA8);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA8);
 
 		public override IntPtr Cast<T>()
 		{
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aa9_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint32_ : VirtualObject, hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, UInt32>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AA9);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AA9);
 
 		public override IntPtr Cast<T>()
 		{
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aaa_hkAabbTreeData__hkAabbTreeAabb16 : MemoryObject, hkAabbTreeData.hkAabbTreeAabb16
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AAA);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AAA);
 
 		public override IntPtr Cast<T>()
 		{
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aab_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb16__uint16_ : VirtualObject, hkAabbTree<hkAabbTreeData.hkAabbTreeAabb16, UInt16>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AAB);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AAB);
 
 		public override IntPtr Cast<T>()
 		{
@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aac_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb16__uint32_ : VirtualObject, hkAabbTree<hkAabbTreeData.hkAabbTreeAabb16, UInt32>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AAC);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AAC);
 
 		public override IntPtr Cast<T>()
 		{
@@ -224,7 +224,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aad_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16_ : MemoryObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AAD);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AAD);
 
 		public override IntPtr Cast<T>()
 		{
@@ -236,7 +236,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aae_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16___AllHitsCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>.AllHitsCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AAE);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AAE);
 
 		public override IntPtr Cast<T>()
 		{
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1aaf_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16___AllHitsNodeCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>.AllHitsNodeCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AAF);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AAF);
 
 		public override IntPtr Cast<T>()
 		{
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab0_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16___ClosestPointCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>.ClosestPointCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB0);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB0);
 
 		public override IntPtr Cast<T>()
 		{
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab1_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16___Collector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>.Collector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB1);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB1);
 
 		public override IntPtr Cast<T>()
 		{
@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab2_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16___TreeTreeCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>.TreeTreeCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB2);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB2);
 
 		public override IntPtr Cast<T>()
 		{
@@ -301,7 +301,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab3_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint16___TreeTreeNodePairCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt16>.TreeTreeNodePairCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB3);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB3);
 
 		public override IntPtr Cast<T>()
 		{
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab4_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint32_ : MemoryObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt32>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB4);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB4);
 
 		public override IntPtr Cast<T>()
 		{
@@ -328,7 +328,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab5_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint32___AllHitsCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt32>.AllHitsCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB5);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB5);
 
 		public override IntPtr Cast<T>()
 		{
@@ -343,7 +343,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	internal sealed class impl_1ab6_hkAabbTreeQueryUtils_hkAabbTreeData__hkAabbTreeAabb__uint32___AllHitsNodeCollector : VirtualObject, hkAabbTreeQueryUtils<hkAabbTreeData.hkAabbTreeAabb, UInt32>.AllHitsNodeCollector
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1AB6);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AB6);
 
 		public override IntPtr Cast<T>()
 		{

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The number picks this type's entry in the engine layout table; each wrapper in
                 // this file uses its own number, running upward from 5422 in the order the classes
                 // appear, so the number must stay paired with the class that reports it.
-                return Main.GameInfo.GetTypeInstanceInfos(5422);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5422);
             }
         }
 
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number must stay unique to this class, since it selects which layout entry
                 // the wrapper reports.
-                return Main.GameInfo.GetTypeInstanceInfos(5423);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5423);
             }
         }
 
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5424);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5424);
             }
         }
 
@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5425);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5425);
             }
         }
 
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Layout entry 5426 belongs to this singleton alone; reusing it in another wrapper
                 // would report the wrong fields.
-                return Main.GameInfo.GetTypeInstanceInfos(5426);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5426);
             }
         }
 
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5427);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5427);
             }
         }
 
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5428);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5428);
             }
         }
 
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5429);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5429);
             }
         }
 
@@ -297,7 +297,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5430);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5430);
             }
         }
 
@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5431);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5431);
             }
         }
 
@@ -363,7 +363,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5432);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5432);
             }
         }
 
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5433);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5433);
             }
         }
 
@@ -428,7 +428,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5434);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5434);
             }
         }
 

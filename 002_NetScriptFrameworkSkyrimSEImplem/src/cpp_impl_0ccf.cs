@@ -1,5 +1,5 @@
-using bnet;
-using bnet._impl;
+using NetScriptFramework.SkyrimSE.bnet;
+using NetScriptFramework.SkyrimSE.bnet._impl;
 using System;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// 3279 is the index this wrapper passes to GetTypeInstanceInfos to get the type
 				// records describing the native object. It must stay paired with this class,
 				// because the next wrapper uses 3280 and the sequence continues through the file.
-				return Main.GameInfo.GetTypeInstanceInfos(3279);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3279);
 			}
 		}
 		
@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3280);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3280);
 			}
 		}
 		
@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3281);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3281);
 			}
 		}
 		
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3282);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3282);
 			}
 		}
 		
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3283);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3283);
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3284);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3284);
 			}
 		}
 		
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3285);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3285);
 			}
 		}
 		
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3286);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3286);
 			}
 		}
 		
@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3287);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3287);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3288);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3288);
 			}
 		}
 		
@@ -265,7 +265,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3289);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3289);
 			}
 		}
 		
@@ -290,7 +290,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3290);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3290);
 			}
 		}
 		
@@ -311,7 +311,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3291);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3291);
 			}
 		}
 		

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15131);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15131);
 			}
 		}
 		/// <summary>
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15132);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15132);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15133);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15133);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15134);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15134);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15135);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15135);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15136);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15136);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15137);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15137);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15138);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15138);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -219,7 +219,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15139);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15139);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -243,7 +243,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15140);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15140);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -267,7 +267,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15141);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15141);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -291,7 +291,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15142);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15142);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -315,7 +315,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15143);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15143);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -339,7 +339,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15144);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15144);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -363,7 +363,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15145);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15145);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15146);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15146);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15147);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15147);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -435,7 +435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15148);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15148);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -459,7 +459,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15149);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15149);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -486,7 +486,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15150);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15150);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -510,7 +510,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15151);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15151);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -534,7 +534,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15152);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15152);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -587,7 +587,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15154);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15154);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -689,7 +689,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15155);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15155);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -741,7 +741,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15156);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15156);
 			}
 		}
 		public override System.IntPtr Cast<T>()
@@ -856,7 +856,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15159);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15159);
 			}
 		}
 		public override System.IntPtr Cast<T>()

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(206);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(206);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(207);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(207);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(208);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(208);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(209);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(209);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(210);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(210);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(211);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(211);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(212);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(212);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -217,7 +217,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(213);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(213);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(214);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(214);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(215);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(215);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -301,7 +301,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(216);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(216);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -329,7 +329,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(217);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(217);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(218);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(218);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(219);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(219);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -464,7 +464,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(220);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(220);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(221);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(221);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -525,7 +525,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(222);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(222);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -553,7 +553,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(223);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(223);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -581,7 +581,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(224);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(224);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -609,7 +609,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(225);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(225);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -637,7 +637,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(226);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(226);
 
         /// <summary>
         /// Gets a pointer to sub-class.
@@ -665,7 +665,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The derived type info table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(227);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(227);
 
         /// <summary>
         /// Gets a pointer to sub-class.

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// different id, so copying a class without changing it would report the wrong type info.
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6381); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6381); } }
 		
 		/// <summary>
 		/// Every listed interface maps to offset 0, so a successful cast always returns Address
@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// with their wrappers.
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6382); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6382); } }
 		
 		/// <summary>
 		/// Only the two generic interfaces and IFormFactory are accepted, all at offset 0. Any
@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18ef_ConcreteObjectFormFactory_BGSMusicType__109__68__8_ : VirtualObject, ConcreteObjectFormFactory<BGSMusicType, UnknownGenArg_109, UnknownGenArg_68, UnknownGenArg_8>, ConcreteFormFactory<BGSMusicType, UnknownGenArg_109>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6383); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6383); } }
 		
 		public override IntPtr Cast<T>()
 		{
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f0_ConcreteObjectFormFactory_BGSNote__48__54__9_ : VirtualObject, ConcreteObjectFormFactory<BGSNote, UnknownGenArg_48, UnknownGenArg_54, UnknownGenArg_9>, ConcreteFormFactory<BGSNote, UnknownGenArg_48>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6384); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6384); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f1_ConcreteObjectFormFactory_BGSOutfit__124__83__1_ : VirtualObject, ConcreteObjectFormFactory<BGSOutfit, UnknownGenArg_124, UnknownGenArg_83, UnknownGenArg_1>, ConcreteFormFactory<BGSOutfit, UnknownGenArg_124>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6385); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6385); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -199,7 +199,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f2_ConcreteObjectFormFactory_BGSPerk__92__39__0_ : VirtualObject, ConcreteObjectFormFactory<BGSPerk, UnknownGenArg_92, UnknownGenArg_39, UnknownGenArg_0>, ConcreteFormFactory<BGSPerk, UnknownGenArg_92>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6386); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6386); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f3_ConcreteObjectFormFactory_BGSProjectile__50__32__6_ : VirtualObject, ConcreteObjectFormFactory<BGSProjectile, UnknownGenArg_50, UnknownGenArg_32, UnknownGenArg_6>, ConcreteFormFactory<BGSProjectile, UnknownGenArg_50>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6387); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6387); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -267,7 +267,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f4_ConcreteObjectFormFactory_BGSRagdoll__106__65__9_ : VirtualObject, ConcreteObjectFormFactory<BGSRagdoll, UnknownGenArg_106, UnknownGenArg_65, UnknownGenArg_9>, ConcreteFormFactory<BGSRagdoll, UnknownGenArg_106>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6388); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6388); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -300,7 +300,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f5_ConcreteObjectFormFactory_BGSReferenceEffect__57__89__7_ : VirtualObject, ConcreteObjectFormFactory<BGSReferenceEffect, UnknownGenArg_57, UnknownGenArg_89, UnknownGenArg_7>, ConcreteFormFactory<BGSReferenceEffect, UnknownGenArg_57>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6389); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6389); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -333,7 +333,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f6_ConcreteObjectFormFactory_BGSRelationship__121__80__5_ : VirtualObject, ConcreteObjectFormFactory<BGSRelationship, UnknownGenArg_121, UnknownGenArg_80, UnknownGenArg_5>, ConcreteFormFactory<BGSRelationship, UnknownGenArg_121>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6390); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6390); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -366,7 +366,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f7_ConcreteObjectFormFactory_BGSReverbParameters__134__102__8_ : VirtualObject, ConcreteObjectFormFactory<BGSReverbParameters, UnknownGenArg_134, UnknownGenArg_102, UnknownGenArg_8>, ConcreteFormFactory<BGSReverbParameters, UnknownGenArg_134>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6391); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6391); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -399,7 +399,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f8_ConcreteObjectFormFactory_BGSShaderParticleGeometryData__56__88__7_ : VirtualObject, ConcreteObjectFormFactory<BGSShaderParticleGeometryData, UnknownGenArg_56, UnknownGenArg_88, UnknownGenArg_7>, ConcreteFormFactory<BGSShaderParticleGeometryData, UnknownGenArg_56>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6392); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6392); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -432,7 +432,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18f9_ConcreteObjectFormFactory_BGSSoundCategory__130__96__8_ : VirtualObject, ConcreteObjectFormFactory<BGSSoundCategory, UnknownGenArg_130, UnknownGenArg_96, UnknownGenArg_8>, ConcreteFormFactory<BGSSoundCategory, UnknownGenArg_130>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6393); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6393); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18fa_ConcreteObjectFormFactory_BGSSoundDescriptorForm__128__94__8_ : VirtualObject, ConcreteObjectFormFactory<BGSSoundDescriptorForm, UnknownGenArg_128, UnknownGenArg_94, UnknownGenArg_8>, ConcreteFormFactory<BGSSoundDescriptorForm, UnknownGenArg_128>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6394); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6394); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.
@@ -498,7 +498,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_18fb_ConcreteObjectFormFactory_BGSSoundOutput__131__98__8_ : VirtualObject, ConcreteObjectFormFactory<BGSSoundOutput, UnknownGenArg_131, UnknownGenArg_98, UnknownGenArg_8>, ConcreteFormFactory<BGSSoundOutput, UnknownGenArg_131>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(6395); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6395); } }
 		
 		/// <summary>
 		/// All accepted interfaces map to offset 0. Unknown types return IntPtr.Zero.

@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F87 is 8071 in decimal, the same number as the TypeID in the class summary.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F87);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F87);
             }
         }
         #endregion
@@ -483,7 +483,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F88 is 8072 in decimal, matching the TypeID in the summary.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F88);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F88);
             }
         }
         #endregion
@@ -619,7 +619,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F89 is 8073 in decimal.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F89);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F89);
             }
         }
         #endregion
@@ -747,7 +747,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F8A is 8074 in decimal.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F8A);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F8A);
             }
         }
         #endregion
@@ -1031,7 +1031,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F8B is 8075 in decimal.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F8B);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F8B);
             }
         }
         #endregion
@@ -1378,7 +1378,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F8C is 8076 in decimal.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F8C);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F8C);
             }
         }
         #endregion

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // Looks up the type-info records by the numeric key given here on every get;
                 // nothing is cached in this class. The key is tied to this exact wrapper, so
                 // copying a class without changing it would report another type's records.
-                return Main.GameInfo.GetTypeInstanceInfos(11543); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11543); 
             }
         }
 
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11545); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11545); 
             }
         }
 
@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11546); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11546); 
             }
         }
 
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11548); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11548); 
             }
         }
 
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11550); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11550); 
             }
         }
 
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11552); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11552); 
             }
         }
 
@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11554); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11554); 
             }
         }
 
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11555); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11555); 
             }
         }
 
@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11557); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11557); 
             }
         }
 
@@ -240,7 +240,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11559); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11559); 
             }
         }
 
@@ -265,7 +265,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11560); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11560); 
             }
         }
 
@@ -290,7 +290,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11561); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11561); 
             }
         }
 
@@ -311,7 +311,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11562); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11562); 
             }
         }
 
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11563); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11563); 
             }
         }
 
@@ -356,7 +356,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11564); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11564); 
             }
         }
 
@@ -386,7 +386,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11565); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11565); 
             }
         }
 
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11566); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11566); 
             }
         }
 
@@ -431,7 +431,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11567); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11567); 
             }
         }
 
@@ -457,7 +457,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11569); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11569); 
             }
         }
 
@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11570); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11570); 
             }
         }
 
@@ -503,7 +503,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11572); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11572); 
             }
         }
 
@@ -524,7 +524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11573); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11573); 
             }
         }
 
@@ -545,7 +545,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11574); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11574); 
             }
         }
 
@@ -566,7 +566,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11575); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11575); 
             }
         }
 
@@ -587,7 +587,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11576); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11576); 
             }
         }
 
@@ -612,7 +612,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11577); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11577); 
             }
         }
 
@@ -633,7 +633,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11578); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11578); 
             }
         }
 
@@ -654,7 +654,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11579); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11579); 
             }
         }
 
@@ -675,7 +675,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11580); 
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11580); 
             }
         }
 

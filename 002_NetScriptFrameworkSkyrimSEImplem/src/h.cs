@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// This type record id is one above the single-record variant. It must match this exact
 			// binder signature.
-			get => Main.GameInfo.GetTypeInstanceInfos(8547);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8547);
 		}
 
 		/// <summary>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The ids in this file run from 8826 to 8831, one per wrapper, in the same order
 				// as the classes.
-				return Main.GameInfo.GetTypeInstanceInfos(8826);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8826);
 			}
 		}
 		/// <summary>
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8827 is for the tree Iterator, which is wrapped apart from the tree itself.
-				return Main.GameInfo.GetTypeInstanceInfos(8827);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8827);
 			}
 		}
 		/// <summary>
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 8828 is for the MustEndWithSemiColon nested in Iterator; the tree-level one
 				// uses 8829.
-				return Main.GameInfo.GetTypeInstanceInfos(8828);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8828);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8829 is for the tree-level MustEndWithSemiColon.
-				return Main.GameInfo.GetTypeInstanceInfos(8829);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8829);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8830 is for Node, which exposes only itself.
-				return Main.GameInfo.GetTypeInstanceInfos(8830);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8830);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8831 is for the MustEndWithSemiColon nested in Node.
-				return Main.GameInfo.GetTypeInstanceInfos(8831);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8831);
 			}
 		}
 		public override IntPtr Cast<T>()

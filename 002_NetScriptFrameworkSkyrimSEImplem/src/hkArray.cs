@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9668u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9668u); }
 		}
 		
 		/// <summary>
@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9669u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9669u); }
 		}
 		
 		/// <summary>
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9670u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9670u); }
 		}
 		
 		public override nint Cast<T>()
@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9671u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9671u); }
 		}
 		
 		public override nint Cast<T>()
@@ -169,7 +169,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9672u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9672u); }
 		}
 		
 		public override nint Cast<T>()
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9673u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9673u); }
 		}
 		
 		public override nint Cast<T>()
@@ -235,7 +235,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9674u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9674u); }
 		}
 		
 		public override nint Cast<T>()
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9675u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9675u); }
 		}
 		
 		public override nint Cast<T>()
@@ -301,7 +301,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9676u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9676u); }
 		}
 		
 		public override nint Cast<T>()
@@ -334,7 +334,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9677u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9677u); }
 		}
 		
 		/// <summary>
@@ -367,7 +367,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9678u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9678u); }
 		}
 		
 		public override nint Cast<T>()
@@ -400,7 +400,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9679u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9679u); }
 		}
 		
 		public override nint Cast<T>()
@@ -433,7 +433,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9680u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9680u); }
 		}
 		
 		public override nint Cast<T>()
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9681u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9681u); }
 		}
 		
 		/// <summary>
@@ -506,7 +506,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9682u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9682u); }
 		}
 		
 		public override nint Cast<T>()
@@ -539,7 +539,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9683u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9683u); }
 		}
 		
 		public override nint Cast<T>()
@@ -572,7 +572,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9684u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9684u); }
 		}
 		
 		public override nint Cast<T>()
@@ -606,7 +606,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9685u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9685u); }
 		}
 		
 		/// <summary>
@@ -643,7 +643,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9686u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9686u); }
 		}
 		
 		public override nint Cast<T>()
@@ -676,7 +676,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9687u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9687u); }
 		}
 		
 		/// <summary>
@@ -708,7 +708,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9688u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9688u); }
 		}
 		
 		public override nint Cast<T>()
@@ -741,7 +741,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9689u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9689u); }
 		}
 		
 		public override nint Cast<T>()
@@ -774,7 +774,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(9690u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9690u); }
 		}
 		
 		public override nint Cast<T>()

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id for this outer and inner pairing only; the inner array has its own id.
-				return Main.GameInfo.GetTypeInstanceInfos(9084u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9084u);
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Distinct from the debug and temp outer variants, which hold the same inner type.
-				return Main.GameInfo.GetTypeInstanceInfos(9085u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9085u);
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id separates this view from the debug and heap outer variants.
-				return Main.GameInfo.GetTypeInstanceInfos(9086u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9086u);
 			}
 		}
 

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id selects this wrapper's runtime type records. It must stay paired with
                 // this exact generic type, or plugins get the type info of a different array.
-                return Main.GameInfo.GetTypeInstanceInfos(10033);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10033);
             }
         }
         /// <summary>

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number passed here selects which type-instance records come back, so it must
                 // stay paired with this wrapper and not be shared with another class.
-                return Main.GameInfo.GetTypeInstanceInfos(11250);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11250);
             }
         }
 

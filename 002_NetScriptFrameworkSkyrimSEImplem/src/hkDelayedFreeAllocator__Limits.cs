@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each wrapper passes its own number here; reusing one would report another
                 // class's type records for this object.
-                return Main.GameInfo.GetTypeInstanceInfos(11251);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11251);
             }
         }
 

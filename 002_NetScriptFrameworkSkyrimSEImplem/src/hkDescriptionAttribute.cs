@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number must stay unique to this wrapper so the type records it returns
                 // match this object.
-                return Main.GameInfo.GetTypeInstanceInfos(11252);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11252);
             }
         }
 

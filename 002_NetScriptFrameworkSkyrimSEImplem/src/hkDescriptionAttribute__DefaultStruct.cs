@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Reports type records for this nested struct only, through the number passed in,
                 // which must stay tied to this class.
-                return Main.GameInfo.GetTypeInstanceInfos(11253);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11253);
             }
         }
 

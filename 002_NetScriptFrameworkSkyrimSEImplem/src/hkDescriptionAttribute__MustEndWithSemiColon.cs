@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number passed here ties this wrapper to its type records; changing it would
                 // report another type's records.
-                return Main.GameInfo.GetTypeInstanceInfos(11254);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11254);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number must remain unique to this wrapper so the reported type records are
                 // the right ones.
-                return Main.GameInfo.GetTypeInstanceInfos(11255);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11255);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number here selects this wrapper's type records and must not be reused by
                 // another class.
-                return Main.GameInfo.GetTypeInstanceInfos(11256);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11256);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number ties the wrapper to its own type records; reusing it would mix up
                 // type reports.
-                return Main.GameInfo.GetTypeInstanceInfos(11257);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11257);
             }
         }
 

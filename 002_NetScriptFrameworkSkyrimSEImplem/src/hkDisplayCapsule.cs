@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number passed here must stay unique to this wrapper so the type records
                 // describe this object.
-                return Main.GameInfo.GetTypeInstanceInfos(11258);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11258);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number selects this wrapper's type records and must not be shared with
                 // another class.
-                return Main.GameInfo.GetTypeInstanceInfos(11261);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11261);
             }
         }
 

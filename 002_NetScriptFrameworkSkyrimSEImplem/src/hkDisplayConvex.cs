@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number passed here ties this wrapper to its type records; it must stay
                 // unique.
-                return Main.GameInfo.GetTypeInstanceInfos(11262);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11262);
             }
         }
 

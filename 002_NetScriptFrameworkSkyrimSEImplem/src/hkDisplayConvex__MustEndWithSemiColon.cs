@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number must stay unique to this wrapper so the right type records are
                 // reported.
-                return Main.GameInfo.GetTypeInstanceInfos(11263);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11263);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number here must stay paired with this wrapper, or another class's type
                 // records would be reported.
-                return Main.GameInfo.GetTypeInstanceInfos(11264);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11264);
             }
         }
 

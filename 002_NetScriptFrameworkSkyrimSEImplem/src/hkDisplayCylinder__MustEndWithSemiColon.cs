@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number ties the wrapper to its own type records and must not be reused
                 // elsewhere.
-                return Main.GameInfo.GetTypeInstanceInfos(11265);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11265);
             }
         }
 

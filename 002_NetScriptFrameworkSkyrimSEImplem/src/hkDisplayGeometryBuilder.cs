@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This number must remain unique so the reported type records match this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(11267);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11267);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number passed here ties this wrapper to its type records and must not be
                 // shared.
-                return Main.GameInfo.GetTypeInstanceInfos(11268);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11268);
             }
         }
 

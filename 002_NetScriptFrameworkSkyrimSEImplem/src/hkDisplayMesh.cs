@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number selects this wrapper's own type records; reusing it would report
                 // another class.
-                return Main.GameInfo.GetTypeInstanceInfos(11270);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11270);
             }
         }
 

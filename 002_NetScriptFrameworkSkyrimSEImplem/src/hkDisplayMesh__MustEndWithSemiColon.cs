@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number here must stay unique to this wrapper so its type records are
                 // correct.
-                return Main.GameInfo.GetTypeInstanceInfos(11271);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11271);
             }
         }
 

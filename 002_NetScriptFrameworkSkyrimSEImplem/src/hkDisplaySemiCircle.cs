@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number must stay paired with this wrapper, or the reported type records
                 // will describe another class.
-                return Main.GameInfo.GetTypeInstanceInfos(11274);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11274);
             }
         }
 

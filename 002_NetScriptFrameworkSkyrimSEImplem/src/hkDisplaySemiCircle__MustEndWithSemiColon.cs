@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number here ties this wrapper to its own type records and must not be
                 // reused.
-                return Main.GameInfo.GetTypeInstanceInfos(11275);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11275);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number must remain unique to this wrapper so its type records are reported
                 // correctly.
-                return Main.GameInfo.GetTypeInstanceInfos(11276);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11276);
             }
         }
 

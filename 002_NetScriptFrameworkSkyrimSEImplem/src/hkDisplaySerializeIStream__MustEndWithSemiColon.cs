@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number passed here selects this wrapper's type records; it must stay unique
                 // to this class.
-                return Main.GameInfo.GetTypeInstanceInfos(11277);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11277);
             }
         }
 

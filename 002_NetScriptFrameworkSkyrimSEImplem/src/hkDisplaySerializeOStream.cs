@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This number ties the wrapper to its own type records and must not be shared with
                 // another class.
-                return Main.GameInfo.GetTypeInstanceInfos(11278);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11278);
             }
         }
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number is this type's id in the game info tables; ids run one per class
 				// here, and giving two classes the same id would mix up their type info.
-				return Main.GameInfo.GetTypeInstanceInfos(14397);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14397);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14399);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14399);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14401);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14401);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14402);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14402);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14403);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14403);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14404);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14404);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14405);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14405);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14406);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14406);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14407);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14407);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -175,7 +175,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14408);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14408);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14409);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14409);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -215,7 +215,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14410);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14410);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -232,7 +232,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14411);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14411);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -249,7 +249,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14412);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14412);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -270,7 +270,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14413);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14413);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -292,7 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14414);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14414);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -309,7 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14415);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14415);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -326,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14416);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14416);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -347,7 +347,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14417);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14417);
 			}
 		}
 		/// <summary>
@@ -388,7 +388,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14418);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14418);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -408,7 +408,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14419);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14419);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -431,7 +431,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14420);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14420);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -448,7 +448,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14421);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14421);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14422);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14422);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -482,7 +482,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14423);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14423);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14424);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14424);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -519,7 +519,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14425);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14425);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -539,7 +539,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14426);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14426);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// type information. Each wrapper in this file uses its own id, and a wrong id would report
 		/// another type's information.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11948); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11948); } }
 		/// <summary>
 		/// Returns the address of this object viewed as type T, or IntPtr.Zero when T is neither
 		/// this type nor one of the bases listed here. Callers must check for IntPtr.Zero before
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2ead_hkLineNumberStreamReader__MustEndWithSemiColon : MemoryObject, hkLineNumberStreamReader.MustEndWithSemiColon // hkLineNumberStreamReader::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11949); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11949); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eae_hkLineSegmentUtil : MemoryObject, hkLineSegmentUtil // hkLineSegmentUtil
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11950); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11950); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eaf_hkLineSegmentUtil__ClosestLineSegLineSegResult : MemoryObject, hkLineSegmentUtil.ClosestLineSegLineSegResult // hkLineSegmentUtil::ClosestLineSegLineSegResult
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11951); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11951); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb0_hkLineSegmentUtil__ClosestLineSegLineSegResult__MustEndWithSemiColon : MemoryObject, hkLineSegmentUtil.ClosestLineSegLineSegResult.MustEndWithSemiColon // hkLineSegmentUtil::ClosestLineSegLineSegResult::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11952); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11952); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb1_hkLineSegmentUtil__ClosestPointInfLineInfLineResult : MemoryObject, hkLineSegmentUtil.ClosestPointInfLineInfLineResult // hkLineSegmentUtil::ClosestPointInfLineInfLineResult
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11953); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11953); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb2_hkLineSegmentUtil__ClosestPointInfLineInfLineResult__MustEndWithSemiColon : MemoryObject, hkLineSegmentUtil.ClosestPointInfLineInfLineResult.MustEndWithSemiColon // hkLineSegmentUtil::ClosestPointInfLineInfLineResult::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11954); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11954); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb3_hkLineSegmentUtil__ClosestPointLineSegResult : MemoryObject, hkLineSegmentUtil.ClosestPointLineSegResult // hkLineSegmentUtil::ClosestPointLineSegResult
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11955); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11955); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -153,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb4_hkLineSegmentUtil__ClosestPointLineSegResult__MustEndWithSemiColon : MemoryObject, hkLineSegmentUtil.ClosestPointLineSegResult.MustEndWithSemiColon // hkLineSegmentUtil::ClosestPointLineSegResult::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11956); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11956); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -167,7 +167,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb5_hkLineSegmentUtil__MustEndWithSemiColon : MemoryObject, hkLineSegmentUtil.MustEndWithSemiColon // hkLineSegmentUtil::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11957); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11957); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb6_hkLinkAttribute__DefaultStruct : MemoryObject, hkLinkAttribute.DefaultStruct // hkLinkAttribute::DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11958); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11958); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb7_hkLinkAttribute__MustEndWithSemiColon : MemoryObject, hkLinkAttribute.MustEndWithSemiColon // hkLinkAttribute::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11959); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11959); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2eb8_hkLoader__MustEndWithSemiColon : MemoryObject, hkLoader.MustEndWithSemiColon // hkLoader::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11960); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11960); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2eb9_hkLocalArray_hkpRootCdPoint_ : MemoryObject, hkLocalArray<hkpRootCdPoint> // hkLocalArray<hkpRootCdPoint>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11961); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11961); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -247,7 +247,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2eba_hkLocalArray_hkpTriggerVolume__ : MemoryObject, hkLocalArray<hkpTriggerVolume> // hkLocalArray<hkpTriggerVolume>*
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11962); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11962); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -261,7 +261,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ebb_hkLocalFrame__DefaultStruct : MemoryObject, hkLocalFrame.DefaultStruct // hkLocalFrame::DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11963); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11963); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ebc_hkLocalFrame__MustEndWithSemiColon : MemoryObject, hkLocalFrame.MustEndWithSemiColon // hkLocalFrame::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11964); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11964); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ebd_hkLocalFrameCollector__MustEndWithSemiColon : MemoryObject, hkLocalFrameCollector.MustEndWithSemiColon // hkLocalFrameCollector::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11965); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11965); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -303,7 +303,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ebe_hkLocalFrameGroup__DefaultStruct : MemoryObject, hkLocalFrameGroup.DefaultStruct // hkLocalFrameGroup::DefaultStruct
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11966); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11966); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ebf_hkLocalFrameGroup__MustEndWithSemiColon : MemoryObject, hkLocalFrameGroup.MustEndWithSemiColon // hkLocalFrameGroup::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11967); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11967); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -335,7 +335,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2ec0_hkLogger : VirtualObject, hkLogger // hkLogger
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11968); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11968); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -359,7 +359,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2ec2_hkLogger__MustEndWithSemiColon : MemoryObject, hkLogger.MustEndWithSemiColon // hkLogger::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11970); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11970); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -378,7 +378,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2ec3_hkMallocAllocator : VirtualObject, hkMallocAllocator // hkMallocAllocator
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11971); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11971); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ec4_hkMapOperations_hkDataObject__Handle_ : MemoryObject, hkMapOperations<hkDataObject.Handle> // hkMapOperations<hkDataObject::Handle>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11972); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11972); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -415,7 +415,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2ec5_hkMap_hkDataObject__Handle__hkDataObject__Handle__hkMapOperations_hkDataObject__Handle___hkContainerDebugAllocator_ : MemoryObject, hkMap<hkDataObject.Handle, hkDataObject.Handle, hkMapOperations<hkDataObject.Handle>, hkContainerDebugAllocator> // hkMap<hkDataObject::Handle, hkDataObject::Handle, hkMapOperations<hkDataObject::Handle>, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11973); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11973); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -435,7 +435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	}
 	sealed class impl_2ec6_hkMap_hkDataObject__Handle__hkDataObject__Handle__hkMapOperations_hkDataObject__Handle___hkContainerHeapAllocator_ : MemoryObject, hkMap<hkDataObject.Handle, hkDataObject.Handle, hkMapOperations<hkDataObject.Handle>, hkContainerHeapAllocator> // hkMap<hkDataObject::Handle, hkDataObject::Handle, hkMapOperations<hkDataObject::Handle>, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11974); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11974); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);
@@ -455,7 +455,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2ec8_hkMap_hkDataObject__Handle__hkDataObject__Handle__hkMapOperations_hkDataObject__Handle___hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkMap<hkDataObject.Handle, hkDataObject.Handle, hkMapOperations<hkDataObject.Handle>, hkContainerHeapAllocator>.MustEndWithSemiColon // hkMap<hkDataObject::Handle, hkDataObject::Handle, hkMapOperations<hkDataObject::Handle>, hkContainerHeapAllocator>::MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(11976); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11976); } }
 		public override IntPtr Cast<T>()
 		{
 			Type d = typeof(T);

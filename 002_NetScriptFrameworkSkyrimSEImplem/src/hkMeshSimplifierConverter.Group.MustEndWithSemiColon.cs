@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number passed here is the only link between this wrapper and the engine's
 				// type records, so it must stay unique to this type. Copying a file without
 				// changing it would report another type's instances.
-				return Main.GameInfo.GetTypeInstanceInfos(12137);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12137);
 			}
 		}
 

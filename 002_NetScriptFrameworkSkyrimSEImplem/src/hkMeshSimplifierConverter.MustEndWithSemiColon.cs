@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This wrapper reports type instances under its own number, one above the previous
 				// wrapper's. Reusing a neighbour's number would silently attach the wrong engine
 				// type information to this object.
-				return Main.GameInfo.GetTypeInstanceInfos(12138);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12138);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The engine's type information for this nested type comes from its own number. It
 				// is separate from the number of the enclosing type, even though the two names
 				// share a prefix.
-				return Main.GameInfo.GetTypeInstanceInfos(12140);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12140);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number passed here selects this type's engine records. A wrong value still
 				// compiles and runs but returns another type's instance list, so it cannot be
 				// caught at build time.
-				return Main.GameInfo.GetTypeInstanceInfos(12141);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12141);
 			}
 		}
 

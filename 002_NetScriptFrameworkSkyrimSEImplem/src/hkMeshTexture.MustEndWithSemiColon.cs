@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This type's engine records are looked up by its own number on every read. The
 				// property recomputes its result each time rather than caching it.
-				return Main.GameInfo.GetTypeInstanceInfos(12142);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12142);
 			}
 		}
 

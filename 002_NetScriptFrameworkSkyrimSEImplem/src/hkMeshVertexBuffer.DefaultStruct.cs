@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This number links the wrapper to its engine records and must not collide with
 				// the number of the enclosing vertex buffer type or of its siblings.
-				return Main.GameInfo.GetTypeInstanceInfos(12145);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12145);
 			}
 		}
 

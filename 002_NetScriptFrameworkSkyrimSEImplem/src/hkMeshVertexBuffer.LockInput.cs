@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number picks this input type's engine records. It is read fresh on every
 				// access, so it must match the engine's own numbering for this type.
-				return Main.GameInfo.GetTypeInstanceInfos(12151);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12151);
 			}
 		}
 

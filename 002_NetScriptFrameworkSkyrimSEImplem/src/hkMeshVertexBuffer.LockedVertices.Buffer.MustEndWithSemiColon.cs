@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This wrapper is three levels deep, but the lookup uses only this one number.
 				// Nothing in the class checks that the number agrees with the nested name written
 				// above it.
-				return Main.GameInfo.GetTypeInstanceInfos(12149);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12149);
 			}
 		}
 

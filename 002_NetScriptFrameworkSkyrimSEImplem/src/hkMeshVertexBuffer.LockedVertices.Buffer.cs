@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This doubly nested type has its own number. Its type information is therefore
 				// independent of the outer type and the middle type, although the three names are
 				// nested.
-				return Main.GameInfo.GetTypeInstanceInfos(12148);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12148);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This wrapper's engine type information is reached only through this number.
 				// Keeping it paired with the nested name is the maintainer's job, since nothing
 				// verifies the pair.
-				return Main.GameInfo.GetTypeInstanceInfos(12150);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12150);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This number links the wrapper to the engine's records for this nested type. It
 				// is the number looked up on every read, so a mistake here cannot be seen from the
 				// rest of the class.
-				return Main.GameInfo.GetTypeInstanceInfos(12147);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12147);
 			}
 		}
 

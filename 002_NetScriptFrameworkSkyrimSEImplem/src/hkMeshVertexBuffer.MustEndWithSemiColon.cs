@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This number gives the nested type its own engine records, separate from the
 				// vertex buffer type. A swapped value would report the wrong instances without
 				// raising any error.
-				return Main.GameInfo.GetTypeInstanceInfos(12153);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12153);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The partial lock input has its own number, distinct from the full lock input.
 				// Keeping the two apart keeps their instance lists separate.
-				return Main.GameInfo.GetTypeInstanceInfos(12154);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12154);
 			}
 		}
 

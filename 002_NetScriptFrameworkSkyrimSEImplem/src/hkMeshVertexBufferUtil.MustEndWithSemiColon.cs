@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This nested type is looked up by its own number and not by the utility type's
 				// number, so the two types report independent instance lists.
-				return Main.GameInfo.GetTypeInstanceInfos(12156);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12156);
 			}
 		}
 

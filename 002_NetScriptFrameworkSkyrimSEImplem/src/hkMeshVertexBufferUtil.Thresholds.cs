@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The thresholds type is tied to its engine records by this number alone. A wrong
 				// value compiles and runs but reports another type's instance information.
-				return Main.GameInfo.GetTypeInstanceInfos(12157);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12157);
 			}
 		}
 

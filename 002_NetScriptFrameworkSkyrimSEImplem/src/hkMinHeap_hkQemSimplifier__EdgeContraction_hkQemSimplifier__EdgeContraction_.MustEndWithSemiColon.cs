@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This nested type of the closed generic has its own number, separate from the
 				// generic's number. Both numbers are tied to these exact type arguments.
-				return Main.GameInfo.GetTypeInstanceInfos(12160);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12160);
 			}
 		}
 

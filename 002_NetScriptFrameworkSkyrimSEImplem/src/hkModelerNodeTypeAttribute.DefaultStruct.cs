@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This number links the default structure to its engine records. It is separate
 				// from the number used by the sibling nested type of the same attribute.
-				return Main.GameInfo.GetTypeInstanceInfos(12161);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12161);
 			}
 		}
 

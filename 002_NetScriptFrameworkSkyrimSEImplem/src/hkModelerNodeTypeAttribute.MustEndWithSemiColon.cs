@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This nested type's type information comes only from this number. Its sibling
 				// default structure uses a different number, so the two never share instance
 				// lists.
-				return Main.GameInfo.GetTypeInstanceInfos(12162);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12162);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This nested type uses its own number and not the number of the command type that
 				// encloses it. The two therefore report separate instance lists.
-				return Main.GameInfo.GetTypeInstanceInfos(12166);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12166);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This number selects this command type's engine records, separate from the
 				// general command type, even though the cast below accepts that type as a base.
-				return Main.GameInfo.GetTypeInstanceInfos(12165);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12165);
 			}
 		}
 

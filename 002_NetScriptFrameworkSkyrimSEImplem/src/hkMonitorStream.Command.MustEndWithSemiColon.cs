@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This nested type's number is separate from the number of the command type that
 				// encloses it. A swapped value would silently report the other type's information.
-				return Main.GameInfo.GetTypeInstanceInfos(12168);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12168);
 			}
 		}
 

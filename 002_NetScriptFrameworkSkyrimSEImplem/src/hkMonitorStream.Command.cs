@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The general command type's engine records are found by this number. The derived
 				// add value command reuses this interface as a base, but it keeps its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(12167);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12167);
 			}
 		}
 

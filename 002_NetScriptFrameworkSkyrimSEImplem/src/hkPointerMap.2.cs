@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// one per class in declaration order here; copying a class without changing the id would
         /// make two engine types report the same type info.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13444); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13444); } }
         /// <summary>
         /// Cast resolves only the interface this class implements, at offset zero, so the result is
         /// this object's own address; any other type argument yields zero, which callers must treat
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The nested MustEndWithSemiColon type gets its own id, separate from the outer map's, so
         /// the two are never treated as the same type.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13446); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13446); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMap<void *,int,hkContainerTempAllocator>
     internal sealed class impl_3487_hkPointerMap_void___int32__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<nint, int, hkContainerTempAllocator>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13447); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13447); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The tracker-allocator map and its nested type use adjacent ids, one apart.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13448); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13448); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -93,7 +93,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMap<void *,int,hkDefaultMemoryTrackerAllocator>::MustEndWithSemiColon
     internal sealed class impl_348a_hkPointerMap_void___int32__hkDefaultMemoryTrackerAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<nint, int, hkDefaultMemoryTrackerAllocator>.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13450); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13450); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);

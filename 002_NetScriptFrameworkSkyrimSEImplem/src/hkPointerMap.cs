@@ -1,6 +1,6 @@
 #region Using directives
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 #endregion
 
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id passed here ties this wrapper to its type entry. It must stay equal to
 				// the hex id in the class name, or TypeInfos reports another type's data.
-				return Main.GameInfo.GetTypeInstanceInfos(0x33df);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33df);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e0);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e0);
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e1);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e1);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e3);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e3);
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e4);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e4);
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e5);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e5);
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e6);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e6);
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e7);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e7);
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33e9);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33e9);
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33ea);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33ea);
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33eb);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33eb);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33ec);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33ec);
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33ee);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33ee);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33ef);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33ef);
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f0);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f0);
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f1);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f1);
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f3);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f3);
 			}
 		}
 
@@ -433,7 +433,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f4);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f4);
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f5);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f5);
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f6);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f6);
 			}
 		}
 
@@ -503,7 +503,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f8);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f8);
 			}
 		}
 
@@ -525,7 +525,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33f9);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33f9);
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33fa);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33fa);
 			}
 		}
 
@@ -571,7 +571,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33fb);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33fb);
 			}
 		}
 
@@ -595,7 +595,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33fd);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33fd);
 			}
 		}
 
@@ -617,7 +617,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x33fe);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x33fe);
 			}
 		}
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Storage wrappers differ only by the generic argument, so each size variant has its own
         /// class and its own id.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13451); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13451); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMapStorage<4>
     internal sealed class impl_348c_hkPointerMapStorage_4_ : MemoryObject, hkPointerMapStorage<UnknownGenArg_4>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13452); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13452); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMapStorage<8>
     internal sealed class impl_348d_hkPointerMapStorage_8_ : MemoryObject, hkPointerMapStorage<UnknownGenArg_8>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13453); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13453); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);

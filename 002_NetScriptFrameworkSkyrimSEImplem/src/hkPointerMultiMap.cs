@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Both key and value use the same Block type here, so the wrapper matches only that exact
         /// pairing.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13454); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13454); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The integer key paired with a 64-bit value has a distinct id from the byte key paired
         /// with a process pointer further down.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13455); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13455); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMap<int,unsigned __int64>::MustEndWithSemiColon
     internal sealed class impl_3490_hkPointerMultiMap_int32__uint64___MustEndWithSemiColon : MemoryObject, hkPointerMultiMap<int, ulong>.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13456); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13456); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMap<unsigned __int8,hkProcess *>
     internal sealed class impl_3491_hkPointerMultiMap_uint8__hkProcess__ : MemoryObject, hkPointerMultiMap<byte, hkProcess>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13457); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13457); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMap<unsigned __int8,hkProcess *>::MustEndWithSemiColon
     internal sealed class impl_3492_hkPointerMultiMap_uint8__hkProcess____MustEndWithSemiColon : MemoryObject, hkPointerMultiMap<byte, hkProcess>.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13458); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13458); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The select-operations wrappers are keyed by element type alone; the signed, unsigned and
         /// 64-bit variants each have their own id.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13459); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13459); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMapSelectOperations<unsigned int>
     internal sealed class impl_3494_hkPointerMultiMapSelectOperations_uint32_ : MemoryObject, hkPointerMultiMapSelectOperations<uint>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13460); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13460); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMapSelectOperations<unsigned __int64>
     internal sealed class impl_3495_hkPointerMultiMapSelectOperations_uint64_ : MemoryObject, hkPointerMultiMapSelectOperations<ulong>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13461); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13461); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMapStorage<1>
     internal sealed class impl_3496_hkPointerMultiMapStorage_1_ : MemoryObject, hkPointerMultiMapStorage<UnknownGenArg_1>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13462); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13462); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMapStorage<4>
     internal sealed class impl_3497_hkPointerMultiMapStorage_4_ : MemoryObject, hkPointerMultiMapStorage<UnknownGenArg_4>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13463); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13463); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPointerMultiMapStorage<8>
     internal sealed class impl_3498_hkPointerMultiMapStorage_8_ : MemoryObject, hkPointerMultiMapStorage<UnknownGenArg_8>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13464); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13464); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The attribute, its DefaultStruct and its MustEndWithSemiColon each get their own
         /// consecutive id.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13465); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13465); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPostFinishAttribute::DefaultStruct
     internal sealed class impl_349a_hkPostFinishAttribute__DefaultStruct : MemoryObject, hkPostFinishAttribute.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13466); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13466); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkPostFinishAttribute::MustEndWithSemiColon
     internal sealed class impl_349b_hkPostFinishAttribute__MustEndWithSemiColon : MemoryObject, hkPostFinishAttribute.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13467); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13467); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id, not the interface, tells this wrapper apart from the other multimap
                 // whose interface is identical.
-                return Main.GameInfo.GetTypeInstanceInfos(10037);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10037);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The type records are looked up again on every read of this property, so this wrapper
         /// holds no cached copy of them.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14566); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14566); } }
 
         /// <summary>
         /// This returns the address at which this object can be viewed as T, or IntPtr.Zero when T
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38e7_hkSizeOfTypeOrVoid_hkTrackerTypeLayout__Member_ : MemoryObject, hkSizeOfTypeOrVoid<hkTrackerTypeLayout.Member>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14567); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14567); } }
 
         public override IntPtr Cast<T>()
         {
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38e8_hkSizeOfTypeOrVoid_hkTransform_ : MemoryObject, hkSizeOfTypeOrVoid<hkTransform>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14568); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14568); } }
 
         public override IntPtr Cast<T>()
         {
@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38e9_hkSizeOfTypeOrVoid_hkVariant_ : MemoryObject, hkSizeOfTypeOrVoid<hkVariant>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14569); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14569); } }
 
         public override IntPtr Cast<T>()
         {
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38ea_hkSizeOfTypeOrVoid_hkVector4__ : MemoryObject, hkSizeOfTypeOrVoid<hkVector4>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14570); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14570); } }
 
         public override IntPtr Cast<T>()
         {
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38eb_hkSizeOfTypeOrVoid_hkVector4_ : MemoryObject, hkSizeOfTypeOrVoid<hkVector4>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14571); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14571); } }
 
         public override IntPtr Cast<T>()
         {
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38ec_hkSizeOfTypeOrVoid_hkVertexRealConverter__Entry_ : MemoryObject, hkSizeOfTypeOrVoid<hkVertexRealConverter.Entry>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14572); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14572); } }
 
         public override IntPtr Cast<T>()
         {
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38ed_hkSizeOfTypeOrVoid_hkWorldOperation__BiggestOperation_ : MemoryObject, hkSizeOfTypeOrVoid<hkWorldOperation.BiggestOperation>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14573); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14573); } }
 
         public override IntPtr Cast<T>()
         {
@@ -190,7 +190,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38ee_hkSizeOfTypeOrVoid_hkxAttribute_ : MemoryObject, hkSizeOfTypeOrVoid<hkxAttribute>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14574); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14574); } }
 
         public override IntPtr Cast<T>()
         {
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38ef_hkSizeOfTypeOrVoid_hkxAttributeGroup_ : MemoryObject, hkSizeOfTypeOrVoid<hkxAttributeGroup>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14575); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14575); } }
 
         public override IntPtr Cast<T>()
         {
@@ -228,7 +228,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f0_hkSizeOfTypeOrVoid_hkxEnum__Item_ : MemoryObject, hkSizeOfTypeOrVoid<hkxEnum.Item>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14576); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14576); } }
 
         public override IntPtr Cast<T>()
         {
@@ -247,7 +247,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f1_hkSizeOfTypeOrVoid_hkxMaterial__Property_ : MemoryObject, hkSizeOfTypeOrVoid<hkxMaterial.Property>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14577); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14577); } }
 
         public override IntPtr Cast<T>()
         {
@@ -266,7 +266,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f2_hkSizeOfTypeOrVoid_hkxMaterial__TextureStage_ : MemoryObject, hkSizeOfTypeOrVoid<hkxMaterial.TextureStage>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14578); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14578); } }
 
         public override IntPtr Cast<T>()
         {
@@ -285,7 +285,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f3_hkSizeOfTypeOrVoid_hkXmlParser__Attribute_ : MemoryObject, hkSizeOfTypeOrVoid<hkXmlParser.Attribute>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14579); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14579); } }
 
         public override IntPtr Cast<T>()
         {
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f4_hkSizeOfTypeOrVoid_hkxNode__AnnotationData_ : MemoryObject, hkSizeOfTypeOrVoid<hkxNode.AnnotationData>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14580); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14580); } }
 
         public override IntPtr Cast<T>()
         {
@@ -323,7 +323,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f5_hkSizeOfTypeOrVoid_hkxVertexDescription__ElementDecl_ : MemoryObject, hkSizeOfTypeOrVoid<hkxVertexDescription.ElementDecl>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14581); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14581); } }
 
         public override IntPtr Cast<T>()
         {
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38f6_hkSizeOfTypeOrVoid_int16_ : MemoryObject, hkSizeOfTypeOrVoid<Int16>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14582); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14582); } }
 
         public override IntPtr Cast<T>()
         {
@@ -365,7 +365,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f7_hkSizeOfTypeOrVoid_int32_ : MemoryObject, hkSizeOfTypeOrVoid<Int32>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14583); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14583); } }
 
         public override IntPtr Cast<T>()
         {
@@ -384,7 +384,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38f8_hkSizeOfTypeOrVoid_int64_ : MemoryObject, hkSizeOfTypeOrVoid<Int64>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14584); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14584); } }
 
         public override IntPtr Cast<T>()
         {
@@ -407,7 +407,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38f9_hkSizeOfTypeOrVoid_int8_ : MemoryObject, hkSizeOfTypeOrVoid<SByte>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14585); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14585); } }
 
         public override IntPtr Cast<T>()
         {
@@ -431,7 +431,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38fa_hkSizeOfTypeOrVoid_TestArrayNulls__ : MemoryObject, hkSizeOfTypeOrVoid<IntPtr>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14586); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14586); } }
 
         public override IntPtr Cast<T>()
         {
@@ -455,7 +455,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38fb_hkSizeOfTypeOrVoid_TestSimpleStruct_ : MemoryObject, hkSizeOfTypeOrVoid<unknown>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14587); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14587); } }
 
         public override IntPtr Cast<T>()
         {
@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_38fc_hkSizeOfTypeOrVoid_TestSupportedVirtual__SimpleData_ : MemoryObject, hkSizeOfTypeOrVoid<unknown>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14588); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14588); } }
 
         public override IntPtr Cast<T>()
         {
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38fd_hkSizeOfTypeOrVoid_uint16_ : MemoryObject, hkSizeOfTypeOrVoid<UInt16>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14589); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14589); } }
 
         public override IntPtr Cast<T>()
         {
@@ -516,7 +516,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38fe_hkSizeOfTypeOrVoid_uint32_ : MemoryObject, hkSizeOfTypeOrVoid<UInt32>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14590); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14590); } }
 
         public override IntPtr Cast<T>()
         {
@@ -535,7 +535,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_38ff_hkSizeOfTypeOrVoid_uint64_ : MemoryObject, hkSizeOfTypeOrVoid<UInt64>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14591); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14591); } }
 
         public override IntPtr Cast<T>()
         {
@@ -558,7 +558,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3900_hkSizeOfTypeOrVoid_uint8_ : MemoryObject, hkSizeOfTypeOrVoid<Byte>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14592); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14592); } }
 
         public override IntPtr Cast<T>()
         {
@@ -581,7 +581,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3901_hkSizeOfTypeOrVoid_void____cdecl____hkpMouseSpringAction___hkStepInfo_const____hkVector4_const____ : MemoryObject, hkSizeOfTypeOrVoid<IntPtr>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14593); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14593); } }
 
         public override IntPtr Cast<T>()
         {
@@ -604,7 +604,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3902_hkSizeOfTypeOrVoid_void__ : MemoryObject, hkSizeOfTypeOrVoid<IntPtr>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14594); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14594); } }
 
         public override IntPtr Cast<T>()
         {

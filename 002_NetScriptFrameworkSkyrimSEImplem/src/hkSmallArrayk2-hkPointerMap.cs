@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13411u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13411u);
             }
         }
 
@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13412u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13412u);
             }
         }
 
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13413u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13413u);
             }
         }
 
@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13414u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13414u);
             }
         }
 
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13416u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13416u);
             }
         }
 
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13417u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13417u);
             }
         }
 
@@ -164,7 +164,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13418u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13418u);
             }
         }
 
@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13419u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13419u);
             }
         }
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13421u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13421u);
             }
         }
 
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13422u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13422u);
             }
         }
 
@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13423u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13423u);
             }
         }
 
@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13424u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13424u);
             }
         }
 
@@ -314,7 +314,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13426u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13426u);
             }
         }
 
@@ -339,7 +339,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13427u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13427u);
             }
         }
 
@@ -364,7 +364,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13428u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13428u);
             }
         }
 
@@ -389,7 +389,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13429u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13429u);
             }
         }
 
@@ -414,7 +414,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13431u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13431u);
             }
         }
 
@@ -439,7 +439,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13432u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13432u);
             }
         }
 
@@ -464,7 +464,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13433u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13433u);
             }
         }
 
@@ -489,7 +489,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13434u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13434u);
             }
         }
 
@@ -514,7 +514,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13435u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13435u);
             }
         }
 
@@ -539,7 +539,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13436u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13436u);
             }
         }
 
@@ -564,7 +564,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13438u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13438u);
             }
         }
 
@@ -589,7 +589,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13439u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13439u);
             }
         }
 
@@ -614,7 +614,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13440u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13440u);
             }
         }
 
@@ -639,7 +639,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13442u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13442u);
             }
         }
 
@@ -664,7 +664,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13443u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13443u);
             }
         }
 

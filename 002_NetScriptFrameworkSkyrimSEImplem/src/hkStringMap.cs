@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14722);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14722);
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14723);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14723);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14724);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14724);
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14725);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14725);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14726);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14726);
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14727);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14727);
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14728);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14728);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14729);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14729);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14730);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14730);
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14731);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14731);
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14732);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14732);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14733);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14733);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14734);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14734);
 			}
 		}
 
@@ -421,7 +421,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14735);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14735);
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14736);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14736);
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14738);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14738);
 			}
 		}
 
@@ -510,7 +510,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14739);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14739);
 			}
 		}
 
@@ -541,7 +541,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14740);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14740);
 			}
 		}
 
@@ -568,7 +568,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14741);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14741);
 			}
 		}
 
@@ -595,7 +595,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14742);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14742);
 			}
 		}
 
@@ -622,7 +622,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14743);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14743);
 			}
 		}
 
@@ -654,7 +654,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14744);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14744);
 			}
 		}
 
@@ -703,7 +703,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14745);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14745);
 			}
 		}
 
@@ -734,7 +734,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14746);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14746);
 			}
 		}
 
@@ -761,7 +761,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14747);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14747);
 			}
 		}
 
@@ -792,7 +792,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14748);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14748);
 			}
 		}
 
@@ -819,7 +819,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14749);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14749);
 			}
 		}
 
@@ -850,7 +850,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14750);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14750);
 			}
 		}
 
@@ -877,7 +877,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14751);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14751);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The property body runs on every read, so nothing is cached here. The id matches the hex
 		/// number in the class name (0x3a05 = 14853), as it does in every wrapper in these files.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14853);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14853);
 		/// <summary>
 		/// Returns the address viewed as T, or IntPtr.Zero for any other T, so callers must test
 		/// for zero before use.
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 14854 matches 0x3a06 in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14854);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14854);
 		/// <summary>
 		/// Only DefaultChangedPatch resolves; every other T gives IntPtr.Zero.
 		/// </summary>
@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a07_hkVersionPatchManager__DefaultChangedPatch__MustEndWithSemiColon : MemoryObject, m.DefaultChangedPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14855);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14855);
 		/// <summary>
 		/// The nested MustEndWithSemiColon is a type distinct from its parent, so asking for
 		/// DefaultChangedPatch here yields IntPtr.Zero.
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a08_hkVersionPatchManager__DependsPatch : MemoryObject, m.DependsPatch
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14856);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14856);
 		/// <summary>
 		/// Only DependsPatch resolves, at offset 0.
 		/// </summary>
@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a09_hkVersionPatchManager__DependsPatch__MustEndWithSemiColon : MemoryObject, m.DependsPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14857);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14857);
 		/// <summary>
 		/// Only the nested DependsPatch.MustEndWithSemiColon matches, not DependsPatch.
 		/// </summary>
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a0a_hkVersionPatchManager__FunctionPatch : MemoryObject, m.FunctionPatch
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14858);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14858);
 		/// <summary>
 		/// Only FunctionPatch resolves; any other T gives IntPtr.Zero.
 		/// </summary>
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a0b_hkVersionPatchManager__FunctionPatch__MustEndWithSemiColon : MemoryObject, m.FunctionPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14859);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14859);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 14860 matches 0x3a0c in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14860);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14860);
 		/// <summary>
 		/// Only MemberAddedPatch resolves, at offset 0.
 		/// </summary>
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a0d_hkVersionPatchManager__MemberAddedPatch__MustEndWithSemiColon : MemoryObject, m.MemberAddedPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14861);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14861);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a0e_hkVersionPatchManager__MemberRemovedPatch : MemoryObject, m.MemberRemovedPatch
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14862);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14862);
 		/// <summary>
 		/// Only MemberRemovedPatch resolves; any other T gives IntPtr.Zero.
 		/// </summary>
@@ -175,7 +175,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a0f_hkVersionPatchManager__MemberRemovedPatch__MustEndWithSemiColon : MemoryObject, m.MemberRemovedPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14863);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14863);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a10_hkVersionPatchManager__MemberRenamedPatch : MemoryObject, m.MemberRenamedPatch
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14864);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14864);
 		/// <summary>
 		/// Only MemberRenamedPatch resolves, at offset 0.
 		/// </summary>
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a11_hkVersionPatchManager__MemberRenamedPatch__MustEndWithSemiColon : MemoryObject, m.MemberRenamedPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14865);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14865);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a12_hkVersionPatchManager__MustEndWithSemiColon : MemoryObject, m.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14866);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14866);
 		/// <summary>
 		/// This is the top-level MustEndWithSemiColon. The nested types of the same name are other
 		/// types and do not match here.
@@ -230,7 +230,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a13_hkVersionPatchManager__PatchInfo__Component : MemoryObject, m.PatchInfo.Component
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14867);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14867);
 		/// <summary>
 		/// Only PatchInfo.Component resolves, at offset 0.
 		/// </summary>
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a14_hkVersionPatchManager__PatchInfo__Component__MustEndWithSemiColon : MemoryObject, m.PatchInfo.Component.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14868);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14868);
 		/// <summary>
 		/// Nested two levels deep; only that exact nested type matches.
 		/// </summary>
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a15_hkVersionPatchManager__PatchInfo__MustEndWithSemiColon : MemoryObject, m.PatchInfo.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14869);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14869);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 14871 matches 0x3a17 in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14871);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14871);
 		/// <summary>
 		/// Only SetParentPatch resolves; any other T gives IntPtr.Zero.
 		/// </summary>
@@ -290,7 +290,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a18_hkVersionPatchManager__SetParentPatch__MustEndWithSemiColon : MemoryObject, m.SetParentPatch.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14872);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14872);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a19_hkVersionPatchManager__UidFromClassVersion : MemoryObject, m.UidFromClassVersion
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14873);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14873);
 		/// <summary>
 		/// Only UidFromClassVersion resolves, at offset 0.
 		/// </summary>

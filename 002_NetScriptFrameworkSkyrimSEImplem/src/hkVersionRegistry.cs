@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 14874 matches 0x3a1a in the class name. It is looked up again on every read.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14874);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14874);
 		/// <summary>
 		/// Exact type match only: ClassAction gives Address and any other T gives IntPtr.Zero,
 		/// which callers must check.
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a1b_hkVersionRegistry__ClassAction__MustEndWithSemiColon : MemoryObject, m.ClassAction.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14875);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14875);
 		/// <summary>
 		/// Only the nested ClassAction.MustEndWithSemiColon matches, not ClassAction.
 		/// </summary>
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a1c_hkVersionRegistry__ClassRename : MemoryObject, m.ClassRename
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14876);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14876);
 		/// <summary>
 		/// Only ClassRename resolves, at offset 0.
 		/// </summary>
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a1d_hkVersionRegistry__ClassRename__MustEndWithSemiColon : MemoryObject, m.ClassRename.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14877);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14877);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a1e_hkVersionRegistry__MustEndWithSemiColon : MemoryObject, m.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14878);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14878);
 		/// <summary>
 		/// This is the registry's own top-level MustEndWithSemiColon, a different type from the
 		/// hkVersionPatchManager one.
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 14880 matches 0x3a20 in the class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14880);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14880);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a21_hkVersionRegistry__UpdateDescription__MustEndWithSemiColon : MemoryObject, m.UpdateDescription.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14881);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14881);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 	internal sealed class impl_3a22_hkVersionRegistry__Updater__MustEndWithSemiColon : MemoryObject, m.Updater.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14882);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14882);
 		/// <summary>
 		/// Only the nested Updater.MustEndWithSemiColon matches.
 		/// </summary>

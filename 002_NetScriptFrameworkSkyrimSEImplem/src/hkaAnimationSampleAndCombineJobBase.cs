@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8812);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8812);
 			}
 		}
 		/// <summary>
@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 8814 belongs to the nested MustEndWithSemiColon type, not to the outer
 				// job base.
-				return Main.GameInfo.GetTypeInstanceInfos(8814);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8814);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8816);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8816);
 			}
 		}
 		/// <summary>
@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8817 is for the nested AnimationData type; the outer job uses 8816.
-				return Main.GameInfo.GetTypeInstanceInfos(8817);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8817);
 			}
 		}
 		/// <summary>
@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 8818 is for the MustEndWithSemiColon type nested two levels deep, inside
 				// AnimationData.
-				return Main.GameInfo.GetTypeInstanceInfos(8818);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8818);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 8819 is for the job's own nested MustEndWithSemiColon, which is distinct from
 				// the one inside AnimationData.
-				return Main.GameInfo.GetTypeInstanceInfos(8819);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8819);
 			}
 		}
 		public override IntPtr Cast<T>()

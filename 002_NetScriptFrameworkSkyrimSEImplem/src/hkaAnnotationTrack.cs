@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The ids in this file run from 8820 to 8825 in the same order as the classes; the
 				// id is the only link between a wrapper and its type infos.
-				return Main.GameInfo.GetTypeInstanceInfos(8820);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8820);
 			}
 		}
 		/// <summary>
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The nested Annotation has its own id, 8821, and is wrapped as a separate object,
 				// not reached through the track.
-				return Main.GameInfo.GetTypeInstanceInfos(8821);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8821);
 			}
 		}
 		/// <summary>
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 8822 is for the DefaultStruct nested in Annotation; the track's own
 				// DefaultStruct uses 8824.
-				return Main.GameInfo.GetTypeInstanceInfos(8822);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8822);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8823 is for the MustEndWithSemiColon nested in Annotation.
-				return Main.GameInfo.GetTypeInstanceInfos(8823);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8823);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 8824 is for the track-level DefaultStruct; keep it apart from the Annotation
 				// one at 8822.
-				return Main.GameInfo.GetTypeInstanceInfos(8824);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8824);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8825 is for the track-level MustEndWithSemiColon.
-				return Main.GameInfo.GetTypeInstanceInfos(8825);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8825);
 			}
 		}
 		public override IntPtr Cast<T>()

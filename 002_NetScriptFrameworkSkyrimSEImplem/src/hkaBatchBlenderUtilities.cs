@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The ids in this file run from 8832 to 8841; each functor wrapper holds the next
 				// id in class order.
-				return Main.GameInfo.GetTypeInstanceInfos(8832);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8832);
 			}
 		}
 		/// <summary>
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8833 is for BlendAdditiveFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8833);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8833);
 			}
 		}
 		/// <summary>
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8834 is for BlendNormalFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8834);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8834);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -103,7 +103,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8835 is for BlendSubtractiveFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8835);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8835);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8836 is for LerpFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8836);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8836);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8837 is for NegateFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8837);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8837);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8838 is for PosateFunctor; the name is kept as the type declares it.
-				return Main.GameInfo.GetTypeInstanceInfos(8838);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8838);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8839 is for SlerpFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8839);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8839);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -238,7 +238,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8840 is for WeightAdditiveFunctor.
-				return Main.GameInfo.GetTypeInstanceInfos(8840);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8840);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -265,7 +265,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 8841 is for WeightNormalFunctor, the last id in this range.
-				return Main.GameInfo.GetTypeInstanceInfos(8841);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8841);
 			}
 		}
 		public override IntPtr Cast<T>()

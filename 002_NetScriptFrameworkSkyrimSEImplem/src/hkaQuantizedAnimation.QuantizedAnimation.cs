@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key is fixed per class and identifies the type metadata this wrapper
 				// reports.
-				return Main.GameInfo.GetTypeInstanceInfos(8986U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8986U);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8987U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8987U);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8971U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8971U);
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key differs from the neighbouring wrappers by one, and each class keeps its
 				// own key so metadata lookups stay distinct.
-				return Main.GameInfo.GetTypeInstanceInfos(8972U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8972U);
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The metadata key is fixed per class and must stay in step with the interface
 				// this class implements.
-				return Main.GameInfo.GetTypeInstanceInfos(8973U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8973U);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8974U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8974U);
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8975U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8975U);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8976U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8976U);
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8977U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8977U);
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8978U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8978U);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key is fixed for this class; the related nested types each use the next key
 				// in order.
-				return Main.GameInfo.GetTypeInstanceInfos(8979U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8979U);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8980U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8980U);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8981U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8981U);
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8982U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8982U);
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8983U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8983U);
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8984U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8984U);
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8985U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8985U);
 			}
 		}
 

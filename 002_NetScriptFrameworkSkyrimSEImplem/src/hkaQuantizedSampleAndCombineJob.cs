@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8988U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8988U);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8989U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8989U);
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key sequence skips a number on both sides of this class, so keys are not
 				// always consecutive and must be taken from the code.
-				return Main.GameInfo.GetTypeInstanceInfos(8991U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8991U);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The key is fixed for this class and is not derived from its neighbours.
-				return Main.GameInfo.GetTypeInstanceInfos(8993U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8993U);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper in this file reports its own fixed key; changing one would return
 				// another type's metadata.
-				return Main.GameInfo.GetTypeInstanceInfos(8994U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8994U);
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8995U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8995U);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8996U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8996U);
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8997U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8997U);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8998U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8998U);
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8999U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8999U);
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9000U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9000U);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9001U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9001U);
 			}
 		}
 

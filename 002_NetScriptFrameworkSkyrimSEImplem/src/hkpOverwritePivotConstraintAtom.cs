@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkpOverwritePivotConstraintAtom
     internal sealed class impl_349c_hkpOverwritePivotConstraintAtom : MemoryObject, hkpOverwritePivotConstraintAtom
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13468); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13468); } }
         public override nint Cast<T>()
         {
             // This is the only wrapper here that accepts a second type as well as its own.
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkpOverwritePivotConstraintAtom::DefaultStruct
     internal sealed class impl_349d_hkpOverwritePivotConstraintAtom__DefaultStruct : MemoryObject, hkpOverwritePivotConstraintAtom.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13469); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13469); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkpOverwritePivotConstraintAtom::MustEndWithSemiColon
     internal sealed class impl_349e_hkpOverwritePivotConstraintAtom__MustEndWithSemiColon : MemoryObject, hkpOverwritePivotConstraintAtom.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13470); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13470); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Only nested types of the pair filter are wrapped in this file; each resolves to itself
         /// alone.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13471); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13471); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The key override type and its two nested types use consecutive ids, one wrapper each.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13472); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13472); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkpPairCollisionFilter::MapPairFilterKeyOverrideType::DefaultStruct
     internal sealed class impl_34a1_hkpPairCollisionFilter__MapPairFilterKeyOverrideType__DefaultStruct : MemoryObject, hkpPairCollisionFilter.MapPairFilterKeyOverrideType.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13473); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13473); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Type: hkpPairCollisionFilter::MapPairFilterKeyOverrideType::MustEndWithSemiColon
     internal sealed class impl_34a2_hkpPairCollisionFilter__MapPairFilterKeyOverrideType__MustEndWithSemiColon : MemoryObject, hkpPairCollisionFilter.MapPairFilterKeyOverrideType.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13474); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13474); } }
         public override nint Cast<T>()
         {
             System.Type t = typeof(T);

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3631_hkpSolveJacobiansTaskCollection__MustEndWithSemiColon : MemoryObject, hkpSolveJacobiansTaskCollection.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13873u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13873u); } }
         /// <summary>
         /// A requested interface maps to an offset from this object's address. An interface with no
         /// entry leaves the offset null, and a zero address is returned instead of throwing.

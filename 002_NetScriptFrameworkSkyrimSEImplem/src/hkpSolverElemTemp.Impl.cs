@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3632_hkpSolverElemTemp : MemoryObject, hkpSolverElemTemp
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13874u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13874u); } }
         /// <summary>
         /// Only the object's own interface resolves, at offset zero. Any other type, including the
         /// nested MustEndWithSemiColon view, returns a zero address.
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3633_hkpSolverElemTemp__MustEndWithSemiColon : MemoryObject, hkpSolverElemTemp.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13875u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13875u); } }
         public override nint Cast<T>() { System.Type t = typeof(T); int? _offset = null;
             if (t == typeof(hkpSolverElemTemp.MustEndWithSemiColon)) _offset = 0;
             if (_offset.HasValue) return this.Address + _offset.Value; return nint.Zero; }

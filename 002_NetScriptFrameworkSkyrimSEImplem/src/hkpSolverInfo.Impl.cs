@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3634_hkpSolverInfo : MemoryObject, hkpSolverInfo
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13876u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13876u); } }
         /// <summary>
         /// A matching interface resolves at offset zero, so the returned address equals
         /// this.Address. A mismatch returns zero, which callers must check for before reading.
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3636_hkpSolverInfo__DeactivationInfo : MemoryObject, hkpSolverInfo.DeactivationInfo
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13878u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13878u); } }
         /// <summary>
         /// The nested DeactivationInfo type resolves only to itself, never to the enclosing
         /// hkpSolverInfo interface.
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3637_hkpSolverInfo__DeactivationInfo__MustEndWithSemiColon : MemoryObject, hkpSolverInfo.DeactivationInfo.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13879u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13879u); } }
         public override nint Cast<T>() { System.Type t = typeof(T); int? _offset = null;
             if (t == typeof(hkpSolverInfo.DeactivationInfo.MustEndWithSemiColon)) _offset = 0;
             if (_offset.HasValue) return this.Address + _offset.Value; return nint.Zero; }
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3638_hkpSolverInfo__MustEndWithSemiColon : MemoryObject, hkpSolverInfo.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13880u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13880u); } }
         public override nint Cast<T>() { System.Type t = typeof(T); int? _offset = null;
             if (t == typeof(hkpSolverInfo.MustEndWithSemiColon)) _offset = 0;
             if (_offset.HasValue) return this.Address + _offset.Value; return nint.Zero; }

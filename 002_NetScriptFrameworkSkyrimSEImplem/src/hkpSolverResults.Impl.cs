@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3639_hkpSolverResults : MemoryObject, hkpSolverResults
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13881u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13881u); } }
         /// <summary>
         /// A null offset means the type is unsupported. Zero offset means the view begins at the
         /// object's own address, so the two cases must stay distinct.
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_363a_hkpSolverResults__MustEndWithSemiColon : MemoryObject, hkpSolverResults.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13882u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13882u); } }
         public override nint Cast<T>() { System.Type t = typeof(T); int? _offset = null;
             if (t == typeof(hkpSolverResults.MustEndWithSemiColon)) _offset = 0;
             if (_offset.HasValue) return this.Address + _offset.Value; return nint.Zero; }

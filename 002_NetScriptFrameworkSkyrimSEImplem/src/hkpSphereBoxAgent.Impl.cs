@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_363b_hkpSphereBoxAgent__MustEndWithSemiColon : MemoryObject, hkpSphereBoxAgent.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13883u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13883u); } }
         /// <summary>
         /// A zero return means the requested interface is not a view of this object, not a null
         /// object.

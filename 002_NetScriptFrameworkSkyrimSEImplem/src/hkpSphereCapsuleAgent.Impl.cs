@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_363d_hkpSphereCapsuleAgent__MustEndWithSemiColon : MemoryObject, hkpSphereCapsuleAgent.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13885u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13885u); } }
         /// <summary>
         /// Only the exact nested interface resolves, at offset zero. Every other type returns zero.
         /// </summary>

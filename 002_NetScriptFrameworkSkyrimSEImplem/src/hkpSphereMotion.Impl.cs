@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_363e_hkpSphereMotion__DefaultStruct : MemoryObject, hkpSphereMotion.DefaultStruct
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13886u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13886u); } }
         /// <summary>
         /// The offset stays null unless the type matches exactly. Derived or base interfaces are
         /// not considered.
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_363f_hkpSphereMotion__MustEndWithSemiColon : MemoryObject, hkpSphereMotion.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13887u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13887u); } }
         public override nint Cast<T>() { System.Type t = typeof(T); int? _offset = null;
             if (t == typeof(hkpSphereMotion.MustEndWithSemiColon)) _offset = 0;
             if (_offset.HasValue) return this.Address + _offset.Value; return nint.Zero; }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3640_hkpSphereRepShape__DefaultStruct : MemoryObject, hkpSphereRepShape.DefaultStruct
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13888u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13888u); } }
         /// <summary>
         /// A matching interface returns this.Address + 0. For example, an object at 0x1000 yields
         /// 0x1000, while a mismatch yields 0.
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3641_hkpSphereRepShape__MustEndWithSemiColon : MemoryObject, hkpSphereRepShape.MustEndWithSemiColon
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13889u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13889u); } }
         public override nint Cast<T>() { System.Type t = typeof(T); int? _offset = null;
             if (t == typeof(hkpSphereRepShape.MustEndWithSemiColon)) _offset = 0;
             if (_offset.HasValue) return this.Address + _offset.Value; return nint.Zero; }

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3652_hkpStiffSpringConstraintAtom : MemoryObject, hkpStiffSpringConstraintAtom
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13906u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13906u); } }
         /// <summary>
         /// hkpStiffSpringConstraintAtom and hkpConstraintAtom both resolve at offset zero, so the
         /// base view begins at the same address. A nonzero base offset would need to be added as
@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3653_hkpStiffSpringConstraintAtom__DefaultStruct : MemoryObject, hkpStiffSpringConstraintAtom.DefaultStruct
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13907u); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13907u); } }
         /// <summary>
         /// Only the exact DefaultStruct interface resolves. Every other type returns a zero
         /// address.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type information is looked up by a fixed id on each read; the id must match this wrapped
         /// type.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14087u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14087u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_3708_hkpVehicleFrictionSolverAxleParams__MustEndWithSemiColon : MemoryObject, hkpVehicleFrictionSolverAxleParams.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14088u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14088u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

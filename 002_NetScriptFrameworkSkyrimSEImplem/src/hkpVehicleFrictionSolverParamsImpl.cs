@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id passed here must stay paired with this type; ids run in sequence across these
         /// wrappers.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14089u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14089u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_370a_hkpVehicleFrictionSolverParams__MustEndWithSemiColon : MemoryObject, hkpVehicleFrictionSolverParams.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14090u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14090u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_370b_hkpVehicleFrictionStatus : MemoryObject, hkpVehicleFrictionStatus
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14091u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14091u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_370c_hkpVehicleFrictionStatus__AxisStatus : MemoryObject, hkpVehicleFrictionStatus.AxisStatus
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14092u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14092u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_370d_hkpVehicleFrictionStatus__AxisStatus__DefaultStruct : MemoryObject, hkpVehicleFrictionStatus.AxisStatus.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14093u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14093u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_370e_hkpVehicleFrictionStatus__AxisStatus__MustEndWithSemiColon : MemoryObject, hkpVehicleFrictionStatus.AxisStatus.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14094u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14094u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_370f_hkpVehicleFrictionStatus__DefaultStruct : MemoryObject, hkpVehicleFrictionStatus.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14095u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14095u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     internal sealed class impl_3710_hkpVehicleFrictionStatus__MustEndWithSemiColon : MemoryObject, hkpVehicleFrictionStatus.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14096u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14096u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

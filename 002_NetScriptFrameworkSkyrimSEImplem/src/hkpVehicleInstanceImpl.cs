@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Fixed type id; reordering ids across wrappers would report the wrong type information.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14097u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14097u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3712_hkpVehicleInstance__MustEndWithSemiColon : MemoryObject, hkpVehicleInstance.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14098u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14098u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3713_hkpVehicleInstance__WheelInfo__DefaultStruct : MemoryObject, hkpVehicleInstance.WheelInfo.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14099u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14099u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3714_hkpVehicleInstance__WheelInfo__MustEndWithSemiColon : MemoryObject, hkpVehicleInstance.WheelInfo.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14100u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14100u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

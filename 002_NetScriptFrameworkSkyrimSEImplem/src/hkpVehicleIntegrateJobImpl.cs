@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3715_hkpVehicleIntegrateJob : MemoryObject, hkpVehicleIntegrateJob
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14101u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14101u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3716_hkpVehicleIntegrateJob__MustEndWithSemiColon : MemoryObject, hkpVehicleIntegrateJob.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14102u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14102u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_371d_hkpVehicleLinearCastBatchingManager : VirtualObject, hkpVehicleLinearCastBatchingManager
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14109u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14109u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_371e_hkpVehicleLinearCastBatchingManager__DefaultStruct : MemoryObject, hkpVehicleLinearCastBatchingManager.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14110u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14110u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_371f_hkpVehicleLinearCastBatchingManager__LinearCastBatch : MemoryObject, hkpVehicleLinearCastBatchingManager.LinearCastBatch
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14111u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14111u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3720_hkpVehicleLinearCastBatchingManager__LinearCastBatch__MustEndWithSemiColon : MemoryObject, hkpVehicleLinearCastBatchingManager.LinearCastBatch.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14112u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14112u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3721_hkpVehicleLinearCastBatchingManager__MustEndWithSemiColon : MemoryObject, hkpVehicleLinearCastBatchingManager.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14113u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14113u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3722_hkpVehicleLinearCastWheelCollide__DefaultStruct : MemoryObject, hkpVehicleLinearCastWheelCollide.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14114u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14114u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3723_hkpVehicleLinearCastWheelCollide__MustEndWithSemiColon : MemoryObject, hkpVehicleLinearCastWheelCollide.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14115u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14115u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);
@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3724_hkpVehicleLinearCastWheelCollide__WheelState__DefaultStruct : MemoryObject, hkpVehicleLinearCastWheelCollide.WheelState.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14116u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14116u);
         public override System.IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The argument is the type id passed to GetTypeInstanceInfos; each wrapper in this
 				// file uses its own id, one above the previous wrapper's.
-				return Main.GameInfo.GetTypeInstanceInfos(14145);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14145);
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14146);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14146);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14147);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14147);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14152);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14152);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14153);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14153);
 			}
 		}
 

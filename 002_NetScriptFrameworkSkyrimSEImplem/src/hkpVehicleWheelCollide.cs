@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14148);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14148);
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14149);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14149);
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14150);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14150);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14151);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14151);
 			}
 		}
 

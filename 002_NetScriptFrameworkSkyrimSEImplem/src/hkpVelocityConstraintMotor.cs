@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14163);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14163);
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14164);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14164);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14154);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14154);
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14155);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14155);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The table entry is a plain memory struct, so the only valid cast is to its own
 				// type, at offset 0.
-				return Main.GameInfo.GetTypeInstanceInfos(14158);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14158);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14159);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14159);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14160);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14160);
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14161);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14161);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14165);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14165);
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14167);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14167);
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14168);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14168);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14169);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14169);
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14170);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14170);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14171);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14171);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14172);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14172);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14173);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14173);
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14174);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14174);
 			}
 		}
 

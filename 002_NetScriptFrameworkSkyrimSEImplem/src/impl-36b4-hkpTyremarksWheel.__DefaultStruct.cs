@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -19,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type infos are looked up by a fixed id, so this id must stay paired with this
 				// wrapper type.
-				return Main.GameInfo.GetTypeInstanceInfos(14004u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14004u);
 			}
 		}
 

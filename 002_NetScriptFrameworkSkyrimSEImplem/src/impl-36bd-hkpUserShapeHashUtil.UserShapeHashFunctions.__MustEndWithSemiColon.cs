@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14013u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14013u);
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each class reports the game type it maps by a fixed id, which is resolved
 				// through the game info tables.
-				return Main.GameInfo.GetTypeInstanceInfos(15647);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15647);
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15648);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15648);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15649);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15649);
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15651);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15651);
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15653);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15653);
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15655);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15655);
 			}
 		}
 
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15657);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15657);
 			}
 		}
 
@@ -424,7 +424,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15659);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15659);
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15661);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15661);
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15662);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15662);
 			}
 		}
 
@@ -626,7 +626,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15664);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15664);
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15665);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15665);
 			}
 		}
 
@@ -758,7 +758,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15666);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15666);
 			}
 		}
 
@@ -906,7 +906,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15671);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15671);
 			}
 		}
 

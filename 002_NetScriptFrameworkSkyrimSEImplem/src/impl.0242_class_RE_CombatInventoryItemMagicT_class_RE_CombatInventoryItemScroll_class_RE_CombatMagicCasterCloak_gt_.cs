@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(578u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(578u);
             }
         }
         /// <summary>

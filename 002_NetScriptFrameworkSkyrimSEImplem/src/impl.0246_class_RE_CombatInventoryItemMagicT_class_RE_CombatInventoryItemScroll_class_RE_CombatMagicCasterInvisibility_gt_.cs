@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(582u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(582u);
             }
         }
         /// <summary>

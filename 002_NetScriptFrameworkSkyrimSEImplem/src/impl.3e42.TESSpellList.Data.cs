@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each implementation class passes its own fixed type id here; the ids rise in
 				// step with the class name prefix.
-				return Main.GameInfo.GetTypeInstanceInfos(15938U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15938U);
 			}
 		}
 

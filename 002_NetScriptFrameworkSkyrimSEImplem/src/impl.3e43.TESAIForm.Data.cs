@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15939U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15939U);
 			}
 		}
 

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15940U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15940U);
 			}
 		}
 

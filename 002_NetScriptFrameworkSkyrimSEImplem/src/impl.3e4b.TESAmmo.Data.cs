@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15947U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15947U);
 			}
 		}
 

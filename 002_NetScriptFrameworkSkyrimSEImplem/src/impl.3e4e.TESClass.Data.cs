@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15950U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15950U);
 			}
 		}
 

@@ -194,7 +194,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15951U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15951U);
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15952U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15952U);
 			}
 		}
 

@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15958U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15958U);
 			}
 		}
 

@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15960U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15960U);
 			}
 		}
 

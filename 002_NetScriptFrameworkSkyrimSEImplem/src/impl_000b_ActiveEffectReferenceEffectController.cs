@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_000b_ActiveEffectReferenceEffectController : VirtualObject, ActiveEffectReferenceEffectController
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11);
 
         /// <summary>
         /// Casts this object to a specific type.

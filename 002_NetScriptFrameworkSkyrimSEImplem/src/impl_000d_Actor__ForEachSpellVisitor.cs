@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id passed here must be unique to this wrapper, because the framework
                 // looks up type details by that id.
-                return Main.GameInfo.GetTypeInstanceInfos(13u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13u);
             }
         }
         

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Read from offset 0, so the object's address is the float's address.
 		/// </summary>
 		float AITimeStamp.Timestamp { get { return Memory.ReadFloat(Address + 0x0, false); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x65); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x65); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESPackage.EventActionData TESPackage.OnChange { get { return FromAddress<TESPackage.EventActionData>(Address + 0xB8); } }
 		TESPackage.ProcedureTypes TESPackage.ProcedureType { get { return (TESPackage.ProcedureTypes)Memory.ReadInt32(Address + 0xD8, false); } }
 		int TESPackage.RefCount { get { return Memory.ReadInt32(Address + 0xDC, false); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x66); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x66); } }
 		/// <summary>
 		/// Produces "Base(Name: id `name`, FormId: XXXXXXXX, File: `a &lt;- b`)"; the name part is
 		/// left out when both the editor id and the display name are empty.

@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BGSSoundDescriptorForm BGSPickupPutdownSounds.PutdownSound { get { return FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer(Address + 0x130, false)); } }
 		AlchemyItem.AlchemyItemData AlchemyItem.Data { get { return FromAddress<AlchemyItem.AlchemyItemData>(Address + 0x138); } }
 		TESIcon AlchemyItem.MessageIcon { get { return FromAddress<TESIcon>(Address + 0x158); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x67); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x67); } }
 		/// <summary>
 		/// Same crash-log format as other forms: an optional name, the hex form id, then the source
 		/// files from newest to oldest.

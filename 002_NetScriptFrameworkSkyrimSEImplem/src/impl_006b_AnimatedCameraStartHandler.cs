@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_006b_AnimatedCameraStartHandler : VirtualObject, AnimatedCameraStartHandler
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(107); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(107); } }
         /// <summary>
         /// Returns Address plus the base's offset: requesting BSIntrusiveRefCounted on an object at
         /// 0x1000 yields 0x1008; unrelated types yield zero.

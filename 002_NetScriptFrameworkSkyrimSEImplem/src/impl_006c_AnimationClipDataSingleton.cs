@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_006c_AnimationClipDataSingleton : VirtualObject, AnimationClipDataSingleton
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(108); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(108); } }
         /// <summary>
         /// The three singleton-related bases share offset 8, so any of them maps an object at
         /// 0x2000 to 0x2008; unlisted types return zero.

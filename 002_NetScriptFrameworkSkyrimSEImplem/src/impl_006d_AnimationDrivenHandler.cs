@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_006d_AnimationDrivenHandler : VirtualObject, AnimationDrivenHandler
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(109); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(109); } }
         /// <summary>
         /// Casting to BSIntrusiveRefCounted adds 8 to Address; casting to the handler or functor
         /// returns Address unchanged; anything else returns zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_006e_AnimationFileManagerSingleton : VirtualObject, AnimationFileManagerSingleton
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(110); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(110); } }
         /// <summary>
         /// Both the class and IAnimationClipLoaderSingleton map to Address itself; the three
         /// singleton bases map to Address plus 8; unlisted types return zero.

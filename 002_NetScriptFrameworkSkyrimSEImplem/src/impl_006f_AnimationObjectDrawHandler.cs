@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_006f_AnimationObjectDrawHandler : VirtualObject, AnimationObjectDrawHandler
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(111); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(111); } }
         /// <summary>
         /// An object at 0x3000 casts to 0x3008 for BSIntrusiveRefCounted and to 0x3000 for the
         /// functor; other types return zero.

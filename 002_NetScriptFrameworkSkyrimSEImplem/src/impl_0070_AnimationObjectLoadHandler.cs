@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0070_AnimationObjectLoadHandler : VirtualObject, AnimationObjectLoadHandler
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(112); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(112); } }
         /// <summary>
         /// Only the three listed types resolve; the ref-counted base adds 8 to Address, and every
         /// other type yields zero.

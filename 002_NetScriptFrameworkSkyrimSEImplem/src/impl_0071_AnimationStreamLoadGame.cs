@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0071_AnimationStreamLoadGame : VirtualObject, AnimationStreamLoadGame
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(113); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(113); } }
         /// <summary>
         /// Both recognised types map to Address unchanged; an unrelated type returns zero rather
         /// than throwing.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0072_AnimationStreamSaveGame : VirtualObject, AnimationStreamSaveGame
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(114); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(114); } }
         /// <summary>
         /// Both recognised types map to Address unchanged; an unrelated type returns zero rather
         /// than throwing.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0073_AnimationSystemUtils : MemoryObject, AnimationSystemUtils
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(115); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(115); } }
         /// <summary>
         /// Only AnimationSystemUtils resolves, to Address itself; every other type yields zero.
         /// </summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0074_AnimationSystemUtils__QueuedReferenceAnimationTask : VirtualObject, AnimationSystemUtils.QueuedReferenceAnimationTask
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(116); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(116); } }
         /// <summary>
         /// For an object at 0x4000, IOTask and BSTask give 0x4008, PostFlushNotify gives 0x4038,
         /// the six offset-0 bases give 0x4000; others give zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0075_AnimationSystemUtils__TESModelAndAnimationHandles : VirtualObject, AnimationSystemUtils.TESModelAndAnimationHandles
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(117); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(117); } }
         /// <summary>
         /// For an object at 0x5000, IOTask and BSTask give 0x5008, PostFlushNotify gives 0x5038,
         /// the six offset-0 bases give 0x5000; others give zero.

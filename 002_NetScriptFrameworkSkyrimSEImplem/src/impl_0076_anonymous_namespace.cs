@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0076_anonymous_namespace : MemoryObject, anonymous_namespace
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(118); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(118); } }
         /// <summary>
         /// Only anonymous_namespace resolves, to Address itself; any other requested type returns
         /// zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0077_anonymous_namespace__ActivateChoiceMenuCallbackFunctor : VirtualObject, anonymous_namespace.ActivateChoiceMenuCallbackFunctor
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(119); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(119); } }
         /// <summary>
         /// Requesting BSIntrusiveRefCounted returns Address plus 8; the class or
         /// IMessageBoxCallback return Address; unlisted types return zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0078_anonymous_namespace__ActiveMagicEffectEventArguments : VirtualObject, anonymous_namespace.ActiveMagicEffectEventArguments
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(120); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(120); } }
         /// <summary>
         /// Both listed types map to Address with no shift; any other type returns zero, so callers
         /// must check for it.

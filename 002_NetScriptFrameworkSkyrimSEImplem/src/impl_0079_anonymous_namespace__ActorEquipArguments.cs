@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0079_anonymous_namespace__ActorEquipArguments : VirtualObject, anonymous_namespace.ActorEquipArguments
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(121); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(121); } }
         /// <summary>
         /// Both listed types map to Address unchanged; an unlisted type yields zero instead of an
         /// exception.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_007a_anonymous_namespace__ActorItemEquippedToMiscStatHandler : VirtualObject, anonymous_namespace.ActorItemEquippedToMiscStatHandler
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(122); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(122); } }
         /// <summary>
         /// Only the class and its BSTEventSink base resolve, both to Address; other types,
         /// including sinks for other events, return zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_007b_anonymous_namespace__ActorKillToMiscStatHandler : VirtualObject, anonymous_namespace.ActorKillToMiscStatHandler
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(123); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(123); } }
         /// <summary>
         /// Both listed types map to Address unchanged; a sink for a different event type returns
         /// zero.

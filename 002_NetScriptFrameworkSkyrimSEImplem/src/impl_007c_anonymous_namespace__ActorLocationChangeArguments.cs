@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_007c_anonymous_namespace__ActorLocationChangeArguments : VirtualObject, anonymous_namespace.ActorLocationChangeArguments
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(124); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(124); } }
         /// <summary>
         /// Both listed types map to Address with no shift; any unlisted type returns zero.
         /// </summary>

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_007d_anonymous_namespace__ActorTargetCheck : VirtualObject, anonymous_namespace.ActorTargetCheck
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(125); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(125); } }
         /// <summary>
         /// Both listed types map to Address unchanged; any other type returns zero.
         /// </summary>

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_007e_anonymous_namespace__ActorValueFormFactory : VirtualObject, anonymous_namespace.ActorValueFormFactory
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(126); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(126); } }
         /// <summary>
         /// Both listed types map to Address with no shift; unlisted types return zero.
         /// </summary>

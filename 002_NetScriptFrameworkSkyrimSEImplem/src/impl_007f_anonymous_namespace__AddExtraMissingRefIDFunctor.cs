@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_007f_anonymous_namespace__AddExtraMissingRefIDFunctor : VirtualObject, anonymous_namespace.AddExtraMissingRefIDFunctor
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(127); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(127); } }
         /// <summary>
         /// Both listed types map to Address unchanged; any unlisted type returns zero.
         /// </summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0080_anonymous_namespace__AddPackagesToListFunc : VirtualObject, anonymous_namespace.AddPackagesToListFunc
     {
         #region Public members
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(128); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(128); } }
         /// <summary>
         /// IPackageVisitor maps an object at 0x6000 to 0x6008, while the class itself stays at
         /// 0x6000; other types return zero.

@@ -15,8 +15,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the native type registered under id 0x81. It adds no fields of its own and exposes
     /// only type information and casts.
     /// </summary>
-    internal sealed class impl_0081_anonymous_namespace__AliasAddPackagesToListFunc : VirtualObject, global::anonymous_namespace.AliasAddPackagesToListFunc,
-        global::TESObjectREFRDef.IAliasFunctor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0081_anonymous_namespace__AliasAddPackagesToListFunc : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.AliasAddPackagesToListFunc,
+        global::NetScriptFramework.SkyrimSE.TESObjectREFRDef.IAliasFunctor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must match the number in the class name, or the wrong type's information
                 // is reported.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x81);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x81);
             }
         }
 
@@ -38,11 +38,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.AliasAddPackagesToListFunc))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.AliasAddPackagesToListFunc))
             {
                 offset = 0;
             }
-            if (t == typeof(global::TESObjectREFRDef.IAliasFunctor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.TESObjectREFRDef.IAliasFunctor))
             {
                 offset = 0;
             }

@@ -14,15 +14,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native type registered under id 0x82. It reads no fields of its own.
     /// </summary>
-    internal sealed class impl_0082_anonymous_namespace__AnimationEventArguments : VirtualObject, global::anonymous_namespace.AnimationEventArguments,
-        global::BSScript.IFunctionArguments, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0082_anonymous_namespace__AnimationEventArguments : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.AnimationEventArguments,
+        global::NetScriptFramework.SkyrimSE.BSScript.IFunctionArguments, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // This id must stay in step with the 0x82 in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x82);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x82);
             }
         }
 
@@ -36,11 +36,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.AnimationEventArguments))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.AnimationEventArguments))
             {
                 offset = 0;
             }
-            if (t == typeof(global::BSScript.IFunctionArguments))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunctionArguments))
             {
                 offset = 0;
             }

@@ -15,14 +15,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps type id 0x83. It derives from MemoryObject, not VirtualObject, so the wrapped object
     /// is not treated as having a vtable.
     /// </summary>
-    internal sealed class impl_0083_anonymous_namespace__anonymous_namespace : MemoryObject, global::anonymous_namespace.anonymous_namespace_,
+    internal sealed class impl_0083_anonymous_namespace__anonymous_namespace : MemoryObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_,
         IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x83);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x83);
             }
         }
 
@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.anonymous_namespace_))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_))
             {
                 offset = 0;
             }

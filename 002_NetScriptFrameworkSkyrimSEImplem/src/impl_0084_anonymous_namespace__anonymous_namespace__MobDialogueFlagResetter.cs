@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the native type registered under id 0x84. It exposes no fields, only type information
     /// and casts.
     /// </summary>
-    internal sealed class impl_0084_anonymous_namespace__anonymous_namespace__MobDialogueFlagResetter : VirtualObject, global::anonymous_namespace.anonymous_namespace_.MobDialogueFlagResetter,
+    internal sealed class impl_0084_anonymous_namespace__anonymous_namespace__MobDialogueFlagResetter : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_.MobDialogueFlagResetter,
         MobIterOperator, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id passed here must match the 0x84 in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x84);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x84);
             }
         }
 
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.anonymous_namespace_.MobDialogueFlagResetter))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_.MobDialogueFlagResetter))
             {
                 offset = 0;
             }

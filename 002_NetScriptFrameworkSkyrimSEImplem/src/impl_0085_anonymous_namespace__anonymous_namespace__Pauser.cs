@@ -14,8 +14,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native type registered under id 0x85. It reads no fields.
     /// </summary>
-    internal sealed class impl_0085_anonymous_namespace__anonymous_namespace__Pauser : VirtualObject, global::anonymous_namespace.anonymous_namespace_.Pauser,
-        global::BSResource.IEntryDB.NotifyLoadDone, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0085_anonymous_namespace__anonymous_namespace__Pauser : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_.Pauser,
+        global::NetScriptFramework.SkyrimSE.BSResource.IEntryDB.NotifyLoadDone, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Keep this id equal to the number in the class name, or lookups describe another
                 // type.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x85);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x85);
             }
         }
 
@@ -37,11 +37,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.anonymous_namespace_.Pauser))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_.Pauser))
             {
                 offset = 0;
             }
-            if (t == typeof(global::BSResource.IEntryDB.NotifyLoadDone))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSResource.IEntryDB.NotifyLoadDone))
             {
                 offset = 0;
             }

@@ -14,15 +14,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native type registered under id 0x86. It exposes only type information and casts.
     /// </summary>
-    internal sealed class impl_0086_anonymous_namespace__anonymous_namespace__Traverser : VirtualObject, global::anonymous_namespace.anonymous_namespace_.Traverser,
-        global::BSResource.LocationTraverser, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0086_anonymous_namespace__anonymous_namespace__Traverser : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_.Traverser,
+        global::NetScriptFramework.SkyrimSE.BSResource.LocationTraverser, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // This id has to agree with the 0x86 in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x86);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x86);
             }
         }
 
@@ -36,11 +36,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.anonymous_namespace_.Traverser))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.anonymous_namespace_.Traverser))
             {
                 offset = 0;
             }
-            if (t == typeof(global::BSResource.LocationTraverser))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSResource.LocationTraverser))
             {
                 offset = 0;
             }

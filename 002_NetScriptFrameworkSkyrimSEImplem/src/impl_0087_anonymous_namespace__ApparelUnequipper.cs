@@ -14,15 +14,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native type registered under id 0x87. It declares no field readers.
     /// </summary>
-    internal sealed class impl_0087_anonymous_namespace__ApparelUnequipper : VirtualObject, global::anonymous_namespace.ApparelUnequipper,
-        global::InventoryChanges.IItemChangeVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0087_anonymous_namespace__ApparelUnequipper : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.ApparelUnequipper,
+        global::NetScriptFramework.SkyrimSE.InventoryChanges.IItemChangeVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The id must stay equal to the 0x87 in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x87);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x87);
             }
         }
 
@@ -36,11 +36,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.ApparelUnequipper))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.ApparelUnequipper))
             {
                 offset = 0;
             }
-            if (t == typeof(global::InventoryChanges.IItemChangeVisitor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.InventoryChanges.IItemChangeVisitor))
             {
                 offset = 0;
             }

@@ -14,15 +14,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native type registered under id 0x88. It exposes type information and casts only.
     /// </summary>
-    internal sealed class impl_0088_anonymous_namespace__ApplyAllDecalsRefFunctor : VirtualObject, global::anonymous_namespace.ApplyAllDecalsRefFunctor,
-        global::TESObjectCELL.IDecalRefFunctor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0088_anonymous_namespace__ApplyAllDecalsRefFunctor : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.ApplyAllDecalsRefFunctor,
+        global::NetScriptFramework.SkyrimSE.TESObjectCELL.IDecalRefFunctor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // Keep this id matched to the 0x88 in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x88);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x88);
             }
         }
 
@@ -36,11 +36,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.ApplyAllDecalsRefFunctor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.ApplyAllDecalsRefFunctor))
             {
                 offset = 0;
             }
-            if (t == typeof(global::TESObjectCELL.IDecalRefFunctor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.TESObjectCELL.IDecalRefFunctor))
             {
                 offset = 0;
             }

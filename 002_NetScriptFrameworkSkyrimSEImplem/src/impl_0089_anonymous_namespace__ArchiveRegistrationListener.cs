@@ -15,15 +15,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the native type registered under id 0x89, an event sink for archive registration
     /// events.
     /// </summary>
-    internal sealed class impl_0089_anonymous_namespace__ArchiveRegistrationListener : VirtualObject, global::anonymous_namespace.ArchiveRegistrationListener,
-        global::BSTEventSink<BSResource.ArchiveRegisteredEvent>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_0089_anonymous_namespace__ArchiveRegistrationListener : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArchiveRegistrationListener,
+        global::NetScriptFramework.SkyrimSE.BSTEventSink<BSResource.ArchiveRegisteredEvent>, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The id must equal the 0x89 in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x89);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x89);
             }
         }
 
@@ -37,11 +37,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.ArchiveRegistrationListener))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArchiveRegistrationListener))
             {
                 offset = 0;
             }
-            if (t == typeof(global::BSTEventSink<BSResource.ArchiveRegisteredEvent>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTEventSink<BSResource.ArchiveRegisteredEvent>))
             {
                 offset = 0;
             }

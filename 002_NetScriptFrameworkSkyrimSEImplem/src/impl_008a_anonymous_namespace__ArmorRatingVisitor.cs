@@ -15,20 +15,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps type id 0x8a. Its layout repeats the ArmorRatingVisitorBase fields at the same offsets
     /// and then adds an armor array.
     /// </summary>
-    internal sealed class impl_008a_anonymous_namespace__ArmorRatingVisitor : VirtualObject, global::anonymous_namespace.ArmorRatingVisitor,
-        global::anonymous_namespace.ArmorRatingVisitorBase, global::InventoryChanges.IItemChangeVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_008a_anonymous_namespace__ArmorRatingVisitor : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitor,
+        global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase, global::NetScriptFramework.SkyrimSE.InventoryChanges.IItemChangeVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
-        global::Actor global::anonymous_namespace.ArmorRatingVisitorBase.Owner
+        global::NetScriptFramework.SkyrimSE.Actor global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.Owner
         {
             get
             {
                 // The field at 0x8 holds a pointer, so it is dereferenced before wrapping. A null
                 // pointer there yields whatever FromAddress returns for zero.
-                return MemoryObject.FromAddress<global::Actor>(Memory.ReadPointer((IntPtr)this.Address + 0x8));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.Actor>(Memory.ReadPointer((IntPtr)this.Address + 0x8));
             }
         }
 
-        float global::anonymous_namespace.ArmorRatingVisitorBase.ArmorPerks
+        float global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.ArmorPerks
         {
             get
             {
@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        float global::anonymous_namespace.ArmorRatingVisitorBase.LightArmorRating
+        float global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.LightArmorRating
         {
             get
             {
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        float global::anonymous_namespace.ArmorRatingVisitorBase.HeavyArmorRating
+        float global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.HeavyArmorRating
         {
             get
             {
@@ -54,14 +54,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSScrapArray<global::TESObjectARMO> global::anonymous_namespace.ArmorRatingVisitor.Armors
+        global::NetScriptFramework.SkyrimSE.BSScrapArray<global::NetScriptFramework.SkyrimSE.TESObjectARMO> global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitor.Armors
         {
             get
             {
                 // The array is embedded in the object, not pointed to. For that reason it wraps
                 // the address plus 0x20 directly, without ReadPointer. For example, an object at
                 // 0x1000 gives an array at 0x1020.
-                return MemoryObject.FromAddress<global::BSScrapArray<global::TESObjectARMO>>(this.Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScrapArray<global::NetScriptFramework.SkyrimSE.TESObjectARMO>>(this.Address + 0x20);
             }
         }
 
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x8a);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x8a);
             }
         }
 
@@ -83,15 +83,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.ArmorRatingVisitor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitor))
             {
                 offset = 0;
             }
-            if (t == typeof(global::anonymous_namespace.ArmorRatingVisitorBase))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase))
             {
                 offset = 0;
             }
-            if (t == typeof(global::InventoryChanges.IItemChangeVisitor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.InventoryChanges.IItemChangeVisitor))
             {
                 offset = 0;
             }

@@ -15,20 +15,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps type id 0x8b. ArmorRatingVisitor reads these same offsets, so a change here must be
     /// mirrored there.
     /// </summary>
-    internal sealed class impl_008b_anonymous_namespace__ArmorRatingVisitorBase : VirtualObject, global::anonymous_namespace.ArmorRatingVisitorBase,
-        global::InventoryChanges.IItemChangeVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_008b_anonymous_namespace__ArmorRatingVisitorBase : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase,
+        global::NetScriptFramework.SkyrimSE.InventoryChanges.IItemChangeVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
-        global::Actor global::anonymous_namespace.ArmorRatingVisitorBase.Owner
+        global::NetScriptFramework.SkyrimSE.Actor global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.Owner
         {
             get
             {
                 // The value at 0x8 is a pointer to the actor, read and then wrapped. The object
                 // itself is not embedded.
-                return MemoryObject.FromAddress<global::Actor>(Memory.ReadPointer((IntPtr)this.Address + 0x8));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.Actor>(Memory.ReadPointer((IntPtr)this.Address + 0x8));
             }
         }
 
-        float global::anonymous_namespace.ArmorRatingVisitorBase.ArmorPerks
+        float global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.ArmorPerks
         {
             get
             {
@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        float global::anonymous_namespace.ArmorRatingVisitorBase.LightArmorRating
+        float global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.LightArmorRating
         {
             get
             {
@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        float global::anonymous_namespace.ArmorRatingVisitorBase.HeavyArmorRating
+        float global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase.HeavyArmorRating
         {
             get
             {
@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x8b);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x8b);
             }
         }
 
@@ -71,11 +71,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.ArmorRatingVisitorBase))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.ArmorRatingVisitorBase))
             {
                 offset = 0;
             }
-            if (t == typeof(global::InventoryChanges.IItemChangeVisitor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.InventoryChanges.IItemChangeVisitor))
             {
                 offset = 0;
             }

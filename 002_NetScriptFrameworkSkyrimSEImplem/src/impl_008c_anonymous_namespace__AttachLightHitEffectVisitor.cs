@@ -14,15 +14,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native type registered under id 0x8c. It reads no fields.
     /// </summary>
-    internal sealed class impl_008c_anonymous_namespace__AttachLightHitEffectVisitor : VirtualObject, global::anonymous_namespace.AttachLightHitEffectVisitor,
-        global::ActiveEffect.ForEachHitEffectVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_008c_anonymous_namespace__AttachLightHitEffectVisitor : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.AttachLightHitEffectVisitor,
+        global::NetScriptFramework.SkyrimSE.ActiveEffect.ForEachHitEffectVisitor, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The id must match the 0x8c in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x8c);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x8c);
             }
         }
 
@@ -36,11 +36,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.AttachLightHitEffectVisitor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.AttachLightHitEffectVisitor))
             {
                 offset = 0;
             }
-            if (t == typeof(global::ActiveEffect.ForEachHitEffectVisitor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.ActiveEffect.ForEachHitEffectVisitor))
             {
                 offset = 0;
             }

@@ -15,14 +15,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps type id 0x8d. Its IOTask and BSTask parts begin 8 bytes into the object, not at its
     /// start.
     /// </summary>
-    internal sealed class impl_008d_anonymous_namespace__AudioLoadTask : VirtualObject, global::anonymous_namespace.AudioLoadTask,
-        global::QueuedFile, global::IOTask, global::BSTask, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_008d_anonymous_namespace__AudioLoadTask : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.AudioLoadTask,
+        global::NetScriptFramework.SkyrimSE.QueuedFile, global::NetScriptFramework.SkyrimSE.IOTask, global::NetScriptFramework.SkyrimSE.BSTask, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x8d);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x8d);
             }
         }
 
@@ -36,19 +36,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.AudioLoadTask))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.AudioLoadTask))
             {
                 offset = 0;
             }
-            if (t == typeof(global::QueuedFile))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.QueuedFile))
             {
                 offset = 0;
             }
-            if (t == typeof(global::IOTask))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IOTask))
             {
                 offset = 0x8;
             }
-            if (t == typeof(global::BSTask))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTask))
             {
                 offset = 0x8;
             }

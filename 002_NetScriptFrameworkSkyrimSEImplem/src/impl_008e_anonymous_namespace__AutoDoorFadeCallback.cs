@@ -15,14 +15,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps type id 0x8e. Its reference-counted base is a second part that starts 8 bytes into the
     /// object.
     /// </summary>
-    internal sealed class impl_008e_anonymous_namespace__AutoDoorFadeCallback : VirtualObject, global::anonymous_namespace.AutoDoorFadeCallback,
-        global::IFadeDoneCallback, global::BSIntrusiveRefCounted, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_008e_anonymous_namespace__AutoDoorFadeCallback : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.AutoDoorFadeCallback,
+        global::NetScriptFramework.SkyrimSE.IFadeDoneCallback, global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x8e);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x8e);
             }
         }
 
@@ -37,15 +37,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::anonymous_namespace.AutoDoorFadeCallback))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.AutoDoorFadeCallback))
             {
                 offset = 0;
             }
-            if (t == typeof(global::IFadeDoneCallback))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.IFadeDoneCallback))
             {
                 offset = 0;
             }
-            if (t == typeof(global::BSIntrusiveRefCounted))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
             {
                 offset = 0x8;
             }

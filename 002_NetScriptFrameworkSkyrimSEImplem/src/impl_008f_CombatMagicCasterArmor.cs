@@ -15,8 +15,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps type id 0x8f. The NiRefObject part starts at +0x8, and the 32-bit reference count is
     /// at +0x10 from the object's start.
     /// </summary>
-    internal sealed class impl_008f_CombatMagicCasterArmor : VirtualObject, global::CombatMagicCasterArmor, global::CombatMagicCaster,
-        global::CombatObject, global::NiRefObject, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_008f_CombatMagicCasterArmor : VirtualObject, global::NetScriptFramework.SkyrimSE.CombatMagicCasterArmor, global::NetScriptFramework.SkyrimSE.CombatMagicCaster,
+        global::NetScriptFramework.SkyrimSE.CombatObject, global::NetScriptFramework.SkyrimSE.NiRefObject, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public void IncRef()
         {
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This invokes the NiRefObject vtable entry at offset 0x8 through the NiRefObject
                 // cast, which adjusts the address by 8.
-                this.InvokeVTableThisCall<global::NiRefObject>(0x8);
+                this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.NiRefObject>(0x8);
                 return true;
             }
             return false;
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)0x8f);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x8f);
             }
         }
 
@@ -56,19 +56,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             Type t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::CombatMagicCasterArmor))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatMagicCasterArmor))
             {
                 offset = 0;
             }
-            if (t == typeof(global::CombatMagicCaster))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatMagicCaster))
             {
                 offset = 0;
             }
-            if (t == typeof(global::CombatObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CombatObject))
             {
                 offset = 0x8;
             }
-            if (t == typeof(global::NiRefObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiRefObject))
             {
                 offset = 0x8;
             }

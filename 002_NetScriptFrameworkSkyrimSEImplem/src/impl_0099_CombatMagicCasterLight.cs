@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using Memory = NetScriptFramework.Memory;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(153);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(153);
             }
         }
 

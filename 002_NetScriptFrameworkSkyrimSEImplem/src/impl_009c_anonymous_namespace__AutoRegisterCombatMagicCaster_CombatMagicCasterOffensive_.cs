@@ -3,7 +3,7 @@ using System;
 using NetScriptFramework.SkyrimSE.Internal;
 using NetScriptFramework;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         #region ================ TypeInfos ================
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(156u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(156u); } }
 
         #endregion
         #region ================ Cast ================

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 164 is this type's index in the game's type table; a wrong index makes TypeInfos
                 // describe another type's layout.
-                return Main.GameInfo.GetTypeInstanceInfos(164);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(164);
             }
         }
         

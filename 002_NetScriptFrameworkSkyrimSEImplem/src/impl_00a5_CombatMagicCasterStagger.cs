@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 165 is this type's index in the game's type table; it must match this class.
-                return Main.GameInfo.GetTypeInstanceInfos(165);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(165);
             }
         }
         

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 166 is this type's index in the game's type table; a wrong index makes TypeInfos
                 // describe another type.
-                return Main.GameInfo.GetTypeInstanceInfos(166);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(166);
             }
         }
         

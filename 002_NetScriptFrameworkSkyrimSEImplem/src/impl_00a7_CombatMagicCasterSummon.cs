@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 167 is this type's index in the game's type table.
-                return Main.GameInfo.GetTypeInstanceInfos(167);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(167);
             }
         }
         

@@ -5,6 +5,7 @@ using NetScriptFramework;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info is fetched by the fixed index 173.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(173); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(173); } }
 
         public override IntPtr Cast<T>()
         {

@@ -5,6 +5,7 @@ using NetScriptFramework;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -81,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info is fetched by the fixed index 177.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(177); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(177); } }
 
         public override IntPtr Cast<T>()
         {

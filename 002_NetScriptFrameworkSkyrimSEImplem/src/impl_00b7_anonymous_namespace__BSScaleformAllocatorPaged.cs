@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // 183 must match this type's identifier in the game info tables, or the runtime type
             // details belong to another class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(183u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(183u); }
         }
 
         public override IntPtr Cast<T>()

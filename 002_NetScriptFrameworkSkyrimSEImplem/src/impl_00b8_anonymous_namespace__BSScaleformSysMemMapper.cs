@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // 184 ties this wrapper to its runtime type details; a wrong value would look up
             // another type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(184u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(184u); }
         }
 
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // 185 must equal this type's identifier or the returned type details will not describe
             // this object.
-            get { return Main.GameInfo.GetTypeInstanceInfos(185u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(185u); }
         }
 
         public override IntPtr Cast<T>()

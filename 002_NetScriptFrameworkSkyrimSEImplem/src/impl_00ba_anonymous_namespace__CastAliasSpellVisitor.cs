@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // 186 selects this type's runtime details; it must stay in step with the class it
             // names.
-            get { return Main.GameInfo.GetTypeInstanceInfos(186u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(186u); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 187 must match this class's identifier or the type details describe something else.
-            get { return Main.GameInfo.GetTypeInstanceInfos(187u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(187u); }
         }
 
         public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 188 ties this wrapper to its runtime type details and must match the class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(188u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(188u); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // 189 selects this type's runtime details; a mismatch would return another type's
             // information.
-            get { return Main.GameInfo.GetTypeInstanceInfos(189u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(189u); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 190 must match this class's identifier, or the details belong to a different type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(190u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(190u); }
         }
 
         public override IntPtr Cast<T>()

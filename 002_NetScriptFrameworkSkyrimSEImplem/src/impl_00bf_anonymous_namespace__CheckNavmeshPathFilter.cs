@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 191 ties this wrapper to its own runtime details, separate from type 190.
-            get { return Main.GameInfo.GetTypeInstanceInfos(191u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(191u); }
         }
 
         public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 192 must match this class's identifier, or another type's details come back.
-            get { return Main.GameInfo.GetTypeInstanceInfos(192u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(192u); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 193 selects this type's runtime details and must stay in step with the class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(193u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(193u); }
         }
 
         public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 194 must match this class's identifier, or the type details describe another object.
-            get { return Main.GameInfo.GetTypeInstanceInfos(194u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(194u); }
         }
 
         public override IntPtr Cast<T>()

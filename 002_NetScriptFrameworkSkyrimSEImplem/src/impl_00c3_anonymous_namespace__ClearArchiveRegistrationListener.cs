@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 195 ties this wrapper to its runtime type details and must match the class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(195u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(195u); }
         }
 
         public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 196 must match this class's identifier or the wrong type details come back.
-            get { return Main.GameInfo.GetTypeInstanceInfos(196u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(196u); }
         }
 
         public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 197 selects this type's runtime details; it must stay in step with the class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(197u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(197u); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 198 must match this class's identifier, or the details describe a different type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(198u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(198u); }
         }
 
         public override IntPtr Cast<T>()

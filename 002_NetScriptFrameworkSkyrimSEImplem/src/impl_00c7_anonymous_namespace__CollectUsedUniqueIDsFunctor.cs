@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 199 ties this wrapper to its runtime details and must match the class it names.
-            get { return Main.GameInfo.GetTypeInstanceInfos(199u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(199u); }
         }
 
         public override IntPtr Cast<T>()

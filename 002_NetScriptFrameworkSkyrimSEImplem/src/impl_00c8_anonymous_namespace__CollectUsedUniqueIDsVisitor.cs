@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 200 must equal this class's identifier, or the type details belong to another class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(200u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(200u); }
         }
 
         public override IntPtr Cast<T>()

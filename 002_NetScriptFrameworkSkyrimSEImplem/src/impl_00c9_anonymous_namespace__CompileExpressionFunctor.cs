@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 201 selects this type's runtime details; a mismatch would describe another type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(201u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(201u); }
         }
 
         public override IntPtr Cast<T>()

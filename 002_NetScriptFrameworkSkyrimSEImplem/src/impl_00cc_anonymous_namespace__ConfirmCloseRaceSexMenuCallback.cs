@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 204 ties this wrapper to its own runtime details and must match the class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(204u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(204u); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 205 must match this class's identifier, or another type's details are returned.
-            get { return Main.GameInfo.GetTypeInstanceInfos(205u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(205u); }
         }
 
         public override IntPtr Cast<T>()

@@ -7,7 +7,7 @@ using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	internal sealed class impl_00e5_anonymous_namespace__FadeThenFastTravelCallback : VirtualObject, global::anonymous_namespace.FadeThenFastTravelCallback
+	internal sealed class impl_00e5_anonymous_namespace__FadeThenFastTravelCallback : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.FadeThenFastTravelCallback
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -20,9 +20,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type _T = typeof(T);
 			int? _offset = null;
-			if (_T == typeof(global::anonymous_namespace.FadeThenFastTravelCallback)) _offset = 0;
-			if (_T == typeof(global::IFadeDoneCallback)) _offset = 0;
-			if (_T == typeof(global::BSIntrusiveRefCounted)) _offset = 8;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.FadeThenFastTravelCallback)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.IFadeDoneCallback)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) _offset = 8;
 			// Both fade-callback views start at the object's address; the ref-counted base is 8
 			// bytes in, and unknown types return IntPtr.Zero rather than throwing.
 			return _offset.HasValue ? this.Address + _offset.Value : IntPtr.Zero;

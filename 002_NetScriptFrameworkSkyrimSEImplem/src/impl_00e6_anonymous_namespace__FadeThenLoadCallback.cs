@@ -7,7 +7,7 @@ using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	internal sealed class impl_00e6_anonymous_namespace__FadeThenLoadCallback : VirtualObject, global::anonymous_namespace.FadeThenLoadCallback
+	internal sealed class impl_00e6_anonymous_namespace__FadeThenLoadCallback : VirtualObject, global::NetScriptFramework.SkyrimSE.anonymous_namespace.FadeThenLoadCallback
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -20,9 +20,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type _T = typeof(T);
 			int? _offset = null;
-			if (_T == typeof(global::anonymous_namespace.FadeThenLoadCallback)) _offset = 0;
-			if (_T == typeof(global::IFadeDoneCallback)) _offset = 0;
-			if (_T == typeof(global::BSIntrusiveRefCounted)) _offset = 8;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.anonymous_namespace.FadeThenLoadCallback)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.IFadeDoneCallback)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) _offset = 8;
 			// Offsets are relative to Address: 0 for the callback views and 8 for the ref-count
 			// base, for example Address 0x1000 gives 0x1008; unlisted types give IntPtr.Zero.
 			return _offset.HasValue ? this.Address + _offset.Value : IntPtr.Zero;

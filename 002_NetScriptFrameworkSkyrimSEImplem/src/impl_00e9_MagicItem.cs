@@ -8,7 +8,7 @@ using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	internal sealed class impl_00e9_MagicItem : VirtualObject, global::MagicItem
+	internal sealed class impl_00e9_MagicItem : VirtualObject, global::NetScriptFramework.SkyrimSE.MagicItem
 	{
 		TESFileContainer TESForm.FormSourceFiles
 		{
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				nint _result = this.InvokeVTableThisCall<global::TESForm>(400);
+				nint _result = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(400);
 				// A null pointer from the virtual call means no editor ID, so this returns null
 				// instead of reading memory at zero.
 				if (_result == IntPtr.Zero)
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				nint _this = this.Cast<global::TESForm>();
+				nint _this = this.Cast<global::NetScriptFramework.SkyrimSE.TESForm>();
 				// The native call needs the TESForm view; a zero cast means this object cannot act
 				// as a form.
 				if (_this == IntPtr.Zero) throw new NullReferenceException("this");
@@ -77,12 +77,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return this.InvokeVTableThisCall<global::TESForm>(312).ToBool();
+				return this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(312).ToBool();
 			}
 		}
 		public bool HasKeyword(BGSKeyword keyword)
 		{
-			nint _this = this.Cast<global::TESForm>();
+			nint _this = this.Cast<global::NetScriptFramework.SkyrimSE.TESForm>();
 			if (_this == IntPtr.Zero) throw new NullReferenceException("this");
 			if (keyword == null) throw new ArgumentNullException("keyword");
 
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				using (MemoryAllocation alloc = Memory.Allocate(16))
 				{
 					alloc.Zero();
-					nint _result = this.InvokeVTableThisCall<global::TESForm>(368, alloc.Address);
+					nint _result = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(368, alloc.Address);
 					return (_result != IntPtr.Zero) ? Memory.ReadString(_result, false) : null;
 				}
 			}
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return this.InvokeVTableThisCall<global::TESForm>(184).ToBool();
+				return this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(184).ToBool();
 			}
 		}
 		TESBoundObject.Data TESBoundObject.BoundData
@@ -177,11 +177,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				Memory.WriteInt32(this.Address + 80, value);
 			}
 		}
-		BSTArray<global::ActiveEffect.EffectItem, global::BSTArrayHeapAllocator> MagicItem.Effects
+		BSTArray<global::NetScriptFramework.SkyrimSE.ActiveEffect.EffectItem, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> MagicItem.Effects
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSTArray<global::ActiveEffect.EffectItem, global::BSTArrayHeapAllocator>>(this.Address + 88);
+				return MemoryObject.FromAddress<BSTArray<global::NetScriptFramework.SkyrimSE.ActiveEffect.EffectItem, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>>(this.Address + 88);
 			}
 		}
 		int MagicItem.HostileCount
@@ -205,11 +205,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return Memory.ReadInt32(this.Address + 128);
 			}
 		}
-		BSTSmartPointer<global::QueuedFile, global::BSTSmartPointerIntrusiveRefCount<global::QueuedFile>> MagicItem.PreloadedItem
+		BSTSmartPointer<global::NetScriptFramework.SkyrimSE.QueuedFile, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.QueuedFile>> MagicItem.PreloadedItem
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSTSmartPointer<global::QueuedFile, global::BSTSmartPointerIntrusiveRefCount<global::QueuedFile>>>(this.Address + 136);
+				return MemoryObject.FromAddress<BSTSmartPointer<global::NetScriptFramework.SkyrimSE.QueuedFile, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.QueuedFile>>>(this.Address + 136);
 			}
 		}
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -308,15 +308,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type _T = typeof(T);
 			int? _offset = null;
-			if (_T == typeof(global::MagicItem)) _offset = 0;
-			if (_T == typeof(global::TESBoundObject)) _offset = 0;
-			if (_T == typeof(global::TESObject)) _offset = 0;
-			if (_T == typeof(global::TESForm)) _offset = 0;
-			if (_T == typeof(global::BaseFormComponent)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.MagicItem)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.TESBoundObject)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.TESObject)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.TESForm)) _offset = 0;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.BaseFormComponent)) _offset = 0;
 			// TESFullName and BGSKeywordForm are embedded at 48 and 64, so their views do not
 			// share this object's address.
-			if (_T == typeof(global::TESFullName)) _offset = 48;
-			if (_T == typeof(global::BGSKeywordForm)) _offset = 64;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.TESFullName)) _offset = 48;
+			if (_T == typeof(global::NetScriptFramework.SkyrimSE.BGSKeywordForm)) _offset = 64;
 			return _offset.HasValue ? this.Address + _offset.Value : IntPtr.Zero;
 		}
 	}

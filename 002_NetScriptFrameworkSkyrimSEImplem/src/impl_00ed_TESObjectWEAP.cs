@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 237 is the type index this wrapper is registered under; it must match the one
 				// the game info uses for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(237u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(237u);
 			}
 		}
 		public override string ToString()

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 335 must match this wrapper's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(335u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(335u);
             }
         }
         

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 338 must match this wrapper's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(338u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(338u);
             }
         }
         

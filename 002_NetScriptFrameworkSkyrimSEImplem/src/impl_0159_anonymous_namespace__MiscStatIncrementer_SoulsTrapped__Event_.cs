@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 345 must match this wrapper's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(345u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(345u);
             }
         }
         

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 352 must match this wrapper's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(352u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(352u);
             }
         }
         

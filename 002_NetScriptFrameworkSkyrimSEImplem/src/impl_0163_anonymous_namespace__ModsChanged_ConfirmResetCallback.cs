@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 355 must match this wrapper's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(355u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(355u);
             }
         }
         

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id 356 must match this wrapper's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(356u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(356u);
             }
         }
         

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         unknown BSIMusicType.TypeStatus { get { return MemoryObject.FromAddress<unknown>(Address + 72); } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000169); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000169); } }
         /// <summary>
         /// Both interfaces start at the object's base, so either cast returns Address; any other
         /// type gives IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_016a_anonymous_namespace__NonDialogSubCategory : VirtualObject, anonymous_namespace.NonDialogSubCategory, BSISoundCategory
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000016A); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000016A); } }
         /// <summary>
         /// Both interfaces sit at offset 0; an unlisted type gives IntPtr.Zero rather than an
         /// exception.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_016b_anonymous_namespace__NormalDoorFadeCallback : VirtualObject, anonymous_namespace.NormalDoorFadeCallback, IFadeDoneCallback, BSIntrusiveRefCounted
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000016B); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000016B); } }
         /// <summary>
         /// BSIntrusiveRefCounted sits 0x8 past the base, so a cast to it returns Address + 8, not
         /// Address.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_016c_anonymous_namespace__NullAssetLoader : VirtualObject, anonymous_namespace.NullAssetLoader, hkbAssetLoader, hkReferencedObject, hkBaseObject
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000016C); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000016C); } }
         /// <summary>
         /// All four listed types map to offset 0; callers must check for IntPtr.Zero on any other
         /// type.

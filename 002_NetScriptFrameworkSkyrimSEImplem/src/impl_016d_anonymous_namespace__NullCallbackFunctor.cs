@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_016d_anonymous_namespace__NullCallbackFunctor : VirtualObject, anonymous_namespace.NullCallbackFunctor, IAnimationSetCallbackFunctor
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000016D); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000016D); } }
         /// <summary>
         /// Both interfaces begin at the object base; unlisted types give IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_016e_anonymous_namespace__NullMapCameraCallbacks : VirtualObject, anonymous_namespace.NullMapCameraCallbacks, IMapCameraCallbacks, BSTSingletonImplicit1<anonymous_namespace.NullMapCameraCallbacks>
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000016E); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000016E); } }
         /// <summary>
         /// The singleton base lies 0x8 past Address; the other two types share offset 0.
         /// </summary>

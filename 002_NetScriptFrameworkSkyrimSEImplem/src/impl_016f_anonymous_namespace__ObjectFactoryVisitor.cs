@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_016f_anonymous_namespace__ObjectFactoryVisitor : VirtualObject, anonymous_namespace.ObjectFactoryVisitor, IFormFactory.IFactoryVisitor
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000016F); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000016F); } }
         /// <summary>
         /// The visitor interface shares the base address; unlisted types return IntPtr.Zero.
         /// </summary>

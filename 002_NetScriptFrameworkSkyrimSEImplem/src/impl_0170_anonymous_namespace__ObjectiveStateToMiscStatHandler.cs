@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0170_anonymous_namespace__ObjectiveStateToMiscStatHandler : VirtualObject, anonymous_namespace.ObjectiveStateToMiscStatHandler, BSTEventSink<ObjectiveState.Event>
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000170); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000170); } }
         /// <summary>
         /// Only the exact closed generic BSTEventSink&lt;ObjectiveState.Event&gt; matches; other
         /// sink types give IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0171_anonymous_namespace__ObjectTypeFinder : VirtualObject, anonymous_namespace.ObjectTypeFinder, IFormFactory.IFactoryVisitor
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000171); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000171); } }
         /// <summary>
         /// The visitor interface shares the base address; unlisted types return IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0172_anonymous_namespace__OldMessageBoxCallback : VirtualObject, anonymous_namespace.OldMessageBoxCallback, IMessageBoxCallback, BSIntrusiveRefCounted
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000172); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000172); } }
         /// <summary>
         /// BSIntrusiveRefCounted is reached at Address + 0x8; the other two types share offset 0.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0173_anonymous_namespace__OnCombatStateChangedArguments : VirtualObject, anonymous_namespace.OnCombatStateChangedArguments, BSScript.IFunctionArguments
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000173); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000173); } }
         /// <summary>
         /// The arguments interface starts at the base; unlisted types return IntPtr.Zero.
         /// </summary>

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         IntPtr NiBinaryStream.ReadFunction { get { return Memory.ReadPointer(Address + 16); } }
         IntPtr NiBinaryStream.WriteFunction { get { return Memory.ReadPointer(Address + 24); } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000174); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000174); } }
         /// <summary>
         /// The stream interface shares the base address; unlisted types return IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0175_anonymous_namespace__PathBuilderBSPathingRequest : MemoryObject, anonymous_namespace.PathBuilderBSPathingRequest
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000175); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000175); } }
         /// <summary>
         /// Only its own type casts, at offset 0; anything else gives IntPtr.Zero.
         /// </summary>

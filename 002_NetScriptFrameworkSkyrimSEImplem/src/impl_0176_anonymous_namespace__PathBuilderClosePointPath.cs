@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0176_anonymous_namespace__PathBuilderClosePointPath : MemoryObject, anonymous_namespace.PathBuilderClosePointPath
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000176); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000176); } }
         /// <summary>
         /// Only its own type casts, at offset 0; anything else gives IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0177_anonymous_namespace__PathBuilderPathingRequest : MemoryObject, anonymous_namespace.PathBuilderPathingRequest
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000177); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000177); } }
         /// <summary>
         /// Only its own type casts, at offset 0; anything else gives IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0178_anonymous_namespace__PathBuilderRotatePath : MemoryObject, anonymous_namespace.PathBuilderRotatePath
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000178); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000178); } }
         /// <summary>
         /// Only its own type casts, at offset 0; others return IntPtr.Zero.
         /// </summary>

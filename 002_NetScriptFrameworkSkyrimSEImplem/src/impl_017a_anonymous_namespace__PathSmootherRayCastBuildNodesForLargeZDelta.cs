@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_017a_anonymous_namespace__PathSmootherRayCastBuildNodesForLargeZDelta : VirtualObject, anonymous_namespace.PathSmootherRayCastBuildNodesForLargeZDelta, IPathSmootherRayCast
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000017A); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000017A); } }
         /// <summary>
         /// The ray cast interface shares the base address; unlisted types return IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_017b_anonymous_namespace__PerkFragmentArguments : VirtualObject, anonymous_namespace.PerkFragmentArguments, BSScript.IFunctionArguments
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000017B); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000017B); } }
         /// <summary>
         /// The arguments interface starts at the base; unlisted types return IntPtr.Zero.
         /// </summary>

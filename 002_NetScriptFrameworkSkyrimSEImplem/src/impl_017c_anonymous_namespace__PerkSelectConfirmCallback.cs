@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_017c_anonymous_namespace__PerkSelectConfirmCallback : VirtualObject, anonymous_namespace.PerkSelectConfirmCallback, IMessageBoxCallback, BSIntrusiveRefCounted
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000017C); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000017C); } }
         /// <summary>
         /// BSIntrusiveRefCounted is at Address + 0x8; the other two types share offset 0.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_017d_anonymous_namespace__PhysicsWorldHandler : VirtualObject, anonymous_namespace.PhysicsWorldHandler, BSPSysHavokUpdateModifier.ICollisionObjectHandler
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000017D); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000017D); } }
         /// <summary>
         /// The nested interface shares the base address; unlisted types return IntPtr.Zero.
         /// </summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_017e_anonymous_namespace__PickpocketToMiscStatHandler : VirtualObject, anonymous_namespace.PickpocketToMiscStatHandler, BSTEventSink<Pickpocket.Event>
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000017E); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000017E); } }
         /// <summary>
         /// Only the exact closed generic BSTEventSink&lt;Pickpocket.Event&gt; matches; others give
         /// IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_017f_anonymous_namespace__PlacePlayerMarkerCallbackFunctor : VirtualObject, anonymous_namespace.PlacePlayerMarkerCallbackFunctor, IMessageBoxCallback, BSIntrusiveRefCounted
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x0000017F); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0000017F); } }
         /// <summary>
         /// BSIntrusiveRefCounted is reached at Address + 0x8; a cast to it must not use the base
         /// address.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_0180_anonymous_namespace__PlayerBowShotArguments : VirtualObject, anonymous_namespace.PlayerBowShotArguments, BSScript.IFunctionArguments
     {
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x00000180); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000180); } }
         /// <summary>
         /// The arguments interface starts at the base; unlisted types return IntPtr.Zero.
         /// </summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using anonymous_namespace;
+using NetScriptFramework.SkyrimSE.anonymous_namespace;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(385); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(385); }
         }
         public override IntPtr Cast<T>()
         {

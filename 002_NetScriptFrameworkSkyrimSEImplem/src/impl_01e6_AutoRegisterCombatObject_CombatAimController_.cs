@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Overrides
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(486); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(486); }
 		}
 		public override nint Cast<T>()
 		{

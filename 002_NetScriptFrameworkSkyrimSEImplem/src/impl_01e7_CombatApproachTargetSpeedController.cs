@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(487); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(487); }
 		}
 		public override nint Cast<T>()
 		{

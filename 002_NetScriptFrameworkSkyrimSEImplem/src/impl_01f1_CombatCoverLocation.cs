@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(497); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(497); }
 		}
 		public override nint Cast<T>()
 		{

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Overrides
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(498); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(498); }
 		}
 		public override nint Cast<T>()
 		{

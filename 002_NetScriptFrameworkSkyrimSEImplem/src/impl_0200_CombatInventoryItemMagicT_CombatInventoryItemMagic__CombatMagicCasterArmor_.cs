@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The type information about this type.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(UInt32.Parse("0200", System.Globalization.NumberStyles.HexNumber)); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(UInt32.Parse("0200", System.Globalization.NumberStyles.HexNumber)); } }
         /// <summary>
         /// Cast to an inherited interface.
         /// </summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Index 533 ties this wrapper to its native type's info; it must not be shared with
         /// another type.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(533); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(533); } }
 
         public override IntPtr Cast<T>()
         {

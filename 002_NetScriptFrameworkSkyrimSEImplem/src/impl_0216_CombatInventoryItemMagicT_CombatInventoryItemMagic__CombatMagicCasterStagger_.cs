@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return result;
         }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(534); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(534); } }
 
         public override IntPtr Cast<T>()
         {

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index passed to GetTypeInstanceInfos is fixed for this wrapper and must
                 // match the native type it wraps.
-                return Main.GameInfo.GetTypeInstanceInfos(551);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(551);
             }
         }
         /// <summary>

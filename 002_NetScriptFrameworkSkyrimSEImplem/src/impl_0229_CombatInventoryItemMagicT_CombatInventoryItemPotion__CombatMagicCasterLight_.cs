@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // A fixed type index. A wrong value would report the type information of another
                 // native class.
-                return Main.GameInfo.GetTypeInstanceInfos(553);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(553);
             }
         }
         /// <summary>

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This fixed index selects the type information for this specific generic
                 // instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(555);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(555);
             }
         }
         /// <summary>

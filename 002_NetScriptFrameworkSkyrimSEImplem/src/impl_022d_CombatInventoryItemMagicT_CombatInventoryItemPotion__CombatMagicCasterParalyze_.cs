@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // A fixed type index that must identify this exact instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(557);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(557);
             }
         }
         /// <summary>

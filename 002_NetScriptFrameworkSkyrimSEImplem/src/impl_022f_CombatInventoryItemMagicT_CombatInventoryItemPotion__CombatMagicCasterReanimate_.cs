@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // A fixed index for this generic instantiation. A wrong value would misreport the
                 // type.
-                return Main.GameInfo.GetTypeInstanceInfos(559);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(559);
             }
         }
         /// <summary>

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // A fixed type index that must match this exact native instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(561);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(561);
             }
         }
         /// <summary>

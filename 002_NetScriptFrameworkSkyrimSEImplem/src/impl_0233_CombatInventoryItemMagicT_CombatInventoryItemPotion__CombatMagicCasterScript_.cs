@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using System;
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record id 563 ties this wrapper to its engine type; it must match the id
 				// registered for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(563U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(563U);
 			}
 		}
 

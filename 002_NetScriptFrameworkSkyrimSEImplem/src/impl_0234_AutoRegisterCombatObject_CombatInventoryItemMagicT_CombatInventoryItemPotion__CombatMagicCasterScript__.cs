@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using System;
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record id 564 must stay paired with this wrapper's engine type.
-				return Main.GameInfo.GetTypeInstanceInfos(564U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(564U);
 			}
 		}
 

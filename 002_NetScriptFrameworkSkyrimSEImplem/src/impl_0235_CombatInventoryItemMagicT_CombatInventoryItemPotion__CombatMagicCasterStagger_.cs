@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using System;
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record id 565 identifies this engine type and must not be shared with
 				// another wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(565U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(565U);
 			}
 		}
 

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using System;
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record id 566 binds this wrapper to its engine type.
-				return Main.GameInfo.GetTypeInstanceInfos(566U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(566U);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each wrapper asks for its own id; 599 here is the next one after the previous
                 // type and must not be shared with another wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(599u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(599u);
             }
         }
 

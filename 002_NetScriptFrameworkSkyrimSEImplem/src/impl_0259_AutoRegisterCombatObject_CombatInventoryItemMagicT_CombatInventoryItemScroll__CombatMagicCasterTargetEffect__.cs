@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 601 selects this registration type's instance infos and has to match this
                 // exact class.
-                return Main.GameInfo.GetTypeInstanceInfos(601u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(601u);
             }
         }
 

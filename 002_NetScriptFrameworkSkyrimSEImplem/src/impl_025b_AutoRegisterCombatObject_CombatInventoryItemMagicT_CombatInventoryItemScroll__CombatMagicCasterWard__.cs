@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 603 is this registration wrapper's id. It pairs with 602 for the ward item
                 // class.
-                return Main.GameInfo.GetTypeInstanceInfos(603u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(603u);
             }
         }
 

@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(604u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(604u);
             }
         }
 

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 605 must stay unique to this armor shout template class.
-                return Main.GameInfo.GetTypeInstanceInfos(605u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(605u);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 606 identifies the registration wrapper for the armor shout template.
-                return Main.GameInfo.GetTypeInstanceInfos(606u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(606u);
             }
         }
 

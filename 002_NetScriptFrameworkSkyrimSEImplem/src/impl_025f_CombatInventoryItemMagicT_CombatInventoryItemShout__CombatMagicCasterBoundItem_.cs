@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 607 is the type id for the bound item shout template.
-                return Main.GameInfo.GetTypeInstanceInfos(607u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(607u);
             }
         }
 

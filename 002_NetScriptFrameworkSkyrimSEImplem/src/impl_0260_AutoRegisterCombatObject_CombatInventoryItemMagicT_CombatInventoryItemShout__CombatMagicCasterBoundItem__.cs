@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 608 belongs to the bound item registration wrapper and follows 607 for its item.
-                return Main.GameInfo.GetTypeInstanceInfos(608u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(608u);
             }
         }
 

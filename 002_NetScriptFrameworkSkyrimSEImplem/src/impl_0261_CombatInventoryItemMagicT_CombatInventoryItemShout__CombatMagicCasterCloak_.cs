@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 609 selects the cloak shout template's type information.
-                return Main.GameInfo.GetTypeInstanceInfos(609u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(609u);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 610 is the id for the cloak registration wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(610u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(610u);
             }
         }
 

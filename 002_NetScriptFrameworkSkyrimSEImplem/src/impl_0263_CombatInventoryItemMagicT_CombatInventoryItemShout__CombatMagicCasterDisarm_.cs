@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(611);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(611);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 615, paired with the registrar at 616.
-				return Main.GameInfo.GetTypeInstanceInfos(615);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(615);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 using NetScriptFramework.InGame;
 using OpCode = System.Reflection.Emit.OpCodes;
 
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 617, paired with the registrar at 618.
-				return Main.GameInfo.GetTypeInstanceInfos(617);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(617);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { 
 				// 625 is the game type id that lists this object's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(625u); }}
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(625u); }}
 	
 		public override IntPtr Cast<T>() 
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { 
 				// 626 is the game type id for this factory's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(626u); }}
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(626u); }}
 	
 		public override IntPtr Cast<T>() 
 		{

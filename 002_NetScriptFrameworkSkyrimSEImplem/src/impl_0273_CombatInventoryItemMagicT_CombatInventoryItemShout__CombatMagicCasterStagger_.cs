@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { 
 				// 627 is the game type id that lists this object's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(627u); }}
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(627u); }}
 	
 		public override IntPtr Cast<T>() 
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { 
 				// 628 is the game type id for this factory's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(628u); }}
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(628u); }}
 	
 		public override IntPtr Cast<T>() 
 		{

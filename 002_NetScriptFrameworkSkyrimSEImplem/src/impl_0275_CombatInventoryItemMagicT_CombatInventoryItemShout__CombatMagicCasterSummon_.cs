@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { 
 				// 629 is the game type id that lists this object's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(629u); }}
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(629u); }}
 	
 		public override IntPtr Cast<T>() 
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { 
 				// 630 is the game type id for this factory's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(630u); }}
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(630u); }}
 	
 		public override IntPtr Cast<T>() 
 		{

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -49,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <para>Type information.</para>
         /// </summary>
         /// <value>The type instance information collection.</value>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(656); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(656); } }
 
         /// <summary>
         /// <para>Casts this instance to the given type or returns a nullptr.</para>

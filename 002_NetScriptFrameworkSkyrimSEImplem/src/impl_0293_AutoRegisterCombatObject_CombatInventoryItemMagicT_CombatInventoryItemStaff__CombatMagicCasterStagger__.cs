@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Index 659 picks the type instance info list for this wrapper from the game info tables.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(659);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(659);
 
         public override IntPtr Cast<T>()
         {

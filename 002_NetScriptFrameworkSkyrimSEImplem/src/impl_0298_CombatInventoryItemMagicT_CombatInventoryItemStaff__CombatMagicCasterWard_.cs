@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
             return false;
         }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(664);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(664);
 
         public override IntPtr Cast<T>()
         {

@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
             return false;
         }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(668);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(668);
 
         public override IntPtr Cast<T>()
         {

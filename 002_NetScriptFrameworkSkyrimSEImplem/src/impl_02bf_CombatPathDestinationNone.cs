@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(703);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(703);
 			}
 		}
 		/// <summary>

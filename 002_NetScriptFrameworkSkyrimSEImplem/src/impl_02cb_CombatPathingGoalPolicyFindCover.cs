@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number selects this type's entry in the game type table; it must match the
                 // entry for the native type this class wraps.
-                return Main.GameInfo.GetTypeInstanceInfos(715);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(715);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type table index must match this exact pairing of goal and search policy;
                 // each pairing has its own entry.
-                return Main.GameInfo.GetTypeInstanceInfos(716);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(716);
             }
         }
 

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(717);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(717);
             }
         }
 

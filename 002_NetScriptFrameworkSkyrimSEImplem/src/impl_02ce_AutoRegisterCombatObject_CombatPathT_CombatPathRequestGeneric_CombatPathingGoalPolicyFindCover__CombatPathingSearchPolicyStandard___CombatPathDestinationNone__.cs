@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type table index must match this registration wrapper's native type; it is
                 // the entry right after its path type's.
-                return Main.GameInfo.GetTypeInstanceInfos(718);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(718);
             }
         }
 

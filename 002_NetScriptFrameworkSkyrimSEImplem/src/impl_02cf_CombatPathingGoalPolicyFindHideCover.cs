@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number selects this type's entry in the game type table and must match the
                 // native type wrapped.
-                return Main.GameInfo.GetTypeInstanceInfos(719);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(719);
             }
         }
 

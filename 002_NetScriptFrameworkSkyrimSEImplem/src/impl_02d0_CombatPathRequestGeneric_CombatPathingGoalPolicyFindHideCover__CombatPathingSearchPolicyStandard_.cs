@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type table index belongs to this exact goal and search policy pairing; each
                 // pairing has its own entry.
-                return Main.GameInfo.GetTypeInstanceInfos(720);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(720);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type table index must match this registration wrapper's native type and
                 // differ from the cover version's.
-                return Main.GameInfo.GetTypeInstanceInfos(722);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(722);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type table index must match this exact pairing of target location goal and
                 // standard search policy.
-                return Main.GameInfo.GetTypeInstanceInfos(724);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(724);
             }
         }
 

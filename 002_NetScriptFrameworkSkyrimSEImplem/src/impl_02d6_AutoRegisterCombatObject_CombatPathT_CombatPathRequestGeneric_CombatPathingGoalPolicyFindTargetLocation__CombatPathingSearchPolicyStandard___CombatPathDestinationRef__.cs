@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type table index must match this registration wrapper's native type for the
                 // reference destination path.
-                return Main.GameInfo.GetTypeInstanceInfos(726);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(726);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number selects this flank policy's entry in the game type table and must
                 // match the native type.
-                return Main.GameInfo.GetTypeInstanceInfos(727);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(727);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         // 0x327 is the index this class is registered under. It must match the index used for this
         // wrapper's game types, or the type info will describe a different object.
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x327);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x327);
 
         // Returns the address of the requested base type inside this object, or IntPtr.Zero if T
         // is not one of the listed types. It only adds an offset to the address and reads no

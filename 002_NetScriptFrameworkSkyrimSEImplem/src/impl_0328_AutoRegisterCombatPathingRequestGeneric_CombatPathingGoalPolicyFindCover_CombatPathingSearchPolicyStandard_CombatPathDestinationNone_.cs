@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         // 0x328 selects this class's game type info. It must stay in step with the registration
         // index, or the type info will describe a different object.
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x328);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x328);
 
         // Maps a base type T to its address within the object. It returns IntPtr.Zero for any type
         // not listed and does not check the memory at Address.

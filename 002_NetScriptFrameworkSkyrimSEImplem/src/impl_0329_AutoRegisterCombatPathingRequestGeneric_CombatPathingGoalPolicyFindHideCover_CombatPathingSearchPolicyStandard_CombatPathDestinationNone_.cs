@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         // 0x329 must match the index this wrapper's game types were registered under, or TypeInfos
         // will return the wrong entries.
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x329);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x329);
 
         // Returns Address plus the fixed offset of base type T, or IntPtr.Zero when T is not a
         // base of this object.

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         // 0x32a must match this wrapper's registration index, or TypeInfos will describe another
         // type.
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x32a);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x32a);
 
         // Gives the address of base type T inside the object, or IntPtr.Zero for any type it does
         // not list.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos {
             get {
-                return Main.GameInfo.GetTypeInstanceInfos(811u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(811u);
             }
         }
 

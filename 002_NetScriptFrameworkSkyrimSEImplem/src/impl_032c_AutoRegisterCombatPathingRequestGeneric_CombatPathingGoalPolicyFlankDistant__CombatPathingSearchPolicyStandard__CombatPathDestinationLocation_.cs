@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get {
                 // The key 812 picks this type's info entries. It must stay distinct from its
                 // neighbours 811, 813 and 814.
-                return Main.GameInfo.GetTypeInstanceInfos(812u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(812u);
             }
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get {
                 // The key 813 selects this class's type info records. Reusing another class's key
                 // would mix up type lookups.
-                return Main.GameInfo.GetTypeInstanceInfos(813u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(813u);
             }
         }
 

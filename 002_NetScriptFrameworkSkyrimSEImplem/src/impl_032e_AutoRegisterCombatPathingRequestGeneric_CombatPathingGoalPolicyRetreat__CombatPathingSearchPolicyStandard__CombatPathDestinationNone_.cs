@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get {
                 // The key 814 picks this type's info entries and must not be shared with the other
                 // wrappers.
-                return Main.GameInfo.GetTypeInstanceInfos(814u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(814u);
             }
         }
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 815 is the index of this type's runtime records. It must match the type, because
 				// the next file uses 816.
-				return Main.GameInfo.GetTypeInstanceInfos(815);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(815);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 816 indexes this type's runtime records. It sits between 815 and 817 of its
 				// neighbours and must stay matched to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(816);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(816);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 817 indexes this type's runtime records and must stay unique to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(817);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(817);
 			}
 		}
 

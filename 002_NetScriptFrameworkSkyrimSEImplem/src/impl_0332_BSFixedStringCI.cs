@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 818 indexes this type's runtime records.
-				return Main.GameInfo.GetTypeInstanceInfos(818);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(818);
 			}
 		}
 

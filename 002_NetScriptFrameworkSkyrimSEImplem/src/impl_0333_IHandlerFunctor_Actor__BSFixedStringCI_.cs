@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 819 indexes this type's runtime records.
-				return Main.GameInfo.GetTypeInstanceInfos(819);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(819);
 			}
 		}
 

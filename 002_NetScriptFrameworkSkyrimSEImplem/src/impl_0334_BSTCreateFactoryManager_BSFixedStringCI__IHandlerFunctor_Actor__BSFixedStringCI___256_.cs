@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 820 indexes this type's runtime records.
-				return Main.GameInfo.GetTypeInstanceInfos(820);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(820);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 821 indexes this type's runtime records and must stay matched to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(821);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(821);
 			}
 		}
 

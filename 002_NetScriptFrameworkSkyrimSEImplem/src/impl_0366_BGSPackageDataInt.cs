@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 870 selects the game type-instance records for this class; the id must
 				// match this implementation.
-				return Main.GameInfo.GetTypeInstanceInfos(870);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(870);
 			}
 		}
 		/// <summary>

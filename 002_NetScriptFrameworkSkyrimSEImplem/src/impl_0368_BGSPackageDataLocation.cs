@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 872 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(872);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(872);
 			}
 		}
 		/// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 874 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(874);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(874);
 			}
 		}
 		/// <summary>

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 876 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(876);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(876);
 			}
 		}
 		/// <summary>

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 878 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(878);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(878);
 			}
 		}
 		/// <summary>

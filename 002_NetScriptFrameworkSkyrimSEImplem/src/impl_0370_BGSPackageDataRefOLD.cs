@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 880 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(880);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(880);
 			}
 		}
 		/// <summary>

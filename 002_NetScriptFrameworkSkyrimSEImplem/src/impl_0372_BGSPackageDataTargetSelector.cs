@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 882 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(882);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(882);
 			}
 		}
 		/// <summary>

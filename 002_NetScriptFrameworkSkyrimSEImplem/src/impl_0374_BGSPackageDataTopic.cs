@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 884 selects the type records for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(884);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(884);
 			}
 		}
 		/// <summary>

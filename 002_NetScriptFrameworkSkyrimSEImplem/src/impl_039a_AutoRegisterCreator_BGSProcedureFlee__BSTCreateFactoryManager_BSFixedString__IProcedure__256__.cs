@@ -18,7 +18,7 @@ AutoRegisterCreator<BGSProcedureFlee, BSTCreateFactoryManager<BSFixedString, IPr
         /// Type info is looked up by a fixed index into the game info table, so the index must stay
         /// paired with the type named in the trailing comment.
         /// </summary>
-        public override IReadOnlyList<Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(922); } } // "BSTCreatorAutoRegister<BGSProcedureFlee, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
+        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(922); } } // "BSTCreatorAutoRegister<BGSProcedureFlee, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     sealed class impl_039b_BGSProcedureFleeExecState : VirtualObject,
 BGSProcedureFleeExecState, IProcedureTreeExecState
     {
-        public override IReadOnlyList<Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(923); } } // "BGSProcedureFleeExecState"
+        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(923); } } // "BGSProcedureFleeExecState"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

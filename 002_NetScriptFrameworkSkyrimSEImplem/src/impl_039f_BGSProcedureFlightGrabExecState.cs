@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     sealed class impl_039f_BGSProcedureFlightGrabExecState : VirtualObject,
 BGSProcedureFlightGrabExecState, IProcedureTreeExecState
     {
-        public override IReadOnlyList<Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(927); } } // "BGSProcedureFlightGrabExecState"
+        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(927); } } // "BGSProcedureFlightGrabExecState"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

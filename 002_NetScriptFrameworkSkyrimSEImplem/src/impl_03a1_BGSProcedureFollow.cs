@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     sealed class impl_03a1_BGSProcedureFollow : VirtualObject,
 BGSProcedureFollow, BGSProcedureTyped<BGSProcedureBase, nint>
     {
-        public override IReadOnlyList<Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(929); } } // "BGSProcedureFollow"
+        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(929); } } // "BGSProcedureFollow"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

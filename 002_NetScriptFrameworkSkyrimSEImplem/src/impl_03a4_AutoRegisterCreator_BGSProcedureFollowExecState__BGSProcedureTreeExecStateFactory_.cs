@@ -17,7 +17,7 @@ AutoRegisterCreator<BGSProcedureFollowExecState, BGSProcedureTreeExecStateFactor
         /// <summary>
         /// Index 932 must stay paired with the registrar type named in the trailing comment.
         /// </summary>
-        public override IReadOnlyList<Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(932); } } // "BSTCreatorAutoRegister<BGSProcedureFollowExecState, BGSProcedureTreeExecStateFactory>"
+        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(932); } } // "BSTCreatorAutoRegister<BGSProcedureFollowExecState, BGSProcedureTreeExecStateFactory>"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

@@ -18,7 +18,7 @@ AutoRegisterCreator<BGSProcedureFollowTo, BSTCreateFactoryManager<BSFixedString,
         /// Index 934 must match the registrar type named in the trailing comment, or the reported
         /// type info is wrong.
         /// </summary>
-        public override IReadOnlyList<Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(934); } } // "BSTCreatorAutoRegister<BGSProcedureFollowTo, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
+        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(934); } } // "BSTCreatorAutoRegister<BGSProcedureFollowTo, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

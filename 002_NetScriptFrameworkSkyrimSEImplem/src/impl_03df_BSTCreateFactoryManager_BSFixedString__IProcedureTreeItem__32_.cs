@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_03df_BSTCreateFactoryManager_BSFixedString__IProcedureTreeItem__32_ : MemoryObject, BSTCreateFactoryManager<BSFixedString, IProcedureTreeItem, UnknownGenArg_32>
 	{
 		/// <summary>This is the memory info, if found; otherwise the emulated memory info is used.</summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(991);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(991);
 		/// <summary>Casts the address to a specified type.</summary>
 		public override IntPtr Cast<T>()
 		{

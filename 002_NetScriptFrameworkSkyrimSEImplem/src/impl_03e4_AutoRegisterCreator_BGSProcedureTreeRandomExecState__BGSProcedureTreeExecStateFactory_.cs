@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_03e4_AutoRegisterCreator_BGSProcedureTreeRandomExecState__BGSProcedureTreeExecStateFactory_ : VirtualObject, AutoRegisterCreator<BGSProcedureTreeRandomExecState, BGSProcedureTreeExecStateFactory>
 	{
 		/// <summary>This is the memory info, if found; otherwise the emulated memory info is used.</summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(996);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(996);
 		/// <summary>Casts the address to a specified type.</summary>
 		public override IntPtr Cast<T>()
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_03e7_BGSProcedureTreeSequenceExecState : VirtualObject, BGSProcedureTreeSequenceExecState
 	{
 		/// <summary>This is the memory info, if found; otherwise the emulated memory info is used.</summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(999);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(999);
 		/// <summary>Casts the address to a specified type.</summary>
 		public override IntPtr Cast<T>()
 		{

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BSTArray<BGSProcedureTreeConditionalItem, BSTArrayHeapAllocator> NetScriptFramework.SkyrimSE.BGSProcedureTreeBranch.Conditions => MemoryObject.FromAddress<BSTArray<BGSProcedureTreeConditionalItem, BSTArrayHeapAllocator>>(IntPtr.Add(this.Address, 24));
 
 		/// <summary>This is the memory info, if found; otherwise the emulated memory info is used.</summary>
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1001);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1001);
 		/// <summary>Casts the address to a specified type.</summary>
 		public override IntPtr Cast<T>()
 		{

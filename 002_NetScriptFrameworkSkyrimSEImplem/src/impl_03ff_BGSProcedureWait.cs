@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each proxy class has its own type id, and that id selects its type records. This
                 // one reads 1023.
-                return Main.GameInfo.GetTypeInstanceInfos(1023);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1023);
             }
         }
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1024);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1024);
             }
         }
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1025);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1025);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This type id, 1023 + 4, selects the wander procedure's type records.
-                return Main.GameInfo.GetTypeInstanceInfos(1027);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1027);
             }
         }
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1028);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1028);
             }
         }
         public override IntPtr Cast<T>()

@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1031);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1031);
             }
         }
         public override IntPtr Cast<T>()

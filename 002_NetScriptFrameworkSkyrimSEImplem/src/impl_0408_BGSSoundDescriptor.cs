@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1032);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1032);
             }
         }
         public override IntPtr Cast<T>()

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1157 is specific to this type. Reusing a sibling's index would list
 				// instances of the wrong creator.
-				return Main.GameInfo.GetTypeInstanceInfos(1157U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1157U);
 			}
 		}
 

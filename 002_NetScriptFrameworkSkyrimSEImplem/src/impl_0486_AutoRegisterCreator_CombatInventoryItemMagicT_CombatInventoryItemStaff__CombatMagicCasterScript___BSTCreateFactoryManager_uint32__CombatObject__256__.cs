@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1158 belongs to this class alone. The neighbouring staff creators take the
 				// indexes on either side of it.
-				return Main.GameInfo.GetTypeInstanceInfos(1158U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1158U);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1159 is tied to this type. Changing it would enumerate some other type's
 				// instances.
-				return Main.GameInfo.GetTypeInstanceInfos(1159U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1159U);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1160 identifies this type's game instances and must not be shared with a
 				// sibling class.
-				return Main.GameInfo.GetTypeInstanceInfos(1160U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1160U);
 			}
 		}
 

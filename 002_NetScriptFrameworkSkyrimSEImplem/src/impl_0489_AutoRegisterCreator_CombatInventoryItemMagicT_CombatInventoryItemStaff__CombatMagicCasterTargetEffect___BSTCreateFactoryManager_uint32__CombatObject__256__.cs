@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1161 is paired with this class. The sibling staff creators take the
 				// neighbouring numbers.
-				return Main.GameInfo.GetTypeInstanceInfos(1161U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1161U);
 			}
 		}
 

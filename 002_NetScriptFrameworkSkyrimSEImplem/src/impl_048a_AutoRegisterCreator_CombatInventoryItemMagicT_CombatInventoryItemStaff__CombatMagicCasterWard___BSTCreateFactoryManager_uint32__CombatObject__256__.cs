@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Index 1162 selects this type's instances and must stay unique to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(1162U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1162U);
 			}
 		}
 

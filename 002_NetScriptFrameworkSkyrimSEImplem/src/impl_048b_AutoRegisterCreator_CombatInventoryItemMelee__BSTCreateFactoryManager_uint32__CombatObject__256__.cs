@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1163 belongs to the melee creator. Each sibling creator has its own
 				// consecutive index.
-				return Main.GameInfo.GetTypeInstanceInfos(1163U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1163U);
 			}
 		}
 

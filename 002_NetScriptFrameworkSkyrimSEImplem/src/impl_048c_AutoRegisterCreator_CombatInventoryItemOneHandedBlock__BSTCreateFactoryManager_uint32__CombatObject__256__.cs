@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1164 is specific to the one-handed block creator and must not be reused
 				// elsewhere.
-				return Main.GameInfo.GetTypeInstanceInfos(1164U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1164U);
 			}
 		}
 

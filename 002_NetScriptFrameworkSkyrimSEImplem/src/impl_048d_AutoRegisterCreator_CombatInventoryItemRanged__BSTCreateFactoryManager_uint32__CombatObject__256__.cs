@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1165 identifies the ranged creator's instances and differs from every
 				// sibling's index.
-				return Main.GameInfo.GetTypeInstanceInfos(1165U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1165U);
 			}
 		}
 

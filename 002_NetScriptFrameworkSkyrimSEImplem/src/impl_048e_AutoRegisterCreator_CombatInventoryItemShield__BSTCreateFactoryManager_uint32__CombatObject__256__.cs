@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Index 1166 is paired with the shield creator and must stay unique.
-				return Main.GameInfo.GetTypeInstanceInfos(1166U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1166U);
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Index 1167 belongs to the torch creator alone and must not be shared.
-				return Main.GameInfo.GetTypeInstanceInfos(1167U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1167U);
 			}
 		}
 

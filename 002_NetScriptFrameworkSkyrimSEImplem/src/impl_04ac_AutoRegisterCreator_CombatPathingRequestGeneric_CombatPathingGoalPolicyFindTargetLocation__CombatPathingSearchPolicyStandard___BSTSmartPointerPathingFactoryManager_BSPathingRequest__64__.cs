@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type instance infos are looked up by a fixed key, and each wrapper class uses
 				// its own key.
-				return Main.GameInfo.GetTypeInstanceInfos(1196u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1196u);
 			}
 		}
 		/// <summary>

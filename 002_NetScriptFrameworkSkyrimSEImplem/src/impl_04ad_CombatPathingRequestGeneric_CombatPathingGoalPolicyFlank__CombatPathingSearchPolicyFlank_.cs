@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key for this wrapper. It must not clash with any other wrapper's key.
-				return Main.GameInfo.GetTypeInstanceInfos(1197u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1197u);
 			}
 		}
 		/// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key for this wrapper, one greater than the request wrapper before it.
-				return Main.GameInfo.GetTypeInstanceInfos(1198u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1198u);
 			}
 		}
 		/// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key for this wrapper. Each generated wrapper uses a distinct key.
-				return Main.GameInfo.GetTypeInstanceInfos(1200u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1200u);
 			}
 		}
 		/// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key for this wrapper, distinct from every other wrapper's key.
-				return Main.GameInfo.GetTypeInstanceInfos(1202u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1202u);
 			}
 		}
 		/// <summary>

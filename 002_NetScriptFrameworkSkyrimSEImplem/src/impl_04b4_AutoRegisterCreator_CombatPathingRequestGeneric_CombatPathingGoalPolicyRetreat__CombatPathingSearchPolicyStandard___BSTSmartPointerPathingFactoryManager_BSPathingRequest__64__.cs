@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key for this wrapper. It must stay unique across wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(1204u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1204u);
 			}
 		}
 		/// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key for this wrapper, distinct from the other wrappers' keys.
-				return Main.GameInfo.GetTypeInstanceInfos(1206u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1206u);
 			}
 		}
 		/// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed type key used to look up this wrapper's type instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(1207u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1207u);
 			}
 		}
 		/// <summary>

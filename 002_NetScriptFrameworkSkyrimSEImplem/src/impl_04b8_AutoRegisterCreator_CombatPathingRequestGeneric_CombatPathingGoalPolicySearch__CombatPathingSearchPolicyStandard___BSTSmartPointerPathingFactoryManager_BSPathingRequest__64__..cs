@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 1208 belongs to this type alone. Each wrapper here passes its own consecutive
                 // id, so a reused id would report another type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(1208);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1208);
             }
         }
 

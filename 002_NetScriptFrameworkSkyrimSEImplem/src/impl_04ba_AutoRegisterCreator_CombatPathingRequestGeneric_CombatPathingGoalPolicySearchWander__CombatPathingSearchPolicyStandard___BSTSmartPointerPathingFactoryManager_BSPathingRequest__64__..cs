@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 1210 selects this type's instance infos and must stay distinct from the
                 // neighbouring wrappers' ids.
-                return Main.GameInfo.GetTypeInstanceInfos(1210);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1210);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 1212 must match this class. A wrong id would return another type's info, and
                 // nothing here would flag it.
-                return Main.GameInfo.GetTypeInstanceInfos(1212);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1212);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 1215 belongs to this type only.
-                return Main.GameInfo.GetTypeInstanceInfos(1215);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1215);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 1216. The location variant uses 1215, so the two must not be swapped.
-                return Main.GameInfo.GetTypeInstanceInfos(1216);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1216);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 1217 selects this type's instance infos.
-                return Main.GameInfo.GetTypeInstanceInfos(1217);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1217);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 1218 belongs to this type alone.
-                return Main.GameInfo.GetTypeInstanceInfos(1218);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1218);
             }
         }
 

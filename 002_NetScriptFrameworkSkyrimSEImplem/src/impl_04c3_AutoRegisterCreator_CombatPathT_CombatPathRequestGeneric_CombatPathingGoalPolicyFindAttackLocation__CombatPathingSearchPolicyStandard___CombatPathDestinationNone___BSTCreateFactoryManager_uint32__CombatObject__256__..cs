@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 1219 is the last in the consecutive run that starts at 1208.
-                return Main.GameInfo.GetTypeInstanceInfos(1219);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1219);
             }
         }
 

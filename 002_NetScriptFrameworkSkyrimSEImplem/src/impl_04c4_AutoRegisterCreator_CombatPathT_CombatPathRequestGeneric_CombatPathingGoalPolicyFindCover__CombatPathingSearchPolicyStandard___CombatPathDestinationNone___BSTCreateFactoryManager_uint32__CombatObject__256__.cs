@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The numeric id must stay paired with this class. Another class's id would return that
         /// class's type infos.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1220u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1220u); } }
         
         /// <summary>
         /// Matching uses exact Type equality, not assignability. A type missing from this list,

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id passed here selects this type's entries. It must match this exact class and no
         /// other.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1221u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1221u); } }
         
         /// <summary>
         /// Each check compares typeof(T) exactly, so a derived or base type never matches. At most

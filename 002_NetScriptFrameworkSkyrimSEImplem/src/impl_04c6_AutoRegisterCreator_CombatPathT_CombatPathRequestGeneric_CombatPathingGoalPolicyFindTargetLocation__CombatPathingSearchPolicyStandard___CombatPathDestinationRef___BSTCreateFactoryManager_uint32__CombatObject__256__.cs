@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type infos come from the game info tables by this fixed id. Reusing another wrapper's id
         /// would misreport this object's type.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1222u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1222u); } }
         
         /// <summary>
         /// Maps T to a byte offset from Address. Only the four exact interface types below are

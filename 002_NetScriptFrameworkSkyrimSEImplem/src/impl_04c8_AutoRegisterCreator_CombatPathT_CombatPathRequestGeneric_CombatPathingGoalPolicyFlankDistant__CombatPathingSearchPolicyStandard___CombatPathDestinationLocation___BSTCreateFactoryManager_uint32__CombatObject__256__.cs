@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id handed to GetTypeInstanceInfos ties this wrapper to its type entries. Another id
         /// would return the wrong list.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1224u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1224u); } }
         
         /// <summary>
         /// Resolves T by exact Type comparison only. The four branches test distinct types, so

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id passed here fetches this wrapper's type infos. It must stay distinct from the
         /// neighbouring wrappers' ids.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1227u); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1227u); } }
         
         /// <summary>
         /// Uses exact Type equality against four interface types. Since they differ, at most one

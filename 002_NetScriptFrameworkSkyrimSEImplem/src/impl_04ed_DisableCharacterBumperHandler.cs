@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1261);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1261);
             }
         }
         public override IntPtr Cast<T>()

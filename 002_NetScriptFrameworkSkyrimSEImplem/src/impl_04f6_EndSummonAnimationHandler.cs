@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1270);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1270);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 
-				return Main.GameInfo.GetTypeInstanceInfos(1392);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1392);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 1419 directly follows the monitor's 1418; each creator's id is one above
 				// its product's.
-				return Main.GameInfo.GetTypeInstanceInfos(1419U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1419U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 1421 is one above the avoider's 1420.
-				return Main.GameInfo.GetTypeInstanceInfos(1421U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1421U);
 			}
 		}
 

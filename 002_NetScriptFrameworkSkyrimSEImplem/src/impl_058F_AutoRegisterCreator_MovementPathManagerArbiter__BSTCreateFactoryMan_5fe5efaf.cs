@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 1423 is one above the arbiter's 1422.
-				return Main.GameInfo.GetTypeInstanceInfos(1423U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1423U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 1425 is one above the planner's 1424.
-				return Main.GameInfo.GetTypeInstanceInfos(1425U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1425U);
 			}
 		}
 

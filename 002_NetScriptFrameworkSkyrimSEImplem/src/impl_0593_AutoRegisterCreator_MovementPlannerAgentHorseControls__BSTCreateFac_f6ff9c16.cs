@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 1427 is one above the planner's 1426.
-				return Main.GameInfo.GetTypeInstanceInfos(1427U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1427U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 1429 is one above the planner's 1428.
-				return Main.GameInfo.GetTypeInstanceInfos(1429U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1429U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 1431 is one above the planner's 1430.
-				return Main.GameInfo.GetTypeInstanceInfos(1431U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1431U);
 			}
 		}
 

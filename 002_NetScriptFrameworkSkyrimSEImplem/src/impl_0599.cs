@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 1433 selects this type's entry in the game info table and must stay paired
 				// with this class.
-				return Main.GameInfo.GetTypeInstanceInfos(1433U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1433U);
 			}
 		}
 

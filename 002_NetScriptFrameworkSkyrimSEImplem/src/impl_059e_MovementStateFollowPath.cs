@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Index 1438 selects this type's entry in the game info table.
-				return Main.GameInfo.GetTypeInstanceInfos(1438U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1438U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Index 1440 selects this type's entry in the game info table.
-				return Main.GameInfo.GetTypeInstanceInfos(1440U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1440U);
 			}
 		}
 

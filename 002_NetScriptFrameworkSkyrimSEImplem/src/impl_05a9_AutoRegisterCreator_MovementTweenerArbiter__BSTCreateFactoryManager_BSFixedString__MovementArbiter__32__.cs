@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 1449 selects this type's runtime type records. It must stay paired with this class, or
         /// type checks on the object will report the wrong type.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1449); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1449); } }
 
         /// <summary>
         /// Returns the address of the requested interface within this object, or IntPtr.Zero if

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 1463 links this class to its runtime type records.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1463); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1463); } }
 
         /// <summary>
         /// Only the factory manager type casts here. All other types return IntPtr.Zero.

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1467u must match the UID in this class's summary, or the list returned
 				// will describe a different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(1467u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1467u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1468u must match this class's UID. Each creator wrapper uses its own
 				// number, one above its request type's.
-				return Main.GameInfo.GetTypeInstanceInfos(1468u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1468u);
 			}
 		}
 

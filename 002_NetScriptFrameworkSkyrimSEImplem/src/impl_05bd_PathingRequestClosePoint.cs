@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1469u must match this class's UID, so this list describes the
 				// close-point request and not the base request.
-				return Main.GameInfo.GetTypeInstanceInfos(1469u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1469u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1470u must match this class's UID, which is one above the close-point
 				// request wrapper's 1469.
-				return Main.GameInfo.GetTypeInstanceInfos(1470u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1470u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1471u must match this class's UID, or the list returned will describe a
 				// different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(1471u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1471u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1472u must match this class's UID, which is one above the closest-goal
 				// request wrapper's 1471.
-				return Main.GameInfo.GetTypeInstanceInfos(1472u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1472u);
 			}
 		}
 

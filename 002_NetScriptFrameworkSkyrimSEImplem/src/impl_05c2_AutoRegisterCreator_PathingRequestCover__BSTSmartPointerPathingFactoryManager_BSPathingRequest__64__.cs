@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1474u must match this class's UID, one above the cover request wrapper's
 				// 1473.
-				return Main.GameInfo.GetTypeInstanceInfos(1474u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1474u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1476u must match this class's UID, one above the flee request wrapper's
 				// 1475.
-				return Main.GameInfo.GetTypeInstanceInfos(1476u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1476u);
 			}
 		}
 

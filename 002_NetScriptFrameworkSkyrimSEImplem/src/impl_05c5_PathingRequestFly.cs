@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1477u must match this class's UID, or the list returned will describe a
 				// different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(1477u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1477u);
 			}
 		}
 

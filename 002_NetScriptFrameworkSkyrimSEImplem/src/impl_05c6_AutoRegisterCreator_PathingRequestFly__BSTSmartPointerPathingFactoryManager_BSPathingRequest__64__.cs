@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1478u must match this class's UID, one above the fly request wrapper's
 				// 1477.
-				return Main.GameInfo.GetTypeInstanceInfos(1478u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1478u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1480u must match this class's UID, one above the fly-action request
 				// wrapper's 1479.
-				return Main.GameInfo.GetTypeInstanceInfos(1480u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1480u);
 			}
 		}
 

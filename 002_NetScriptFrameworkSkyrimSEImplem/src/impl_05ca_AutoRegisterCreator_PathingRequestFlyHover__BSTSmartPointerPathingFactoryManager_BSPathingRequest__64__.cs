@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1482u must match this class's UID, one above the hover request wrapper's
 				// 1481.
-				return Main.GameInfo.GetTypeInstanceInfos(1482u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1482u);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The key 1483u must match this class's UID, or the list returned will describe a
 				// different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(1483u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1483u);
 			}
 		}
 

@@ -8,6 +8,7 @@ using CALL = NetScriptFramework.SkyrimSE.ObScript;
 using EFFECT = NetScriptFramework.SkyrimSE.Effect;
 using FUNC = NetScriptFramework.SkyrimSE.Function;
 using SCRIPT = NetScriptFramework.SkyrimSE.Script;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -18,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Type info is looked up by this wrapper's fixed id, 1484; the creator and request
 		/// wrappers take alternating ids, so the FlyLand creator sits one above its request type.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1484);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1484);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

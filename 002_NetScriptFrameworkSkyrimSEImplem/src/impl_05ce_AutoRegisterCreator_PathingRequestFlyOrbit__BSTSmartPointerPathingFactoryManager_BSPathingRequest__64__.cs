@@ -8,6 +8,7 @@ using CALL = NetScriptFramework.SkyrimSE.ObScript;
 using EFFECT = NetScriptFramework.SkyrimSE.Effect;
 using FUNC = NetScriptFramework.SkyrimSE.Function;
 using SCRIPT = NetScriptFramework.SkyrimSE.Script;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The FlyOrbit creator uses id 1486 and mirrors the FlyLand creator layout.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1486);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1486);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

@@ -8,6 +8,7 @@ using CALL = NetScriptFramework.SkyrimSE.ObScript;
 using EFFECT = NetScriptFramework.SkyrimSE.Effect;
 using FUNC = NetScriptFramework.SkyrimSE.Function;
 using SCRIPT = NetScriptFramework.SkyrimSE.Script;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -18,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The SafeStraightLine request uses id 1497. Its chain also passes through
 		/// PathingRequestClosePoint.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1497);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1497);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1517);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1517);
             }
         }
         public override IntPtr Cast<T>()

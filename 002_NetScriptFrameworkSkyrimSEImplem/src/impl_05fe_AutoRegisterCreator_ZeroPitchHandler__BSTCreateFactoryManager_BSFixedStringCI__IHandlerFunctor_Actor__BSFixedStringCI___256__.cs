@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1534 key is one below the TESFormUIData entry; it must match the native
                 // creator class paired with ZeroPitchHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1534);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1534);
             }
         }
 

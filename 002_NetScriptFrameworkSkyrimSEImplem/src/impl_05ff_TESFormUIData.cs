@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1535 key selects this class's entry in the game type table; it must match
                 // the index of the native class this wrapper describes.
-                return Main.GameInfo.GetTypeInstanceInfos(1535);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1535);
             }
         }
 

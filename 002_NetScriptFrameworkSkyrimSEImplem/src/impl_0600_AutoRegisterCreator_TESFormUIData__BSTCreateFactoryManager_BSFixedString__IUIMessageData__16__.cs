@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1536 key must match the native class this wrapper describes, one past the
                 // TESFormUIData entry.
-                return Main.GameInfo.GetTypeInstanceInfos(1536);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1536);
             }
         }
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1538 key must match the native creator class paired with
                 // VampireFeedEndHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1538);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1538);
             }
         }
 

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The 1539 key must match the native class index for this handler.
-                return Main.GameInfo.GetTypeInstanceInfos(1539);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1539);
             }
         }
 

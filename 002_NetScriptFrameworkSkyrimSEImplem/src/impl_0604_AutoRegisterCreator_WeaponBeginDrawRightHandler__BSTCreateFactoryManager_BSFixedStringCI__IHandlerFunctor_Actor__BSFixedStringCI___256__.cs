@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1540 key must match the native creator class paired with
                 // WeaponBeginDrawRightHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1540);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1540);
             }
         }
 

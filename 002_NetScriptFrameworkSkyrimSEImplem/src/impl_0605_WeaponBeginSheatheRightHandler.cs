@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The 1541 key must match the native class index for this handler.
-                return Main.GameInfo.GetTypeInstanceInfos(1541);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1541);
             }
         }
 

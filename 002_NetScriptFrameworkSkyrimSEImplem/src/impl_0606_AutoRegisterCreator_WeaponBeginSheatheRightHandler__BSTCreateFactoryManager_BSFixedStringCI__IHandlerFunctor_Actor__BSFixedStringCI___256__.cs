@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1542 key must match the native creator class paired with
                 // WeaponBeginSheatheRightHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1542);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1542);
             }
         }
 

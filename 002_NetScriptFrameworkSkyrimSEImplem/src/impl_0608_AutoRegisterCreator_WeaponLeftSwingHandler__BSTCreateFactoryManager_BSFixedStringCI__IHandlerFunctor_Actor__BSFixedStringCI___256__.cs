@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1544 key must match the native creator class paired with
                 // WeaponLeftSwingHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1544);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1544);
             }
         }
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1546 key must match the native creator class paired with
                 // WeaponRightSwingHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1546);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1546);
             }
         }
 

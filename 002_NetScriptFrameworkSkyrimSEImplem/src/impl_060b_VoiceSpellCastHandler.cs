@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The 1547 key must match the native class index for this handler.
-                return Main.GameInfo.GetTypeInstanceInfos(1547);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1547);
             }
         }
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The 1548 key must match the native creator class paired with
                 // VoiceSpellCastHandler.
-                return Main.GameInfo.GetTypeInstanceInfos(1548);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1548);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// IBSTCreator&lt;CombatObject&gt;, both start at the object's own address, so every successful
     /// cast returns Address unchanged.
     /// </summary>
-    internal sealed unsafe class impl_061f_BSTDerivedCreator_AnimationDrivenHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::AnimationDrivenHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    internal sealed unsafe class impl_061f_BSTDerivedCreator_AnimationDrivenHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnimationDrivenHandler, IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>, IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
     {
         public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -29,11 +29,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // Null means "not a known interface" and stays distinct from a real offset of 0.
             int? offset = null;
 
-            if (type == typeof(global::BSTDerivedCreator<global::AnimationDrivenHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnimationDrivenHandler, global::NetScriptFramework.SkyrimSE.IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>))
             {
                 offset = 0;
             }
-            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
             {
                 offset = 0;
             }

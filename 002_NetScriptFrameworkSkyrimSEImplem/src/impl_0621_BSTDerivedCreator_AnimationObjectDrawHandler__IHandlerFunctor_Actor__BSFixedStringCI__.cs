@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Creator wrapper in which both interface views coincide with the object start, so a
     /// successful cast never moves the address.
     /// </summary>
-    internal sealed unsafe class impl_0621_BSTDerivedCreator_AnimationObjectDrawHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::AnimationObjectDrawHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    internal sealed unsafe class impl_0621_BSTDerivedCreator_AnimationObjectDrawHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnimationObjectDrawHandler, IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>, IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
     {
         public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -28,11 +28,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? offset = null;
 
             // The derived creator view starts at the object itself, so its offset is 0.
-            if (type == typeof(global::BSTDerivedCreator<global::AnimationObjectDrawHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnimationObjectDrawHandler, global::NetScriptFramework.SkyrimSE.IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>))
             {
                 offset = 0;
             }
-            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
             {
                 offset = 0;
             }

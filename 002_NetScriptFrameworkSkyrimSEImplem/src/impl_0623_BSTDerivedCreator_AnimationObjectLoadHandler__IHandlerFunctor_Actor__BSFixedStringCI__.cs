@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Creator wrapper whose two interface views both share the object's start address.
     /// </summary>
-    internal sealed unsafe class impl_0623_BSTDerivedCreator_AnimationObjectLoadHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::AnimationObjectLoadHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    internal sealed unsafe class impl_0623_BSTDerivedCreator_AnimationObjectLoadHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnimationObjectLoadHandler, IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>, IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
     {
         public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -27,11 +27,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? offset = null;
 
             // Offset 0 because the creator is the object itself.
-            if (type == typeof(global::BSTDerivedCreator<global::AnimationObjectLoadHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnimationObjectLoadHandler, global::NetScriptFramework.SkyrimSE.IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>))
             {
                 offset = 0;
             }
-            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
             {
                 offset = 0;
             }

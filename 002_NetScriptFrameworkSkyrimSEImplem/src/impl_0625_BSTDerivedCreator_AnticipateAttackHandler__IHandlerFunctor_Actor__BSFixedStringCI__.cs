@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Creator wrapper where both interfaces are viewed at offset 0, so casting never changes the
     /// address.
     /// </summary>
-    internal sealed unsafe class impl_0625_BSTDerivedCreator_AnticipateAttackHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::AnticipateAttackHandler, IHandlerFunctor<global::Actor, global::BSFixedStringCI>>, IBSTCreator<global::CombatObject>
+    internal sealed unsafe class impl_0625_BSTDerivedCreator_AnticipateAttackHandler__IHandlerFunctor_Actor__BSFixedStringCI__ : global::NetScriptFramework.VirtualObject, BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnticipateAttackHandler, IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>, IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
     {
         public override global::System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -27,11 +27,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? offset = null;
 
             // The derived creator is the object itself, so its offset is 0.
-            if (type == typeof(global::BSTDerivedCreator<global::AnticipateAttackHandler, global::IHandlerFunctor<global::Actor, global::BSFixedStringCI>>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.AnticipateAttackHandler, global::NetScriptFramework.SkyrimSE.IHandlerFunctor<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.BSFixedStringCI>>))
             {
                 offset = 0;
             }
-            if (type == typeof(global::IBSTCreator<global::CombatObject>))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
             {
                 offset = 0;
             }

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Index 1583 selects this type's entry in the game's type table and must stay
                 // paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(1583);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1583);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Index 1584 must stay paired with this class; the creator class before it uses
                 // 1583.
-                return Main.GameInfo.GetTypeInstanceInfos(1584);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1584);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 1585 must stay paired with this class in the type table.
-                return Main.GameInfo.GetTypeInstanceInfos(1585);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1585);
             }
         }
 

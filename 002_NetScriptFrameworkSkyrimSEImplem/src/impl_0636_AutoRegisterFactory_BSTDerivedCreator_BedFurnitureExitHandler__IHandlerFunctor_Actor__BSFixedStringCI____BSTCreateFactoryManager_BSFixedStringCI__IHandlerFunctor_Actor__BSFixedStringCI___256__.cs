@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 1590 must stay paired with this class in the type table.
-                return Main.GameInfo.GetTypeInstanceInfos(1590);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1590);
             }
         }
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 1595 must stay paired with this class in the type table.
-                return Main.GameInfo.GetTypeInstanceInfos(1595);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1595);
             }
         }
 

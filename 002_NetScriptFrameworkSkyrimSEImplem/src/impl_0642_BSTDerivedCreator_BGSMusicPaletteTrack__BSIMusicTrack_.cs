@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0642_BSTDerivedCreator_BGSMusicPaletteTrack__BSIMusicTrack_ : VirtualObject, BSTDerivedCreator<BGSMusicPaletteTrack, BSIMusicTrack>
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1602); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1602); } }
 
         public override nint Cast<T>()
         {

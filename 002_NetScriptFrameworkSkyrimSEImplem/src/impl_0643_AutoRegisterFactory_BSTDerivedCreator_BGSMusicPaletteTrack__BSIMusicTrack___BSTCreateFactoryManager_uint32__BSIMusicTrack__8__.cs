@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0643_AutoRegisterFactory_BSTDerivedCreator_BGSMusicPaletteTrack__BSIMusicTrack___BSTCreateFactoryManager_uint32__BSIMusicTrack__8__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<BGSMusicPaletteTrack, BSIMusicTrack>, BSTCreateFactoryManager<uint, BSIMusicTrack, UnknownGenArg_8>>
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1603); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1603); } }
 
         public override nint Cast<T>()
         {

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0644_BSTDerivedCreator_BGSMusicSilenceTrack__BSIMusicTrack_ : VirtualObject, BSTDerivedCreator<BGSMusicSilenceTrack, BSIMusicTrack>
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1604); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1604); } }
 
         public override nint Cast<T>()
         {

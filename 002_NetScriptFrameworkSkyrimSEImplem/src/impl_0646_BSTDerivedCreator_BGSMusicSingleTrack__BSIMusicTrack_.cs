@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0646_BSTDerivedCreator_BGSMusicSingleTrack__BSIMusicTrack_ : VirtualObject, BSTDerivedCreator<BGSMusicSingleTrack, BSIMusicTrack>
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1606); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1606); } }
 
         public override nint Cast<T>()
         {

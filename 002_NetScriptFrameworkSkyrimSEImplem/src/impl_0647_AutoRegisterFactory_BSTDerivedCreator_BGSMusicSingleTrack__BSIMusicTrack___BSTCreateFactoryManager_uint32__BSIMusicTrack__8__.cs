@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0647_AutoRegisterFactory_BSTDerivedCreator_BGSMusicSingleTrack__BSIMusicTrack___BSTCreateFactoryManager_uint32__BSIMusicTrack__8__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<BGSMusicSingleTrack, BSIMusicTrack>, BSTCreateFactoryManager<uint, BSIMusicTrack, UnknownGenArg_8>>
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(1607); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1607); } }
 
         public override nint Cast<T>()
         {

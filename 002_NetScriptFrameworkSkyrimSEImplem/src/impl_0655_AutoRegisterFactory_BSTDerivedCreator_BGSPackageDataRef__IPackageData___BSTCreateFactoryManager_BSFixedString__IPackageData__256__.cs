@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each wrapper passes its own fixed id, so copying a file without changing this id
                 // would report another type's details.
-                return Main.GameInfo.GetTypeInstanceInfos(1621);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1621);
             }
         }
 

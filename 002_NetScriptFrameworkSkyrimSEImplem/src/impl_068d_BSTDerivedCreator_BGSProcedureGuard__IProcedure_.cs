@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(1677);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1677);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id picks this type's info from the game data, so it must stay unique to this
                 // wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(1697u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1697u);
             }
         }
 

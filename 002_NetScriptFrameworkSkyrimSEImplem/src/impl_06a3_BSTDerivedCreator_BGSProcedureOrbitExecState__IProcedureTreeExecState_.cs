@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id looks up this wrapper's own type info and is distinct from the factory
                 // id that follows.
-                return Main.GameInfo.GetTypeInstanceInfos(1699u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1699u);
             }
         }
 

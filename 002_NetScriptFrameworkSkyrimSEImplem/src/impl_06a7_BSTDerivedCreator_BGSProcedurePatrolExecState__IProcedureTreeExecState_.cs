@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id selects this wrapper's type info and is not the same as the factory's
                 // id.
-                return Main.GameInfo.GetTypeInstanceInfos(1703u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1703u);
             }
         }
 

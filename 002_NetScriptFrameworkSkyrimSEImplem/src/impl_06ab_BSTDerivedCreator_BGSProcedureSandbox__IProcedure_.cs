@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id selects the type info for this wrapper and no other.
-                return Main.GameInfo.GetTypeInstanceInfos(1707u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1707u);
             }
         }
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id fetches this wrapper's type info and differs from the matching factory's
                 // id.
-                return Main.GameInfo.GetTypeInstanceInfos(1709u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1709u);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id looks up this wrapper's type info only.
-                return Main.GameInfo.GetTypeInstanceInfos(1711u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1711u);
             }
         }
 

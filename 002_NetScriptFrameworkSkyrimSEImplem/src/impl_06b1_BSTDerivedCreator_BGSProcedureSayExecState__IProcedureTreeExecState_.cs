@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id selects this wrapper's type info, not the factory's.
-                return Main.GameInfo.GetTypeInstanceInfos(1713u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1713u);
             }
         }
 

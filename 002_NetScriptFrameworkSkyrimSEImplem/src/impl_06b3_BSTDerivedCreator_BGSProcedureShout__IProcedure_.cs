@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id fetches the type info for this wrapper only.
-                return Main.GameInfo.GetTypeInstanceInfos(1715u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1715u);
             }
         }
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get	{ return Main.GameInfo.GetTypeInstanceInfos(1797u); }
+			get	{ return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1797u); }
 		}
 
 		public override IntPtr Cast<T>()

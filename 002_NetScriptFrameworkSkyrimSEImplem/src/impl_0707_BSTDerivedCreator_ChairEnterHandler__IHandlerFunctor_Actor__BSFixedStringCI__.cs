@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get	{ return Main.GameInfo.GetTypeInstanceInfos(1799u); }
+			get	{ return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1799u); }
 		}
 
 		public override IntPtr Cast<T>()

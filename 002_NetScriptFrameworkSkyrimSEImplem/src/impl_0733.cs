@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemMagic, CombatMagicCasterParalyze>, CombatObject>
-            get { return Main.GameInfo.GetTypeInstanceInfos(1843); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1843); }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemMagic, CombatMagicCasterRestore>, CombatObject>
-            get { return Main.GameInfo.GetTypeInstanceInfos(1847); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1847); }
         }
 
         /// <summary>

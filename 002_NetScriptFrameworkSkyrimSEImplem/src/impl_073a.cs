@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemMagic, CombatMagicCasterScript>, CombatObject>, BSTCreateFactoryManager<uint, CombatObject, UnknownGenArg_256>>
-            get { return Main.GameInfo.GetTypeInstanceInfos(1850); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1850); }
         }
 
         /// <summary>

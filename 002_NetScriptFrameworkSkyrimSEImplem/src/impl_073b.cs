@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemMagic, CombatMagicCasterStagger>, CombatObject>
-            get { return Main.GameInfo.GetTypeInstanceInfos(1851); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1851); }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemMagic, CombatMagicCasterSummon>, CombatObject>
-            get { return Main.GameInfo.GetTypeInstanceInfos(1853); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1853); }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // BSTDerivedCreator<CombatInventoryItemMagicT<CombatInventoryItemMagic, CombatMagicCasterWard>, CombatObject>
-            get { return Main.GameInfo.GetTypeInstanceInfos(1857); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1857); }
         }
 
         /// <summary>

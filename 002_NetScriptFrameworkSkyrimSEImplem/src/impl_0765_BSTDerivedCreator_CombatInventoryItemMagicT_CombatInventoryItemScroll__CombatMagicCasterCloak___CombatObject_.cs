@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper asks for its own id, so two wrappers must never share one or they
 				// would report each other's type.
-				return Main.GameInfo.GetTypeInstanceInfos(1893u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1893u);
 			}
 		}
 		/// <summary>

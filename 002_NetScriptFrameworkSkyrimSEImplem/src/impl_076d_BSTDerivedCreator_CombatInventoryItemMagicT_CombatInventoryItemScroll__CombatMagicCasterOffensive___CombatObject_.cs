@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper asks for its own id, so two wrappers must never share one or they
 				// would report each other's type information.
-				return Main.GameInfo.GetTypeInstanceInfos(1901u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1901u);
 			}
 		}
 		/// <summary>

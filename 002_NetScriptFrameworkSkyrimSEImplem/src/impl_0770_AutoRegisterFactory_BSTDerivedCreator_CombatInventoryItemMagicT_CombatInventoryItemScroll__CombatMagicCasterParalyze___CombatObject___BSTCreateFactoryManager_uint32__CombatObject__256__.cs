@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id sits one above its creator's, keeping each creator and factory pair
 				// adjacent in the type table.
-				return Main.GameInfo.GetTypeInstanceInfos(1904u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1904u);
 			}
 		}
 		/// <summary>

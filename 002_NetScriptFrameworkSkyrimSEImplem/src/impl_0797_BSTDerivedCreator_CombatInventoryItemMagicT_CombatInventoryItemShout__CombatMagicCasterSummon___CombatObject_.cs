@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Registered type information is looked up under id 0x797, which must stay paired with
         /// this class.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x797);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x797);
         /// <summary>
         /// Matching is by exact type equality, so any type not listed here returns IntPtr.Zero
         /// rather than an address.

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Registered type information is looked up under id 0x79e, which must stay paired with
         /// this class.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x79e);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x79e);
         public override IntPtr Cast<U>()
         {
             var cast = typeof(U);

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Registered type information is looked up under id 0x79f, which must stay paired with
         /// this class.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x79f);
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x79f);
         /// <summary>
         /// Matching is by exact type equality, so a base or any type not listed here returns
         /// IntPtr.Zero rather than an address.

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements BSTDerivedCreator.
     internal sealed class impl_07bb_BSTDerivedCreator_CombatInventoryItemMelee__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatInventoryItemMelee, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1979); // BSTDerivedCreator<CombatInventoryItemMelee,CombatObject>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1979); // BSTDerivedCreator<CombatInventoryItemMelee,CombatObject>
         /// <summary>
         /// Cast gives Address for the melee creator and for IBSTCreator of CombatObject, and
         /// IntPtr.Zero for any other type.

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements BSTDerivedCreator.
     internal sealed class impl_07bd_BSTDerivedCreator_CombatInventoryItemOneHandedBlock__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatInventoryItemOneHandedBlock, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1981); // BSTDerivedCreator<CombatInventoryItemOneHandedBlock,CombatObject>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1981); // BSTDerivedCreator<CombatInventoryItemOneHandedBlock,CombatObject>
         /// <summary>
         /// Cast gives Address for the one-handed block creator and for IBSTCreator of CombatObject,
         /// and IntPtr.Zero for any other type.

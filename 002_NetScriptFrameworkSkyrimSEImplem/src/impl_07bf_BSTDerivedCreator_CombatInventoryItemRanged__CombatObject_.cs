@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements BSTDerivedCreator.
     internal sealed class impl_07bf_BSTDerivedCreator_CombatInventoryItemRanged__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatInventoryItemRanged, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1983); // BSTDerivedCreator<CombatInventoryItemRanged,CombatObject>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1983); // BSTDerivedCreator<CombatInventoryItemRanged,CombatObject>
         /// <summary>
         /// Cast gives Address for the ranged creator and for IBSTCreator of CombatObject, and
         /// IntPtr.Zero for any other type.

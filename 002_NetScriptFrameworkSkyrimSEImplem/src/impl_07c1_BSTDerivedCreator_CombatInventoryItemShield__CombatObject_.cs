@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements BSTDerivedCreator.
     internal sealed class impl_07c1_BSTDerivedCreator_CombatInventoryItemShield__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatInventoryItemShield, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1985); // BSTDerivedCreator<CombatInventoryItemShield,CombatObject>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1985); // BSTDerivedCreator<CombatInventoryItemShield,CombatObject>
         /// <summary>
         /// Cast gives Address for the shield creator and for IBSTCreator of CombatObject, and
         /// IntPtr.Zero for any other type.

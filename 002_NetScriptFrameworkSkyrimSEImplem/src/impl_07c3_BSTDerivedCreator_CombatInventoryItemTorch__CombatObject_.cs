@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements BSTDerivedCreator.
     internal sealed class impl_07c3_BSTDerivedCreator_CombatInventoryItemTorch__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatInventoryItemTorch, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1987); // BSTDerivedCreator<CombatInventoryItemTorch,CombatObject>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1987); // BSTDerivedCreator<CombatInventoryItemTorch,CombatObject>
         /// <summary>
         /// Cast gives Address for the torch creator and for IBSTCreator of CombatObject, and
         /// IntPtr.Zero for any other type.

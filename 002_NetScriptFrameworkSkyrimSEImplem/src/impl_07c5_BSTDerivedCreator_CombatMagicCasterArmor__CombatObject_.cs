@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(1989); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1989); }
 		}
 
 		#region Cast

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(1996); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1996); }
 		}
 
 		#region Cast

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(2004); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2004); }
 		}
 
 		#region Cast

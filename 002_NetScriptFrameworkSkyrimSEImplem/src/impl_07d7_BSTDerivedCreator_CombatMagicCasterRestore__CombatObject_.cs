@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_07d7_BSTDerivedCreator_CombatMagicCasterRestore__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatMagicCasterRestore, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2007u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2007u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_07d9_BSTDerivedCreator_CombatMagicCasterScript__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatMagicCasterScript, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2009u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2009u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

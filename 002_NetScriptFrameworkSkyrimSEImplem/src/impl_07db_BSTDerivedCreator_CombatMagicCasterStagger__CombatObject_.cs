@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_07db_BSTDerivedCreator_CombatMagicCasterStagger__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatMagicCasterStagger, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2011u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2011u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

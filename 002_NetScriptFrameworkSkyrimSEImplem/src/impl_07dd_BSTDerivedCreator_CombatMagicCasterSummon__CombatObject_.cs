@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_07dd_BSTDerivedCreator_CombatMagicCasterSummon__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatMagicCasterSummon, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2013u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2013u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

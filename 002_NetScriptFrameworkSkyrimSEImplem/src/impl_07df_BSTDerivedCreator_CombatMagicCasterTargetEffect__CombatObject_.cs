@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_07df_BSTDerivedCreator_CombatMagicCasterTargetEffect__CombatObject_ : VirtualObject, BSTDerivedCreator<CombatMagicCasterTargetEffect, CombatObject>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2015u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2015u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

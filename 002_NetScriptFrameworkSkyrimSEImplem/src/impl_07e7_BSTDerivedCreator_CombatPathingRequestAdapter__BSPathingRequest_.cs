@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_07e7_BSTDerivedCreator_CombatPathingRequestAdapter__BSPathingRequest_ : VirtualObject, BSTDerivedCreator<CombatPathingRequestAdapter, BSPathingRequest>, IBSTCreator<CombatObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2023u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2023u);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

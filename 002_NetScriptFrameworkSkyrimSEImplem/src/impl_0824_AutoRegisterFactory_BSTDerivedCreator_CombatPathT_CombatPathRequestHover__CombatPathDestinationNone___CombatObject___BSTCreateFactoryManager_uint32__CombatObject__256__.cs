@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The lookup is repeated on every read, because nothing is cached here.
-                return Main.GameInfo.GetTypeInstanceInfos(2084);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2084);
             }
         }
 

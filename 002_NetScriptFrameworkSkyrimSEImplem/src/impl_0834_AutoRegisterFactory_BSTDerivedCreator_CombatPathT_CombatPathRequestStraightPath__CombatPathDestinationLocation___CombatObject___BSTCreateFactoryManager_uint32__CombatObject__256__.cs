@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Looks up the registered type information by this wrapper's fixed type id; each
                 // wrapper in this set uses its own consecutive id.
-                return Main.GameInfo.GetTypeInstanceInfos(2100);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2100);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Fetches the registered type information for this creator's type id.
-                return Main.GameInfo.GetTypeInstanceInfos(2101);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2101);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looks up type information by this creator's registered type id.
-                return Main.GameInfo.GetTypeInstanceInfos(2103);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2103);
             }
         }
 

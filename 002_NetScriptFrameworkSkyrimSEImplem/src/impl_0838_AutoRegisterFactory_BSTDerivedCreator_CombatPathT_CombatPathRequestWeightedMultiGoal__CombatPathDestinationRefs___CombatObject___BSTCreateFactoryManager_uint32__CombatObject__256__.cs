@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Reads the type information registered for this factory's id.
-                return Main.GameInfo.GetTypeInstanceInfos(2104);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2104);
             }
         }
 

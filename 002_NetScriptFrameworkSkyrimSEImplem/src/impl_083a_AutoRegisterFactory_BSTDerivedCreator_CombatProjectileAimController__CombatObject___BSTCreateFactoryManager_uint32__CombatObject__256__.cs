@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Returns type information registered under this factory's id.
-                return Main.GameInfo.GetTypeInstanceInfos(2106);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2106);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looks up type information for this creator's registered id.
-                return Main.GameInfo.GetTypeInstanceInfos(2107);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2107);
             }
         }
 

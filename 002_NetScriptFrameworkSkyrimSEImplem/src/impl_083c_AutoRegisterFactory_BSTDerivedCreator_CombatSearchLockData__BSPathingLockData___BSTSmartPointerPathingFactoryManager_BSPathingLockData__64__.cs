@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Reads type information registered for this factory's id.
-                return Main.GameInfo.GetTypeInstanceInfos(2108);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2108);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Returns type information registered under this factory's id.
-                return Main.GameInfo.GetTypeInstanceInfos(2110);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2110);
             }
         }
 

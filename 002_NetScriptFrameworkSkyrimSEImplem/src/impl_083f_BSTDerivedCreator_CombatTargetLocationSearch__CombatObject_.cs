@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looks up type information for this creator's id.
-                return Main.GameInfo.GetTypeInstanceInfos(2111);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2111);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Returns type information registered under this factory's id.
-                return Main.GameInfo.GetTypeInstanceInfos(2114);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2114);
             }
         }
 

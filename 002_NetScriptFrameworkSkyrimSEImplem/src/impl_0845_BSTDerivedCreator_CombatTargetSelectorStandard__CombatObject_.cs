@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Fetches type information for this creator's registered id.
-                return Main.GameInfo.GetTypeInstanceInfos(2117);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2117);
             }
         }
 

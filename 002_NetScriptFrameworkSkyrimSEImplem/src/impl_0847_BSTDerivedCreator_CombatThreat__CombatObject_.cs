@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type information comes from the fixed index 2119.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(2119); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2119); }
 
         public override IntPtr Cast<T>()
         {

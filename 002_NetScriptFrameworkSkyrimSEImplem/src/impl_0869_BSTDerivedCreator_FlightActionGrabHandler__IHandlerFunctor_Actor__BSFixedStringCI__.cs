@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 2153 selects this creator's entries; it must stay paired with this
 				// class.
-				return Main.GameInfo.GetTypeInstanceInfos(2153u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2153u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 2155 selects this creator's entries; it is not shared with any other
 				// class.
-				return Main.GameInfo.GetTypeInstanceInfos(2155u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2155u);
 			}
 		}
 		public override IntPtr Cast<T>()

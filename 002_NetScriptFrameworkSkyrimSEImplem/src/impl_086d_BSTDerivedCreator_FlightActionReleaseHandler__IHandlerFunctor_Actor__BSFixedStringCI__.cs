@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2157 selects this creator's type-table entries.
-				return Main.GameInfo.GetTypeInstanceInfos(2157u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2157u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2159 selects this creator's entries in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2159u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2159u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2161 selects this creator's type-table entries.
-				return Main.GameInfo.GetTypeInstanceInfos(2161u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2161u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2163 selects this creator's entries in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2163u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2163u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 2165 selects this creator's type-table entries.
-				return Main.GameInfo.GetTypeInstanceInfos(2165u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2165u);
 			}
 		}
 		public override IntPtr Cast<T>()

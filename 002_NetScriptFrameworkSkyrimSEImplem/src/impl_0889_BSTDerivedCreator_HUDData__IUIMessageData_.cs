@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 2185 selects this type's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(2185);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2185);
             }
         }
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 2191 selects this type's entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(2191);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2191);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must match this class's type, or the reported type information describes
                 // a different native type.
-                return Main.GameInfo.GetTypeInstanceInfos(0x000008CE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x000008CE);
             }
         }
 

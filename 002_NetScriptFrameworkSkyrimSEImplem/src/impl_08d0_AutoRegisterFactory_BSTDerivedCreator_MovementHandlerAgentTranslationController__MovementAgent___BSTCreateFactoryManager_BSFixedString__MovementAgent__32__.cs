@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id selects the type information; it must stay paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0x000008D0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x000008D0);
             }
         }
 

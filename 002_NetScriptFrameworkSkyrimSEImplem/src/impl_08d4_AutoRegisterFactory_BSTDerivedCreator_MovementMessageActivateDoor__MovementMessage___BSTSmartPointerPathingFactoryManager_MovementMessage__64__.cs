@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must stay paired with this class for the type information to be correct.
-                return Main.GameInfo.GetTypeInstanceInfos(0x000008D4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x000008D4);
             }
         }
 

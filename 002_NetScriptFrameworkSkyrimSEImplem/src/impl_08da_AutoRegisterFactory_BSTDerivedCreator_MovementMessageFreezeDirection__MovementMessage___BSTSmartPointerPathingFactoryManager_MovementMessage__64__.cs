@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must stay paired with this class, or the type information will describe
                 // another type.
-                return Main.GameInfo.GetTypeInstanceInfos(0x000008DA);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x000008DA);
             }
         }
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x000008DF);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x000008DF);
             }
         }
 

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type id 2291 selects this wrapper's game type entries; a wrong id would report another
         /// type's entries.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2291);
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2291);
 
         /// <summary>
         /// Returns the address of the requested interface view, or zero when this type does not

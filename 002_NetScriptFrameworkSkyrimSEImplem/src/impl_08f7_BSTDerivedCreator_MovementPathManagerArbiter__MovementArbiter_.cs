@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type id 2295 selects this arbiter creator's game type entries.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2295);
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2295);
 
         /// <summary>
         /// Both views share the object's base address, and other types return zero.

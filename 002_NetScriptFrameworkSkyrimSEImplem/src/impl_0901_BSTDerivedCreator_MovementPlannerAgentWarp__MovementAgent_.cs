@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type id 2305 selects this wrapper's game type entries.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2305);
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2305);
 
         /// <summary>
         /// Both views resolve to offset zero, and other types return zero.

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record index 2309 is specific to this wrapper, and each wrapper in this
 				// series uses the next number (2309 here through 2326).
-				return Main.GameInfo.GetTypeInstanceInfos(2309);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2309);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record 2310 is the auto-registering form of the creator wrapped by record
 				// 2309.
-				return Main.GameInfo.GetTypeInstanceInfos(2310);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2310);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2311 holds the creator for MovementStateFollowPath.
-				return Main.GameInfo.GetTypeInstanceInfos(2311);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2311);
 			}
 		}
 

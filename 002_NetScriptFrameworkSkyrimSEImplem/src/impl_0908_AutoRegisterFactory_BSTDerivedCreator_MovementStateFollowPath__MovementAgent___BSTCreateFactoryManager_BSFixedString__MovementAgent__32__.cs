@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2312 is the auto-registering form of record 2311.
-				return Main.GameInfo.GetTypeInstanceInfos(2312);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2312);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2313 holds the creator for MovementStateTweener.
-				return Main.GameInfo.GetTypeInstanceInfos(2313);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2313);
 			}
 		}
 

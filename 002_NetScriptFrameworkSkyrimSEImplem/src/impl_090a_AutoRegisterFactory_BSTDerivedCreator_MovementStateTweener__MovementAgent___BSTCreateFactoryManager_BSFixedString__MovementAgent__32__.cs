@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2314 is the auto-registering form of record 2313.
-				return Main.GameInfo.GetTypeInstanceInfos(2314);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2314);
 			}
 		}
 

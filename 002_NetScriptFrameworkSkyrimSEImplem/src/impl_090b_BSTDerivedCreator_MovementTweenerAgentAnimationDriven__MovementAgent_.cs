@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2315 holds the creator for MovementTweenerAgentAnimationDriven.
-				return Main.GameInfo.GetTypeInstanceInfos(2315);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2315);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2316 is the auto-registering form of record 2315.
-				return Main.GameInfo.GetTypeInstanceInfos(2316);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2316);
 			}
 		}
 

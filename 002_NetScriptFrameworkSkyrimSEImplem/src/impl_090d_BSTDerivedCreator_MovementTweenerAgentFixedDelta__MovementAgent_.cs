@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2317 holds the creator for MovementTweenerAgentFixedDelta.
-				return Main.GameInfo.GetTypeInstanceInfos(2317);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2317);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2318 is the auto-registering form of record 2317.
-				return Main.GameInfo.GetTypeInstanceInfos(2318);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2318);
 			}
 		}
 

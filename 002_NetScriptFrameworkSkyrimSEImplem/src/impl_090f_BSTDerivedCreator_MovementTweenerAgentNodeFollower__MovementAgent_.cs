@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2319 holds the creator for MovementTweenerAgentNodeFollower.
-				return Main.GameInfo.GetTypeInstanceInfos(2319);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2319);
 			}
 		}
 

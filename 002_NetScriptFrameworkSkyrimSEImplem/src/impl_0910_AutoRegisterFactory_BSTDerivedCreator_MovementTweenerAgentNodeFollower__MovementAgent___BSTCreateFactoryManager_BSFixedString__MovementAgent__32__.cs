@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2320 is the auto-registering form of record 2319.
-				return Main.GameInfo.GetTypeInstanceInfos(2320);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2320);
 			}
 		}
 

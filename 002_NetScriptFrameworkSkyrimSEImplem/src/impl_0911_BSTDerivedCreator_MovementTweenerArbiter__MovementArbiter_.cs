@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2321 holds the creator for MovementTweenerArbiter.
-				return Main.GameInfo.GetTypeInstanceInfos(2321);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2321);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2322 is the auto-registering form of record 2321.
-				return Main.GameInfo.GetTypeInstanceInfos(2322);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2322);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record 2323 holds the creator for MTStateHandler, whose product type is
 				// IHandlerFunctor<Actor, BSFixedStringCI>.
-				return Main.GameInfo.GetTypeInstanceInfos(2323);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2323);
 			}
 		}
 

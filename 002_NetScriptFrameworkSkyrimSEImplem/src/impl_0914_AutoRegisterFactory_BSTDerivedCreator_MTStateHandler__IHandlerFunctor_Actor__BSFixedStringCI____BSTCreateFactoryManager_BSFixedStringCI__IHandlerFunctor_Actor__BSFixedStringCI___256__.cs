@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record 2324 is the auto-registering form of record 2323, with a manager
 				// keyed by BSFixedStringCI.
-				return Main.GameInfo.GetTypeInstanceInfos(2324);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2324);
 			}
 		}
 

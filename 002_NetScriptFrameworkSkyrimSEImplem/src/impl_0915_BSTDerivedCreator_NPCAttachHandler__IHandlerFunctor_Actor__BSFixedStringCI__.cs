@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type record 2325 holds the creator for NPCAttachHandler, whose product type is
 				// IHandlerFunctor<Actor, BSFixedStringCI>.
-				return Main.GameInfo.GetTypeInstanceInfos(2325);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2325);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record 2326 is the auto-registering form of record 2325.
-				return Main.GameInfo.GetTypeInstanceInfos(2326);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2326);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type info is looked up by the fixed index 2327; it must match the native type this
         /// wrapper stands for.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2327);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2327);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

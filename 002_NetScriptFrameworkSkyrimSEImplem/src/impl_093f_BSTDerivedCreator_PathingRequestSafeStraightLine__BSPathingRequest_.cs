@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 #pragma warning disable CS1591 // No XML code comment warning
 #pragma warning disable 1573 // Disable missing parameter comments
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This record number is unique to this class; changing it breaks the type lookup.
-                return Main.GameInfo.GetTypeInstanceInfos(2367);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2367);
             }
         }
         public override nint Cast<T>()

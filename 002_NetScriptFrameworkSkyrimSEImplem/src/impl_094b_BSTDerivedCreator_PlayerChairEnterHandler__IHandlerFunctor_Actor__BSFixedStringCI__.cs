@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 #pragma warning disable CS1591 // No XML code comment warning
 #pragma warning disable 1573 // Disable missing parameter comments
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This record number is unique to this class; reusing it would mix up type
                 // lookups.
-                return Main.GameInfo.GetTypeInstanceInfos(2379);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2379);
             }
         }
         public override nint Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Entry 2414 in the game's type info table. This number is tied to this exact
 				// class.
-				return Main.GameInfo.GetTypeInstanceInfos(2414);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2414);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2415. It must stay paired with this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2415);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2415);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type instance info for entry 2413 of the loaded game info. The number has to
 				// match this class, or the object reports another type's layout.
-				return Main.GameInfo.GetTypeInstanceInfos(2413);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2413);
 			}
 		}
 

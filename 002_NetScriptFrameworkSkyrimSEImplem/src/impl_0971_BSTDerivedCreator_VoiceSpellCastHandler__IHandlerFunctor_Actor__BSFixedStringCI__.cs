@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2417. Changing it would describe a different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(2417);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2417);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2418 for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2418);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2418);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2419, bound to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2419);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2419);
 			}
 		}
 

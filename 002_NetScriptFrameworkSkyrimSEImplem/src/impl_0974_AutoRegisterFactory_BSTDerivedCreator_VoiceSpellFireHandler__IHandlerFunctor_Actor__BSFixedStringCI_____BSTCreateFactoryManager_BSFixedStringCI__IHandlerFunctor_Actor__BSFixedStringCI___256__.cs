@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2420 for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2420);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2420);
 			}
 		}
 

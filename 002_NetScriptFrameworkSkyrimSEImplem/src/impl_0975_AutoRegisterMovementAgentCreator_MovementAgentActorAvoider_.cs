@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type info entry 2421. Each movement agent creator has its own consecutive
 				// number.
-				return Main.GameInfo.GetTypeInstanceInfos(2421);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2421);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2422 for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2422);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2422);
 			}
 		}
 

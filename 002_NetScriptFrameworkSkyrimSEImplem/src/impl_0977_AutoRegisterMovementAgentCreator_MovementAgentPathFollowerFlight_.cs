@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2423, paired with this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2423);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2423);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2424 for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2424);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2424);
 			}
 		}
 

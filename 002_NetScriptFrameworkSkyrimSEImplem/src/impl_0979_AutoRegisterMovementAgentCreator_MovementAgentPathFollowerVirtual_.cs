@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info entry 2425 for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(2425);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2425);
 			}
 		}
 

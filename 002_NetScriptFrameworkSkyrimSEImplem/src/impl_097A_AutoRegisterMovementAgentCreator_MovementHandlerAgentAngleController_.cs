@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type info entry 2426. It is the last of the consecutive numbers starting at
 				// 2413.
-				return Main.GameInfo.GetTypeInstanceInfos(2426);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2426);
 			}
 		}
 

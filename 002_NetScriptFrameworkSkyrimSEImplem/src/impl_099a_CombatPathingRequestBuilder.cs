@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.MemoryObjects;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here must match this wrapper's type id; a wrong id reports another
                 // type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(0x99a);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x99a);
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 using NetScriptFramework.MemoryObjects;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here must match this wrapper's type id; a wrong id reports another
                 // type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(0x9a0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x9a0);
             }
         }
 

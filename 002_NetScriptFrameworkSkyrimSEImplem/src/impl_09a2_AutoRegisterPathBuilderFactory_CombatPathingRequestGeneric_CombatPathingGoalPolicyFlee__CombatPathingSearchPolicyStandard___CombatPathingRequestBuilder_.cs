@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -22,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Looks up the type information by the type id 0x09a2 that this wrapper is
 				// registered under.
-				return Main.GameInfo.GetTypeInstanceInfos(0x09a2u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09a2u);
 			}
 		}
 

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -22,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 0x09a3 must match the one this wrapper is registered under, or the wrong
 				// type information is returned.
-				return Main.GameInfo.GetTypeInstanceInfos(0x09a3u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09a3u);
 			}
 		}
 

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -21,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 0x09a5 selects the type information for this exact factory type.
-				return Main.GameInfo.GetTypeInstanceInfos(0x09a5u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09a5u);
 			}
 		}
 

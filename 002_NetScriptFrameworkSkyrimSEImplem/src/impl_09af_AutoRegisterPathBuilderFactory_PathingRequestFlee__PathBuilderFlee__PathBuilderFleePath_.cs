@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -21,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 0x09af selects the type information for this factory.
-				return Main.GameInfo.GetTypeInstanceInfos(0x09afu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x09afu);
 			}
 		}
 

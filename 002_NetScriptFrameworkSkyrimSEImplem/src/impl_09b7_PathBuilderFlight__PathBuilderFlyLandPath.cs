@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 2487 is the lookup key for this type's instance info; it must match the id the game
 			// info tables assign, or type checks resolve to the wrong type.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2487); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2487); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderFlight+PathBuilderFlyLandPath

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2488 keys this factory type's instance info and must stay paired with this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2488); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2488); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestFlyLand, NetScriptFramework.SkyrimSE.PathBuilderFlight+PathBuilderFlyLandPath>

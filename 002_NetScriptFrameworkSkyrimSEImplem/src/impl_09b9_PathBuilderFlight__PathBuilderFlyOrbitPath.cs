@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 2489 selects this type's instance info; it has to agree with the game info id for
 			// this type.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2489); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2489); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderFlight+PathBuilderFlyOrbitPath

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2491 selects this type's instance info and must match the game info id for it.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2491); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2491); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderFlight+PathBuilderFlyTakeOffPath

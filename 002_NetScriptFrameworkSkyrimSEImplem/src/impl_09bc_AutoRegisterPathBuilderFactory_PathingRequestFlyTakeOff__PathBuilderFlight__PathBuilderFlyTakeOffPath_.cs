@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 2492 keys this factory type's instance info; a wrong id would misreport the object's
 			// type.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2492); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2492); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestFlyTakeOff, NetScriptFramework.SkyrimSE.PathBuilderFlight+PathBuilderFlyTakeOffPath>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2493 is the key for this type's instance info and must match its game id.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2493); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2493); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderHide

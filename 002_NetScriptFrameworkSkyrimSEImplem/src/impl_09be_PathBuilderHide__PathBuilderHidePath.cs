@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2494 selects this type's instance info; it has to agree with the game info id.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2494); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2494); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderHide+PathBuilderHidePath

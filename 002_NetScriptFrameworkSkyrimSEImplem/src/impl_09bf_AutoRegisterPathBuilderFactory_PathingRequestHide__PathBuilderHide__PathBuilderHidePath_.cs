@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2495 keys this factory type's instance info and must stay tied to this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2495); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2495); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestHide, NetScriptFramework.SkyrimSE.PathBuilderHide+PathBuilderHidePath>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2496 selects this type's instance info and must match its game id.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2496); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2496); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderLOS

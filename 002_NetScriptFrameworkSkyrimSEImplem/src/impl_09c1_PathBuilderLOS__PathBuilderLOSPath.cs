@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2497 keys this type's instance info; it must match the game info id.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2497); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2497); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderLOS+PathBuilderLOSPath

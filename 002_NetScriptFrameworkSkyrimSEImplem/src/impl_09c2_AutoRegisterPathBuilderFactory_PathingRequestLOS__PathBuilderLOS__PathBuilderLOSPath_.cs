@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2498 keys this factory type's instance info and must stay matched to this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2498); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2498); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestLOS, NetScriptFramework.SkyrimSE.PathBuilderLOS+PathBuilderLOSPath>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2499 selects this type's instance info and must agree with its game id.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2499); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2499); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderOptimalLocation

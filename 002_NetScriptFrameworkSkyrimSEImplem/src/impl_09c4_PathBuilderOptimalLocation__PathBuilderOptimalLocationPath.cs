@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 2500 keys this type's instance info; a mismatch with the game id would misreport the
 			// type.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2500); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2500); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderOptimalLocation+PathBuilderOptimalLocationPath

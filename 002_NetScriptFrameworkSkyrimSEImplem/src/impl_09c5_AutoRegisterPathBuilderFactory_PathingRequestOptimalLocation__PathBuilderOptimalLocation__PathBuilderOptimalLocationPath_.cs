@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2501 keys this factory type's instance info and must remain paired with this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2501); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2501); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestOptimalLocation, NetScriptFramework.SkyrimSE.PathBuilderOptimalLocation+PathBuilderOptimalLocationPath>

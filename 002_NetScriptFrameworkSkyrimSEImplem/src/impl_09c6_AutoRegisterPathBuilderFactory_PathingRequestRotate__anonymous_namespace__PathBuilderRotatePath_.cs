@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2502 keys this factory type's instance info and must stay matched to this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2502); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2502); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestRotate, NetScriptFramework.SkyrimSE.anonymous_namespace::PathBuilderRotatePath>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2503 selects this type's instance info and must match the game id for it.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2503); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2503); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderSafeStraightLine

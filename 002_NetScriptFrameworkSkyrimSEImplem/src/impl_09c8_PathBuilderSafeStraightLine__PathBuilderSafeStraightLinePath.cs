@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2504 keys this type's instance info and has to agree with its game id.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2504); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2504); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.PathBuilderSafeStraightLine+PathBuilderSafeStraightLinePath

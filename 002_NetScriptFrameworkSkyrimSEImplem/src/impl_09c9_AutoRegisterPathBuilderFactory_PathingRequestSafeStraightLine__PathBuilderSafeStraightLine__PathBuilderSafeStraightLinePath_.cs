@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2505 keys this factory type's instance info and must stay tied to this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2505); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2505); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestSafeStraightLine, NetScriptFramework.SkyrimSE.PathBuilderSafeStraightLine+PathBuilderSafeStraightLinePath>

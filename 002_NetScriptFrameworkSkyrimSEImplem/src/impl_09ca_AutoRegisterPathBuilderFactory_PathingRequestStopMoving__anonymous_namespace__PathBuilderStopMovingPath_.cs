@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2506 keys this factory type's instance info and must remain matched to this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2506); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2506); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathBuilderFactory<NetScriptFramework.SkyrimSE.PathingRequestStopMoving, NetScriptFramework.SkyrimSE.anonymous_namespace::PathBuilderStopMovingPath>

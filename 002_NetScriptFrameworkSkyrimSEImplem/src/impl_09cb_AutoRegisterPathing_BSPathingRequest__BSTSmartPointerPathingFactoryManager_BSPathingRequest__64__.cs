@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 2507 keys this type's instance info and must match the game id for this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(2507); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2507); }
 		}
 
 		// Cast for: NetScriptFramework.SkyrimSE.AutoRegisterPathing<NetScriptFramework.SkyrimSE.BSPathingRequest, NetScriptFramework.SkyrimSE.BSTSmartPointerPathingFactoryManager<NetScriptFramework.SkyrimSE.BSPathingRequest, NetScriptFramework.SkyrimSE.UnknownGenArg_64>>

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 2537 is the type index for this wrapper's metadata.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2537);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2537);
 		public override IntPtr Cast<T>()
 		{
 			System.Type _Type = typeof(T);

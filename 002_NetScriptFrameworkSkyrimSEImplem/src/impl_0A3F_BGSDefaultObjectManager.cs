@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (Main.GameInfo.GetTypeInstanceInfos(2623u));
+				return (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2623u));
 			}
 		}
 		

@@ -206,7 +206,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (Main.GameInfo.GetTypeInstanceInfos(2625u));
+				return (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2625u));
 			}
 		}
 		

@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (Main.GameInfo.GetTypeInstanceInfos(2627u));
+				return (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2627u));
 			}
 		}
 		

@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (Main.GameInfo.GetTypeInstanceInfos(2628u));
+				return (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2628u));
 			}
 		}
 		

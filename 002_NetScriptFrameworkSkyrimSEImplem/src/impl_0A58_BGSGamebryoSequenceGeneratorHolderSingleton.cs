@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2648); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2648); }
         }
 
         /// <summary>

@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Key 2649 picks this type's version records; each implementation class has its own
             // key.
-            get { return Main.GameInfo.GetTypeInstanceInfos(2649); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2649); }
         }
 
         /// <summary>

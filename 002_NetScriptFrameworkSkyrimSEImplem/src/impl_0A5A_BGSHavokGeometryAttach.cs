@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2650); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2650); }
         }
 
         /// <summary>

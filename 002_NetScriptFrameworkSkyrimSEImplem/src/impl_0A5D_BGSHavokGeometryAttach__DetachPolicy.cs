@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2653); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2653); }
         }
 
         /// <summary>

@@ -314,7 +314,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Key 2654 selects this type's version records for offset validation.
-            get { return Main.GameInfo.GetTypeInstanceInfos(2654); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2654); }
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2655); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2655); }
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// List of type infos that get overriden per instance.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2694u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2694u);
 
 
         /// <summary>

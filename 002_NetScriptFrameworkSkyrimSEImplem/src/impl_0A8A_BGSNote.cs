@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// List of type infos that get overriden per instance.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2698u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2698u);
 
 		/// <summary>
         /// Returns string representation of this object.

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id 3173 is the hexadecimal 0C65 from the file name written in decimal
                 // (12*256 + 6*16 + 5). Keep both in step if either is renamed.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3173);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3173);
             }
         }
 

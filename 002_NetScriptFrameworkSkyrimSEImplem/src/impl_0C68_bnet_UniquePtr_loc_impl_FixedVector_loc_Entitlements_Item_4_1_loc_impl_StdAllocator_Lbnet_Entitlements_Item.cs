@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3176 is the hexadecimal 0C68 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3176);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3176);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3177 is the hexadecimal 0C69 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3177);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3177);
             }
         }
 

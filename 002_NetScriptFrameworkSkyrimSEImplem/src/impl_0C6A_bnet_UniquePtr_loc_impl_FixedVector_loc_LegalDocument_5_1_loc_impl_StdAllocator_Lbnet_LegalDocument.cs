@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3178 is the hexadecimal 0C6A from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3178);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3178);
             }
         }
 

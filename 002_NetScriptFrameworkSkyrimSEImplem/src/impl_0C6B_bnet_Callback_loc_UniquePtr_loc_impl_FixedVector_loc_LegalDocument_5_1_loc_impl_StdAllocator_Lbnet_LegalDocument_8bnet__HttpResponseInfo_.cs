@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3179 is the hexadecimal 0C6B from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3179);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3179);
             }
         }
 

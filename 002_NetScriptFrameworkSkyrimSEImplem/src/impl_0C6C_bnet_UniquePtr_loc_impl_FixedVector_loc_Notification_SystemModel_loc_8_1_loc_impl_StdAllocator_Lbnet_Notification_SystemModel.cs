@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3180 is the hexadecimal 0C6C from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3180);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3180);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3181 is the hexadecimal 0C6D from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3181);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3181);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3182 is the hexadecimal 0C6E from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3182);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3182);
             }
         }
 

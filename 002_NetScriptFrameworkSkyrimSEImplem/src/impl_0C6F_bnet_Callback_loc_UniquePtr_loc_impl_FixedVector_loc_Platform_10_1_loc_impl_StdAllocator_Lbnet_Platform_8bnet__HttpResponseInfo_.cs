@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3183 is the hexadecimal 0C6F from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3183);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3183);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3184 is the hexadecimal 0C70 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3184);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3184);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3185 is the hexadecimal 0C71 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3185);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3185);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3186 is the hexadecimal 0C72 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3186);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3186);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3187 is the hexadecimal 0C73 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3187);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3187);
             }
         }
 

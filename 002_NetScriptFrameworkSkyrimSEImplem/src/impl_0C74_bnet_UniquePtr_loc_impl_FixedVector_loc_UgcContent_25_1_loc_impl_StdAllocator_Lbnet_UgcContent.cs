@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 3188 is the hexadecimal 0C74 from the file name.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3188);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3188);
             }
         }
 

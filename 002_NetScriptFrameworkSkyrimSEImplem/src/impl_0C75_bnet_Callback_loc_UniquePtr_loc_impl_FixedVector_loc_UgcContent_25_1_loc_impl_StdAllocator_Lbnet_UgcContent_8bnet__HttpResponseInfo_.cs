@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 3189 is the hexadecimal 0C75 from the file name, the last id in this consecutive
                 // series.
-                return Main.GameInfo.GetTypeInstanceInfos((uint)3189);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)3189);
             }
         }
 

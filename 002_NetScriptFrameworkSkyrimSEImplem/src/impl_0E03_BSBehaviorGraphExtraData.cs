@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 0xE03 matches the type id in this class's name; a different id would report
                 // another type's instance info.
-                return Main.GameInfo.GetTypeInstanceInfos(0xE03u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE03u);
             }
         }
 

@@ -312,7 +312,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0xE04 matches the type id in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xE04u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE04u);
             }
         }
 

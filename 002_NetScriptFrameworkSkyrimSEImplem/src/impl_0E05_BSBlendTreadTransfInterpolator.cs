@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0xE05 matches the type id in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xE05u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE05u);
             }
         }
 

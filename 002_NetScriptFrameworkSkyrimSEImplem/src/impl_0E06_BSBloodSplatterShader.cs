@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0xE06 matches the type id in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xE06u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE06u);
             }
         }
 

@@ -145,7 +145,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0xE07 matches the type id in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xE07u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE07u);
             }
         }
 

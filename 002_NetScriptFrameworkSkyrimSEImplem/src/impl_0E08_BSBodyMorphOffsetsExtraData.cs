@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0xE08 matches the type id in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xE08u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE08u);
             }
         }
 

@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         BSTArray<BarrierProjectile.CollisionData, BSTArrayHeapAllocator> BarrierProjectile.CollisionInfo => MemoryObject.FromAddress<BSTArray<BarrierProjectile.CollisionData, BSTArrayHeapAllocator>>(Address + 0x1E0);
 
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0xA00);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA00);
 
         public override string ToString()
         {

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Always 0A0B.
 		/// </summary>
-		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xA0B); } }
+		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA0B); } }
 		/// <summary>
 		/// Cast supplied <see cref="MemoryObject"/> to target type.
 		/// </summary>

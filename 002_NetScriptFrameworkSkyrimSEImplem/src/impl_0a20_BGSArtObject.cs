@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0A20); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A20); }
         }
 
 

@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0A22); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A22); }
         }
 
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0A26); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A26); }
         }
         public override IntPtr Cast<T>()
         {

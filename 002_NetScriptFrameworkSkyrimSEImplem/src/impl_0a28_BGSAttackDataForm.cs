@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0A28); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A28); }
         }
         public override IntPtr Cast<T>()
         {

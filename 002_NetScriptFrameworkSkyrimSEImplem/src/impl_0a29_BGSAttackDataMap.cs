@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0A29); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A29); }
         }
         public override IntPtr Cast<T>()
         {

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0A2A); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A2A); }
         }
         public override IntPtr Cast<T>()
         {

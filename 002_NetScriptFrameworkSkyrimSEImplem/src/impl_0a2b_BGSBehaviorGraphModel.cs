@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xA2B);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA2B);
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xA2D);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA2D);
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xA2E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA2E);
 			}
 		}
 

@@ -224,7 +224,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xA2F);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA2F);
 			}
 		}
 

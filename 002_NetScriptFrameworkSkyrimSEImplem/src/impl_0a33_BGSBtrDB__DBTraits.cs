@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xA33);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA33);
 			}
 		}
 

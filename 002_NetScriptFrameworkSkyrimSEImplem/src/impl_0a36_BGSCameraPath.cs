@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xA36);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA36);
 			}
 		}
 

@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// and ImageSpaceModifying.
 		/// </summary>
 		BGSCameraShot.Data BGSCameraShot.ShotData	{ get { return MemoryObject.FromAddress<BGSCameraShot.Data>(Address + 0x58); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xA37); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA37); } }
 
 		public override string ToString()
 		{

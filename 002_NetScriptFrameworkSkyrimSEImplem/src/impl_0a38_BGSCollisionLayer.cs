@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// dereferenced.
 		/// </summary>
 		BSTArray<BGSCollisionLayer, BSTArrayHeapAllocator> BGSCollisionLayer.CollidesWith	{ get { return MemoryObject.FromAddress<BSTArray<BGSCollisionLayer, BSTArrayHeapAllocator>>(Address + 0x48); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xA38); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA38); } }
 
 		public override string ToString()
 		{

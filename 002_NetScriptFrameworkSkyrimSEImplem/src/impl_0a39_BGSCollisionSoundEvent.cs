@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0a39_BGSCollisionSoundEvent : MemoryObject, BGSCollisionSoundEvent, NetScriptFramework.IMemoryObject, System.IEquatable<NetScriptFramework.IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xA39); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA39); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The raw 32-bit flags at 0x34 are cast straight to the enum, so undefined bits are kept.
 		/// </summary>
 		BGSColorForm.ColorFlags BGSColorForm.Flags	{ get { return (BGSColorForm.ColorFlags)Memory.ReadUInt32((IntPtr)(Address + 0x34), false); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xA3A); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xA3A); } }
 
 		public override string ToString()
 		{

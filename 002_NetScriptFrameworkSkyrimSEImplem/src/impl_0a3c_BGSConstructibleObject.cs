@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0A3C);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A3C);
 			}
 		}
 		/// <summary>

@@ -158,7 +158,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0A3D);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A3D);
 			}
 		}
 		public override string ToString()

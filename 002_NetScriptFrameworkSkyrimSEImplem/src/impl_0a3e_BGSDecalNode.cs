@@ -250,7 +250,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0A3E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0A3E);
 			}
 		}
 		public override string ToString()

@@ -159,7 +159,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a45);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a45);
     }
 }
 #endregion

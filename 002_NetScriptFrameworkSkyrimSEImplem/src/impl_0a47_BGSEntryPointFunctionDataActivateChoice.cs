@@ -58,7 +58,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a47);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a47);
     }
 }
 #endregion

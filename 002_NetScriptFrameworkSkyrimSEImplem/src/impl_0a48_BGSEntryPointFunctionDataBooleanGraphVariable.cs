@@ -17,7 +17,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a48);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a48);
     }
 }
 #endregion

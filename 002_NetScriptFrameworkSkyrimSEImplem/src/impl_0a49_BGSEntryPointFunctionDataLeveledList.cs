@@ -17,7 +17,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a49);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a49);
     }
 }
 #endregion

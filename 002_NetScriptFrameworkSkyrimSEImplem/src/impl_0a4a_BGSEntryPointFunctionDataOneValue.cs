@@ -25,7 +25,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a4a);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a4a);
     }
 }
 #endregion

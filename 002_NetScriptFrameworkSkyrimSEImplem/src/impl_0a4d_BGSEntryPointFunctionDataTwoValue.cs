@@ -17,7 +17,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a4d);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a4d);
     }
 }
 #endregion

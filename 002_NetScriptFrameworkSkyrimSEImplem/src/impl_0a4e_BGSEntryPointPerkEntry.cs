@@ -55,7 +55,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a4e);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a4e);
     }
 }
 #endregion

@@ -151,7 +151,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a4f);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a4f);
     }
 }
 #endregion

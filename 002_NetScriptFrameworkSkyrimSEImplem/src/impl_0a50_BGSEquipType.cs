@@ -25,7 +25,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a50);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a50);
     }
 }
 #endregion

@@ -18,7 +18,7 @@ public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 {
     get
     {
-    return Main.GameInfo.GetTypeInstanceInfos(0x0a51);
+    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0a51);
     }
 }
 #endregion

@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2642);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2642);
 			}
 		}
 		/// <summary>

@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2644);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2644);
 			}
 		}
 		public override String ToString()

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2645);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2645);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2646);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2646);
 			}
 		}
 		public override String ToString()

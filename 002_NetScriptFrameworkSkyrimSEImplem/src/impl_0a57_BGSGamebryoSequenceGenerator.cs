@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2647);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2647);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
-			get { return Main.GameInfo.GetTypeInstanceInfos(2671); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2671); }
 		}
 		
 		/// <summary>

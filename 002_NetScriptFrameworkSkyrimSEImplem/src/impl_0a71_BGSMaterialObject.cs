@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
-			get { return Main.GameInfo.GetTypeInstanceInfos(2673); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2673); }
 		}
 		
 		/// <summary>

@@ -175,7 +175,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
-			get { return Main.GameInfo.GetTypeInstanceInfos(2674); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2674); }
 		}
 		
 		/// <summary>

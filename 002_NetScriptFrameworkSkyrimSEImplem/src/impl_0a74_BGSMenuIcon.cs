@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(2676); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2676); }
 		}
 
 		public override string ToString()

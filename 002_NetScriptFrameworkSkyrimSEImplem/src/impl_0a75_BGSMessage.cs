@@ -177,7 +177,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(2677); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2677); }
 		}
 
 		public override string ToString()

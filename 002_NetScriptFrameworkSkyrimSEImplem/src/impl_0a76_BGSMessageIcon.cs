@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(2678); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2678); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(2679); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2679); }
 		}
 
 		public override string ToString()

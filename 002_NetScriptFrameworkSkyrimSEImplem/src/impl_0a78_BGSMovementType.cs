@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 2680 is this type's id in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2680U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2680U);
 			}
 		}
 		/// <summary>

@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 2681 is this type's id in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2681U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2681U);
 			}
 		}
 		[NoInterestingCrashLog]

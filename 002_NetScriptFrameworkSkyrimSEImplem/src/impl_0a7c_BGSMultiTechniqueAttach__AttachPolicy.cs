@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 2684 is this type's id in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2684U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2684U);
 			}
 		}
 		[NoInterestingCrashLog]

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 2685 is this type's id in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2685U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2685U);
 			}
 		}
 		[NoInterestingCrashLog]

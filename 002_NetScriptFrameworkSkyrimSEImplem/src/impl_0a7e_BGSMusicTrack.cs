@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 2686 is this type's id in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2686U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2686U);
 			}
 		}
 		[NoInterestingCrashLog]

@@ -198,7 +198,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 2687 is this type's id in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(2687U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2687U);
 			}
 		}
 		[SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "No need to refactor this.")]

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa94 selects the registered type info for this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa94);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa94);
             }
         }
         public override IntPtr Cast<T>()

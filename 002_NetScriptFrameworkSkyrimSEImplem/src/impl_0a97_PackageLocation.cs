@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xa97);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa97);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa9b selects this class's registered type info.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa9b);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa9b);
             }
         }
         public override IntPtr Cast<T>()

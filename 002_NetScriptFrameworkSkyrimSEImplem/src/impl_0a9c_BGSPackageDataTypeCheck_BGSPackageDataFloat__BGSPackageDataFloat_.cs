@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa9c must stay paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa9c);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa9c);
             }
         }
         public override IntPtr Cast<T>()

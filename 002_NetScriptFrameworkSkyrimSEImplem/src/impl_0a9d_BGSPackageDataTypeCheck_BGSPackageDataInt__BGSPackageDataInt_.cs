@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa9d must stay paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa9d);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa9d);
             }
         }
         public override IntPtr Cast<T>()

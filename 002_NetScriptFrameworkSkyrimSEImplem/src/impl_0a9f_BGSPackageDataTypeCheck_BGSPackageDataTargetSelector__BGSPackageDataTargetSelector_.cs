@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xa9f must match this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xa9f);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xa9f);
             }
         }
         public override IntPtr Cast<T>()

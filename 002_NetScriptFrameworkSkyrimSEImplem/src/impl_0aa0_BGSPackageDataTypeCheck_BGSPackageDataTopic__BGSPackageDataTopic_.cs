@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xaa0 selects this class's registered type info.
-                return Main.GameInfo.GetTypeInstanceInfos(0xaa0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xaa0);
             }
         }
         public override IntPtr Cast<T>()

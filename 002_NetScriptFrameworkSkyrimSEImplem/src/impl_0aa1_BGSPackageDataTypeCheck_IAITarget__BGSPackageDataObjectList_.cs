@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xaa1 must stay paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xaa1);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xaa1);
             }
         }
         public override IntPtr Cast<T>()

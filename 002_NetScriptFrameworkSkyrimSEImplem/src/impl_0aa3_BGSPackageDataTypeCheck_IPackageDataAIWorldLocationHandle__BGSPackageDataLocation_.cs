@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xaa3 must match this class.
-                return Main.GameInfo.GetTypeInstanceInfos(0xaa3);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xaa3);
             }
         }
         public override IntPtr Cast<T>()

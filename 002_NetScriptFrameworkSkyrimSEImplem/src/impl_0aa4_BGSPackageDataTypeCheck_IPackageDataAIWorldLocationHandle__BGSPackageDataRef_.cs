@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 0xaa4 selects this class's registered type info.
-                return Main.GameInfo.GetTypeInstanceInfos(0xaa4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xaa4);
             }
         }
         public override IntPtr Cast<T>()

@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2782u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2782u);
 			}
 		}
 

@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 2783 is the type index this view is registered under; it must match the game
 				// type info table.
-				return Main.GameInfo.GetTypeInstanceInfos(2783u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2783u);
 			}
 		}
 

@@ -289,7 +289,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2792u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2792u);
 			}
 		}
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -130,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2793);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2793);
             }
         }
         #endregion

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -21,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2798);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2798);
             }
         }
         #endregion

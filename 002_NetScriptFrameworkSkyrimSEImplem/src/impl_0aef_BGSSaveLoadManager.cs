@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2799);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2799);
             }
         }
 

@@ -221,7 +221,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2803);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2803);
             }
         }
 

@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2804);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2804);
             }
         }
 

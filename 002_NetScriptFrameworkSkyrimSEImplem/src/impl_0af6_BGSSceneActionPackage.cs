@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2806);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2806);
             }
         }
 

@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xafb);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xafb);
 			}
 		}
 

@@ -238,7 +238,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xafd);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xafd);
 			}
 		}
 

@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xafe);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xafe);
 			}
 		}
 

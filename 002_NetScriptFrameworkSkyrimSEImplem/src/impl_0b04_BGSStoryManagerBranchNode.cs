@@ -330,7 +330,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x0B04 is the type id that links this implementation to its game type info.
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B04);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B04);
             }
         }
 

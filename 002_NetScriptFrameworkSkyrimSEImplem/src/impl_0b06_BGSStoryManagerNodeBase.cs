@@ -295,7 +295,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x0B06 is the type id that links this implementation to its game type info.
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B06);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B06);
             }
         }
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x0B07 is the type id that links this implementation to its game type info.
-                return Main.GameInfo.GetTypeInstanceInfos(0x0B07);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0B07);
             }
         }
 

@@ -337,7 +337,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2824u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2824u);
 			}
 		}
 

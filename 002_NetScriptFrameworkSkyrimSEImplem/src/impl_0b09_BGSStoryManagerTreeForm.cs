@@ -208,7 +208,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2825u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2825u);
 			}
 		}
 

@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2827u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2827u);
 			}
 		}
 

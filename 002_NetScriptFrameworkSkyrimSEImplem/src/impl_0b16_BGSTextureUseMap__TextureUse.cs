@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type-info index 2838 names this wrapper's native type in the game's type table;
 				// it must stay paired with this class, or lookups return another type's info.
-				return Main.GameInfo.GetTypeInstanceInfos(2838);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2838);
 			}
 		}
 

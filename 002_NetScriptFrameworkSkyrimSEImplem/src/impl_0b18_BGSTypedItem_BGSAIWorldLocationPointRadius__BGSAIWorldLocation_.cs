@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 2840 ties this wrapper to its native type info; changing it makes type
 				// queries describe a different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(2840);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2840);
 			}
 		}
 

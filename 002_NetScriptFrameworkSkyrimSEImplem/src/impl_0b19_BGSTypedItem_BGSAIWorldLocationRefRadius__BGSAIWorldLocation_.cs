@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 2841 ties this wrapper to its native type info; changing it makes type
 				// queries describe a different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(2841);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2841);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 2844 ties this wrapper to its native type info; changing it makes type
 				// queries report another native type.
-				return Main.GameInfo.GetTypeInstanceInfos(2844);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2844);
 			}
 		}
 

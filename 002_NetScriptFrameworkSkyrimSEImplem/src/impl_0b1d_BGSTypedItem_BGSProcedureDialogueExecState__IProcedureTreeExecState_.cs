@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Index 2845 ties this wrapper to its native type info; changing it makes type
 				// queries report another type.
-				return Main.GameInfo.GetTypeInstanceInfos(2845);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2845);
 			}
 		}
 

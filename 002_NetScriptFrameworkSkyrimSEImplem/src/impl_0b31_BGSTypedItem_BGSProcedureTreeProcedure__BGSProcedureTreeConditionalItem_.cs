@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xB31);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB31);
 			}
 		}
 

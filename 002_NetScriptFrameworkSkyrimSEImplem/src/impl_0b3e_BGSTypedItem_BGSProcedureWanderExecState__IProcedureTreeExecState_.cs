@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xB3E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB3E);
 			}
 		}
 

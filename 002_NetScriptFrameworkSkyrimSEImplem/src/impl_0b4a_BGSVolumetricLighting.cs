@@ -220,7 +220,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2890U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2890U);
 			}
 		}
 		/// <summary>

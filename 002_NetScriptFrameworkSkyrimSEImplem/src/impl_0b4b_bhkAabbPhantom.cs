@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2891U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2891U);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2892U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2892U);
 			}
 		}
 		public override IntPtr Cast<T>()

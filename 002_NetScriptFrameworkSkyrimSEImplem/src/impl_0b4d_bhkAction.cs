@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2893U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2893U);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2895U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2895U);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2904u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2904u);
 			}
 		}
 

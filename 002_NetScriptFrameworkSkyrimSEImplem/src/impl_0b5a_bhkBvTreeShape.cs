@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2906u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2906u);
 			}
 		}
 

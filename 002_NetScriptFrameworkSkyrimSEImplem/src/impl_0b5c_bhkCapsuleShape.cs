@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2908u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2908u);
 			}
 		}
 

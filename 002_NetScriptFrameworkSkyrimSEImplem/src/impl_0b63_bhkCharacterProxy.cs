@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -68,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2915U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2915U);
 			}
 		}
 		

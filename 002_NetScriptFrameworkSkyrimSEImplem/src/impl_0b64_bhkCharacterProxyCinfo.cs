@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -14,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2916U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2916U);
 			}
 		}
 		

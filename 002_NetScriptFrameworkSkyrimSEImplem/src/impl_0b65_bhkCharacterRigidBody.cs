@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -69,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2917U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2917U);
 			}
 		}
 		

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -13,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2921U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2921U);
 			}
 		}
 		

@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2937);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2937);
 			}
 		}
 

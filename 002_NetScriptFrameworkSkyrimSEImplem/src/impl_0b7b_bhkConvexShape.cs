@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2939);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2939);
 			}
 		}
 

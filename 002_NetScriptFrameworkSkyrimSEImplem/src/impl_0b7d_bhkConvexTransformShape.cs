@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2941);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2941);
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0xB80U); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB80U); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0xB81U); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB81U); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0xB82U); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB82U); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0xB84U); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB84U); }
 		}
 
 		public override IntPtr Cast<T>()

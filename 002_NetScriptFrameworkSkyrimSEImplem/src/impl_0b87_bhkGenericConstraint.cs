@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0xB87U); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xB87U); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get 
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xb89);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xb89);
 			}
 		}
 		/// <summary>

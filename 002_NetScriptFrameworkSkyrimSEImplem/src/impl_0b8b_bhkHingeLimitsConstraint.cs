@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get 
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xb8b);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xb8b);
 			}
 		}
 		/// <summary>

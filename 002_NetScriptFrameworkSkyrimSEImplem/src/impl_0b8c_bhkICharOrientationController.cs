@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get 
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xb8c);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xb8c);
 			}
 		}
 		/// <summary>

@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get 
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xb8f);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xb8f);
 			}
 		}
 		/// <summary>

@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get 
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0xb91);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xb91);
 			}
 		}
 		/// <summary>

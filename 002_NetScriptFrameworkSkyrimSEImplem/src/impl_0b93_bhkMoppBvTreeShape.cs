@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2963u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2963u); }
         }
 
         public override IntPtr Cast<T>()

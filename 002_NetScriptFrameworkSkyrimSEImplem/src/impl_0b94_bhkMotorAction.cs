@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2964u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2964u); }
         }
 
         public override IntPtr Cast<T>()

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2965u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2965u); }
         }
 
         public override IntPtr Cast<T>()

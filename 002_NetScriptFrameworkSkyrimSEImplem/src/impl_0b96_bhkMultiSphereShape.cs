@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2966u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2966u); }
         }
 
         public override IntPtr Cast<T>()

@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2967u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2967u); }
         }
 
         public override IntPtr Cast<T>()

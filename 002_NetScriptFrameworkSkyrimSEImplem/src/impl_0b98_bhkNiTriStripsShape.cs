@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2968u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2968u); }
         }
 
         public override IntPtr Cast<T>()

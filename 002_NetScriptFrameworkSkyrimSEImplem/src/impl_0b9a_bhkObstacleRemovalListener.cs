@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(2970u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2970u); }
         }
 
         public override IntPtr Cast<T>()

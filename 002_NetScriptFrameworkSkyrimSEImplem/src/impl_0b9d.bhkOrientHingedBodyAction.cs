@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2973);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2973);
             }
         }
 

@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2975);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2975);
             }
         }
 

@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2976);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2976);
             }
         }
 

@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2978);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2978);
             }
         }
 

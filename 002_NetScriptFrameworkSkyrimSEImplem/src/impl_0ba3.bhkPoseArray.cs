@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(2979);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2979);
             }
         }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_0ba8_bhkRagdollController : VirtualObject, bhkRagdollController
     {
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(2984); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2984); } }
 
 		public override nint Cast<T>()
 		{

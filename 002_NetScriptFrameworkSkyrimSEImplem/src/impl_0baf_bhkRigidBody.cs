@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0baf); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0baf); }
         }
 
         public override IntPtr Cast<T>()

@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0bb0); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0bb0); }
         }
 
         public override IntPtr Cast<T>()

@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0bb1); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0bb1); }
         }
 
         public override IntPtr Cast<T>()

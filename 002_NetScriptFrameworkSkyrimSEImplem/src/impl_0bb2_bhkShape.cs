@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x0bb2); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0bb2); }
         }
 
         public override IntPtr Cast<T>()

@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2997u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2997u);
 			}
 		}
 

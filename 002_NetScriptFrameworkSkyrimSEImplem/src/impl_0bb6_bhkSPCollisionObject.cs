@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(2998u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2998u);
 			}
 		}
 

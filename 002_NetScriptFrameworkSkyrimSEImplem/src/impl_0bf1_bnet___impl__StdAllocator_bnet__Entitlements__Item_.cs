@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3057);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3057);
 			}
 		}
 		#endregion

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
 	using System.Collections.Generic;
-	using bnet;
+	using NetScriptFramework.SkyrimSE.bnet;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework.Tools;
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 3088 equals 0x0C10, the class-name prefix.
-				return Main.GameInfo.GetTypeInstanceInfos(3088);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3088);
 			}
 		}
 

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
 	using System.Collections.Generic;
-	using bnet;
+	using NetScriptFramework.SkyrimSE.bnet;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework.Tools;
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 3090 equals 0x0C12, the class-name prefix.
-				return Main.GameInfo.GetTypeInstanceInfos(3090);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3090);
 			}
 		}
 

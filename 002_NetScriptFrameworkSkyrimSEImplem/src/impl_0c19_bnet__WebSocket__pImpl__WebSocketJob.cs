@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
 	using System.Collections.Generic;
-	using bnet;
+	using NetScriptFramework.SkyrimSE.bnet;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework.Tools;
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 3097 equals 0x0C19.
-				return Main.GameInfo.GetTypeInstanceInfos(3097);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3097);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::BaseCallback `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C3A);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C3A);
 			}
 		}
 

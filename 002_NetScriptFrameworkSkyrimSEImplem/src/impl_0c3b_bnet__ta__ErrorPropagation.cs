@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::ta::ErrorPropagation
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C3B);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C3B);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::Sequence<class bnet::ta::ThreadSafe, class bnet::ta::ErrorPropagation> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C3C);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C3C);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::ExternalAccountInfo
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C3D);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C3D);
 			}
 		}
 

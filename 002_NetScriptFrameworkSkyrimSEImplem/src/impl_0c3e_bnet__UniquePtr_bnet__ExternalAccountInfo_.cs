@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::UniquePtr<class bnet::ExternalAccountInfo> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C3E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C3E);
 			}
 		}
 

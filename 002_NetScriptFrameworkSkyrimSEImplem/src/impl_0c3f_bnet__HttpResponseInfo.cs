@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::HttpResponseInfo
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C3F);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C3F);
 			}
 		}
 

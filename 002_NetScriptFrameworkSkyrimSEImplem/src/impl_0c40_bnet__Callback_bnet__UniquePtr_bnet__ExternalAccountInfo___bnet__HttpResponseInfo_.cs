@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::Callback<class bnet::UniquePtr<class bnet::ExternalAccountInfo>, class bnet::HttpResponseInfo> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C40);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C40);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::BaseHttpRequest `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C43);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C43);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::BNetErrorResult
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C44);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C44);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::Callback<class bnet::anonymous_namespace::SecBufferList<4>, class SocketStatus::SocketStatus> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C48);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C48);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::SocketStatus
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C49);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C49);
 			}
 		}
 

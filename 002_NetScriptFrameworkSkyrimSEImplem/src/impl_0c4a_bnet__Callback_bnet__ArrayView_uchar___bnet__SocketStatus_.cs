@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::Callback<class bnet::ArrayView<unsigned char>, class bnet::SocketStatus> `RTTI Complete Object Locator'
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C4A);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C4A);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::EmptyStatus
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C4C);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C4C);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::Entitlements::ConsumeResponse
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C4E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C4E);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// RTTI info: class bnet::HydraAuthenticationResult
-				return Main.GameInfo.GetTypeInstanceInfos(0x0C50);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0C50);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc0_bnet__CallbackBind_bnet__Callback_bnet__ArrayView_uchar___bnet__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob__DecodeJob_ : VirtualObject, bnet.CallbackBind<bnet.Callback<bnet.ArrayView<uchar>, bnet.SocketStatus>, bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob.DecodeJob>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3264);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3264);
 		/// <summary>
 		/// Maps a socket receive callback bound to the decode job; all known bases sit at offset 0.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc1_bnet__WebSocket__pImpl__WebSocketJob__InitJob : VirtualObject, bnet.WebSocket.pImpl.WebSocketJob.InitJob
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3265);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3265);
 		/// <summary>
 		/// Same layout as the authentication flows but without their own flow base: Job chain at 0,
 		/// IJobCollection at 16, async operation at 280.

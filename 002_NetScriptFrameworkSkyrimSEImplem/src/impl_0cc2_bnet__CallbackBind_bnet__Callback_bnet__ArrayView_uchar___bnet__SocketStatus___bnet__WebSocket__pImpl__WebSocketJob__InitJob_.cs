@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc2_bnet__CallbackBind_bnet__Callback_bnet__ArrayView_uchar___bnet__SocketStatus___bnet__WebSocket__pImpl__WebSocketJob__InitJob_ : VirtualObject, bnet.CallbackBind<bnet.Callback<bnet.ArrayView<uchar>, bnet.SocketStatus>, bnet.WebSocket.pImpl.WebSocketJob.InitJob>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3266);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3266);
 		/// <summary>
 		/// Callback bind for the init job; every known base is at offset 0.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc3_bnet__WebSocket__pImpl__WebSocketJob__ReadJob : VirtualObject, bnet.WebSocket.pImpl.WebSocketJob.ReadJob
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3267);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3267);
 		/// <summary>
 		/// Unlike the composite jobs, this job has no IJobCollection and its async operation sits
 		/// at 16, not 280.

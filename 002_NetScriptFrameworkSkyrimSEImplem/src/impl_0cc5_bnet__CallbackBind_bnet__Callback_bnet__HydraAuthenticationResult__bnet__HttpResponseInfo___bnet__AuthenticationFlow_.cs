@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc5_bnet__CallbackBind_bnet__Callback_bnet__HydraAuthenticationResult__bnet__HttpResponseInfo___bnet__AuthenticationFlow_ : VirtualObject, bnet.CallbackBind<bnet.Callback<bnet.HydraAuthenticationResult, bnet.HttpResponseInfo>, bnet.AuthenticationFlow>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3269);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3269);
 		/// <summary>
 		/// Callback bind for an authentication result; all known bases share offset 0.
 		/// </summary>

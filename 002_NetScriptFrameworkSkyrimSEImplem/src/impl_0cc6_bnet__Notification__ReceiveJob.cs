@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc6_bnet__Notification__ReceiveJob : VirtualObject, bnet.Notification.ReceiveJob
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3270);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3270);
 		/// <summary>
 		/// Same shape as the read job: Job at 0, async operation at 16, no IJobCollection.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc7_bnet__CallbackBind_bnet__Callback_bnet__Notification__Frame__bnet__WebSocketStatus___bnet__Notification__ReceiveJob_ : VirtualObject, bnet.CallbackBind<bnet.Callback<bnet.Notification.Frame, bnet.WebSocketStatus>, bnet.Notification.ReceiveJob>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3271);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3271);
 		/// <summary>
 		/// Callback bind for notification frames; every listed type is at offset 0.
 		/// </summary>

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Each instance list is looked up by a fixed index, so changing the index changes which
 		/// game type this view describes.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3272);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3272);
 		/// <summary>
 		/// Returns this object's address moved to where base T starts, or IntPtr.Zero when T is not
 		/// one of the listed bases.

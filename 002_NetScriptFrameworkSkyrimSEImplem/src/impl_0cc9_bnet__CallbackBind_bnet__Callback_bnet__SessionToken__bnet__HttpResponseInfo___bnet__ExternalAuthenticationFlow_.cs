@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cc9_bnet__CallbackBind_bnet__Callback_bnet__SessionToken__bnet__HttpResponseInfo___bnet__ExternalAuthenticationFlow_ : VirtualObject, bnet.CallbackBind<bnet.Callback<bnet.SessionToken, bnet.HttpResponseInfo>, bnet.ExternalAuthenticationFlow>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3273);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3273);
 		/// <summary>
 		/// Only the bind type and its two callback bases are known here, all at offset 0, so any
 		/// match returns Address itself.

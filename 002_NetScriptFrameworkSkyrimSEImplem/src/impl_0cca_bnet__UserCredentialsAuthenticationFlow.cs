@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0cca_bnet__UserCredentialsAuthenticationFlow : VirtualObject, bnet.UserCredentialsAuthenticationFlow
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3274);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3274);
 		/// <summary>
 		/// Same base layout as the external flow: Job chain at 0, IJobCollection at 16, async
 		/// operation at 280.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0ccb_bnet__CallbackBind_bnet__Callback_bnet__SessionToken__bnet__HttpResponseInfo___bnet__UserCredentialsAuthenticationFlow_ : VirtualObject, bnet.CallbackBind<bnet.Callback<bnet.SessionToken, bnet.HttpResponseInfo>, bnet.UserCredentialsAuthenticationFlow>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3275);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3275);
 		/// <summary>
 		/// Callback bases all start at the object's own address, so a match never shifts it.
 		/// </summary>

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The registry id is one above the previous wrapper's; each wrapper keeps its own
                 // id, and ids are not shared.
-                return Main.GameInfo.GetTypeInstanceInfos(3293);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3293);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must stay distinct from the creation club binding even though the
                 // callback signature is identical.
-                return Main.GameInfo.GetTypeInstanceInfos(3294);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3294);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Registry id for this exact binding; a wrong id reports the type information of
                 // some other object.
-                return Main.GameInfo.GetTypeInstanceInfos(3295);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3295);
             }
         }
 

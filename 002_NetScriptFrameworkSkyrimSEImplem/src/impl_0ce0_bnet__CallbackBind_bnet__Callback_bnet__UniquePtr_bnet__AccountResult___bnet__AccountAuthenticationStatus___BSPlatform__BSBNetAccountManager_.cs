@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id picks the type entry; it must match this callback signature and owner
                 // exactly.
-                return Main.GameInfo.GetTypeInstanceInfos(3296);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3296);
             }
         }
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Registry id for this exact generic binding.
-                return Main.GameInfo.GetTypeInstanceInfos(3297);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3297);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Registry id; it differs from the external flow because the owner differs.
-                return Main.GameInfo.GetTypeInstanceInfos(3298);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3298);
             }
         }
 

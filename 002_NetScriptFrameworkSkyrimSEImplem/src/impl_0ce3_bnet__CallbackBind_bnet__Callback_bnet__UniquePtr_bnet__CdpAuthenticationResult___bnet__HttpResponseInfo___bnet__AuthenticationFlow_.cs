@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Registry id for this binding.
-                return Main.GameInfo.GetTypeInstanceInfos(3299);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3299);
             }
         }
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Registry id for the download flow vtable.
-                return Main.GameInfo.GetTypeInstanceInfos(3300);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3300);
             }
         }
 

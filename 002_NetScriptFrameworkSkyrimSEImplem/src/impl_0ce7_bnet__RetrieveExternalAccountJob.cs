@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Registry id for the job vtable.
-                return Main.GameInfo.GetTypeInstanceInfos(3303);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3303);
             }
         }
 

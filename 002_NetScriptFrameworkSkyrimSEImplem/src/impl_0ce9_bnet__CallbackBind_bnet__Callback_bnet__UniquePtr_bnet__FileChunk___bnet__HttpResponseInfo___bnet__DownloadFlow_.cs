@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 3305 is the registered type id for this wrapper. Changing it resolves another
 				// type's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(3305u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3305u);
 			}
 		}
 		public override IntPtr Cast<T>()

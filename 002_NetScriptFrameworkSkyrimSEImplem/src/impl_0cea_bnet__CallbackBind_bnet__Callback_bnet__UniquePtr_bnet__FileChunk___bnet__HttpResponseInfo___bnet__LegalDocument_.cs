@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3306 must stay paired with this exact generic instantiation.
-				return Main.GameInfo.GetTypeInstanceInfos(3306u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3306u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 3307 picks this type's instance info. Ids run one per wrapper in this
 				// series.
-				return Main.GameInfo.GetTypeInstanceInfos(3307u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3307u);
 			}
 		}
 		public override IntPtr Cast<T>()

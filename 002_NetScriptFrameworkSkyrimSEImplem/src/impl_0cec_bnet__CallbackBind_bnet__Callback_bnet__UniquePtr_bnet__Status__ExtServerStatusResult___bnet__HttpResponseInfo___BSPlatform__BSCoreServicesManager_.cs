@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 3308 identifies this instantiation. Reusing a neighbour's id would report the
 				// wrong type infos.
-				return Main.GameInfo.GetTypeInstanceInfos(3308u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3308u);
 			}
 		}
 		public override IntPtr Cast<T>()

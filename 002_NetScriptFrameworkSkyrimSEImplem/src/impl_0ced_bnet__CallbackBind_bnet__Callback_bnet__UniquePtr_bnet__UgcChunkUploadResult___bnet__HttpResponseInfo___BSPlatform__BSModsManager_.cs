@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 3309 is this wrapper's type id. It must match the generic arguments listed in
 				// the base clause.
-				return Main.GameInfo.GetTypeInstanceInfos(3309u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3309u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 3310 belongs to this instantiation. The BSModsManager variant uses 3311.
-				return Main.GameInfo.GetTypeInstanceInfos(3310u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3310u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 3311 must stay distinct from the BSCreationClubManager twin's 3310.
-				return Main.GameInfo.GetTypeInstanceInfos(3311u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3311u);
 			}
 		}
 		public override IntPtr Cast<T>()

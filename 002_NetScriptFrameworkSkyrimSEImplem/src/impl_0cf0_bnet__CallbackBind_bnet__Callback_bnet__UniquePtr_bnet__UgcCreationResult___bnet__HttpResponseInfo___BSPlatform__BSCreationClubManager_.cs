@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 3312. The matching BSModsManager variant takes the next id, 3313.
-				return Main.GameInfo.GetTypeInstanceInfos(3312u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3312u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 3313 is tied to this exact generic combination and must not be shared.
-				return Main.GameInfo.GetTypeInstanceInfos(3313u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3313u);
 			}
 		}
 		public override IntPtr Cast<T>()

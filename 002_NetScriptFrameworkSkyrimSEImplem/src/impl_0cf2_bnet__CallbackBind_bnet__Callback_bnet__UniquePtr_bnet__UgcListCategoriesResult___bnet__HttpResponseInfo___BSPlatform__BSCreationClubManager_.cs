@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Id 3314 selects this instantiation's type infos. The BSModsManager twin uses
 				// 3315.
-				return Main.GameInfo.GetTypeInstanceInfos(3314u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3314u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 3315 must remain unique among these wrappers so that type lookup stays
 				// unambiguous.
-				return Main.GameInfo.GetTypeInstanceInfos(3315u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3315u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 3316 maps to this instantiation. The BSModsManager twin uses 3317.
-				return Main.GameInfo.GetTypeInstanceInfos(3316u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3316u);
 			}
 		}
 		public override IntPtr Cast<T>()

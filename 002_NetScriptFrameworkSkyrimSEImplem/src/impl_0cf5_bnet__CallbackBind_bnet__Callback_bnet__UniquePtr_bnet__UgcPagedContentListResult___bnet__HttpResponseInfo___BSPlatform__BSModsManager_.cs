@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 3317 is this wrapper's own type id and must not collide with 3316.
-				return Main.GameInfo.GetTypeInstanceInfos(3317u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3317u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 3318 identifies the flow itself. Its token callback uses 3319.
-				return Main.GameInfo.GetTypeInstanceInfos(3318u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3318u);
 			}
 		}
 		public override IntPtr Cast<T>()

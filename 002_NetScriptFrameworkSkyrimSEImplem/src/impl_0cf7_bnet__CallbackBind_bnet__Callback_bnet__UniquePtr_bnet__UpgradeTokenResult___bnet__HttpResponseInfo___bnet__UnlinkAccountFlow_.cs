@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 3319 belongs to this callback, separate from the flow's own 3318.
-				return Main.GameInfo.GetTypeInstanceInfos(3319u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3319u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 /// casts can return an address above Address.
 /// </summary>
 internal sealed class impl_0cfb_bnet__ChunkedUploadFlow : VirtualObject, bnet.ChunkedUploadFlow {
-public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xCFB); } }public override IntPtr Cast<T>() {
+public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xCFB); } }public override IntPtr Cast<T>() {
 // Offsets come from the native layout: IJobCollection at +0x10, the observable and AsyncOperation
 // share +0x170, IUgcUploader at +0x198. At Address 0x1000, IUgcUploader casts to 0x1198. Later ifs
 // do not override earlier matches because each type appears once.

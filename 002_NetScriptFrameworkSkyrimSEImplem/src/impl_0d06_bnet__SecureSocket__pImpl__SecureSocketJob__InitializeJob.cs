@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 /// casts move the address forward.
 /// </summary>
 internal sealed class impl_0d06_bnet__SecureSocket__pImpl__SecureSocketJob__InitializeJob : VirtualObject, bnet.SecureSocket.pImpl.SecureSocketJob.InitializeJob {
-public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xD06); } }public override IntPtr Cast<T>() {
+public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xD06); } }public override IntPtr Cast<T>() {
 // IJobCollection lives at +0x10 and both the observable and AsyncOperation at +0x118. At Address
 // 0x2000, AsyncOperation casts to 0x2118. There is no uploader base here, unlike the thread-safe
 // upload job, so that cast returns zero.

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// bnet::CallbackBind<bnet::Callback<bnet_std::void_t, bnet::SocketStatus>, bnet::SecureSocket::pImpl::SecureSocketJob::ReceiveJob>
 	/// </summary>
-	internal sealed class impl_0d08_bnet__CallbackBind_bnet__Callback_bnet_std__void_t__bnet__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob_ : VirtualObject, global::bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::bnet.SocketStatus>, global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>
+	internal sealed class impl_0d08_bnet__CallbackBind_bnet__Callback_bnet_std__void_t__bnet__SocketStatus___bnet__SecureSocket__pImpl__SecureSocketJob__ReceiveJob_ : VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>
 	{
 		/// <summary>
 		/// Type information is looked up by this class's fixed registration index, so the number
@@ -23,9 +23,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if (type == typeof(global::bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::bnet.SocketStatus>, global::bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>)) { offset = 0; }
-			if (type == typeof(global::bnet.Callback<bnet_std.void_t, global::bnet.SocketStatus>)) { offset = 0; }
-			if (type == typeof(global::bnet.BaseCallback)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.CallbackBind<bnet.Callback<bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>, global::NetScriptFramework.SkyrimSE.bnet.SecureSocket.pImpl.SecureSocketJob.ReceiveJob>)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<bnet_std.void_t, global::NetScriptFramework.SkyrimSE.bnet.SocketStatus>)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback)) { offset = 0; }
 			// Every listed base shares offset 0, so each of these casts returns Address unchanged.
 			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
 		}

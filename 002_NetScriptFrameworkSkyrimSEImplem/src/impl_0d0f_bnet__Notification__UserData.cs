@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// bnet::Notification::UserData
 	/// </summary>
-	internal sealed class impl_0d0f_bnet__Notification__UserData : MemoryObject, global::bnet.Notification.UserData
+	internal sealed class impl_0d0f_bnet__Notification__UserData : MemoryObject, global::NetScriptFramework.SkyrimSE.bnet.Notification.UserData
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3343);
 
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if (type == typeof(global::bnet.Notification.UserData)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Notification.UserData)) { offset = 0; }
 			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
 		}
 	}

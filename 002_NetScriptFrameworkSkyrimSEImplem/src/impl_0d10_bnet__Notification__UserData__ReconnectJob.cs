@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// bnet::Notification::UserData::ReconnectJob
 	/// </summary>
-	internal sealed class impl_0d10_bnet__Notification__UserData__ReconnectJob : VirtualObject, global::bnet.Notification.UserData.ReconnectJob
+	internal sealed class impl_0d10_bnet__Notification__UserData__ReconnectJob : VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Notification.UserData.ReconnectJob
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3344);
 
@@ -18,8 +18,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if (type == typeof(global::bnet.Notification.UserData.ReconnectJob)) { offset = 0; }
-			if (type == typeof(global::bnet.Job)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Notification.UserData.ReconnectJob)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Job)) { offset = 0; }
 			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
 		}
 	}

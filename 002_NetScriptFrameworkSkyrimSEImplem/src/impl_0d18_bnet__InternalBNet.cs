@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// bnet::InternalBNet
 	/// </summary>
-	internal sealed class impl_0d18_bnet__InternalBNet : MemoryObject, global::bnet.InternalBNet
+	internal sealed class impl_0d18_bnet__InternalBNet : MemoryObject, global::NetScriptFramework.SkyrimSE.bnet.InternalBNet
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3352);
 
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if (type == typeof(global::bnet.InternalBNet)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.InternalBNet)) { offset = 0; }
 			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
 		}
 	}

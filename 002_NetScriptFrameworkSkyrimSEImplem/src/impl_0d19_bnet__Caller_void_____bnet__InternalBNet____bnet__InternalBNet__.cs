@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// bnet::Caller<void (*)(bnet::InternalBNet&), bnet::InternalBNet>
 	/// </summary>
-	internal sealed class impl_0d19_bnet__Caller_void_____bnet__InternalBNet____bnet__InternalBNet__ : VirtualObject, global::bnet.Caller<nint, global::bnet.InternalBNet>
+	internal sealed class impl_0d19_bnet__Caller_void_____bnet__InternalBNet____bnet__InternalBNet__ : VirtualObject, global::NetScriptFramework.SkyrimSE.bnet.Caller<nint, global::NetScriptFramework.SkyrimSE.bnet.InternalBNet>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3353);
 
@@ -19,8 +19,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if (type == typeof(global::bnet.Caller<nint, global::bnet.InternalBNet>)) { offset = 0; }
-			if (type == typeof(global::bnet.BaseCallback)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.Caller<nint, global::NetScriptFramework.SkyrimSE.bnet.InternalBNet>)) { offset = 0; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback)) { offset = 0; }
 			return (offset != null ? (IntPtr)Address + ((int)offset) : IntPtr.Zero);
 		}
 	}

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3376U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3376U);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.CSocket))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.CSocket))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.ISocket))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.ISocket))
 			{
 				offset = 0;
 			}

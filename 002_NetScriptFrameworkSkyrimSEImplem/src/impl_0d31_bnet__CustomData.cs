@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3377U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3377U);
 			}
 		}
 
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.CustomData))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.CustomData))
 			{
 				offset = 0;
 			}

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3379U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3379U);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.CustomData.ObjectValue))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.CustomData.ObjectValue))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.CustomData.Value))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.CustomData.Value))
 			{
 				offset = 0;
 			}

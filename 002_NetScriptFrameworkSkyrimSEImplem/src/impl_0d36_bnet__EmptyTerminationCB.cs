@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3382U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3382U);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.EmptyTerminationCB))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.EmptyTerminationCB))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.Callback<global::bnet.BNetError, global::bnet.HttpResponseInfo>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.BNetError, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.BaseCallback))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseCallback))
 			{
 				offset = 0;
 			}

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3384U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3384U);
 			}
 		}
 
@@ -30,15 +30,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.Entitlements.ListRequest))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.Entitlements.ListRequest))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.HttpRequest<global::bnet.Callback<global::bnet.UniquePtr<global::bnet._impl.FixedVector<global::bnet.Entitlements.Item, UnknownGenArg_4, UnknownGenArg_1, global::bnet._impl.StdAllocator<global::bnet.Entitlements.Item>>>, global::bnet.HttpResponseInfo>>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.HttpRequest<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.UniquePtr<global::NetScriptFramework.SkyrimSE.bnet._impl.FixedVector<global::NetScriptFramework.SkyrimSE.bnet.Entitlements.Item, UnknownGenArg_4, UnknownGenArg_1, global::NetScriptFramework.SkyrimSE.bnet._impl.StdAllocator<global::NetScriptFramework.SkyrimSE.bnet.Entitlements.Item>>>, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>>))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.BaseHttpRequest))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseHttpRequest))
 			{
 				offset = 0;
 			}

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3385U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3385U);
 			}
 		}
 
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.Evaluator<System.IntPtr>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.Evaluator<System.IntPtr>))
 			{
 				offset = 0;
 			}

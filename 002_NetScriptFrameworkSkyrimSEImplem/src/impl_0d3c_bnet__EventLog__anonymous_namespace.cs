@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3388U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3388U);
 			}
 		}
 
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.EventLog.anonymous_namespace))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.EventLog.anonymous_namespace))
 			{
 				offset = 0;
 			}

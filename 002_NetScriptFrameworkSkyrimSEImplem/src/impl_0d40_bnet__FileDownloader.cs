@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3392U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3392U);
 			}
 		}
 
@@ -30,51 +30,51 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.FileDownloader))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.FileDownloader))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.BaseFileDownloader))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseFileDownloader))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.Parallel<global::bnet.ta.NonThreadSafe, global::bnet.ta.ErrorPropagation>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.Parallel<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe, global::NetScriptFramework.SkyrimSE.bnet.ta.ErrorPropagation>))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.Composite<global::bnet.ta.NonThreadSafe>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.Composite<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe>))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet._detail.implComposite<global::bnet.ta.NonThreadSafe>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet._detail.implComposite<global::NetScriptFramework.SkyrimSE.bnet.ta.NonThreadSafe>))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet._detail.Composite))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet._detail.Composite))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.Job))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.Job))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.IJobCollection))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.IJobCollection))
 			{
 				// For an object at 0x1000, this base starts at 0x1010. The offset must match the
 				// game's layout, or the cast returns a pointer into the wrong part of the object.
 				offset = 16;
 			}
-			if (tx == typeof(global::bnet._impl.Observable<global::bnet._impl.AsyncOperation, global::bnet.BNetError>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.Observable<global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation, global::NetScriptFramework.SkyrimSE.bnet.BNetError>))
 			{
 				// The observable base and the async operation base both sit at 280. For an object
 				// at 0x1000, either cast returns 0x1118.
 				offset = 280;
 			}
-			if (tx == typeof(global::bnet._impl.AsyncOperation))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet._impl.AsyncOperation))
 			{
 				offset = 280;
 			}
-			if (tx == typeof(global::bnet.IDownloader))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.IDownloader))
 			{
 				// For an object at 0x1000, the downloader interface is at 0x1140.
 				offset = 320;

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3393U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3393U);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.FreeLessHeap))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.FreeLessHeap))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.IHeap))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.IHeap))
 			{
 				offset = 0;
 			}

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3397U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3397U);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type tx = typeof(T);
 			int? offset = null;
 
-			if (tx == typeof(global::bnet.HttpRequest<global::bnet.Callback<global::bnet.SessionToken, global::bnet.HttpResponseInfo>>))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.HttpRequest<global::NetScriptFramework.SkyrimSE.bnet.Callback<global::NetScriptFramework.SkyrimSE.bnet.SessionToken, global::NetScriptFramework.SkyrimSE.bnet.HttpResponseInfo>>))
 			{
 				offset = 0;
 			}
-			if (tx == typeof(global::bnet.BaseHttpRequest))
+			if (tx == typeof(global::NetScriptFramework.SkyrimSE.bnet.BaseHttpRequest))
 			{
 				offset = 0;
 			}

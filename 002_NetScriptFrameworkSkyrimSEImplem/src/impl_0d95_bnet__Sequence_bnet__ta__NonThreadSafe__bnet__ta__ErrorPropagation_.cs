@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos is looked up by the fixed key 3477, so each wrapper class must keep
 				// its own key and not share another's.
-				return Main.GameInfo.GetTypeInstanceInfos(3477u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3477u);
 			}
 		}
 

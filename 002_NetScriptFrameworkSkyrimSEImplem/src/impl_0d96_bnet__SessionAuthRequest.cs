@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key 3478 ties this class to its native type information.
-				return Main.GameInfo.GetTypeInstanceInfos(3478u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3478u);
 			}
 		}
 

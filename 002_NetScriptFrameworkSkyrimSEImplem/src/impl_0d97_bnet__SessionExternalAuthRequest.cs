@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key 3479 selects this wrapper's native type information.
-				return Main.GameInfo.GetTypeInstanceInfos(3479u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3479u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3480.
-				return Main.GameInfo.GetTypeInstanceInfos(3480u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3480u);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3481.
-				return Main.GameInfo.GetTypeInstanceInfos(3481u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3481u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3482.
-				return Main.GameInfo.GetTypeInstanceInfos(3482u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3482u);
 			}
 		}
 

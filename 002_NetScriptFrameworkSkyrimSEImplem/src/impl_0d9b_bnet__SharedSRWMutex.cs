@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3483.
-				return Main.GameInfo.GetTypeInstanceInfos(3483u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3483u);
 			}
 		}
 

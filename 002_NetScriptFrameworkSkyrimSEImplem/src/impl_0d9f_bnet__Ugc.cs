@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3487.
-				return Main.GameInfo.GetTypeInstanceInfos(3487u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3487u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3490.
-				return Main.GameInfo.GetTypeInstanceInfos(3490u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3490u);
 			}
 		}
 

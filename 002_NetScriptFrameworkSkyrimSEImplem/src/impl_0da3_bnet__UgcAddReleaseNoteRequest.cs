@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3491.
-				return Main.GameInfo.GetTypeInstanceInfos(3491u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3491u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3492.
-				return Main.GameInfo.GetTypeInstanceInfos(3492u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3492u);
 			}
 		}
 

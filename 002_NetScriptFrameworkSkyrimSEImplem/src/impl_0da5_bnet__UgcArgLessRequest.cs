@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3493.
-				return Main.GameInfo.GetTypeInstanceInfos(3493u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3493u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3495.
-				return Main.GameInfo.GetTypeInstanceInfos(3495u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3495u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The lookup key is 3496.
-				return Main.GameInfo.GetTypeInstanceInfos(3496u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3496u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using _Size = NetScriptFramework.Memory<System.Byte>;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Returns virtual type info instances for this class.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x00000daf);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x00000daf);
 
         #endregion
 

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dcf_bnet__WebSocket__pImpl__WebSocketJob__InitJob__SendHandshakeJob : NetScriptFramework.VirtualObject, bnet.WebSocket.pImpl.WebSocketJob.InitJob.SendHandshakeJob
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3535);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3535);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dd0_bnet__WebSocket__pImpl__WebSocketJob__InitJob__SocketInitJob : NetScriptFramework.VirtualObject, bnet.WebSocket.pImpl.WebSocketJob.InitJob.SocketInitJob
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3536);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3536);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dd1_bnet__WebSocket__pImpl__WebSocketJob__WriteJobSequence : NetScriptFramework.VirtualObject, bnet.WebSocket.pImpl.WebSocketJob.WriteJobSequence
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3537);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3537);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dd2_bnet__WebSocket__pImpl__WebSocketJob__WriteJobSequence__WriteJob : NetScriptFramework.VirtualObject, bnet.WebSocket.pImpl.WebSocketJob.WriteJobSequence.WriteJob
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3538);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3538);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dd6_BookMenu : NetScriptFramework.VirtualObject, BookMenu
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3542);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3542);
 		
 		/// <summary>
 		/// These members read the game's memory directly at fixed byte offsets from Address; the

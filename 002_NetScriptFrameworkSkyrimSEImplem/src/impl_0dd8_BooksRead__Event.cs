@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dd8_BooksRead__Event : NetScriptFramework.MemoryObject, BooksRead.Event
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3544);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3544);
 		
 		/// <summary>
 		/// Gets the pointer to the type cast for the specified interface.

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0dd9_BoundItemEffect : NetScriptFramework.VirtualObject, BoundItemEffect
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3545);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3545);
 		
 		ActiveEffectReferenceEffectController ActiveEffect.HitEffectController => MemoryObject.FromAddress<ActiveEffectReferenceEffectController>(Address + 8);
 		

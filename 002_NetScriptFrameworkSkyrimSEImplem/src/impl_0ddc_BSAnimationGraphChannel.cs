@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		int BSAnimationGraphChannel.ChannelValue => Memory.ReadInt32(Address + 24);
 		
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3548);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3548);
 		
 		/// <summary>
 		/// Gets the pointer to the type cast for the specified interface.

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		
 		BSFixedString BSAnimationGraphEvent.Payload => MemoryObject.FromAddress<BSFixedString>(Address + 16);
 		
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3549);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3549);
 		
 		/// <summary>
 		/// Gets the pointer to the type cast for the specified interface.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper over a live engine object. Every property reads memory on each access and caches
 	/// nothing.
 	/// </summary>
-	internal sealed class impl_0dde_BSAnimationGraphManager : VirtualObject, global::BSAnimationGraphManager, global::BSTEventSink<BSAnimationGraphEvent>, global::BSIntrusiveRefCounted
+	internal sealed class impl_0dde_BSAnimationGraphManager : VirtualObject, global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager, global::NetScriptFramework.SkyrimSE.BSTEventSink<BSAnimationGraphEvent>, global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSTArray<BSTSmartPointer<BSAnimationGraphChannel, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphChannel>>, BSTArrayHeapAllocator> global::BSAnimationGraphManager.BoundChannels
+		BSTArray<BSTSmartPointer<BSAnimationGraphChannel, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphChannel>>, BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.BoundChannels
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSTArray<BSTSmartPointer<BSAnimationGraphChannel, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphChannel>>, BSTArrayHeapAllocator> global::BSAnimationGraphManager.BumpedChannels
+		BSTArray<BSTSmartPointer<BSAnimationGraphChannel, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphChannel>>, BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.BumpedChannels
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		unknown global::BSAnimationGraphManager.Graphs
+		unknown global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.Graphs
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSTArray<BSTSmartPointer<BSAnimationGraphManager, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphManager>>, BSTArrayHeapAllocator> global::BSAnimationGraphManager.SubManagers
+		BSTArray<BSTSmartPointer<BSAnimationGraphManager, BSTSmartPointerIntrusiveRefCount<BSAnimationGraphManager>>, BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.SubManagers
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSAnimationGraphVariableCache global::BSAnimationGraphManager.VariableCache
+		BSAnimationGraphVariableCache global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.VariableCache
 		{
 			get
 			{
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Mutex global::BSAnimationGraphManager.UpdateLock
+		Mutex global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.UpdateLock
 		{
 			get
 			{
@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Mutex global::BSAnimationGraphManager.DependentManagerLock
+		Mutex global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.DependentManagerLock
 		{
 			get
 			{
@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		uint global::BSAnimationGraphManager.ActiveGraph
+		uint global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.ActiveGraph
 		{
 			get
 			{
@@ -93,7 +93,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		uint global::BSAnimationGraphManager.GenerateDepth
+		uint global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager.GenerateDepth
 		{
 			get
 			{
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimationGraphManager))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimationGraphManager))
 			{
 				num = new int?(0);
 			}
@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::BSIntrusiveRefCounted))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
 			{
 				// This base lives 8 bytes into the object, so a pointer to it is not the object's
 				// own address. Code that compares or frees it must use this adjusted pointer.

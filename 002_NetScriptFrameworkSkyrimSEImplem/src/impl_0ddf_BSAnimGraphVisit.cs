@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Plain wrapper with no virtual table. Its only base is itself, at offset 0.
 	/// </summary>
-	internal sealed class impl_0ddf_BSAnimGraphVisit : MemoryObject, global::BSAnimGraphVisit
+	internal sealed class impl_0ddf_BSAnimGraphVisit : MemoryObject, global::NetScriptFramework.SkyrimSE.BSAnimGraphVisit
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimGraphVisit))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimGraphVisit))
 			{
 				num = new int?(0);
 			}

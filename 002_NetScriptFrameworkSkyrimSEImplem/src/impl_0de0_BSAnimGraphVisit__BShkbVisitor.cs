@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Virtual-table object. Its only base is itself, at offset 0.
 	/// </summary>
-	internal sealed class impl_0de0_BSAnimGraphVisit__BShkbVisitor : VirtualObject, global::BSAnimGraphVisit.BShkbVisitor
+	internal sealed class impl_0de0_BSAnimGraphVisit__BShkbVisitor : VirtualObject, global::NetScriptFramework.SkyrimSE.BSAnimGraphVisit.BShkbVisitor
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimGraphVisit.BShkbVisitor))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimGraphVisit.BShkbVisitor))
 			{
 				num = new int?(0);
 			}

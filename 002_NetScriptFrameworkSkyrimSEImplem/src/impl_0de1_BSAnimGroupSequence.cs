@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// All four bases share offset 0, so a cast to any of them returns the same address.
 	/// </summary>
-	internal sealed class impl_0de1_BSAnimGroupSequence : VirtualObject, global::BSAnimGroupSequence, global::NiControllerSequence, global::NiObject, global::NiRefObject
+	internal sealed class impl_0de1_BSAnimGroupSequence : VirtualObject, global::NetScriptFramework.SkyrimSE.BSAnimGroupSequence, global::NetScriptFramework.SkyrimSE.NiControllerSequence, global::NetScriptFramework.SkyrimSE.NiObject, global::NetScriptFramework.SkyrimSE.NiRefObject
 	{
 		public void IncRef()
 		{
@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSFixedString global::NiControllerSequence.Name
+		BSFixedString global::NetScriptFramework.SkyrimSE.NiControllerSequence.Name
 		{
 			get
 			{
@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		int global::NiControllerSequence.ArraySize
+		int global::NetScriptFramework.SkyrimSE.NiControllerSequence.ArraySize
 		{
 			get
 			{
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		int global::NiControllerSequence.ArrayGrowBy
+		int global::NetScriptFramework.SkyrimSE.NiControllerSequence.ArrayGrowBy
 		{
 			get
 			{
@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		unknown global::NiControllerSequence.InterpArray
+		unknown global::NetScriptFramework.SkyrimSE.NiControllerSequence.InterpArray
 		{
 			get
 			{
@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		unknown global::NiControllerSequence.IdTagArray
+		unknown global::NetScriptFramework.SkyrimSE.NiControllerSequence.IdTagArray
 		{
 			get
 			{
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.SeqWeight
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.SeqWeight
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiPointer<NiTextKeyExtraData> global::NiControllerSequence.TextKeys
+		NiPointer<NiTextKeyExtraData> global::NetScriptFramework.SkyrimSE.NiControllerSequence.TextKeys
 		{
 			get
 			{
@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiTimeController.CycleTypes global::NiControllerSequence.CycleType
+		NiTimeController.CycleTypes global::NetScriptFramework.SkyrimSE.NiControllerSequence.CycleType
 		{
 			get
 			{
@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.Frequency
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.Frequency
 		{
 			get
 			{
@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.BeginKeyTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.BeginKeyTime
 		{
 			get
 			{
@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.EndKeyTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.EndKeyTime
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.LastTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.LastTime
 		{
 			get
 			{
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.WeightedLastTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.WeightedLastTime
 		{
 			get
 			{
@@ -187,7 +187,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.LastScaledTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.LastScaledTime
 		{
 			get
 			{
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiControllerManager global::NiControllerSequence.Owner
+		NiControllerManager global::NetScriptFramework.SkyrimSE.NiControllerSequence.Owner
 		{
 			get
 			{
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiControllerSequence.AnimStates global::NiControllerSequence.State
+		NiControllerSequence.AnimStates global::NetScriptFramework.SkyrimSE.NiControllerSequence.State
 		{
 			get
 			{
@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.Offset
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.Offset
 		{
 			get
 			{
@@ -221,7 +221,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.StartTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.StartTime
 		{
 			get
 			{
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.EndTime
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.EndTime
 		{
 			get
 			{
@@ -237,7 +237,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		float global::NiControllerSequence.DestFrame
+		float global::NetScriptFramework.SkyrimSE.NiControllerSequence.DestFrame
 		{
 			get
 			{
@@ -245,7 +245,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiControllerSequence global::NiControllerSequence.PartnerSequence
+		NiControllerSequence global::NetScriptFramework.SkyrimSE.NiControllerSequence.PartnerSequence
 		{
 			get
 			{
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSFixedString global::NiControllerSequence.AccumRootName
+		BSFixedString global::NetScriptFramework.SkyrimSE.NiControllerSequence.AccumRootName
 		{
 			get
 			{
@@ -261,7 +261,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiAVObject global::NiControllerSequence.AccumRoot
+		NiAVObject global::NetScriptFramework.SkyrimSE.NiControllerSequence.AccumRoot
 		{
 			get
 			{
@@ -281,19 +281,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimGroupSequence))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimGroupSequence))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiControllerSequence))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiControllerSequence))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiObject))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiObject))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiRefObject))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiRefObject))
 			{
 				num = new int?(0);
 			}

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout as the other NiRefObject wrappers: the count is at 8 and the name is at 16.
 	/// </summary>
-	internal sealed class impl_0de2_BSAnimInteractionMarker : VirtualObject, global::BSAnimInteractionMarker, global::NiExtraData, global::NiObject, global::NiRefObject
+	internal sealed class impl_0de2_BSAnimInteractionMarker : VirtualObject, global::NetScriptFramework.SkyrimSE.BSAnimInteractionMarker, global::NetScriptFramework.SkyrimSE.NiExtraData, global::NetScriptFramework.SkyrimSE.NiObject, global::NetScriptFramework.SkyrimSE.NiRefObject
 	{
 		public void IncRef()
 		{
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		BSFixedString global::NiExtraData.Name
+		BSFixedString global::NetScriptFramework.SkyrimSE.NiExtraData.Name
 		{
 			get
 			{
@@ -92,19 +92,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimInteractionMarker))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimInteractionMarker))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiExtraData))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiExtraData))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiObject))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiObject))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiRefObject))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiRefObject))
 			{
 				num = new int?(0);
 			}

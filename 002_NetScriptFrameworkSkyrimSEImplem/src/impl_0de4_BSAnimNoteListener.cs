@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Plain wrapper with no virtual table. Its only base is itself, at offset 0.
 	/// </summary>
-	internal sealed class impl_0de4_BSAnimNoteListener : MemoryObject, global::BSAnimNoteListener
+	internal sealed class impl_0de4_BSAnimNoteListener : MemoryObject, global::NetScriptFramework.SkyrimSE.BSAnimNoteListener
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimNoteListener))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimNoteListener))
 			{
 				num = new int?(0);
 			}

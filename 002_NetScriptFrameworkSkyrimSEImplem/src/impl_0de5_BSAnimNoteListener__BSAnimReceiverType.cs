@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Nested type wrapper. Its only base is itself, at offset 0.
 	/// </summary>
-	internal sealed class impl_0de5_BSAnimNoteListener__BSAnimReceiverType : MemoryObject, global::BSAnimNoteListener.BSAnimReceiverType
+	internal sealed class impl_0de5_BSAnimNoteListener__BSAnimReceiverType : MemoryObject, global::NetScriptFramework.SkyrimSE.BSAnimNoteListener.BSAnimReceiverType
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimNoteListener.BSAnimReceiverType))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimNoteListener.BSAnimReceiverType))
 			{
 				num = new int?(0);
 			}

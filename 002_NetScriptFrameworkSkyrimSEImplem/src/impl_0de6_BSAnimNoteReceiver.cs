@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Virtual-table object whose interface base shares offset 0 with the object itself.
 	/// </summary>
-	internal sealed class impl_0de6_BSAnimNoteReceiver : VirtualObject, global::BSAnimNoteReceiver, global::IBSAnimNoteReceiver
+	internal sealed class impl_0de6_BSAnimNoteReceiver : VirtualObject, global::NetScriptFramework.SkyrimSE.BSAnimNoteReceiver, global::NetScriptFramework.SkyrimSE.IBSAnimNoteReceiver
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,11 +25,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimNoteReceiver))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimNoteReceiver))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::IBSAnimNoteReceiver))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.IBSAnimNoteReceiver))
 			{
 				num = new int?(0);
 			}

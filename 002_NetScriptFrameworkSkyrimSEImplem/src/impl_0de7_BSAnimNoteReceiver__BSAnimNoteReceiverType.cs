@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Nested type wrapper. Its only base is itself, at offset 0.
 	/// </summary>
-	internal sealed class impl_0de7_BSAnimNoteReceiver__BSAnimNoteReceiverType : MemoryObject, global::BSAnimNoteReceiver.BSAnimNoteReceiverType
+	internal sealed class impl_0de7_BSAnimNoteReceiver__BSAnimNoteReceiverType : MemoryObject, global::NetScriptFramework.SkyrimSE.BSAnimNoteReceiver.BSAnimNoteReceiverType
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimNoteReceiver.BSAnimNoteReceiverType))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimNoteReceiver.BSAnimNoteReceiverType))
 			{
 				num = new int?(0);
 			}

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Reference-counted wrapper with its count at offset 8 and destroy in vtable slot 8.
 	/// </summary>
-	internal sealed class impl_0de8_BSAnimNotes : VirtualObject, global::BSAnimNotes, global::NiObject, global::NiRefObject
+	internal sealed class impl_0de8_BSAnimNotes : VirtualObject, global::NetScriptFramework.SkyrimSE.BSAnimNotes, global::NetScriptFramework.SkyrimSE.NiObject, global::NetScriptFramework.SkyrimSE.NiRefObject
 	{
 		public void IncRef()
 		{
@@ -81,15 +81,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSAnimNotes))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSAnimNotes))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiObject))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiObject))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::NiRefObject))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.NiRefObject))
 			{
 				num = new int?(0);
 			}

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Plain wrapper whose header base sits at offset 0, so a cast to BSArchiveHeader returns the
 	/// archive's own address.
 	/// </summary>
-	internal sealed class impl_0de9_BSArchive : MemoryObject, global::BSArchive, global::BSArchiveHeader
+	internal sealed class impl_0de9_BSArchive : MemoryObject, global::NetScriptFramework.SkyrimSE.BSArchive, global::NetScriptFramework.SkyrimSE.BSArchiveHeader
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -26,11 +26,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSArchive))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSArchive))
 			{
 				num = new int?(0);
 			}
-			if (typeFromHandle == typeof(global::BSArchiveHeader))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSArchiveHeader))
 			{
 				num = new int?(0);
 			}

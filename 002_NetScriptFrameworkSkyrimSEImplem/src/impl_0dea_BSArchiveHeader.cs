@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Plain wrapper. Its only base is itself, at offset 0.
 	/// </summary>
-	internal sealed class impl_0dea_BSArchiveHeader : MemoryObject, global::BSArchiveHeader
+	internal sealed class impl_0dea_BSArchiveHeader : MemoryObject, global::NetScriptFramework.SkyrimSE.BSArchiveHeader
 	{
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type typeFromHandle = typeof(T);
 			int? num = null;
-			if (typeFromHandle == typeof(global::BSArchiveHeader))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSArchiveHeader))
 			{
 				num = new int?(0);
 			}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3586);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3586);
             }
         }
 

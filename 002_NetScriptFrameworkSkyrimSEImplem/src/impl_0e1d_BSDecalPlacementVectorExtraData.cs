@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_0e1d_BSDecalPlacementVectorExtraData : VirtualObject, BSDecalPlacementVectorExtraData
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xE1D); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xE1D); } }
 
         /// <summary>
         /// Returns the address of the requested base type inside this object, or IntPtr.Zero when T

@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3622);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3622);
             }
         }
         #endregion

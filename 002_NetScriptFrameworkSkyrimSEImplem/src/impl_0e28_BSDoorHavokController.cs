@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3624);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3624);
             }
         }
         #endregion

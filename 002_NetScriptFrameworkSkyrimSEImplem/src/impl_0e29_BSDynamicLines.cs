@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3625);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3625);
             }
         }
         #endregion

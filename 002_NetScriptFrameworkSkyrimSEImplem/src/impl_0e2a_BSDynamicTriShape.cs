@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region VirtualObject
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3626); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3626); } }
     
 		public override string ToString()
 		{
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region VirtualObject
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3627); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3627); } }
     
 		#endregion
 
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region VirtualObject
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3628); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3628); } }
     
 		#endregion
 
@@ -508,7 +508,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region VirtualObject
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3629); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3629); } }
     
 		public override string ToString()
 		{
@@ -684,7 +684,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region VirtualObject
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(3630); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3630); } }
     
 		#endregion
 

@@ -342,7 +342,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E48);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E48);
             }
         }
 

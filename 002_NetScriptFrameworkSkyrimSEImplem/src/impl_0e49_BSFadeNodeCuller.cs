@@ -119,7 +119,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E49);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E49);
             }
         }
 

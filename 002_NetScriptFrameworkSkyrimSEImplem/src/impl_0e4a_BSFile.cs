@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E4A);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E4A);
             }
         }
 

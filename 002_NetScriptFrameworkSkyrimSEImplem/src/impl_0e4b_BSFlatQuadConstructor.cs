@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // This type exposes no fields, only type info and casting.
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E4B);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E4B);
             }
         }
 

@@ -315,7 +315,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E4C);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((ushort)0x0E4C);
             }
         }
 

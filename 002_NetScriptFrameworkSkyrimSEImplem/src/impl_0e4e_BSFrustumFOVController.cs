@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(3662u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3662u); }
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(3665u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3665u); }
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(3667u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3667u); }
         }
 
         /// <summary>

@@ -337,7 +337,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3670u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3670u);
 			}
 		}
 		#endregion

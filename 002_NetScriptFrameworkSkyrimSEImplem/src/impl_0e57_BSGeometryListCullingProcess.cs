@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3671u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3671u);
 			}
 		}
 		#endregion

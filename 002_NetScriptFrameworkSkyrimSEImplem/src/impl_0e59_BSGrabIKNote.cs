@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3673u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3673u);
             }
 		}
         #endregion

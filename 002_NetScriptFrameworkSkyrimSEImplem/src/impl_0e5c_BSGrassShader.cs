@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-                return Main.GameInfo.GetTypeInstanceInfos(3676u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3676u);
             }
 		}
         #endregion

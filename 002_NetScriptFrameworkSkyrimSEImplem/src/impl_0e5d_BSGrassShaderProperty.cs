@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-                return Main.GameInfo.GetTypeInstanceInfos(3677u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3677u);
             }
 		}
         #endregion

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return false;
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3678);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3678);
 
 		public override IntPtr Cast<T>()
 		{

@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		bhkWorld BShkbAnimationGraph.World => MemoryObject.FromAddress<bhkWorld>(Memory.ReadPointer(Address + 568));
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3679);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3679);
 
 		public override IntPtr Cast<T>()
 		{

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return false;
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3695);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3695);
 
 		public override IntPtr Cast<T>()
 		{

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
             return false;
         }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return Main.GameInfo.GetTypeInstanceInfos(3812); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3812); } }
         public override IntPtr Cast<TType>()
         {
             var type = typeof(TType);

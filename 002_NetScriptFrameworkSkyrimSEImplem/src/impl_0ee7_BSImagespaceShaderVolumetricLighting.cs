@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
             return false;
         }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return Main.GameInfo.GetTypeInstanceInfos(3815); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3815); } }
         public override IntPtr Cast<TType>()
         {
             var type = typeof(TType);

@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         BSTArray<BSIMusicTrack, BSTArrayHeapAllocator> BSIMusicType.Tracks { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return MemoryObject.FromAddress<BSTArray<BSIMusicTrack, BSTArrayHeapAllocator>>((IntPtr)Address + 48); } }
         unknown BSIMusicType.TypeStatus { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return MemoryObject.FromAddress<unknown>((IntPtr)Address + 72); } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return Main.GameInfo.GetTypeInstanceInfos(3818); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3818); } }
         public override IntPtr Cast<TType>()
         {
             var type = typeof(TType);

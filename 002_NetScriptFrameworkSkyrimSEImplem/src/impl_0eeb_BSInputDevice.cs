@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         BSTHashMap2<uint, nint> BSInputDevice.DeviceButtons { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return MemoryObject.FromAddress<BSTHashMap2<uint, nint>>((IntPtr)Address + 16); } }
         BSTHashMap2<BSFixedString, uint> BSInputDevice.ButtonNameIdMap { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return MemoryObject.FromAddress<BSTHashMap2<BSFixedString, uint>>((IntPtr)Address + 64); } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return Main.GameInfo.GetTypeInstanceInfos(3819); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3819); } }
         public override IntPtr Cast<TType>()
         {
             var type = typeof(TType);

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0F03);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F03);
             }
         }
 

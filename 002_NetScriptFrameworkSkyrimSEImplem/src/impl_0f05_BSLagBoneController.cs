@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0F05);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F05);
             }
         }
 

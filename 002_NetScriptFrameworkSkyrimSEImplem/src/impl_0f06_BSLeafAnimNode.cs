@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0F06);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F06);
             }
         }
 

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x0F07);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F07);
             }
         }
 

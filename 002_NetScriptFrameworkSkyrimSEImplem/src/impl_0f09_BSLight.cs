@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0f09_BSLight : VirtualObject, NiRefObject, BSLight
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3849);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3849);
 
         /// <summary>
         /// Returns the address of the requested interface within this object, or IntPtr.Zero when T

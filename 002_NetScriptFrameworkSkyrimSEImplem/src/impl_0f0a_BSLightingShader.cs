@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_0f0a_BSLightingShader : VirtualObject, NiRefObject, BSShader, BSLightingShader, NiBoneMatrixSetterI, BSReloadShaderI
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3850);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3850);
 
         public override IntPtr Cast<T>()
         {

@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         float BSLightingShaderMaterialBase.SubSurfaceLightRolloff => Memory.ReadFloat(IntPtr.Add(Address, (int)0x90), false);
         float BSLightingShaderMaterialBase.RimLightPower => Memory.ReadFloat(IntPtr.Add(Address, (int)0x94), false);
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3851);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3851);
 
         /// <summary>
         /// The material interfaces share the object's start; BSIntrusiveRefCounted alone lives at

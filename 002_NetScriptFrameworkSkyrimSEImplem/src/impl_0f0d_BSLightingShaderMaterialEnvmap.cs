@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         NiPointer<NiSourceTexture> BSLightingShaderMaterialEnvmap.EnvMaskTexture => FromAddress<NiPointer<NiSourceTexture>>(IntPtr.Add(Address, (int)0xA8));
         float BSLightingShaderMaterialEnvmap.EnvMapScale => Memory.ReadFloat(IntPtr.Add(Address, (int)0xB0), false);
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3853);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3853);
 
         /// <summary>
         /// Every material view resolves to the start of the object except BSIntrusiveRefCounted,

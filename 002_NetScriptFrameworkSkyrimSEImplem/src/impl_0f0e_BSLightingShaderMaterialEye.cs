@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         FixedMemoryArray<NiPoint3> BSLightingShaderMaterialEye.EyeCenter => new FixedMemoryArray<NiPoint3>(
             new ArrayHandlers.MemoryArrayTypeHandler_Struct<NiPoint3>((int)0xC), IntPtr.Add(Address, (int)0xB4), 2);
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3854);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3854);
 
         /// <summary>
         /// Casting to BSIntrusiveRefCounted gives Address + 8; the other listed interfaces give

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// Looks up the scripted type infos by this class's numeric id, so the id must match
 			// the one this type is registered under.
-			get {return Main.GameInfo.GetTypeInstanceInfos(0x0F0Fu);}
+			get {return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F0Fu);}
 		}
 
 		/// <summary>

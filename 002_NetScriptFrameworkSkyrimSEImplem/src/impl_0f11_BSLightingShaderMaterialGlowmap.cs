@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id here must match the one this class is registered under in the type table.
-			get {return Main.GameInfo.GetTypeInstanceInfos(0x0F11u);}
+			get {return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F11u);}
 		}
 
 		/// <summary>

@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The numeric id selects this type's registered instance info. It must match the id the
         /// game info uses for this class.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3859U);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3859U);
 
         public override IntPtr Cast<T>()
         {

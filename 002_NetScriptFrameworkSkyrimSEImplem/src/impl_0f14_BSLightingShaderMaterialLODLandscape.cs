@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// This id must differ from the sibling material types (3859, 3861, 3862), or the wrong
         /// instance info would be returned.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3860U);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3860U);
 
         public override IntPtr Cast<T>()
         {

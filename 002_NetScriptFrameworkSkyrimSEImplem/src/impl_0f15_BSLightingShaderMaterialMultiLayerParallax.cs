@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The numeric id selects this type's instance info and must stay unique among the material
         /// views.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3861U);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3861U);
 
         public override IntPtr Cast<T>()
         {

@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The instance-info id must match this class's registration and differ from its siblings.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3862U);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3862U);
 
         public override IntPtr Cast<T>()
         {

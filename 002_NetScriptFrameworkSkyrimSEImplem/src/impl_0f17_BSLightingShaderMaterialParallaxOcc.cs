@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The number selects this type's instance info from the game info tables, and each
         /// implementation class uses its own number.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3863);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3863);
 
         /// <summary>
         /// Every material interface shares address 0 except BSIntrusiveRefCounted, whose part

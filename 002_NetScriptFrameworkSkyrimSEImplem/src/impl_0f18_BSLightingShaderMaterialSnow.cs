@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Uses its own type number, separate from the parallax material's 3863.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3864);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3864);
 
         /// <summary>
         /// BSIntrusiveRefCounted is the only base type that is not at offset 0. Unlisted types give

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         NiColor BSLightingShaderProperty.EmissiveColor { get { return MemoryObject.FromAddress<NiColor>(Memory.ReadPointer(Address + 0xf0, false)); } }
         Single BSLightingShaderProperty.EmissiveMult { get { return Memory.ReadFloat(Address + 0xf8); } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3865);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3865);
 
         /// <summary>
         /// Adds the name in parentheses after the base text, or "Name: null" when there is no text.

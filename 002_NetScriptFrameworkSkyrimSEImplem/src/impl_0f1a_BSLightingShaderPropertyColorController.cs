@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         NiTimeController.CycleTypes NiTimeController.CycleType { get { return (NiTimeController.CycleTypes)(((this as NiTimeController).IFlags >> 1) & 0x3); } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3866);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3866);
 
         /// <summary>
         /// Every listed base type is at offset 0, and unlisted types give IntPtr.Zero.

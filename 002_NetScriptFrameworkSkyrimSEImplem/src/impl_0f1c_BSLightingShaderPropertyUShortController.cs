@@ -57,19 +57,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// Zeroing first leaves every field not written below at zero, so only the listed
 				// offsets carry values.
 				__ret.Zero();
-				Memory.WritePointer(__ret.Address + 0x18, global::__VIDS.VID501133.Value);
-				Memory.WritePointer(__ret.Address + 0x48, global::__VIDS.VID501132.Value);
-				Memory.WriteInt32(__ret.Address + 0x60, Memory.ReadInt32(global::__VIDS.VID523909.Value));
-				Memory.WriteUInt8(__ret.Address + 0x64, Memory.ReadUInt8(global::__VIDS.VID511989.Value));
+				Memory.WritePointer(__ret.Address + 0x18, global::NetScriptFramework.SkyrimSE.__VIDS.VID501133.Value);
+				Memory.WritePointer(__ret.Address + 0x48, global::NetScriptFramework.SkyrimSE.__VIDS.VID501132.Value);
+				Memory.WriteInt32(__ret.Address + 0x60, Memory.ReadInt32(global::NetScriptFramework.SkyrimSE.__VIDS.VID523909.Value));
+				Memory.WriteUInt8(__ret.Address + 0x64, Memory.ReadUInt8(global::NetScriptFramework.SkyrimSE.__VIDS.VID511989.Value));
 				// The three floats at 0x68, 0x6C and 0x70 all start at 1.
 				Memory.WriteFloat(__ret.Address + 0x68, 1f);
 				Memory.WriteFloat(__ret.Address + 0x6C, 1f);
 				Memory.WriteFloat(__ret.Address + 0x70, 1f);
-				NiObject __result = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(global::__VIDS.VID68836.Value, _instance, __ret.Address));
+				NiObject __result = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(global::NetScriptFramework.SkyrimSE.__VIDS.VID68836.Value, _instance, __ret.Address));
 				// These two calls run on sub-blocks at 0x38 and 0x8 after the clone is made and
 				// before the scratch block is freed, so they must stay inside the using block.
-				Memory.InvokeCdecl(global::__VIDS.VID15232.Value, __ret.Address + 0x38);
-				Memory.InvokeCdecl(global::__VIDS.VID15231.Value, __ret.Address + 0x8);
+				Memory.InvokeCdecl(global::NetScriptFramework.SkyrimSE.__VIDS.VID15232.Value, __ret.Address + 0x38);
+				Memory.InvokeCdecl(global::NetScriptFramework.SkyrimSE.__VIDS.VID15231.Value, __ret.Address + 0x8);
 				return __result;
 			}
 		}
@@ -241,7 +241,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id passed here must match the id in this class's summary.
-				return Main.GameInfo.GetTypeInstanceInfos(0x0f1c);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f1c);
 			}
 		}
 

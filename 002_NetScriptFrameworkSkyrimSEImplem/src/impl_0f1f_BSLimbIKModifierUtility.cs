@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id passed here must match the id in this class's summary.
-				return Main.GameInfo.GetTypeInstanceInfos(0x0f1f);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f1f);
 			}
 		}
 

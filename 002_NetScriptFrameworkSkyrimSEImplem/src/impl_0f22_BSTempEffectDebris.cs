@@ -50,16 +50,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			using (MemoryAllocation __ret = Memory.Allocate(0x100))
 			{
 				__ret.Zero();
-				Memory.WritePointer(__ret.Address + 0x18, global::__VIDS.VID501133.Value);
-				Memory.WritePointer(__ret.Address + 0x48, global::__VIDS.VID501132.Value);
-				Memory.WriteInt32(__ret.Address + 0x60, Memory.ReadInt32(global::__VIDS.VID523909.Value));
-				Memory.WriteUInt8(__ret.Address + 0x64, Memory.ReadUInt8(global::__VIDS.VID511989.Value));
+				Memory.WritePointer(__ret.Address + 0x18, global::NetScriptFramework.SkyrimSE.__VIDS.VID501133.Value);
+				Memory.WritePointer(__ret.Address + 0x48, global::NetScriptFramework.SkyrimSE.__VIDS.VID501132.Value);
+				Memory.WriteInt32(__ret.Address + 0x60, Memory.ReadInt32(global::NetScriptFramework.SkyrimSE.__VIDS.VID523909.Value));
+				Memory.WriteUInt8(__ret.Address + 0x64, Memory.ReadUInt8(global::NetScriptFramework.SkyrimSE.__VIDS.VID511989.Value));
 				Memory.WriteFloat(__ret.Address + 0x68, 1f);
 				Memory.WriteFloat(__ret.Address + 0x6C, 1f);
 				Memory.WriteFloat(__ret.Address + 0x70, 1f);
-				NiObject __result = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(global::__VIDS.VID68836.Value, _instance, __ret.Address));
-				Memory.InvokeCdecl(global::__VIDS.VID15232.Value, __ret.Address + 0x38);
-				Memory.InvokeCdecl(global::__VIDS.VID15231.Value, __ret.Address + 0x8);
+				NiObject __result = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(global::NetScriptFramework.SkyrimSE.__VIDS.VID68836.Value, _instance, __ret.Address));
+				Memory.InvokeCdecl(global::NetScriptFramework.SkyrimSE.__VIDS.VID15232.Value, __ret.Address + 0x38);
+				Memory.InvokeCdecl(global::NetScriptFramework.SkyrimSE.__VIDS.VID15231.Value, __ret.Address + 0x8);
 				return __result;
 			}
 		}
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id passed here must match the id in this class's summary.
-				return Main.GameInfo.GetTypeInstanceInfos(0x0f22);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f22);
 			}
 		}
 

@@ -412,7 +412,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3881u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3881u);
 			}
 		}
 

@@ -264,7 +264,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3882u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3882u);
 			}
 		}
 

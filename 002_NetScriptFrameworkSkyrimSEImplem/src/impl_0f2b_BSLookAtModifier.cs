@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// Looks up the type info by the fixed index for this class.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3883u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3883u);
 			}
 		}
 

@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3884u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3884u);
 			}
 		}
 

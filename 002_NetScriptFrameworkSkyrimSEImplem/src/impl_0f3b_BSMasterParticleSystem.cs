@@ -164,7 +164,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3899u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3899u);
             }
         }
         public override String ToString()

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3900u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3900u);
             }
         }
         public override IntPtr Cast<T>()

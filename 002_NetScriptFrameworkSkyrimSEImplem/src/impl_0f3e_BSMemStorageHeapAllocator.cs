@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 3902 selects this allocator's entries in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(3902u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3902u);
             }
         }
         public override IntPtr Cast<T>()

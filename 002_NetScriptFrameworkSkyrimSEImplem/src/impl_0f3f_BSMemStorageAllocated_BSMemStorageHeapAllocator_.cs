@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3903u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3903u);
             }
         }
         public override IntPtr Cast<T>()

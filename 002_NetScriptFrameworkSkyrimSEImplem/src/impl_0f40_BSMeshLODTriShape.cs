@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3904u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3904u);
             }
         }
         public override String ToString()

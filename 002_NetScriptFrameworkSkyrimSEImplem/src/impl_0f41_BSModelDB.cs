@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 3905 selects this type's entries for type info and crash logs.
-                return Main.GameInfo.GetTypeInstanceInfos(3905u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3905u);
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(3906u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3906u);
             }
         }
         public override IntPtr Cast<T>()

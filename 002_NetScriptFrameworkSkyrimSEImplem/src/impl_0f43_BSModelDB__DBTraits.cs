@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 3907 selects this type's entries in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(3907u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3907u);
             }
         }
         public override IntPtr Cast<T>()

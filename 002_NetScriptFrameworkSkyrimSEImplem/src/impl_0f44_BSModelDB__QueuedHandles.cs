@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -13,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#pragma warning disable 1591
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(3908); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3908); }
 		}
 		public override IntPtr Cast<T>()
 		{

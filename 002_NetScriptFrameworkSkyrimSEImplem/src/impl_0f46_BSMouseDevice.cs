@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -32,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(3910); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3910); }
 		}
 		public override IntPtr Cast<T>()
 		{

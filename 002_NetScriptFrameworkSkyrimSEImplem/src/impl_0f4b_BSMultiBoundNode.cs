@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -140,7 +141,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		float BSMultiBoundNode.LastAccumTime => Memory.ReadFloat(Address + 308);
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(3915); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3915); }
 		}
 		/// <summary>
 		/// Produces the base text followed by "(Name: `x`)", or "(Name: null)" when the name has no

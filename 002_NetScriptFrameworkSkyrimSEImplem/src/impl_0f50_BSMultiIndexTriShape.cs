@@ -384,7 +384,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return (Single)__result;
 			}
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3920);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3920);
 		public override string ToString()
 		{
 			StringBuilder __result = new StringBuilder(128);

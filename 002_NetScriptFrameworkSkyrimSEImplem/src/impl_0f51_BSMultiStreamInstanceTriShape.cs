@@ -303,7 +303,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return (UInt16)__result;
 			}
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3921);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3921);
 		public override string ToString()
 		{
 			StringBuilder __result = new StringBuilder(128);

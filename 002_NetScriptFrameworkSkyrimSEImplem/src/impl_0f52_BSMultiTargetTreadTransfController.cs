@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiTimeController.AnimFlags NiTimeController.AnimFlag => (NiTimeController.AnimFlags)(((NiTimeController)this).IFlags >> 3);
 		NiTimeController.AnimTypes NiTimeController.AnimType => (NiTimeController.AnimTypes)(((NiTimeController)this).IFlags & 0x1);
 		NiTimeController.CycleTypes NiTimeController.CycleType => (NiTimeController.CycleTypes)(((NiTimeController)this).IFlags >> 1 & 0x3);
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3922);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3922);
 		/// <summary>
 		/// All listed types share offset 0; anything else returns IntPtr.Zero.
 		/// </summary>

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal unsafe sealed class impl_0f53_BSMusicEvent : MemoryObject, BSMusicEvent, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(3923);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3923);
 		/// <summary>
 		/// Only the type itself casts, at offset 0; any other type returns IntPtr.Zero.
 		/// </summary>

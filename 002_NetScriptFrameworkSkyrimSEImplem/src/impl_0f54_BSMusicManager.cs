@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Type id 0x0f54 selects this class's entries in the game type table; each generated
 		/// wrapper passes its own id.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f54);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f54);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		BSTSmartPointer<BSPathingCell, BSTSmartPointerIntrusiveRefCount<BSPathingCell>> BSNavmesh.ParentCell => MemoryObject.FromAddress<BSTSmartPointer<BSPathingCell, BSTSmartPointerIntrusiveRefCount<BSPathingCell>>>(Address + 0x108);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f55);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f55);
 		
 		public override IntPtr Cast<T>()
 		{

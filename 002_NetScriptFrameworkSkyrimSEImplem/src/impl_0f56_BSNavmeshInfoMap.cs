@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_0f56_BSNavmeshInfoMap : VirtualObject, BSNavmeshInfoMap
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f56);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f56);
 		
 		public override IntPtr Cast<T>()
 		{

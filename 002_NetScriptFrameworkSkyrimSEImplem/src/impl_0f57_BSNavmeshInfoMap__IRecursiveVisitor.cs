@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_0f57_BSNavmeshInfoMap__IRecursiveVisitor : VirtualObject, BSNavmeshInfoMap.IRecursiveVisitor
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f57);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f57);
 		
 		public override IntPtr Cast<T>()
 		{

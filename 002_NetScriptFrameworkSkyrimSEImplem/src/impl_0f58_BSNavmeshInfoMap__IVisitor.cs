@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_0f58_BSNavmeshInfoMap__IVisitor : VirtualObject, BSNavmeshInfoMap.IVisitor
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f58);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f58);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_0f59_BSNavmeshInfoSearch : VirtualObject, BSNavmeshInfoSearch
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f59);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f59);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiTimeController.AnimTypes NiTimeController.AnimType => (NiTimeController.AnimTypes)(((NiTimeController)this).IFlags & 0x1);
 		NiTimeController.CycleTypes NiTimeController.CycleType => (NiTimeController.CycleTypes)((((NiTimeController)this).IFlags >> 1) & 0x3);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x0f62);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0f62);
 		
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type index selects this wrapper's entry in the loaded game type information.
-				return Main.GameInfo.GetTypeInstanceInfos(3948);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3948);
 			}
 		}
 		

@@ -284,7 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3949);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3949);
 			}
 		}
 		

@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3954);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3954);
 			}
 		}
 		

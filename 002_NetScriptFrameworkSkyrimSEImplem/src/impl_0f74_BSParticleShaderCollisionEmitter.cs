@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3956);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3956);
 			}
 		}
 		

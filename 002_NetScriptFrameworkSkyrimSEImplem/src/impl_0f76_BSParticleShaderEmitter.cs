@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3958);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3958);
 			}
 		}
 		

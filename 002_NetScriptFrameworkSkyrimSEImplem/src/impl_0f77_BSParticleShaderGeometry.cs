@@ -336,7 +336,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xF77);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF77);
             }
         }
 

@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xF7A);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF7A);
             }
         }
 

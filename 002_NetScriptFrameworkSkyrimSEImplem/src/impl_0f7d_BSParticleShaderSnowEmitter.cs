@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xF7D);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF7D);
             }
         }
 

@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0F7Eu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F7Eu);
 			}
 		}
 

@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0F83u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F83u);
 			}
 		}
 

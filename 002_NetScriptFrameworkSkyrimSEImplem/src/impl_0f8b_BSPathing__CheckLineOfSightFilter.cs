@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x0F8Bu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x0F8Bu);
 			}
 		}
 

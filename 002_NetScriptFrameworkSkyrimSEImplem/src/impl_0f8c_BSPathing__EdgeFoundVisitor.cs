@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3980 is 0x0f8c, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3980u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3980u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3981 is 0x0f8d, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3981u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3981u);
 			}
 		}
 

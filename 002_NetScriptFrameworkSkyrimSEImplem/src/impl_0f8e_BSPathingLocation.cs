@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3982 is 0x0f8e, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3982u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3982u);
 			}
 		}
 

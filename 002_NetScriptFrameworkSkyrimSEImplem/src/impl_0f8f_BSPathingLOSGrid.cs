@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3983 is 0x0f8f, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3983u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3983u);
 			}
 		}
 

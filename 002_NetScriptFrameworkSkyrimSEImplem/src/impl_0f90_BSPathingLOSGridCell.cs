@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3984 is 0x0f90, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3984u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3984u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3985 is 0x0f91, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3985u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3985u);
 			}
 		}
 

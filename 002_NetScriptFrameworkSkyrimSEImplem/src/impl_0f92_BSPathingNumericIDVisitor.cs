@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3986 is 0x0f92, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3986u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3986u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3987 is 0x0f93, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3987u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3987u);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 3988 is 0x0f94, the hex in the file name. Type lookups depend on it, so
 				// keep both in step.
-				return Main.GameInfo.GetTypeInstanceInfos(3988u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3988u);
 			}
 		}
 

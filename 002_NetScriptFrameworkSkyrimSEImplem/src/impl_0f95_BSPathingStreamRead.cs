@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3989 is 0x0f95, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3989u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3989u);
 			}
 		}
 

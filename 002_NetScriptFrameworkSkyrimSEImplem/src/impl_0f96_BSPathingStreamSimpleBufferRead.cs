@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3990 is 0x0f96, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3990u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3990u);
 			}
 		}
 

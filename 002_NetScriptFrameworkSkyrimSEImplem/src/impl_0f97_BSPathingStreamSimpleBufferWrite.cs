@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3991 is 0x0f97, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3991u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3991u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3992 is 0x0f98, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3992u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3992u);
 			}
 		}
 

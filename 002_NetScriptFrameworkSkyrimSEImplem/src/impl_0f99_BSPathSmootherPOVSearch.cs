@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3993 is 0x0f99, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3993u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3993u);
 			}
 		}
 

@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3994 is 0x0f9a, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3994u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3994u);
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3995 is 0x0f9b, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3995u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3995u);
 			}
 		}
 

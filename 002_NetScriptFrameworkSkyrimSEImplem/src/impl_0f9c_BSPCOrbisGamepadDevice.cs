@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3996 is 0x0f9c, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3996u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3996u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3997 is 0x0f9d, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3997u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3997u);
 			}
 		}
 

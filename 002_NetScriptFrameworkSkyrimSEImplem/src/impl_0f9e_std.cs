@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3998 is 0x0f9e, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3998u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3998u);
 			}
 		}
 

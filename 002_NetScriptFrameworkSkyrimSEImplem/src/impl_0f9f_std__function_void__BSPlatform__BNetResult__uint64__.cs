@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 3999 is 0x0f9f, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(3999u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3999u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 4000 is 0x0fa0, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(4000u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4000u);
 			}
 		}
 

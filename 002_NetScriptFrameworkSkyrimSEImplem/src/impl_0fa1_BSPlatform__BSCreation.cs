@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 4001 is 0x0fa1, the hex in the file name.
-				return Main.GameInfo.GetTypeInstanceInfos(4001u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4001u);
 			}
 		}
 

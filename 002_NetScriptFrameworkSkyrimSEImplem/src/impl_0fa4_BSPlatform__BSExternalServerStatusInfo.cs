@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -11,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_0fa4_BSPlatform__BSExternalServerStatusInfo : MemoryObject, BSPlatform.BSExternalServerStatusInfo
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4004); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4004); } }
 
 		/// <summary>
 		/// Only the interface it implements maps, at offset 0; callers must check for IntPtr.Zero

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_0fa5_std__function_void__BSPlatform__BNetResult__uint64__BSPlatform__BSExternalServerStatusInfo_const____ : MemoryObject, std0.function<IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4005); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4005); } }
 
 		/// <summary>
 		/// Same callback layout as the other std function wrappers: one view at offset 0,

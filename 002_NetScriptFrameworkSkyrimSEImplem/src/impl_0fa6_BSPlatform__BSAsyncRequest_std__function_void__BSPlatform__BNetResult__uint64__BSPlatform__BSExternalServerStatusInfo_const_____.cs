@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_0fa6_BSPlatform__BSAsyncRequest_std__function_void__BSPlatform__BNetResult__uint64__BSPlatform__BSExternalServerStatusInfo_const_____ : VirtualObject, BSPlatform.BSAsyncRequest<std0.function<IntPtr>>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4006); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4006); } }
 
 		/// <summary>
 		/// The generic request view and BSAsyncRequestBase both sit at offset 0 of the object.

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_0fa8_std__function_void__BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const____ : MemoryObject, std0.function<IntPtr>
 	{
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4008); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4008); } }
 
 		/// <summary>
 		/// A request of T other than the std function view yields IntPtr.Zero.

@@ -15,7 +15,7 @@ BSPlatform.BSAsyncRequest<std0.function<IntPtr>>, BSPlatform.BSAsyncRequestBase
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4021u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4021u);
             }
         }
 

@@ -15,7 +15,7 @@ std0.function<IntPtr>
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4031u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4031u);
             }
         }
 

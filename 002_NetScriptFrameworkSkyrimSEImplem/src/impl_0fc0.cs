@@ -15,7 +15,7 @@ BSPlatform.BSAsyncRequest<std0.function<IntPtr>>, BSPlatform.BSAsyncRequestBase
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4032u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4032u);
             }
         }
 

@@ -1,6 +1,6 @@
-using BSPlatform;
+using NetScriptFramework.SkyrimSE.BSPlatform;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 using System.Runtime;

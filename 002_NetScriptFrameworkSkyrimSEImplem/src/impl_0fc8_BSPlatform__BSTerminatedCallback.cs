@@ -1,7 +1,7 @@
-using BSPlatform;
-using bnet;
+using NetScriptFramework.SkyrimSE.BSPlatform;
+using NetScriptFramework.SkyrimSE.bnet;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 using System.Runtime;

@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return MemoryObject.FromAddress<NiAVObject>(InvokeVTableThisCall<NiAVObject>(336, name_s.AddressOf, 1));
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4049);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4049);
 
         public override string ToString()
         {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         BSTHashMap2<BSNavmeshInfo, uint> BSPrecomputedNavmeshInfoPathMap.InfoToIndexMap => MemoryObject.FromAddress<BSTHashMap2<BSNavmeshInfo, uint>>(Address + 24);
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4050);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4050);
         public override IntPtr Cast<T>()
         {
             var o = typeof(T);

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0fd3_BSPrecomputedNavmeshInfoPathMap__INavmeshInfoVisitor : VirtualObject, BSPrecomputedNavmeshInfoPathMap.INavmeshInfoVisitor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4051);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4051);
 
         /// <summary>
         /// The only supported cast is to the visitor interface itself, at offset 0; every other

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0fd4_BSPrecomputedNavmeshInfoSearch : VirtualObject, BSPrecomputedNavmeshInfoSearch
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4052);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4052);
 
         /// <summary>
         /// The A* search base and the navmesh search base share this object's address, so both

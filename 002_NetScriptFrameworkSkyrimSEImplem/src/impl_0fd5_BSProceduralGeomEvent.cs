@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0fd5_BSProceduralGeomEvent : MemoryObject, BSProceduralGeomEvent
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4053);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4053);
 
         /// <summary>
         /// Only the event type itself is recognized, at offset 0; this object has no base types to

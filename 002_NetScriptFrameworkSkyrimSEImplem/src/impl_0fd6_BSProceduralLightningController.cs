@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Only the low bit of the byte at offset 152 counts; the other bits are ignored.
         /// </summary>
         bool BSTEventSource<BSProceduralGeomEvent>.EventSourceNotifying => (Memory.ReadUInt8(Address + 152) & 1) != 0;
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4054);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4054);
 
         public override IntPtr Cast<T>()
         {

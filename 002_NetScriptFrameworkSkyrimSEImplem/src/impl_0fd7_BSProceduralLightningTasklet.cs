@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0fd7_BSProceduralLightningTasklet : VirtualObject, BSProceduralLightningTasklet
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4055);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4055);
 
         /// <summary>
         /// All three tasklet types share this object's address, so each cast uses offset 0.

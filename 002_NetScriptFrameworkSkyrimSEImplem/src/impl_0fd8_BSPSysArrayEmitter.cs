@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return copyobj;
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4056);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4056);
 
         /// <summary>
         /// Every emitter and modifier base type begins at offset 0; any type not listed gives

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type info is looked up by the fixed id 4058, which must match this wrapper's
 				// game type.
-				return Main.GameInfo.GetTypeInstanceInfos(4058);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4058);
 			}
 		}
 

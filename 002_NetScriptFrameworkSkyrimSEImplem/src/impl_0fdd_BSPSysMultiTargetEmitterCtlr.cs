@@ -181,7 +181,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4061);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4061);
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4063);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4063);
 			}
 		}
 

@@ -5,6 +5,7 @@ using System.Linq;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -77,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get 
             { 
-                return Main.GameInfo.GetTypeInstanceInfos(0xFE1);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFE1);
             }
         }
 

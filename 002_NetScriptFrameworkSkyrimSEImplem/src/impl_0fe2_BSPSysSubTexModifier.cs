@@ -5,6 +5,7 @@ using System.Linq;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -71,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0xFE2);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFE2);
             }
         }
 

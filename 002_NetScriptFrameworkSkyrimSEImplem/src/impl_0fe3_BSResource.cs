@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -16,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get 
             { 
-                return Main.GameInfo.GetTypeInstanceInfos(0xFE3);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFE3);
             }
         }
 

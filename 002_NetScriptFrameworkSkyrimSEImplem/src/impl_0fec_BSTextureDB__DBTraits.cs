@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The numeric id picks this type's entry in the framework's game type table. Each
                 // implementation class uses its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(4076u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4076u);
             }
         }
         public override IntPtr Cast<T>()

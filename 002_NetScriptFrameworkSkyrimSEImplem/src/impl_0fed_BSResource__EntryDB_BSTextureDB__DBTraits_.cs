@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4077u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4077u);
             }
         }
         public override IntPtr Cast<T>()

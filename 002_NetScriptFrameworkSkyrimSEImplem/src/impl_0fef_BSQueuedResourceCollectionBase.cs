@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4079u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4079u);
             }
         }
         public override IntPtr Cast<T>()

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4082u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4082u);
             }
         }
         public override IntPtr Cast<T>()

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4083u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4083u);
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4084u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4084u);
             }
         }
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4085u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4085u);
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4086u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4086u);
             }
         }
         public override IntPtr Cast<T>()

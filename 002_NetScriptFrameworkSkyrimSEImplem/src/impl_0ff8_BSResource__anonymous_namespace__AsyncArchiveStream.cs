@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 0xFF8 ties this wrapper to its entry in the game's type table; it must
                 // match the number in the class name, or another class's RTTI names are reported.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFF8);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFF8);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 0xFF9 must match this class's number; a wrong key reports another type's
                 // RTTI names.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFF9);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFF9);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0xFFA must match this class's number.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFFA);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFFA);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0xFFB must match the number in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFFB);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFFB);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 0xFFC must match this class's number, or the wrong RTTI names are
                 // reported.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFFC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFFC);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0xFFD must match this class's number.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFFD);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFFD);
             }
         }
 

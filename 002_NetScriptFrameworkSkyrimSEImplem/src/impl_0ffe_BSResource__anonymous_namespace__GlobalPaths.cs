@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0xFFE must match this class's number.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFFE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFFE);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0xFFF must match this class's number.
-                return Main.GameInfo.GetTypeInstanceInfos(0xFFF);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xFFF);
             }
         }
 

@@ -173,7 +173,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1209 must match the type index in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1209);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1209);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0x1007 must match this class's number.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1007);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1007);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 0x100B must match this class's number.
-                return Main.GameInfo.GetTypeInstanceInfos(0x100B);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x100B);
             }
         }
 

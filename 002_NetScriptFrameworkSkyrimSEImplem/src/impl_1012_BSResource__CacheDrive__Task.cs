@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4114u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4114u);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The number passed selects which type record this wrapper reports; it must match the
 		/// native type this class views.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4128);
+		public override System.Collections.Generic.IReadOnlyList<nsf::GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4128);
 
 		/// <summary>
 		/// Returns the address of the requested view inside this object, or zero when T is not one

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				{
 					// The id passed here must match the prefix in the summary (0102F); a mismatch
 					// would report another type's registered instance info.
-					return Main.GameInfo.GetTypeInstanceInfos(0x102F);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x102F);
 				}
 			}
 
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1030 must stay in step with the summary prefix 01030.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1030);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1030);
 				}
 			}
 
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1031 must stay in step with the summary prefix 01031.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1031);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1031);
 				}
 			}
 
@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1032 must stay in step with the summary prefix 01032.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1032);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1032);
 				}
 			}
 
@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1033 must stay in step with the summary prefix 01033.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1033);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1033);
 				}
 			}
 
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1034 must stay in step with the summary prefix 01034.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1034);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1034);
 				}
 			}
 
@@ -239,7 +239,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1035 must stay in step with the summary prefix 01035.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1035);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1035);
 				}
 			}
 
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1036 must stay in step with the summary prefix 01036.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1036);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1036);
 				}
 			}
 
@@ -297,7 +297,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1037 must stay in step with the summary prefix 01037.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1037);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1037);
 				}
 			}
 
@@ -326,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1038 must stay in step with the summary prefix 01038.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1038);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1038);
 				}
 			}
 
@@ -355,7 +355,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x1039 must stay in step with the summary prefix 01039.
-					return Main.GameInfo.GetTypeInstanceInfos(0x1039);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1039);
 				}
 			}
 
@@ -384,7 +384,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x103A must stay in step with the summary prefix 0103A.
-					return Main.GameInfo.GetTypeInstanceInfos(0x103A);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x103A);
 				}
 			}
 
@@ -413,7 +413,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x103B must stay in step with the summary prefix 0103B.
-					return Main.GameInfo.GetTypeInstanceInfos(0x103B);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x103B);
 				}
 			}
 
@@ -442,7 +442,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id must equal the 0103C prefix in the summary.
-					return Main.GameInfo.GetTypeInstanceInfos(0x103C);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x103C);
 				}
 			}
 
@@ -493,7 +493,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x103D must stay in step with the summary prefix 0103D.
-					return Main.GameInfo.GetTypeInstanceInfos(0x103D);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x103D);
 				}
 			}
 
@@ -522,7 +522,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				get
 				{
 					// The id 0x103E must stay in step with the summary prefix 0103E.
-					return Main.GameInfo.GetTypeInstanceInfos(0x103E);
+					return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x103E);
 				}
 			}
 

@@ -248,7 +248,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4161);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4161);
             }
         }
 

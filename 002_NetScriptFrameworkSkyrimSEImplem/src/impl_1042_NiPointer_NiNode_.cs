@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4162);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4162);
             }
         }
 

@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4167);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4167);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4203 selects this type's instance records.
-                return Main.GameInfo.GetTypeInstanceInfos(4203);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4203);
             }
         }
         public override IntPtr Cast<T>()

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4205 ties this wrapper to its type records.
-                return Main.GameInfo.GetTypeInstanceInfos(4205);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4205);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4206 selects this type's instance records.
-                return Main.GameInfo.GetTypeInstanceInfos(4206);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4206);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4207 must stay in step with this type's entry in the game info tables.
-                return Main.GameInfo.GetTypeInstanceInfos(4207);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4207);
             }
         }
         public override IntPtr Cast<T>()

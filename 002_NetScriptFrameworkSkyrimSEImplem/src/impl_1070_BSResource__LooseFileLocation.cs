@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4208 selects this type's records.
-                return Main.GameInfo.GetTypeInstanceInfos(4208);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4208);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4209 ties this wrapper to its type records.
-                return Main.GameInfo.GetTypeInstanceInfos(4209);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4209);
             }
         }
         public override IntPtr Cast<T>()

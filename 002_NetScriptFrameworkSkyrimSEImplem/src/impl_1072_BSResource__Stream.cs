@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4210 must match this type's entry in the game info tables.
-                return Main.GameInfo.GetTypeInstanceInfos(4210);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4210);
             }
         }
         public override IntPtr Cast<T>()

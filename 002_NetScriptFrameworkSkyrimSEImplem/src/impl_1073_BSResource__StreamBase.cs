@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4211 selects this type's instance records.
-                return Main.GameInfo.GetTypeInstanceInfos(4211);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4211);
             }
         }
         public override IntPtr Cast<T>()

@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4213 selects this type's instance records.
-                return Main.GameInfo.GetTypeInstanceInfos(4213);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4213);
             }
         }
         public override IntPtr Cast<T>()

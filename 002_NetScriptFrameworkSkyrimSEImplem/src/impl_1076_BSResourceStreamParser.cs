@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4214 must stay paired with this class.
-                return Main.GameInfo.GetTypeInstanceInfos(4214);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4214);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4215 selects this type's instance records.
-                return Main.GameInfo.GetTypeInstanceInfos(4215);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4215);
             }
         }
         public override IntPtr Cast<T>()

@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4218 selects this type's instance records.
-                return Main.GameInfo.GetTypeInstanceInfos(4218);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4218);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Index 4219 ties this wrapper to its type records.
-                return Main.GameInfo.GetTypeInstanceInfos(4219);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4219);
             }
         }
         public override IntPtr Cast<T>()

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4220);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4220);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number selects this type's entry in the game type table and must match the
 				// entry used for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(4221);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4221);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Unlike the interface loaders, this type exposes no fields, only its type entry
 				// and casts.
-				return Main.GameInfo.GetTypeInstanceInfos(4225);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4225);
 			}
 		}
 

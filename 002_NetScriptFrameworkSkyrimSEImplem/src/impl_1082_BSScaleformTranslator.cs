@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4226);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4226);
 			}
 		}
 

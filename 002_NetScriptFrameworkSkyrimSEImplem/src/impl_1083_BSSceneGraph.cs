@@ -314,7 +314,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4227);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4227);
 			}
 		}
 

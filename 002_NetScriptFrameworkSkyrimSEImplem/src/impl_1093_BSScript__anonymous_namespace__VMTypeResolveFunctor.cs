@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native functor that is resolved as both VMTypeResolveFunctor and ConvertTypeFunctor,
     /// and both views begin at the object's own address.
     /// </summary>
-    internal sealed class impl_1093_BSScript__anonymous_namespace__VMTypeResolveFunctor : global::NetScriptFramework.VirtualObject, global::BSScript.anonymous_namespace.VMTypeResolveFunctor
+    internal sealed class impl_1093_BSScript__anonymous_namespace__VMTypeResolveFunctor : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.anonymous_namespace.VMTypeResolveFunctor
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id is matched to GameInfo's table of native type instances. It must
                 // stay unique to this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4243U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4243U);
             }
         }
 
@@ -27,9 +27,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.anonymous_namespace.VMTypeResolveFunctor))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.anonymous_namespace.VMTypeResolveFunctor))
                 offset = 0;
-            if (type == typeof(global::BSScript.UnlinkedTypes.Function.ConvertTypeFunctor))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.UnlinkedTypes.Function.ConvertTypeFunctor))
                 offset = 0;
 
             // Any type not listed leaves offset null, so the cast returns IntPtr.Zero and never a

@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a plain memory block with no vtable, so it derives from MemoryObject rather than
     /// VirtualObject.
     /// </summary>
-    internal sealed class impl_1094_BSScript__ByteCode : global::NetScriptFramework.MemoryObject, global::BSScript.ByteCode
+    internal sealed class impl_1094_BSScript__ByteCode : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.BSScript.ByteCode
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The type id picks this wrapper's native type instances from GameInfo.
-                return Main.GameInfo.GetTypeInstanceInfos(4244U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4244U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.ByteCode))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.ByteCode))
                 offset = 0;
 
             // Casting to an unlisted type returns IntPtr.Zero, so callers must check for zero

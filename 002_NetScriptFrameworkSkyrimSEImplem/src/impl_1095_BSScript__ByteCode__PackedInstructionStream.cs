@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a plain memory object nested in ByteCode. The only cast it supports is to itself, at
     /// offset zero.
     /// </summary>
-    internal sealed class impl_1095_BSScript__ByteCode__PackedInstructionStream : global::NetScriptFramework.MemoryObject, global::BSScript.ByteCode.PackedInstructionStream
+    internal sealed class impl_1095_BSScript__ByteCode__PackedInstructionStream : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.BSScript.ByteCode.PackedInstructionStream
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The id passed here must match the native type this wrapper stands for.
-                return Main.GameInfo.GetTypeInstanceInfos(4245U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4245U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.ByteCode.PackedInstructionStream))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.ByteCode.PackedInstructionStream))
                 offset = 0;
 
             // An unrecognised target type falls through to IntPtr.Zero, which callers should treat

@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native callback object that has a vtable. It can only be cast to its own interface,
     /// at offset zero.
     /// </summary>
-    internal sealed class impl_1096_BSScript__ByteCode__PackedInstructionStream__InstructionFunctor : global::NetScriptFramework.VirtualObject, global::BSScript.ByteCode.PackedInstructionStream.InstructionFunctor
+    internal sealed class impl_1096_BSScript__ByteCode__PackedInstructionStream__InstructionFunctor : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.ByteCode.PackedInstructionStream.InstructionFunctor
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The GameInfo lookup is keyed by this numeric type id.
-                return Main.GameInfo.GetTypeInstanceInfos(4246U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4246U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.ByteCode.PackedInstructionStream.InstructionFunctor))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.ByteCode.PackedInstructionStream.InstructionFunctor))
                 offset = 0;
 
             // The address is widened to long before the offset is added, which avoids pointer

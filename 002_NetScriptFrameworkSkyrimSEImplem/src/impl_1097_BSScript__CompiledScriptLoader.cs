@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A CompiledScriptLoader is also an ILoader, and both views share the base address, so either
     /// cast returns Address unchanged.
     /// </summary>
-    internal sealed class impl_1097_BSScript__CompiledScriptLoader : global::NetScriptFramework.VirtualObject, global::BSScript.CompiledScriptLoader
+    internal sealed class impl_1097_BSScript__CompiledScriptLoader : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.CompiledScriptLoader
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // This type id selects the native type instances that back this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4247U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4247U);
             }
         }
 
@@ -26,9 +26,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.CompiledScriptLoader))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.CompiledScriptLoader))
                 offset = 0;
-            if (type == typeof(global::BSScript.ILoader))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.ILoader))
                 offset = 0;
 
             // A target type not listed above produces IntPtr.Zero instead of an address.

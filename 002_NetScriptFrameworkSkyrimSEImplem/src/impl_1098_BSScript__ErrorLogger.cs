@@ -10,36 +10,36 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// read fields at absolute offsets from this.Address, so they must stay consistent with the
     /// offset of 8 in Cast.
     /// </summary>
-    internal sealed class impl_1098_BSScript__ErrorLogger : global::NetScriptFramework.VirtualObject, global::BSScript.ErrorLogger
+    internal sealed class impl_1098_BSScript__ErrorLogger : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.ErrorLogger
     {
         #region 'BSScript__ErrorLogger' explicit implementation
-        BSTArray<BSTEventSink<global::BSScript.LogEvent>, BSTArrayHeapAllocator> BSTEventSource<global::BSScript.LogEvent>.EventSinks
+        BSTArray<BSTEventSink<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>, BSTArrayHeapAllocator> BSTEventSource<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>.EventSinks
         {
             get
             {
                 // The sink array starts at +8, which is the start of the embedded event source.
                 // Each array below is 24 bytes past the previous one (8, 32, 56).
-                return MemoryObject.FromAddress<BSTArray<BSTEventSink<global::BSScript.LogEvent>, BSTArrayHeapAllocator>>(this.Address + 8);
+                return MemoryObject.FromAddress<BSTArray<BSTEventSink<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>, BSTArrayHeapAllocator>>(this.Address + 8);
             }
         }
 
-        BSTArray<BSTEventSink<global::BSScript.LogEvent>, BSTArrayHeapAllocator> BSTEventSource<global::BSScript.LogEvent>.PendingEventRegisters
+        BSTArray<BSTEventSink<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>, BSTArrayHeapAllocator> BSTEventSource<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>.PendingEventRegisters
         {
             get
             {
-                return MemoryObject.FromAddress<BSTArray<BSTEventSink<global::BSScript.LogEvent>, BSTArrayHeapAllocator>>(this.Address + 32);
+                return MemoryObject.FromAddress<BSTArray<BSTEventSink<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>, BSTArrayHeapAllocator>>(this.Address + 32);
             }
         }
 
-        BSTArray<BSTEventSink<global::BSScript.LogEvent>, BSTArrayHeapAllocator> BSTEventSource<global::BSScript.LogEvent>.PendingEventUnregisters
+        BSTArray<BSTEventSink<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>, BSTArrayHeapAllocator> BSTEventSource<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>.PendingEventUnregisters
         {
             get
             {
-                return MemoryObject.FromAddress<BSTArray<BSTEventSink<global::BSScript.LogEvent>, BSTArrayHeapAllocator>>(this.Address + 56);
+                return MemoryObject.FromAddress<BSTArray<BSTEventSink<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>, BSTArrayHeapAllocator>>(this.Address + 56);
             }
         }
 
-        Mutex BSTEventSource<global::BSScript.LogEvent>.EventSourceLock
+        Mutex BSTEventSource<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>.EventSourceLock
         {
             get
             {
@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool BSTEventSource<global::BSScript.LogEvent>.EventSourceNotifying
+        bool BSTEventSource<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>.EventSourceNotifying
         {
             get
             {
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4248U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4248U);
             }
         }
 
@@ -73,11 +73,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.ErrorLogger))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.ErrorLogger))
                 offset = 0;
             // Casting to the event source moves the pointer by 8, so the returned address is not
             // the logger's own address.
-            if (type == typeof(BSTEventSource<global::BSScript.LogEvent>))
+            if (type == typeof(BSTEventSource<global::NetScriptFramework.SkyrimSE.BSScript.LogEvent>))
                 offset = 8;
 
             if (offset.HasValue)

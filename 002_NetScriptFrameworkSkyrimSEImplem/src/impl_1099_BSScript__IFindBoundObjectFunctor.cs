@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native lookup callback with a vtable. Only its own interface is castable, at offset
     /// zero.
     /// </summary>
-    internal sealed class impl_1099_BSScript__IFindBoundObjectFunctor : global::NetScriptFramework.VirtualObject, global::BSScript.IFindBoundObjectFunctor
+    internal sealed class impl_1099_BSScript__IFindBoundObjectFunctor : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IFindBoundObjectFunctor
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The type id keys this wrapper's entry in GameInfo.
-                return Main.GameInfo.GetTypeInstanceInfos(4249U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4249U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IFindBoundObjectFunctor))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFindBoundObjectFunctor))
                 offset = 0;
 
             // Any other target type returns IntPtr.Zero, and callers must check for it.

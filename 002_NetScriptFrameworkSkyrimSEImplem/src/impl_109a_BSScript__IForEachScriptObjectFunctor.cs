@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native per-object iteration callback. Casting is supported only to its own
     /// interface, at offset zero.
     /// </summary>
-    internal sealed class impl_109a_BSScript__IForEachScriptObjectFunctor : global::NetScriptFramework.VirtualObject, global::BSScript.IForEachScriptObjectFunctor
+    internal sealed class impl_109a_BSScript__IForEachScriptObjectFunctor : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IForEachScriptObjectFunctor
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // This numeric id links the wrapper to its native type instances.
-                return Main.GameInfo.GetTypeInstanceInfos(4250U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4250U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IForEachScriptObjectFunctor))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IForEachScriptObjectFunctor))
                 offset = 0;
 
             // Unlisted types return IntPtr.Zero rather than the base address.

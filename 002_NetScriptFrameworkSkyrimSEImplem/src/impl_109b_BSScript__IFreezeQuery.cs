@@ -8,14 +8,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps a native query object with a vtable, castable only to its own interface.
     /// </summary>
-    internal sealed class impl_109b_BSScript__IFreezeQuery : global::NetScriptFramework.VirtualObject, global::BSScript.IFreezeQuery
+    internal sealed class impl_109b_BSScript__IFreezeQuery : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IFreezeQuery
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The id selects the matching type instances from GameInfo.
-                return Main.GameInfo.GetTypeInstanceInfos(4251U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4251U);
             }
         }
 
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IFreezeQuery))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFreezeQuery))
                 offset = 0;
 
             // A cast to an unknown type yields IntPtr.Zero.

@@ -11,40 +11,40 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A function description whose name, file and type are read through virtual calls into the
     /// native object. A refcount base sits at +8.
     /// </summary>
-    internal sealed class impl_109c_BSScript__IFunction : global::NetScriptFramework.VirtualObject, global::BSScript.IFunction
+    internal sealed class impl_109c_BSScript__IFunction : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IFunction
     {
         #region 'BSScript__IFunction' explicit implementation
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // Vtable offset 128 returns the source file name. A null result is returned as
                 // null text instead of throwing.
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
             }
         }
 
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
                 // Vtable offset 8 returns the function name, and offset 16 below returns the
                 // object type name.
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
             }
         }
 
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4252U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4252U);
             }
         }
 
@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         	String extra = null;
         	// The cast goes through the interface because the properties are explicit
         	// implementations and cannot be reached through this.
-        	var zeroArguments = this as global::BSScript.IFunction;
+        	var zeroArguments = this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction;
         	
         	string zeroFile = zeroArguments.SourceFileName;
         	if (String.IsNullOrEmpty(zeroFile))
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IFunction))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
                 offset = 0;
             // The refcount view is 8 bytes into the object, past the vtable pointer.
             if (type == typeof(BSIntrusiveRefCounted))

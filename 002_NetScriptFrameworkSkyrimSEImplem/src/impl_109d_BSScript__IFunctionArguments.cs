@@ -8,14 +8,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps a native argument holder with a vtable, castable only to its own interface.
     /// </summary>
-    internal sealed class impl_109d_BSScript__IFunctionArguments : global::NetScriptFramework.VirtualObject, global::BSScript.IFunctionArguments
+    internal sealed class impl_109d_BSScript__IFunctionArguments : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IFunctionArguments
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The type id binds this wrapper to its native type instances.
-                return Main.GameInfo.GetTypeInstanceInfos(4253U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4253U);
             }
         }
 
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IFunctionArguments))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunctionArguments))
                 offset = 0;
 
             // Any type not listed returns IntPtr.Zero instead of an address.

@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native reader-writer object with a vtable. It is castable only to its own interface,
     /// at offset zero.
     /// </summary>
-    internal sealed class impl_109e_BSScript__IHandleReaderWriter : global::NetScriptFramework.VirtualObject, global::BSScript.IHandleReaderWriter
+    internal sealed class impl_109e_BSScript__IHandleReaderWriter : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IHandleReaderWriter
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // GameInfo returns the native type instances for this id.
-                return Main.GameInfo.GetTypeInstanceInfos(4254U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4254U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IHandleReaderWriter))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IHandleReaderWriter))
                 offset = 0;
 
             // A cast to an unlisted type returns IntPtr.Zero, so check before dereferencing.

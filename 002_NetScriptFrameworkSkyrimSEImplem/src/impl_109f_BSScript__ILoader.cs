@@ -8,14 +8,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps the native loader interface. Its only cast target is itself, at offset zero.
     /// </summary>
-    internal sealed class impl_109f_BSScript__ILoader : global::NetScriptFramework.VirtualObject, global::BSScript.ILoader
+    internal sealed class impl_109f_BSScript__ILoader : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.ILoader
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // This id must match the native ILoader type instances.
-                return Main.GameInfo.GetTypeInstanceInfos(4255U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4255U);
             }
         }
 
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.ILoader))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.ILoader))
                 offset = 0;
 
             // Unknown target types give IntPtr.Zero rather than a shifted address.

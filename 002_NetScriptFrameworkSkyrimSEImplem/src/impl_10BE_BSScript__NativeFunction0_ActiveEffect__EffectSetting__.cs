@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x10BE is this wrapper's type id and must stay equal to the id in the class
 				// name.
-				return Main.GameInfo.GetTypeInstanceInfos(0x10BE);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10BE);
 			}
 		}
 

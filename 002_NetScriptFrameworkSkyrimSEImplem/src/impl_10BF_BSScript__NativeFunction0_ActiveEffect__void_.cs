@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x10BF must match this class's type id. A wrong id returns type info for another
 				// native type.
-				return Main.GameInfo.GetTypeInstanceInfos(0x10BF);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10BF);
 			}
 		}
 

@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 0x10C1 must equal the type id encoded in this class name.
-				return Main.GameInfo.GetTypeInstanceInfos(0x10C1);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10C1);
 			}
 		}
 

@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 0x10C2 must match this wrapper's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(0x10C2);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10C2);
 			}
 		}
 

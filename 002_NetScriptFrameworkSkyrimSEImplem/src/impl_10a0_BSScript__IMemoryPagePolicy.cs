@@ -8,14 +8,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps a native memory page policy object with a vtable, castable only to itself.
     /// </summary>
-    internal sealed class impl_10a0_BSScript__IMemoryPagePolicy : global::NetScriptFramework.VirtualObject, global::BSScript.IMemoryPagePolicy
+    internal sealed class impl_10a0_BSScript__IMemoryPagePolicy : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.IMemoryPagePolicy
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The numeric id keys the lookup of this wrapper's native type instances.
-                return Main.GameInfo.GetTypeInstanceInfos(4256U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4256U);
             }
         }
 
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.IMemoryPagePolicy))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IMemoryPagePolicy))
                 offset = 0;
 
             // A cast to an unlisted type returns IntPtr.Zero.

@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A plain memory wrapper with no vtable, which is why it derives from MemoryObject. It
     /// supports only a cast to itself.
     /// </summary>
-    internal sealed class impl_10a1_BSScript__Internal : global::NetScriptFramework.MemoryObject, global::BSScript.Internal
+    internal sealed class impl_10a1_BSScript__Internal : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.BSScript.Internal
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The type id selects the native type instances for this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4257U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4257U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.Internal))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.Internal))
                 offset = 0;
 
             // Any other type yields IntPtr.Zero, which callers must check.

@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A plain memory wrapper with no vtable, nested under Internal, castable only to itself at
     /// offset zero.
     /// </summary>
-    internal sealed class impl_10a2_BSScript__Internal__anonymous_namespace : global::NetScriptFramework.MemoryObject, global::BSScript.Internal.anonymous_namespace
+    internal sealed class impl_10a2_BSScript__Internal__anonymous_namespace : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.BSScript.Internal.anonymous_namespace
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The type id links this wrapper to its GameInfo entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4258U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4258U);
             }
         }
 
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.Internal.anonymous_namespace))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.Internal.anonymous_namespace))
                 offset = 0;
 
             // Target types not listed return IntPtr.Zero instead of an address.

@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A one-argument holder that is also an IFunctionArguments. Both views start at the base
     /// address, so either cast returns Address.
     /// </summary>
-    internal sealed class impl_10a3_BSScript__Internal__anonymous_namespace__OneVariableArgument : global::NetScriptFramework.VirtualObject, global::BSScript.Internal.anonymous_namespace.OneVariableArgument
+    internal sealed class impl_10a3_BSScript__Internal__anonymous_namespace__OneVariableArgument : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.Internal.anonymous_namespace.OneVariableArgument
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // This id selects the native type instances behind this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4259U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4259U);
             }
         }
 
@@ -26,9 +26,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.Internal.anonymous_namespace.OneVariableArgument))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.Internal.anonymous_namespace.OneVariableArgument))
                 offset = 0;
-            if (type == typeof(global::BSScript.IFunctionArguments))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunctionArguments))
                 offset = 0;
 
             // Any other target type gives IntPtr.Zero, so a caller can detect a failed cast.

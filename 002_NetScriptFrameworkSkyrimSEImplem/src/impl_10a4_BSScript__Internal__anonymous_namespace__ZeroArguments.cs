@@ -9,14 +9,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// An empty argument holder that is also an IFunctionArguments. Both views share offset zero,
     /// so the cast needs no adjustment.
     /// </summary>
-    internal sealed class impl_10a4_BSScript__Internal__anonymous_namespace__ZeroArguments : global::NetScriptFramework.VirtualObject, global::BSScript.Internal.anonymous_namespace.ZeroArguments
+    internal sealed class impl_10a4_BSScript__Internal__anonymous_namespace__ZeroArguments : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.Internal.anonymous_namespace.ZeroArguments
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
                 // The type id must stay paired with this wrapper's native type.
-                return Main.GameInfo.GetTypeInstanceInfos(4260U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4260U);
             }
         }
 
@@ -26,9 +26,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.Internal.anonymous_namespace.ZeroArguments))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.Internal.anonymous_namespace.ZeroArguments))
                 offset = 0;
-            if (type == typeof(global::BSScript.IFunctionArguments))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunctionArguments))
                 offset = 0;
 
             // Unlisted types return IntPtr.Zero instead of a guessed address.

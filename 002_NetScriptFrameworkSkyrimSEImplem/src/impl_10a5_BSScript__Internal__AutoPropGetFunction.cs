@@ -11,40 +11,40 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A getter function generated for an auto property. It exposes the IFunction members through
     /// the same vtable slots as other functions, and a refcount base sits at +8.
     /// </summary>
-    internal sealed class impl_10a5_BSScript__Internal__AutoPropGetFunction : global::NetScriptFramework.VirtualObject, global::BSScript.Internal.AutoPropGetFunction
+    internal sealed class impl_10a5_BSScript__Internal__AutoPropGetFunction : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.Internal.AutoPropGetFunction
     {
         #region 'BSScript__Internal__AutoPropGetFunction' explicit implementation
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // Vtable offset 128 gives the source file. A null string object is mapped to null
                 // and does not throw.
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
             }
         }
 
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
                 // Offset 8 gives the function name, and offset 16 below gives the owning type
                 // name. Both must match the IFunction vtable layout.
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
             }
         }
 
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4261U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4261U);
             }
         }
 
@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         	String extra = null;
         	// The properties are explicit interface implementations, so they can only be called
         	// through an IFunction reference.
-        	var zeroArguments = this as global::BSScript.IFunction;
+        	var zeroArguments = this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction;
         	
         	string zeroFile = zeroArguments.SourceFileName;
         	if (String.IsNullOrEmpty(zeroFile))
@@ -107,9 +107,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.Internal.AutoPropGetFunction))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.Internal.AutoPropGetFunction))
                 offset = 0;
-            if (type == typeof(global::BSScript.IFunction))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
                 offset = 0;
             // The refcount base starts 8 bytes in, after the vtable pointer. The other two casts
             // use offset zero.

@@ -11,40 +11,40 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A setter function generated for an auto property. It mirrors the getter's layout, with
     /// IFunction at offset zero and the refcount base at +8.
     /// </summary>
-    internal sealed class impl_10a6_BSScript__Internal__AutoPropSetFunction : global::NetScriptFramework.VirtualObject, global::BSScript.Internal.AutoPropSetFunction
+    internal sealed class impl_10a6_BSScript__Internal__AutoPropSetFunction : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.Internal.AutoPropSetFunction
     {
         #region 'BSScript__Internal__AutoPropSetFunction' explicit implementation
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // Vtable offset 128 gives the source file. A null string object is returned as
                 // null.
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
             }
         }
 
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
                 // Offset 8 gives the name, and offset 16 below gives the type name. They must
                 // match the IFunction vtable slots.
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
             }
         }
 
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16, new InvokeArgument[0]));
+                var value = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16, new InvokeArgument[0]));
                 if (value != null)
                     return value.Text;
                 return null;
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4262U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4262U);
             }
         }
 
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         
         	String extra = null;
         	// The cast is needed to reach the explicitly implemented IFunction properties.
-        	var zeroArguments = this as global::BSScript.IFunction;
+        	var zeroArguments = this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction;
         	
         	string zeroFile = zeroArguments.SourceFileName;
         	if (String.IsNullOrEmpty(zeroFile))
@@ -106,9 +106,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var type = typeof(T);
 
             int? offset = null;
-            if (type == typeof(global::BSScript.Internal.AutoPropSetFunction))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.Internal.AutoPropSetFunction))
                 offset = 0;
-            if (type == typeof(global::BSScript.IFunction))
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
                 offset = 0;
             // The refcount view lies 8 bytes into the object. The function views use offset zero.
             if (type == typeof(BSIntrusiveRefCounted))

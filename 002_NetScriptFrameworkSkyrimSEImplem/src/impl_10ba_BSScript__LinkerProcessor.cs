@@ -1,6 +1,6 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript;
 
 	using NetScriptFramework.SkyrimSE;
 

@@ -1,7 +1,7 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 	using System.Text;
 
 	using NetScriptFramework.SkyrimSE;

@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x10C0 ties this wrapper to its native type's instance info and must match the
 				// class name.
-				return Main.GameInfo.GetTypeInstanceInfos(0x10C0);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10C0);
 			}
 		}
 

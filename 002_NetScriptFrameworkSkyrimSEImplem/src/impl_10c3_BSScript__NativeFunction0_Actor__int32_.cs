@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using BSScript;
-    using BSScript.Internal;
-    using BSScript.NF_util;
+    using NetScriptFramework.SkyrimSE.BSScript;
+    using NetScriptFramework.SkyrimSE.BSScript.Internal;
+    using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
     using impl = impl_10c3_BSScript__NativeFunction0_Actor__int32_;
     using original = BSScript.NativeFunction0<Actor, int>;
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 0x10C3 is the type id this wrapper is registered under; it must match the id in the
         /// class name.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x10C3U);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10C3U);
         public override String? ToString()
         {
             var sb = new System.Text.StringBuilder(128);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         Single                    TESFaction.PcEnemyFlagTimeStamp  => Memory.ReadFloat(Address + 0xFC, false);
         
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x10C4U);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10C4U);
         /// <summary>
         /// Builds e.g. "Name: FactionX `Bandits`, FormId: 0001BCC0, File: `a.esp &lt;- b.esm`"
         /// after the base text; the name prefix appears only if an editor id or name exists.

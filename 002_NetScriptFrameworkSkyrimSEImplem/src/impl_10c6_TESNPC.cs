@@ -710,7 +710,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 4294 is the type id this wrapper is registered under; it must match this class.
-			get { return Main.GameInfo.GetTypeInstanceInfos(4294); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4294); }
 		}
 
 		/// <summary>

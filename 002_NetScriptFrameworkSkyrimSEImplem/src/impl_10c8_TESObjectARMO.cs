@@ -206,11 +206,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		global::BSFixedString global::NetScriptFramework.SkyrimSE.TESFullName.Text
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.TESFullName.Text
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 56);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 56);
 			}
 		}
 
@@ -543,14 +543,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		global::BSTArray<global::NetScriptFramework.SkyrimSE.TESObjectARMA, global::BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.TESObjectARMO.ArmorAddons
+		global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.TESObjectARMA, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.TESObjectARMO.ArmorAddons
 		{
 			get
 			{
 				
 
 			// Get field: BSTArray<NetScriptFramework.SkyrimSE.TESObjectARMA, BSTArrayHeapAllocator> ArmorAddon
-			return MemoryObject.FromAddress<BSTArray<NetScriptFramework.SkyrimSE.TESObjectARMA, global::BSTArrayHeapAllocator>>(Address + 520);
+			return MemoryObject.FromAddress<BSTArray<NetScriptFramework.SkyrimSE.TESObjectARMA, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>>(Address + 520);
 
 			}
 		}
@@ -601,7 +601,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number identifies this type's entries in the game type table. Each
 				// implementation class uses a different one.
-				return Main.GameInfo.GetTypeInstanceInfos(4296);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4296);
 			}
 		}
 

@@ -14,22 +14,22 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Typed view of a native script function object whose signature takes an Actor and an object
 	/// reference. Its layout matches the armour variant field for field.
 	/// </summary>
-	internal sealed class impl_10ca_BSScript__NativeFunction0_Actor__TESObjectREFR__ : global::NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.TESObjectREFR>, global::BSScript.NF_util.NativeFunctionBase, global::BSScript.IFunction, global::BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
+	internal sealed class impl_10ca_BSScript__NativeFunction0_Actor__TESObjectREFR__ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.TESObjectREFR>, global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase, global::NetScriptFramework.SkyrimSE.BSScript.IFunction, global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
 	{
 		/// <summary>
 		/// The virtual call returns a pointer to a fixed string. A null pointer becomes a null
 		/// result instead of a failed read.
 		/// </summary>
-		string global::BSScript.IFunction.SourceFileName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
 		{
 			get
 			{
 				// Manage return object
 				
 			// Invoke virtual method: BSFixedString* get_SourceFileName()
-			var __result__tmp = this.InvokeVTableThisCall<global::BSScript.IFunction>(128);
+			var __result__tmp = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128);
 			
-			var __result = global::NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(__result__tmp);
+			var __result = global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(__result__tmp);
 
 			if (__result == null) return null;
 			return __result.Text;
@@ -37,16 +37,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.FunctionName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
 		{
 			get
 			{
 				// Manage return object
 				
 			// Invoke virtual method: BSFixedString* get_FunctionName()
-			var __result__tmp = this.InvokeVTableThisCall<global::BSScript.IFunction>(8);
+			var __result__tmp = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8);
 			
-			var __result = global::NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(__result__tmp);
+			var __result = global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(__result__tmp);
 
 			if (__result == null) return null;
 			return __result.Text;
@@ -54,16 +54,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.ObjectTypeName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
 		{
 			get
 			{
 				// Manage return object
 				
 			// Invoke virtual method: BSFixedString* get_ObjectTypeName()
-			var __result__tmp = this.InvokeVTableThisCall<global::BSScript.IFunction>(16);
+			var __result__tmp = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16);
 			
-			var __result = global::NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(__result__tmp);
+			var __result = global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(__result__tmp);
 
 			if (__result == null) return null;
 			return __result.Text;
@@ -71,50 +71,50 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 16);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 16);
 			}
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 24);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 24);
 			}
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 32);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 32);
 			}
 		}
 
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSScript.TypeInfo>(Address + 40);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(Address + 40);
 			}
 		}
 
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(Address + 48);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(Address + 48);
 			}
 		}
 
 		/// <summary>
 		/// Only bit 0 of this flag byte is read. Any other bits in it are ignored.
 		/// </summary>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
 		{
 			get
 			{
@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
 		{
 			get
 			{
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
 		{
 			get
 			{
@@ -150,7 +150,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
 		{
 			get
 			{
@@ -162,11 +162,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
 		{
 			get
 			{
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 72);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 72);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number identifies this type's entries in the game type table and is distinct
 				// from the armour variant's 4297.
-				return Main.GameInfo.GetTypeInstanceInfos(4298);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4298);
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// Missing names are replaced by placeholders, so the combined text is never empty and
 			// is always appended.
-			global::BSScript.IFunction function = this;
+			global::NetScriptFramework.SkyrimSE.BSScript.IFunction function = this;
 
 			string fileName = function.SourceFileName;
 			if (string.IsNullOrEmpty(fileName))
@@ -228,10 +228,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		Type __type = typeof(T);
 		int? __diff = null;
 
-		if (__type == typeof(global::BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.TESObjectREFR>)) __diff = 0;
-		if (__type == typeof(global::BSScript.NF_util.NativeFunctionBase)) __diff = 0;
-		if (__type == typeof(global::BSScript.IFunction)) __diff = 0;
-		if (__type == typeof(global::BSIntrusiveRefCounted)) __diff = 8;
+		if (__type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.Actor, global::NetScriptFramework.SkyrimSE.TESObjectREFR>)) __diff = 0;
+		if (__type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) __diff = 0;
+		if (__type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) __diff = 0;
+		if (__type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) __diff = 8;
 
 		if (__diff != null)
 			return Address + __diff.Value;

@@ -358,7 +358,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 4299 is this type's id in the game info table. The native function type uses
                 // 4300.
-                return Main.GameInfo.GetTypeInstanceInfos(4299);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4299);
             }
         }
         

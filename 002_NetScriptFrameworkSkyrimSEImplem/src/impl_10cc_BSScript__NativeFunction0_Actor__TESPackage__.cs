@@ -9,9 +9,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     using NetScriptFramework;
     using NetScriptFramework.SkyrimSE;
 
-    using BSScript;
-    using BSScript.Internal;
-    using BSScript.NF_util;
+    using NetScriptFramework.SkyrimSE.BSScript;
+    using NetScriptFramework.SkyrimSE.BSScript.Internal;
+    using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
     /// <summary>
     /// View over a native script function bound to Actor and TESPackage. The name and flag fields
@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4300);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4300);
             }
         }
         

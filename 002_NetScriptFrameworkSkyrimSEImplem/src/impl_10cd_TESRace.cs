@@ -595,7 +595,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
       get
       {
         // 4301 is 0x10CD. The same type ID is used in this class's name.
-        return Main.GameInfo.GetTypeInstanceInfos(4301U);
+        return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4301U);
       }
     }
   }

@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
       get
       {
         // 4302 is 0x10CE, the type ID in this class's name.
-        return Main.GameInfo.GetTypeInstanceInfos(4302U);
+        return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4302U);
       }
     }
 

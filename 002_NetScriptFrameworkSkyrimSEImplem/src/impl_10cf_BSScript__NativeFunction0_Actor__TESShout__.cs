@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
       get
       {
         // 4303 is 0x10CF, the type ID in this class's name.
-        return Main.GameInfo.GetTypeInstanceInfos(4303U);
+        return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4303U);
       }
     }
 

@@ -11,21 +11,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// bool. All field reads are fixed byte offsets from Address, so they only hold for the native
     /// layout this type describes.
     /// </summary>
-    internal sealed class impl_10de_BSScript__NativeFunction0_BGSScene__bool_ : global::NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::BGSScene, bool>, global::BSScript.NF_util.NativeFunctionBase, global::BSScript.IFunction, global::BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
+    internal sealed class impl_10de_BSScript__NativeFunction0_BGSScene__bool_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.BGSScene, bool>, global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase, global::NetScriptFramework.SkyrimSE.BSScript.IFunction, global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
     {
         #region Overrides of NativeFunctionBase
 
         /// <summary>
         /// Gets the source file name.
         /// </summary>
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // The name comes from the native virtual function at vtable offset 0x80, not from
                 // a stored field. A null result from the call maps to a null string rather than an
                 // exception.
-                var sourceFilename = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                var sourceFilename = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x80));
                 if (sourceFilename != null)
                 {
                     return sourceFilename.Text;
@@ -37,14 +37,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets the function name.
         /// </summary>
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
                 // This uses the native virtual at vtable offset 0x8, which can differ from the raw
                 // FuncName field at +0x10 if the native override computes it. A null result maps
                 // to a null string.
-                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x8));
                 if (name != null)
                 {
                     return name.Text;
@@ -56,13 +56,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets the name of the object type.
         /// </summary>
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
                 // This uses the native virtual at vtable offset 0x10. A null result maps to a null
                 // string, which ToString then replaces with a placeholder.
-                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x10));
                 if (name != null)
                 {
                     return name.Text;
@@ -74,59 +74,59 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The BSFixedString for function name.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x10);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x10);
             }
         }
         /// <summary>
         /// The BSFixedString for the class name.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x18);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x18);
             }
         }
         /// <summary>
         /// The BSFixedString for the state name.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x20);
             }
         }
         /// <summary>
         /// The info for the returned object type.
         /// </summary>
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
                 // The TypeInfo is read in place at +0x28, so it is a view into the native object,
                 // not a copy.
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(Address + 0x28);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(Address + 0x28);
             }
         }
         /// <summary>
         /// The vdesc table for the function.
         /// </summary>
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(Address + 0x30);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(Address + 0x30);
             }
         }
         /// <summary>
         /// Gets a value indicating whether this instance is static.
         /// </summary>
-        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets a value indicating whether this instance can be called from code in tasklets.
         /// </summary>
-        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -150,7 +150,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets a value indicating whether this instance is latent.
         /// </summary>
-        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets the user flags.
         /// </summary>
-        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -172,11 +172,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The BSFixedString for the documentation string.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x48);
             }
         }
         #endregion
@@ -210,17 +210,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // Each name is fetched through the IFunction interface, so the native vtable calls run
             // and not the raw field reads. A null or empty result falls back to a placeholder, so
             // the output always has all three parts.
-            string sourceFile = ((global::BSScript.IFunction)_this).SourceFileName;
+            string sourceFile = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)_this).SourceFileName;
             if (string.IsNullOrEmpty(sourceFile))
             {
                 sourceFile = "<unknown_file>";
             }
-            string functionName = ((global::BSScript.IFunction)_this).FunctionName;
+            string functionName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)_this).FunctionName;
             if (string.IsNullOrEmpty(functionName))
             {
                 functionName = "<unnamed_function>";
             }
-            string typeName = ((global::BSScript.IFunction)_this).ObjectTypeName;
+            string typeName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)_this).ObjectTypeName;
             if (string.IsNullOrEmpty(typeName))
             {
                 typeName = "<unnamed_type>";
@@ -252,19 +252,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             var t = typeof (T);
             int? o = null;
-            if (t == typeof (global::BSScript.NativeFunction0<global::BGSScene, bool>))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.BGSScene, bool>))
             {
                 o = 0;
             }
-            if (t == typeof (global::BSScript.NF_util.NativeFunctionBase))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
             {
                 o = 0;
             }
-            if (t == typeof (global::BSScript.IFunction))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
             {
                 o = 0;
             }
-            if (t == typeof (global::BSIntrusiveRefCounted))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
             {
                 // The refcount base sits 8 bytes in, after the vtable pointer. The function
                 // interfaces share offset 0.

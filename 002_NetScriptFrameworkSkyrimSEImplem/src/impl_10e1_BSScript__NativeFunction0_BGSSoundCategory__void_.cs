@@ -10,20 +10,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native function object with a BGSSoundCategory target and no return value. It uses
     /// the same field offsets as the other function wrappers.
     /// </summary>
-    internal sealed class impl_10e1_BSScript__NativeFunction0_BGSSoundCategory__void_ : global::NetScriptFramework.VirtualObject, global::BSScript.NativeFunction0<global::BGSSoundCategory, global::NetScriptFramework.VoidGenericArgument>, global::BSScript.NF_util.NativeFunctionBase, global::BSScript.IFunction, global::BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
+    internal sealed class impl_10e1_BSScript__NativeFunction0_BGSSoundCategory__void_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.BGSSoundCategory, global::NetScriptFramework.VoidGenericArgument>, global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase, global::NetScriptFramework.SkyrimSE.BSScript.IFunction, global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>, global::NetScriptFramework.IVirtualObject
     {
         #region Overrides of NativeFunctionBase
 
         /// <summary>
         /// Gets the source file name.
         /// </summary>
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // The name comes from the native virtual at vtable offset 0x80. A null result
                 // yields null.
-                var sourceFilename = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                var sourceFilename = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x80));
                 if (sourceFilename != null)
                 {
                     return sourceFilename.Text;
@@ -35,13 +35,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets the function name.
         /// </summary>
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
                 // This uses the native virtual at vtable offset 0x8, which is distinct from the
                 // raw FuncName field at +0x10. A null result yields null.
-                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x8));
                 if (name != null)
                 {
                     return name.Text;
@@ -53,12 +53,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets the name of the object type.
         /// </summary>
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
                 // This uses the native virtual at vtable offset 0x10. A null result yields null.
-                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                var name = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x10));
                 if (name != null)
                 {
                     return name.Text;
@@ -70,58 +70,58 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The BSFixedString for function name.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x10);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x10);
             }
         }
         /// <summary>
         /// The BSFixedString for the class name.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x18);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x18);
             }
         }
         /// <summary>
         /// The BSFixedString for the state name.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x20);
             }
         }
         /// <summary>
         /// The info for the returned object type.
         /// </summary>
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
                 // The TypeInfo is viewed in place at +0x28, so it is not copied.
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(Address + 0x28);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(Address + 0x28);
             }
         }
         /// <summary>
         /// The vdesc table for the function.
         /// </summary>
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(Address + 0x30);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(Address + 0x30);
             }
         }
         /// <summary>
         /// Gets a value indicating whether this instance is static.
         /// </summary>
-        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets a value indicating whether this instance can be called from code in tasklets.
         /// </summary>
-        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets a value indicating whether this instance is latent.
         /// </summary>
-        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -153,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Gets the user flags.
         /// </summary>
-        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -164,11 +164,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The BSFixedString for the documentation string.
         /// </summary>
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x48);
             }
         }
         #endregion
@@ -201,17 +201,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             impl_10e1_BSScript__NativeFunction0_BGSSoundCategory__void_ _this = this;
             // Names go through the IFunction vtable calls. Null or empty results are replaced, so
             // every field prints.
-            string sourceFile = ((global::BSScript.IFunction)_this).SourceFileName;
+            string sourceFile = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)_this).SourceFileName;
             if (string.IsNullOrEmpty(sourceFile))
             {
                 sourceFile = "<unknown_file>";
             }
-            string functionName = ((global::BSScript.IFunction)_this).FunctionName;
+            string functionName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)_this).FunctionName;
             if (string.IsNullOrEmpty(functionName))
             {
                 functionName = "<unnamed_function>";
             }
-            string typeName = ((global::BSScript.IFunction)_this).ObjectTypeName;
+            string typeName = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)_this).ObjectTypeName;
             if (string.IsNullOrEmpty(typeName))
             {
                 typeName = "<unnamed_type>";
@@ -240,19 +240,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             var t = typeof (T);
             int? o = null;
-            if (t == typeof (global::BSScript.NativeFunction0<global::BGSSoundCategory, global::NetScriptFramework.VoidGenericArgument>))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.BGSSoundCategory, global::NetScriptFramework.VoidGenericArgument>))
             {
                 o = 0;
             }
-            if (t == typeof (global::BSScript.NF_util.NativeFunctionBase))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
             {
                 o = 0;
             }
-            if (t == typeof (global::BSScript.IFunction))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
             {
                 o = 0;
             }
-            if (t == typeof (global::BSIntrusiveRefCounted))
+            if (t == typeof (global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
             {
                 // The refcount base is at +8 after the vtable pointer. For example, Address 0x3000
                 // gives 0x3008.

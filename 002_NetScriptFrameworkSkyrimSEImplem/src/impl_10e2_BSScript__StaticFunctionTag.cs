@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// A plain memory view with no vtable, so it derives from MemoryObject rather than
     /// VirtualObject and has no function fields.
     /// </summary>
-    internal sealed class impl_10e2_BSScript__StaticFunctionTag : global::NetScriptFramework.MemoryObject, global::BSScript.StaticFunctionTag, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>
+    internal sealed class impl_10e2_BSScript__StaticFunctionTag : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.BSScript.StaticFunctionTag, global::NetScriptFramework.IMemoryObject, global::System.IEquatable<global::NetScriptFramework.IMemoryObject>
     {
         #region Overrides of MemoryObject
 
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             var t = typeof (T);
             int? o = null;
-            if (t == typeof(global::BSScript.StaticFunctionTag))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.StaticFunctionTag))
             {
                 o = 0;
             }

@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 0x10EC is this class's type id; the TypeInfos getter of impl_10ed uses 0x10ED,
                 // so each class must pass its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(0x10EC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10EC);
             }
         }
         #region impl_10ec_EnchantmentItem

@@ -145,7 +145,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x10ED);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10ED);
             }
         }
         #region impl_10ed_BSScript__NativeFunction0_EnchantmentItem__bool_

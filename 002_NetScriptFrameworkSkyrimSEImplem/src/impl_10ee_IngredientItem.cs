@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		IngredientItem.GameData IngredientItem.IngredientGameData { get { return MemoryObject.FromAddress<IngredientItem.GameData>(this.Address + 312); } }
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4334); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4334); } }
 
 		/// <summary>
 		/// Builds a summary such as "(Name: EditorId `Full Name`, FormId: 0001A2B3, File: `b.esp

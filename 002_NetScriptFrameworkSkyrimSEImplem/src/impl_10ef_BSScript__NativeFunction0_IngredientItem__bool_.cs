@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4335); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4335); } }
 
 		/// <summary>
 		/// Missing names are replaced with placeholders, so the text always has the form "(File: x,

@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4336); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4336); } }
 
 		/// <summary>
 		/// Empty names are replaced with placeholders, so the summary parts are always present.

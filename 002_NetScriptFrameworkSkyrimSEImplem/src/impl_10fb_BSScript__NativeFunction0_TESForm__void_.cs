@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4347);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4347);
 			}
 		}
 

@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects this type's instance info from the game data; it must match the
 				// id used when the wrapper is registered.
-				return Main.GameInfo.GetTypeInstanceInfos(4348);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4348);
 			}
 		}
 

@@ -312,7 +312,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4349);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4349);
 			}
 		}
 

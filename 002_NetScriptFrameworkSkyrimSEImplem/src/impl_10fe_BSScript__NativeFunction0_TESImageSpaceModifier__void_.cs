@@ -147,7 +147,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type info id is unique to this wrapper; reusing another id would report the
 				// wrong type.
-				return Main.GameInfo.GetTypeInstanceInfos(4350);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4350);
 			}
 		}
 

@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x10FFu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x10FFu);
 			}
 		}
 

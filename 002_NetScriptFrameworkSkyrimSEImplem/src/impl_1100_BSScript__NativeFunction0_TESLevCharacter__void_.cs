@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1100u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1100u);
 			}
 		}
 

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
-	using BSScript.NF_util;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 	/// <summary>
 	/// Wraps a script-engine native function with no arguments that is bound to a leveled spell and
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(4356u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4356u); }
 		}
 
 		/// <summary>

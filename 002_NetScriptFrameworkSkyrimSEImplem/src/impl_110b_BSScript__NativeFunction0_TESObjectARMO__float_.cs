@@ -3,9 +3,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
-using BSScript.Internal;
-using BSScript.NF_util;
+using NetScriptFramework.SkyrimSE.BSScript;
+using NetScriptFramework.SkyrimSE.BSScript.Internal;
+using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -15,7 +15,7 @@ using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     // Inheritance: NativeFunction0<TESObjectARMO, System.Single> -> NativeFunction0 -> NativeFunctionBase -> IFunction -> BSIntrusiveRefCounted -> IMemoryObject -> IEquatable<IMemoryObject> -> IVirtualObject
-    internal unsafe sealed class impl_110b_BSScript__NativeFunction0_TESObjectARMO__float_ : VirtualObject, global::BSScript.NativeFunction0<global::TESObjectARMO, System.Single>
+    internal unsafe sealed class impl_110b_BSScript__NativeFunction0_TESObjectARMO__float_ : VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction0<global::NetScriptFramework.SkyrimSE.TESObjectARMO, System.Single>
     {
         #region IFunction
         string IFunction.SourceFileName
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // Each IFunction name getter calls a virtual slot, given as a byte offset into the
                 // vtable, that returns a pointer to a BSFixedString. A null pointer yields null
                 // rather than an exception, so ToString can substitute a placeholder.
-                var ret = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+                var ret = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
                 return (ret != null) ? ret.Text : null;
             }
         }
@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var ret = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+                var ret = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
                 return (ret != null) ? ret.Text : null;
             }
         }
@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var ret = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+                var ret = MemoryObject.FromAddress<BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
                 return (ret != null) ? ret.Text : null;
             }
         }
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // The function types and IFunction share the object start, while the
             // BSIntrusiveRefCounted view sits 8 bytes in. An unlisted type returns IntPtr.Zero
             // instead of throwing.
-            if (type == typeof(NativeFunction0<global::TESObjectARMO, System.Single>)) offset = 0;
+            if (type == typeof(NativeFunction0<global::NetScriptFramework.SkyrimSE.TESObjectARMO, System.Single>)) offset = 0;
             if (type == typeof(NativeFunctionBase)) offset = 0;
             if (type == typeof(IFunction)) offset = 0;
             if (type == typeof(BSIntrusiveRefCounted)) offset = 8;

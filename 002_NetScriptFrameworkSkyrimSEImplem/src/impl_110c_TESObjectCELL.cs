@@ -3,9 +3,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
-using BSScript.Internal;
-using BSScript.NF_util;
+using NetScriptFramework.SkyrimSE.BSScript;
+using NetScriptFramework.SkyrimSE.BSScript.Internal;
+using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The virtual slot returns a pointer to a native string, or zero when the form has
                 // no editor id. In that case the getter returns null.
-                var ret = this.InvokeVTableThisCall<global::TESForm>(400);
+                var ret = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(400);
                 if (ret == IntPtr.Zero) return null;
                 return Memory.ReadString(ret, false);
             }
@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var arg0 = this.Cast<global::TESForm>();
+                var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESForm>();
                 // Engine routines are called with the TESForm view pointer, so a failed cast is
                 // reported before the native call is made.
                 if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
@@ -91,19 +91,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return this.InvokeVTableThisCall<global::TESForm>(312).ToBool();
+                return this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(312).ToBool();
             }
         }
 
         public bool HasKeyword(BGSKeyword keyword)
         {
-            var arg0 = this.Cast<global::TESForm>();
+            var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESForm>();
             if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
             if (keyword == null) throw new ArgumentNullException("keyword");
             // The keyword is passed as its BGSKeyword view pointer. If the wrapper cannot produce
             // that view, the call fails with InvalidCastException instead of passing a zero
             // pointer to native code.
-            var arg1 = keyword.Cast<global::BGSKeyword>();
+            var arg1 = keyword.Cast<global::NetScriptFramework.SkyrimSE.BGSKeyword>();
             if (arg1 == IntPtr.Zero) throw new InvalidCastException("keyword to BGSKeyword");
             return Memory.InvokeCdecl(__VIDS.VID55289.Value, 0, 0, arg0, arg1).ToBool();
         }
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 {
                     storage.Zero();
 
-                    var rett = this.InvokeVTableThisCall<global::TESForm>(368, storage.Address);
+                    var rett = this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(368, storage.Address);
                     return (rett != IntPtr.Zero) ? Memory.ReadString(rett, false) : null;
                 }
             }
@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return this.InvokeVTableThisCall<global::TESForm>(184).ToBool();
+                return this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.TESForm>(184).ToBool();
             }
         }
         #endregion
@@ -301,11 +301,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BGSLightingTemplate TESObjectCELL.LightingTemplate
+        global::NetScriptFramework.SkyrimSE.BGSLightingTemplate TESObjectCELL.LightingTemplate
         {
             get
             {
-                return MemoryObject.FromAddress<global::BGSLightingTemplate>(Memory.ReadPointer(Address + 304));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BGSLightingTemplate>(Memory.ReadPointer(Address + 304));
             }
         }
         #endregion
@@ -314,7 +314,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var arg0 = this.Cast<global::TESObjectCELL>();
+                var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESObjectCELL>();
                 if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
                 // The routine writes X into the first 16 bytes of the buffer and Y into the next
                 // 16. Only the first int of each half is read, so X is at buffer+0 and Y is at
@@ -331,7 +331,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var arg0 = this.Cast<global::TESObjectCELL>();
+                var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESObjectCELL>();
                 if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
                 // The coordinate routine is called again here. Reading both X and Y therefore
                 // costs two native calls and two allocations.
@@ -347,7 +347,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var arg0 = this.Cast<global::TESObjectCELL>();
+                var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESObjectCELL>();
                 if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
                 return Memory.InvokeCdecl(__VIDS.VID55527.Value, 0, 0, arg0).ToBool();
             }
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var arg0 = this.Cast<global::TESObjectCELL>();
+                var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESObjectCELL>();
                 if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
                 return Memory.InvokeCdecl(__VIDS.VID55528.Value, 0, 0, arg0).ToBool();
             }
@@ -367,7 +367,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                var arg0 = this.Cast<global::TESObjectCELL>();
+                var arg0 = this.Cast<global::NetScriptFramework.SkyrimSE.TESObjectCELL>();
                 if (arg0 == IntPtr.Zero) throw new NullReferenceException("this");
                 // A zero return from the ownership routine becomes a null wrapper from
                 // FromAddress.

@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here must match this class; each wrapper below uses a different
                 // id.
-                return Main.GameInfo.GetTypeInstanceInfos(4370);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4370);
             }
         }
 

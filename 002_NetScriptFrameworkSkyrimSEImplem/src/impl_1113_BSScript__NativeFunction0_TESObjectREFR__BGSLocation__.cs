@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here must match this class; each sibling wrapper uses a different
                 // id.
-                return Main.GameInfo.GetTypeInstanceInfos(4371);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4371);
             }
         }
 

@@ -8,8 +8,8 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 
 	/// <summary>
 	/// View of a script-engine native function for a key on an object reference. The base fields
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x111Cu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x111Cu);
 			}
 		}
 

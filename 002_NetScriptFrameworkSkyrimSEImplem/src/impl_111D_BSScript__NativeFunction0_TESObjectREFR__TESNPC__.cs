@@ -8,8 +8,8 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 
 	/// <summary>
 	/// View of a script-engine native function for an NPC on an object reference, with the same
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x111Du);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x111Du);
 			}
 		}
 

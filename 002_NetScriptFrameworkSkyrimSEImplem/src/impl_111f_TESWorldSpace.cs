@@ -462,7 +462,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4383u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4383u);
             }
         }
         /// <summary>

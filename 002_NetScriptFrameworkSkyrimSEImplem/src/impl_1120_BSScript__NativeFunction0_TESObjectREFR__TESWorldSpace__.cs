@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4384u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4384u);
 			}
 		}
 		/// <summary>

@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4385u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4385u);
 			}
 		}
 		/// <summary>

@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 4386 selects this wrapper's native type records; each sibling wrapper
                 // uses its own consecutive id.
-                return Main.GameInfo.GetTypeInstanceInfos(4386u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4386u);
             }
         }
         /// <summary>

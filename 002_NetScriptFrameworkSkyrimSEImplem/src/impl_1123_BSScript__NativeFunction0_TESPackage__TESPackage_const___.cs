@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 4387 picks this wrapper's native type records.
-                return Main.GameInfo.GetTypeInstanceInfos(4387u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4387u);
             }
         }
         /// <summary>

@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 4389 selects this wrapper's type records.
-                return Main.GameInfo.GetTypeInstanceInfos(4389u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4389u);
             }
         }
         /// <summary>

@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 0x112D must match the one in this class name, or type info for a
 				// different wrapper is returned.
-				return Main.GameInfo.GetTypeInstanceInfos(0x112D);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x112D);
 			}
 		}
 		public override string ToString()

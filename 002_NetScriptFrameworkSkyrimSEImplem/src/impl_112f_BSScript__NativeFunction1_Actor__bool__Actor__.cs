@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 0x112F must match the one in this class name, or type info for a
 				// different wrapper is returned.
-				return Main.GameInfo.GetTypeInstanceInfos(0x112F);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x112F);
 			}
 		}
 		public override string ToString()

@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4405);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4405);
             }
         }
 

@@ -201,7 +201,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4406);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4406);
             }
         }
 

@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4408);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4408);
             }
         }
 

@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 0x113E is the type id this wrapper answers for; it must match the number in the file and
 		/// class names.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x113Eu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x113Eu); } }
 		public override String ToString() {
 			var result = new StringBuilder(128);
 			Int32 count = 0;

@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 0x113F selects the type instance info for this exact signature and must agree with the
 		/// class name.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x113Fu); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x113Fu); } }
 		public override String ToString() {
 			var result = new StringBuilder(128);
 			Int32 count = 0;

@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 0x1140 is the type id looked up for this signature and must stay in step with the file
 		/// and class names.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1140u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1140u); } }
 		public override String ToString() {
 			var result = new StringBuilder(128);
 			Int32 count = 0;

@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 0x1141 is this signature's type id and has to match the number in the file and class
 		/// names.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1141u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1141u); } }
 		public override String ToString() {
 			var result = new StringBuilder(128);
 			Int32 count = 0;

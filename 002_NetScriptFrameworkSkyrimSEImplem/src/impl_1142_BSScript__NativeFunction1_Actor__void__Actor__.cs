@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// 0x1142 is the type id for this signature and must agree with the file and class names.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1142u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1142u); } }
 		public override String ToString() {
 			var result = new StringBuilder(128);
 			Int32 count = 0;

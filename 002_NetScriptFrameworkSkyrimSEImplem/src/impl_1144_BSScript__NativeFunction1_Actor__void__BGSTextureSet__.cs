@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id selects the type info for this wrapper. Each wrapper in the series
                 // passes a different number.
-                return Main.GameInfo.GetTypeInstanceInfos(4420);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4420);
             }
         }
         public override String ToString()

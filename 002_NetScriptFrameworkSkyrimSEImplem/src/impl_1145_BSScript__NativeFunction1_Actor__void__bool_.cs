@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id differs per wrapper, and this one is 4421.
-                return Main.GameInfo.GetTypeInstanceInfos(4421);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4421);
             }
         }
         public override String ToString()

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id, 4423, picks the type info for this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4423);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4423);
             }
         }
         public override String ToString()

@@ -10,15 +10,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// the ref-counted part at 0x8. Each getter reads live game memory on every call, so nothing is
     /// cached.
     /// </summary>
-    internal sealed class impl_1152_BSScript__NativeFunction1_BGSListForm__void__TESForm__ : VirtualObject, global::BSScript.NativeFunction1<global::BGSListForm, VoidGenericArgument, global::TESForm>
+    internal sealed class impl_1152_BSScript__NativeFunction1_BGSListForm__void__TESForm__ : VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.BGSListForm, VoidGenericArgument, global::NetScriptFramework.SkyrimSE.TESForm>
     {
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // Calls the virtual at table offset 0x80 and treats the returned pointer as a
                 // fixed string. A zero pointer gives null here rather than an empty string.
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x80));
                 if (str != null)
                     return str.Text;
 
@@ -26,11 +26,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x8));
                 if (str != null)
                     return str.Text;
 
@@ -38,11 +38,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x10));
                 if (str != null)
                     return str.Text;
 
@@ -50,49 +50,49 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
                 // Fixed-string fields sit 8 bytes apart: name at 0x10, class at 0x18, state at
                 // 0x20, doc string at 0x48.
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x10);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x10);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x18);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x18);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x20);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(this.Address + 0x28);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(this.Address + 0x28);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(this.Address + 0x30);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(this.Address + 0x30);
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -127,11 +127,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x48);
             }
         }
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id 4434 must match this class's entry in the game info tables, or the
                 // type lookups resolve to another type.
-                return Main.GameInfo.GetTypeInstanceInfos(4434u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4434u);
             }
         }
 
@@ -157,13 +157,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             string text;
             var a_this = this;
-            string a_this_0_ = ((global::BSScript.IFunction)a_this).SourceFileName;
+            string a_this_0_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).SourceFileName;
             if (string.IsNullOrEmpty(a_this_0_))
                 a_this_0_ = "<unknown_file>";
-            string a_this_1_ = ((global::BSScript.IFunction)a_this).FunctionName;
+            string a_this_1_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).FunctionName;
             if (string.IsNullOrEmpty(a_this_1_))
                 a_this_1_ = "<unnamed_function>";
-            string a_this_2_ = ((global::BSScript.IFunction)a_this).ObjectTypeName;
+            string a_this_2_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).ObjectTypeName;
             if (string.IsNullOrEmpty(a_this_2_))
                 a_this_2_ = "<unnamed_type>";
 
@@ -189,15 +189,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             var t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction1<global::BGSListForm, VoidGenericArgument, global::TESForm>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.BGSListForm, VoidGenericArgument, global::NetScriptFramework.SkyrimSE.TESForm>))
                 offset = 0x0;
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
                 offset = 0x0;
-            if (t == typeof(global::BSScript.IFunction))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
                 offset = 0x0;
             // The ref-counted base is the only one not at offset 0, so casting to it gives Address
             // + 8.
-            if (t == typeof(global::BSIntrusiveRefCounted))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
                 offset = 0x8;
 
             if (offset.HasValue)

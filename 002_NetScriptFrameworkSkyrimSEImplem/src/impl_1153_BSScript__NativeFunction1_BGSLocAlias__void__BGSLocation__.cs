@@ -9,15 +9,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Same layout as the other native function wrappers: all bases at 0, and the ref-counted part
     /// at 0x8.
     /// </summary>
-    internal sealed class impl_1153_BSScript__NativeFunction1_BGSLocAlias__void__BGSLocation__ : VirtualObject, global::BSScript.NativeFunction1<global::BGSLocAlias, VoidGenericArgument, global::BGSLocation>
+    internal sealed class impl_1153_BSScript__NativeFunction1_BGSLocAlias__void__BGSLocation__ : VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.BGSLocAlias, VoidGenericArgument, global::NetScriptFramework.SkyrimSE.BGSLocation>
     {
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // Virtual at 0x80 returns the source file string pointer. A null pointer yields a
                 // null name.
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x80));
                 if (str != null)
                     return str.Text;
 
@@ -25,11 +25,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x8));
                 if (str != null)
                     return str.Text;
 
@@ -37,11 +37,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x10));
                 if (str != null)
                     return str.Text;
 
@@ -49,48 +49,48 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
                 // Name, class and state strings are at 0x10, 0x18 and 0x20, each 8 bytes wide.
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x10);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x10);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x18);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x18);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x20);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(this.Address + 0x28);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(this.Address + 0x28);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(this.Address + 0x30);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(this.Address + 0x30);
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -124,11 +124,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x48);
             }
         }
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 4435 ties this wrapper to its game type entry and must stay unique per class.
-                return Main.GameInfo.GetTypeInstanceInfos(4435u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4435u);
             }
         }
 
@@ -153,13 +153,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             string text;
             var a_this = this;
-            string a_this_0_ = ((global::BSScript.IFunction)a_this).SourceFileName;
+            string a_this_0_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).SourceFileName;
             if (string.IsNullOrEmpty(a_this_0_))
                 a_this_0_ = "<unknown_file>";
-            string a_this_1_ = ((global::BSScript.IFunction)a_this).FunctionName;
+            string a_this_1_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).FunctionName;
             if (string.IsNullOrEmpty(a_this_1_))
                 a_this_1_ = "<unnamed_function>";
-            string a_this_2_ = ((global::BSScript.IFunction)a_this).ObjectTypeName;
+            string a_this_2_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).ObjectTypeName;
             if (string.IsNullOrEmpty(a_this_2_))
                 a_this_2_ = "<unnamed_type>";
 
@@ -183,14 +183,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             var t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction1<global::BGSLocAlias, VoidGenericArgument, global::BGSLocation>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.BGSLocAlias, VoidGenericArgument, global::NetScriptFramework.SkyrimSE.BGSLocation>))
                 offset = 0x0;
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
                 offset = 0x0;
-            if (t == typeof(global::BSScript.IFunction))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
                 offset = 0x0;
             // Only the ref-counted base is shifted, so its address is Address + 8.
-            if (t == typeof(global::BSIntrusiveRefCounted))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
                 offset = 0x8;
 
             if (offset.HasValue)

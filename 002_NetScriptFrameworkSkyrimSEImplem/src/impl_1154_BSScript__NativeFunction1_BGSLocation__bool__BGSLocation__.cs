@@ -9,15 +9,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a native function object in place. Reads go straight to game memory, and the object
     /// must stay alive while it is used.
     /// </summary>
-    internal sealed class impl_1154_BSScript__NativeFunction1_BGSLocation__bool__BGSLocation__ : VirtualObject, global::BSScript.NativeFunction1<global::BGSLocation, bool, global::BGSLocation>
+    internal sealed class impl_1154_BSScript__NativeFunction1_BGSLocation__bool__BGSLocation__ : VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.BGSLocation, bool, global::NetScriptFramework.SkyrimSE.BGSLocation>
     {
-        string global::BSScript.IFunction.SourceFileName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
         {
             get
             {
                 // The string comes from vtable slot 0x80, not from a field. A zero return gives
                 // null.
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x80));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x80));
                 if (str != null)
                     return str.Text;
 
@@ -25,11 +25,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        string global::BSScript.IFunction.FunctionName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
         {
             get
             {
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x8));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x8));
                 if (str != null)
                     return str.Text;
 
@@ -37,11 +37,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        string global::BSScript.IFunction.ObjectTypeName
+        string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
         {
             get
             {
-                var str = MemoryObject.FromAddress<global::BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(0x10));
+                var str = MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(0x10));
                 if (str != null)
                     return str.Text;
 
@@ -49,49 +49,49 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
         {
             get
             {
                 // Stored fixed strings are 8 bytes apart from 0x10. The doc string is separate at
                 // 0x48.
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x10);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x10);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x18);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x18);
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x20);
             }
         }
 
-        global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+        global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.TypeInfo>(this.Address + 0x28);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(this.Address + 0x28);
             }
         }
 
-        global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+        global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(this.Address + 0x30);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(this.Address + 0x30);
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
         {
             get
             {
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
         {
             get
             {
@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+        bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
         {
             get
             {
@@ -116,7 +116,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+        uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
         {
             get
             {
@@ -125,11 +125,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+        global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
         {
             get
             {
-                return MemoryObject.FromAddress<global::BSFixedString>(this.Address + 0x48);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.Address + 0x48);
             }
         }
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id 4436 selects this class's type info and must match the generated
                 // table.
-                return Main.GameInfo.GetTypeInstanceInfos(4436u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4436u);
             }
         }
 
@@ -155,13 +155,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             string text;
             var a_this = this;
-            string a_this_0_ = ((global::BSScript.IFunction)a_this).SourceFileName;
+            string a_this_0_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).SourceFileName;
             if (string.IsNullOrEmpty(a_this_0_))
                 a_this_0_ = "<unknown_file>";
-            string a_this_1_ = ((global::BSScript.IFunction)a_this).FunctionName;
+            string a_this_1_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).FunctionName;
             if (string.IsNullOrEmpty(a_this_1_))
                 a_this_1_ = "<unnamed_function>";
-            string a_this_2_ = ((global::BSScript.IFunction)a_this).ObjectTypeName;
+            string a_this_2_ = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)a_this).ObjectTypeName;
             if (string.IsNullOrEmpty(a_this_2_))
                 a_this_2_ = "<unnamed_type>";
 
@@ -185,14 +185,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             var t = typeof(T);
             int? offset = null;
-            if (t == typeof(global::BSScript.NativeFunction1<global::BGSLocation, bool, global::BGSLocation>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.BGSLocation, bool, global::NetScriptFramework.SkyrimSE.BGSLocation>))
                 offset = 0x0;
-            if (t == typeof(global::BSScript.NF_util.NativeFunctionBase))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
                 offset = 0x0;
-            if (t == typeof(global::BSScript.IFunction))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
                 offset = 0x0;
             // The ref-counted base is the only one at +0x8.
-            if (t == typeof(global::BSIntrusiveRefCounted))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
                 offset = 0x8;
 
             if (offset.HasValue)

@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id 4439 selects this class's entry in the game info. Each wrapper class
                 // has its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(4439u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4439u);
             }
         }
 

@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 4440 identifies this wrapper. Ids run in sequence across the
                 // neighbouring classes.
-                return Main.GameInfo.GetTypeInstanceInfos(4440u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4440u);
             }
         }
 

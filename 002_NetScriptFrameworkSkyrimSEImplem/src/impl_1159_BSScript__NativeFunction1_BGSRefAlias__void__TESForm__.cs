@@ -141,7 +141,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 4441 is the key for this class's type instance info.
-                return Main.GameInfo.GetTypeInstanceInfos(4441u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4441u);
             }
         }
 

@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 4442 selects this class's type info entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4442u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4442u);
             }
         }
 

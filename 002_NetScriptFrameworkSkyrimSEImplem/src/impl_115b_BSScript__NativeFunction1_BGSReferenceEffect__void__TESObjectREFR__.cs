@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 4443 keys this wrapper's type instance info.
-                return Main.GameInfo.GetTypeInstanceInfos(4443u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4443u);
             }
         }
 

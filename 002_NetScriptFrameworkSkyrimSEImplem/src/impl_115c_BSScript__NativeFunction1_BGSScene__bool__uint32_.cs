@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// 0x115C is the type id this wrapper is registered under; it must match the number in the
         /// class name.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x115Cu);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x115Cu);
 
         /// <summary>
         /// Falls back to placeholders for empty or null names, so the description always has all

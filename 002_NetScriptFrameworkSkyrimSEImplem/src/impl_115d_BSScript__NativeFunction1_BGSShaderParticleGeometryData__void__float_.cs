@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x115D is the registered type id and must stay equal to the one in the class name.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x115Du);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x115Du);
 
         /// <summary>
         /// Empty names are treated like missing ones, so a blank file name also prints as

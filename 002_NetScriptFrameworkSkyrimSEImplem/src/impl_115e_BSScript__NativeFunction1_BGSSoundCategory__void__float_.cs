@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The type id 0x115E must match the one in the class name, or the wrong type info is
         /// reported.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x115Eu);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x115Eu);
 
         /// <summary>
         /// Each name is fetched once through the interface and replaced by a placeholder when null

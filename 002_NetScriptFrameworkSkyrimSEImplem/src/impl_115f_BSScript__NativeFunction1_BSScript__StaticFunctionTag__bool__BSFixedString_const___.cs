@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 0x115F ties this wrapper to its type info and must agree with the class name.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x115Fu);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x115Fu);
 
         /// <summary>
         /// Appends the names to the base description. For example, with all names missing the

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// 0x1160 is the registered type id and must equal the one in the class name.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1160u);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1160u);
 
         /// <summary>
         /// A missing or empty name never leaves a gap, because a placeholder is used instead.

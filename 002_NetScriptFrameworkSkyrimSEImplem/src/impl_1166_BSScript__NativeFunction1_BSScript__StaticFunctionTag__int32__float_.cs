@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The id passed here is unique to this class, and each sibling class passes its own
             // id.
-            get { return Main.GameInfo.GetTypeInstanceInfos(4454); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4454); }
         }
         #endregion
 

@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(4455); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4455); }
         }
         #endregion
 

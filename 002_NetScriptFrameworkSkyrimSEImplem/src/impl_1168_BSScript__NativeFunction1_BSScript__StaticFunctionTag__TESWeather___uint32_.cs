@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(4456); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4456); }
         }
         #endregion
 

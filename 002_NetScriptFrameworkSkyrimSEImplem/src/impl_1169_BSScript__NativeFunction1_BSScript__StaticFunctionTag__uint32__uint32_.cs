@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(4457); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4457); }
         }
         #endregion
 

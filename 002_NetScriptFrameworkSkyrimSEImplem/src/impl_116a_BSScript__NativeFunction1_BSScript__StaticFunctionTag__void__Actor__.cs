@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(4458); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4458); }
         }
         #endregion
 

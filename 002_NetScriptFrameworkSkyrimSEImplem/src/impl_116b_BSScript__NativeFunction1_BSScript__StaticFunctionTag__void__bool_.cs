@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 4459 selects this type's entry; each wrapper below uses its own
 				// consecutive id.
-				return Main.GameInfo.GetTypeInstanceInfos(4459);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4459);
 			}
 		}
 

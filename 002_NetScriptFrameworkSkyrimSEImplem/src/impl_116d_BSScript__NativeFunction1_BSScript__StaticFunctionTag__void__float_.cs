@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 4461 selects this type's entry in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(4461);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4461);
 			}
 		}
 

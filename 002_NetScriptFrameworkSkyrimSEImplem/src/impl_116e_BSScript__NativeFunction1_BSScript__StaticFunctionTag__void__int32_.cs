@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id 4462 selects this type's entry in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(4462);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4462);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper passes its own type id. This one is 4464, and the other wrappers
 				// use 4465 to 4468.
-				return Main.GameInfo.GetTypeInstanceInfos(4464u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4464u);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 4465 identifies this wrapper. It must not match the ids used by the
 				// other wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(4465u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4465u);
 			}
 		}
 

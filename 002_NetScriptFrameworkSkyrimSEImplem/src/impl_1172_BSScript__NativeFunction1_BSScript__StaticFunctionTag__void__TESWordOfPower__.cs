@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This wrapper uses type id 4466.
-				return Main.GameInfo.GetTypeInstanceInfos(4466u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4466u);
 			}
 		}
 

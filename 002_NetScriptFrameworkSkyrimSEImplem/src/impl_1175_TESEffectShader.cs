@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 4469 selects this type's entry in the game info tables; each wrapper class
                 // passes its own number.
-                return Main.GameInfo.GetTypeInstanceInfos(4469);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4469);
             }
         }
 

@@ -145,7 +145,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4471);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4471);
             }
         }
 

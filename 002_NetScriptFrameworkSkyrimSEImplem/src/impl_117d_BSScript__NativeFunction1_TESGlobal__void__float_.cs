@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id passed here matches the one in the class name; copying this file for
 				// another type means changing both.
-				return Main.GameInfo.GetTypeInstanceInfos(0x117d);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x117d);
 			}
 		}
 

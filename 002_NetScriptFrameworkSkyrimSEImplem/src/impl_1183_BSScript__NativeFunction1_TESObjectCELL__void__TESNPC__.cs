@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 0x1183 is this class's type id and must match the id in the class name for the type
 			// lookup to resolve.
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1183); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1183); }
 		}
 		public override string ToString()
 		{

@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 0x1184 has to match the id in the class name for the type-info lookup to work.
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1184); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1184); }
 		}
 		public override string ToString()
 		{

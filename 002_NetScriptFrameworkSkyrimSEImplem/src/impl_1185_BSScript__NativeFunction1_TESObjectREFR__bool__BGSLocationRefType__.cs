@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 0x1185 must equal the id in the class name, otherwise the type-info lookup returns
 			// the wrong entry.
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1185); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1185); }
 		}
 		public override string ToString()
 		{

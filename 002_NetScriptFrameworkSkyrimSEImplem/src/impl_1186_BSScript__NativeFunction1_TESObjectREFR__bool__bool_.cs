@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// 0x1186 must match the class name id for the type-info lookup to resolve.
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1186); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1186); }
 		}
 		public override string ToString()
 		{

@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// 0x1187 must match the id in the class name, or the type-info lookup resolves to
 			// another type.
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1187); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1187); }
 		}
 		public override string ToString()
 		{

@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id 4489 must match this class. A wrong id reports another type's
                 // identity.
-                return Main.GameInfo.GetTypeInstanceInfos(4489);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4489);
             }
         }
 

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Implementation of v-table ripper generated type "BSScript::NativeFunction1<TESObjectREFR, void, Actor>".
 	/// </summary>
 	[ObjectImplementation(4498)]
-	internal sealed class impl_1191_BSScript__NativeFunction1_TESObjectREFR__void__Actor__ : VirtualObject, global::BSScript.NativeFunction1<global::TESObjectREFR, NetScriptFramework.VoidGenericArgument, global::Actor>
+	internal sealed class impl_1191_BSScript__NativeFunction1_TESObjectREFR__void__Actor__ : VirtualObject, global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.TESObjectREFR, NetScriptFramework.VoidGenericArgument, global::NetScriptFramework.SkyrimSE.Actor>
 	{
 		/// <summary>
 		/// The v-table function index for function "GetSourceFileName".
@@ -28,11 +28,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the name of the func. Can be null. (Native Layout Address: 16 / 0x10)
 		/// </summary>
 		/// <value> The name of the func. </value>
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName {
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName {
 			get {
 				// FuncName, ClassName and StateName sit 8 bytes apart at 0x10, 0x18 and 0x20, so
 				// each name field takes one 8-byte slot.
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x10);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x10);
 			}
 		}
 
@@ -40,9 +40,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the name of the class. Can be null. (Native Layout Address: 24 / 0x18)
 		/// </summary>
 		/// <value> The name of the class. </value>
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName {
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName {
 			get {
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x18);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x18);
 			}
 		}
 
@@ -50,9 +50,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the name of the state. Can be null. (Native Layout Address: 32 / 0x20)
 		/// </summary>
 		/// <value> The name of the state. </value>
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName {
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName {
 			get {
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x20);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x20);
 			}
 		}
 
@@ -60,9 +60,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the return type. Data type is BSScript.TypeInfo. (Native Layout Address: 40 / 0x28)
 		/// </summary>
 		/// <value> The return type. </value>
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType {
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType {
 			get {
-				return MemoryObject.FromAddress<global::BSScript.TypeInfo>(Address + 0x28);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(Address + 0x28);
 			}
 		}
 
@@ -70,11 +70,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the v-description table. Data type is BSScript.Internal.VDescTable. (Native Layout Address: 48 / 0x30)
 		/// </summary>
 		/// <value> The v-description table. </value>
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable {
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable {
 			get {
 				// DescTable starts at 0x30 and the next field read is at 0x40, so the table is
 				// taken to fill the 16 bytes in between.
-				return MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(Address + 0x30);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(Address + 0x30);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets a value indicating whether this instance is static. Data type is System.Boolean, data type size is 1 byte(s). (Native Layout Address: 64 / 0x40)
 		/// </summary>
 		/// <value> <c>true</c> if this instance is static; otherwise, <c>false</c>. </value>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic {
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic {
 			get {
 				// Only bit 0 of the byte counts, so a stored value of 2 reads as false and 3 reads
 				// as true.
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets a value indicating whether this instance is callable from tasklet. Data type is System.Boolean, data type size is 1 byte(s). (Native Layout Address: 65 / 0x41)
 		/// </summary>
 		/// <value> <c>true</c> if this instance is callable from tasklet; otherwise, <c>false</c>. </value>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet {
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet {
 			get {
 				return ((Memory.ReadUInt8(Address + 0x41) & (byte)1) != (byte)0);
 			}
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets a value indicating whether this instance is latent. Data type is System.Boolean, data type size is 1 byte(s). (Native Layout Address: 66 / 0x42)
 		/// </summary>
 		/// <value> <c>true</c> if this instance is latent; otherwise, <c>false</c>. </value>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent {
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent {
 			get {
 				return ((Memory.ReadUInt8(Address + 0x42) & (byte)1) != (byte)0);
 			}
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the user flags. Data type is System.UInt32, data type size is 4 byte(s). (Native Layout Address: 68 / 0x44)
 		/// </summary>
 		/// <value> The user flags. </value>
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags {
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags {
 			get {
 				// UserFlags at 0x44 is read as a whole 32-bit value with no mask, filling 0x44 to
 				// 0x47 just before DocString at 0x48.
@@ -126,9 +126,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Gets the doc string. Can be null. (Native Layout Address: 72 / 0x48)
 		/// </summary>
 		/// <value> The doc string. </value>
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString {
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString {
 			get {
-				return MemoryObject.FromAddress<global::BSFixedString>(Address + 0x48);
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(Address + 0x48);
 			}
 		}
 
@@ -141,11 +141,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <value>
 		/// The name of the source file.
 		/// </value>
-		string global::BSScript.IFunction.SourceFileName {
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName {
 			get {
 				// This goes through the virtual call at index 128, not a field offset, so the
 				// native function itself chooses the string it returns.
-				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(VTABLE_GetSourceFileName));
+				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(VTABLE_GetSourceFileName));
 				// A null wrapper becomes a null string, which ToString then swaps for a fixed
 				// label.
 				return (result != null ? result.Text : null);
@@ -159,11 +159,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <value>
 		/// The function name.
 		/// </value>
-		string global::BSScript.IFunction.FunctionName {
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName {
 			get {
 				// Index 8 is the call used here; the FuncName field at 0x10 is read directly and
 				// never goes through this call.
-				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(VTABLE_GetFuncName));
+				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(VTABLE_GetFuncName));
 				return (result != null ? result.Text : null);
 			}
 		}
@@ -175,9 +175,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <value>
 		/// The type name of the object.
 		/// </value>
-		string global::BSScript.IFunction.ObjectTypeName {
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName {
 			get {
-				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::BSScript.IFunction>(VTABLE_GetClassName));
+				BSFixedString result = MemoryObject.FromAddress<BSFixedString>(InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(VTABLE_GetClassName));
 				return (result != null ? result.Text : null);
 			}
 		}
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			sb.Append(base.ToString());
 			string extra = null;
 			{
-				var t = this as global::BSScript.IFunction;
+				var t = this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction;
 				string fileName = t.SourceFileName;
 				// Null and empty names both get a label, so the text always has all three parts.
 				if (String.IsNullOrEmpty(fileName)) fileName = "<unknown_file>";
@@ -221,12 +221,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? index = null;
 			// The void return is written as VoidGenericArgument, so the type passed to Cast must
 			// use that same argument to match.
-			if (t == typeof(global::BSScript.NativeFunction1<global::TESObjectREFR, NetScriptFramework.VoidGenericArgument, global::Actor>)) index = 0;
-			if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) index = 0;
-			if (t == typeof(global::BSScript.IFunction)) index = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<global::NetScriptFramework.SkyrimSE.TESObjectREFR, NetScriptFramework.VoidGenericArgument, global::NetScriptFramework.SkyrimSE.Actor>)) index = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) index = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) index = 0;
 			// The ref-counted base is 8 bytes past the start, just after the v-table pointer; the
 			// other three types share offset 0.
-			if (t == typeof(global::BSIntrusiveRefCounted)) index = 8;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) index = 8;
 			// An unknown T gives IntPtr.Zero rather than throwing, so callers must check for a
 			// zero result.
 			return (index.HasValue ? (Address + index.Value) : IntPtr.Zero);
@@ -235,6 +235,6 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The type informations.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4497u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4497u); } }
 	}
 }

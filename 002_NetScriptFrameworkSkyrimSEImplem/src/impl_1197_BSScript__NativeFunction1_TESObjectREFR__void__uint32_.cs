@@ -1,6 +1,6 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript;
 	using NetScriptFramework;
 	using System.Collections.Generic;
 	using Main = NetScriptFramework.Main;
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4503);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4503);
 			}
 		}
 		public override string ToString()

@@ -1,6 +1,6 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript;
 	using NetScriptFramework;
 	using System.Collections.Generic;
 	using Main = NetScriptFramework.Main;
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4504);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4504);
 			}
 		}
 		public override string ToString()

@@ -1,9 +1,9 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
-	using BSScript;
-	using BSScript.Internal;
-	using BSScript.NF_util;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 	using BSScript.NV;
 	using BSScript.Serialization;
 	using Clib;
@@ -21,11 +21,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// IFunction table and wrapping the returned address as a BSFixedString. If that address
 		/// gives no wrapper, the result is null rather than an exception.
 		/// </summary>
-		string global::BSScript.IFunction.SourceFileName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
 				if (_result == null)
 				{
 					return null;
@@ -38,11 +38,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Same pattern as the source file name, but through the virtual slot at byte offset 8.
 		/// ToString swaps a null or empty result for a placeholder.
 		/// </summary>
-		string global::BSScript.IFunction.FunctionName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
 				if (_result == null)
 				{
 					return null;
@@ -51,11 +51,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.ObjectTypeName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
 				if (_result == null)
 				{
 					return null;
@@ -69,33 +69,33 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// names at 16, 24 and 32, return type at 40, descriptor table at 48. These offsets must
 		/// match the native layout exactly, or every read is shifted.
 		/// </summary>
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
 
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(base.Address + 40);
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(base.Address + 40);
 
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
 
 		/// <summary>
 		/// Each of the three flags is one byte, at 64, 65 and 66, and only its lowest bit is
 		/// tested. For example, a byte of 0x02 reads as false.
 		/// </summary>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
 
 		/// <summary>
 		/// A four-byte value at offset 68 sits right after the three flag bytes and one byte of
 		/// padding, and comes before the documentation string at 72.
 		/// </summary>
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
 
 		/// <summary>
 		/// The number passed here identifies this concrete native type to the framework's type
@@ -113,17 +113,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int count = 0;
 			sb.Append(base.ToString());
 			string infoStr = null;
-			string _fileName = (this as global::BSScript.IFunction).SourceFileName;
+			string _fileName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).SourceFileName;
 			if (string.IsNullOrEmpty(_fileName))
 			{
 				_fileName = "<unknown_file>";
 			}
-			string _funcName = (this as global::BSScript.IFunction).FunctionName;
+			string _funcName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).FunctionName;
 			if (string.IsNullOrEmpty(_funcName))
 			{
 				_funcName = "<unnamed_function>";
 			}
-			string _clsName = (this as global::BSScript.IFunction).ObjectTypeName;
+			string _clsName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).ObjectTypeName;
 			if (string.IsNullOrEmpty(_clsName))
 			{
 				_clsName = "<unnamed_type>";
@@ -153,21 +153,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(CastType);
 			int? offset = null;
-			if (type == typeof(global::BSScript.NativeFunction10<global::BSScript.StaticFunctionTag, bool, global::TESObjectREFR, global::BSFixedString, global::TESObjectREFR, global::BSFixedString, float, float, float, float, float, float>))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction10<global::NetScriptFramework.SkyrimSE.BSScript.StaticFunctionTag, bool, global::NetScriptFramework.SkyrimSE.TESObjectREFR, global::NetScriptFramework.SkyrimSE.BSFixedString, global::NetScriptFramework.SkyrimSE.TESObjectREFR, global::NetScriptFramework.SkyrimSE.BSFixedString, float, float, float, float, float, float>))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSScript.NF_util.NativeFunctionBase))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSScript.IFunction))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
 			{
 				offset = 0;
 			}
 			// The ref-counted base sits after the first 8 bytes, so its pointer differs from the
 			// object's own address.
-			if (type == typeof(global::BSIntrusiveRefCounted))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
 			{
 				offset = 8;
 			}

@@ -1,9 +1,9 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
-	using BSScript;
-	using BSScript.Internal;
-	using BSScript.NF_util;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 	using BSScript.NV;
 	using BSScript.Serialization;
 	using Clib;
@@ -16,13 +16,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>Holds an implementation for BSScript::NativeFunction11&lt;TESObjectREFR,NetScriptFramework::VoidGenericArgument,TESObjectREFR *,float,float,float,float,float,float,float,float,int,float&gt;</summary>
 	internal sealed class impl_11a1_BSScript__NativeFunction11_TESObjectREFR__void__TESObjectREFR___float__float__float__float__float__float__float__float__int32__float_ : VirtualObject, NativeFunction11<TESObjectREFR, VoidGenericArgument, TESObjectREFR, float, float, float, float, float, float, float, float, int, float>
 	{
-		string global::BSScript.IFunction.SourceFileName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
 		{
 			get
 			{
 				// Same virtual slot layout as the other wrappers: offset 128 gives the source
 				// file, 8 the function name, and 16 the object type name.
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
 				if (_result == null)
 				{
 					return null;
@@ -31,11 +31,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.FunctionName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
 				if (_result == null)
 				{
 					return null;
@@ -44,11 +44,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.ObjectTypeName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
 				if (_result == null)
 				{
 					return null;
@@ -61,28 +61,28 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Field offsets are the same as in the other native function wrappers. The number of
 		/// arguments does not change where these base fields sit.
 		/// </summary>
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
 
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(base.Address + 40);
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(base.Address + 40);
 
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
 
 		/// <summary>
 		/// Only the low bit of each byte at 64, 65 and 66 counts as the flag.
 		/// </summary>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
 
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
 
 		/// <summary>
 		/// This type number selects the instance info for this exact native function type.
@@ -99,17 +99,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int count = 0;
 			sb.Append(base.ToString());
 			string infoStr = null;
-			string _fileName = (this as global::BSScript.IFunction).SourceFileName;
+			string _fileName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).SourceFileName;
 			if (string.IsNullOrEmpty(_fileName))
 			{
 				_fileName = "<unknown_file>";
 			}
-			string _funcName = (this as global::BSScript.IFunction).FunctionName;
+			string _funcName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).FunctionName;
 			if (string.IsNullOrEmpty(_funcName))
 			{
 				_funcName = "<unnamed_function>";
 			}
-			string _clsName = (this as global::BSScript.IFunction).ObjectTypeName;
+			string _clsName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).ObjectTypeName;
 			if (string.IsNullOrEmpty(_clsName))
 			{
 				_clsName = "<unnamed_type>";
@@ -135,21 +135,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(CastType);
 			int? offset = null;
-			if (type == typeof(global::BSScript.NativeFunction11<global::TESObjectREFR, global::NetScriptFramework.VoidGenericArgument, global::TESObjectREFR, float, float, float, float, float, float, float, float, int, float>))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction11<global::NetScriptFramework.SkyrimSE.TESObjectREFR, global::NetScriptFramework.VoidGenericArgument, global::NetScriptFramework.SkyrimSE.TESObjectREFR, float, float, float, float, float, float, float, float, int, float>))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSScript.NF_util.NativeFunctionBase))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSScript.IFunction))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
 			{
 				offset = 0;
 			}
 			// The ref-counted part begins after the leading 8 bytes, so a cast to it moves the
 			// pointer.
-			if (type == typeof(global::BSIntrusiveRefCounted))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
 			{
 				offset = 8;
 			}

@@ -1,9 +1,9 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
-	using BSScript;
-	using BSScript.Internal;
-	using BSScript.NF_util;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 	using BSScript.NV;
 	using BSScript.Serialization;
 	using Clib;
@@ -16,13 +16,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>Holds an implementation for BSScript::NativeFunction2&lt;ActiveEffect,bool,TESObjectREFR *,BSFixedString const &&gt;</summary>
 	internal sealed class impl_11a2_BSScript__NativeFunction2_ActiveEffect__bool__TESObjectREFR___BSFixedString_const___ : VirtualObject, NativeFunction2<ActiveEffect, bool, TESObjectREFR, BSFixedString>
 	{
-		string global::BSScript.IFunction.SourceFileName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
 		{
 			get
 			{
 				// A null wrapper from the returned address is turned into a null name, and
 				// ToString later replaces that with a placeholder.
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
 				if (_result == null)
 				{
 					return null;
@@ -31,11 +31,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.FunctionName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
 				if (_result == null)
 				{
 					return null;
@@ -44,11 +44,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.ObjectTypeName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
 		{
 			get
 			{
-				global::BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				global::NetScriptFramework.SkyrimSE.BSFixedString _result = global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
 				if (_result == null)
 				{
 					return null;
@@ -61,32 +61,32 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Raw reads at fixed offsets: names at 16, 24 and 32, return type at 40, descriptor table
 		/// at 48. Any change to the native layout breaks all of these.
 		/// </summary>
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 24);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 32);
 
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(base.Address + 40);
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType => global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(base.Address + 40);
 
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable => global::NetScriptFramework.MemoryObject.FromAddress<VDescTable>(base.Address + 48);
 
 		/// <summary>
 		/// Each flag is the lowest bit of one byte. Higher bits in that byte are ignored.
 		/// </summary>
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 64, false) & 1) != 0;
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 65, false) & 1) != 0;
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent => (global::NetScriptFramework.Memory.ReadUInt8(base.Address + 66, false) & 1) != 0;
 
 		/// <summary>
 		/// This 32-bit value sits at offset 68, between the flag bytes and the documentation string
 		/// at 72.
 		/// </summary>
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags => global::NetScriptFramework.Memory.ReadUInt32(base.Address + 68, false);
 
-		BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
+		BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString => global::NetScriptFramework.MemoryObject.FromAddress<BSFixedString>(base.Address + 72);
 
 		/// <summary>
 		/// This type number is specific to this wrapper and must not be shared with another class.
@@ -103,17 +103,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int count = 0;
 			sb.Append(base.ToString());
 			string infoStr = null;
-			string _fileName = (this as global::BSScript.IFunction).SourceFileName;
+			string _fileName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).SourceFileName;
 			if (string.IsNullOrEmpty(_fileName))
 			{
 				_fileName = "<unknown_file>";
 			}
-			string _funcName = (this as global::BSScript.IFunction).FunctionName;
+			string _funcName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).FunctionName;
 			if (string.IsNullOrEmpty(_funcName))
 			{
 				_funcName = "<unnamed_function>";
 			}
-			string _clsName = (this as global::BSScript.IFunction).ObjectTypeName;
+			string _clsName = (this as global::NetScriptFramework.SkyrimSE.BSScript.IFunction).ObjectTypeName;
 			if (string.IsNullOrEmpty(_clsName))
 			{
 				_clsName = "<unnamed_type>";
@@ -139,19 +139,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(CastType);
 			int? offset = null;
-			if (type == typeof(global::BSScript.NativeFunction2<global::ActiveEffect, bool, global::TESObjectREFR, global::BSFixedString>))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction2<global::NetScriptFramework.SkyrimSE.ActiveEffect, bool, global::NetScriptFramework.SkyrimSE.TESObjectREFR, global::NetScriptFramework.SkyrimSE.BSFixedString>))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSScript.NF_util.NativeFunctionBase))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSScript.IFunction))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction))
 			{
 				offset = 0;
 			}
-			if (type == typeof(global::BSIntrusiveRefCounted))
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
 			{
 				offset = 8;
 			}

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 	
 	/// <summary>
 	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,bool,class BGSAssociationType *,class Actor *&gt;' with ID 4517.
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 4517 must match the ID in the class summary, or the wrong type instances are
 				// returned.
-				return Main.GameInfo.GetTypeInstanceInfos(4517u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4517u);
 			}
 		}
 		

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 	
 	/// <summary>
 	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,bool,class SpellItem *,bool&gt;' with ID 4518.
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4518 must match the ID in the class summary.
-				return Main.GameInfo.GetTypeInstanceInfos(4518u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4518u);
 			}
 		}
 		

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 	
 	/// <summary>
 	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,bool,class TESIdleForm *,class TESObjectREFR *&gt;' with ID 4519.
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4519 must match the ID given in the class summary.
-				return Main.GameInfo.GetTypeInstanceInfos(4519u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4519u);
 			}
 		}
 		

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 	
 	/// <summary>
 	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,bool,class TESObjectREFR *,float&gt;' with ID 4520.
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4520 must match the ID in the class summary.
-				return Main.GameInfo.GetTypeInstanceInfos(4520u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4520u);
 			}
 		}
 		

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using BSScript;
-	using BSScript.Internal;
+	using NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE.BSScript.Internal;
 	
 	/// <summary>
 	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,void,class Actor *,int&gt;' with ID 4521.
@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4521 must match the ID in the class summary.
-				return Main.GameInfo.GetTypeInstanceInfos(4521u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4521u);
 			}
 		}
 		

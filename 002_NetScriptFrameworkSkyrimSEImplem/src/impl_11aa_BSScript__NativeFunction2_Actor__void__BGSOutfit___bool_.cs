@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x11AA);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11AA);
 			}
 		}
 

@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This id must be unique to this wrapper. Reusing another class's id would return
 				// that class's type infos.
-				return Main.GameInfo.GetTypeInstanceInfos(0x11AB);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11AB);
 			}
 		}
 

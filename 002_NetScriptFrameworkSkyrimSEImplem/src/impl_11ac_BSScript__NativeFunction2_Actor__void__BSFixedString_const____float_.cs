@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id must stay distinct per wrapper class.
-				return Main.GameInfo.GetTypeInstanceInfos(0x11AC);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11AC);
 			}
 		}
 

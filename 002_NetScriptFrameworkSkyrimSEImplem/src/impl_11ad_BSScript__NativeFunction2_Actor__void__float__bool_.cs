@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// A per-class type id. A duplicate would return another wrapper's type infos.
-				return Main.GameInfo.GetTypeInstanceInfos(0x11AD);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11AD);
 			}
 		}
 

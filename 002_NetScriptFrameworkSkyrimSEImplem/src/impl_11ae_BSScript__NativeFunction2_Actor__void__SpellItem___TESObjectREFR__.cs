@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id must be unique to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(0x11AE);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11AE);
 			}
 		}
 

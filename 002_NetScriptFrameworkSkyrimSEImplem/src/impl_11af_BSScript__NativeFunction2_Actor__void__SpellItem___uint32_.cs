@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id selects this type's instance info and must differ for each wrapper class;
                 // the sibling classes use the ids that follow.
-                return Main.GameInfo.GetTypeInstanceInfos(4527);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4527);
             }
         }
         public override string ToString()

@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 4528; a wrong id would attach another type's info to this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(4528);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4528);
             }
         }
         public override string ToString()

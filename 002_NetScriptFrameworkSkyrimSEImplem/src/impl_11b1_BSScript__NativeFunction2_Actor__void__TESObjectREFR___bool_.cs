@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 4529 ties this class to its entry in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(4529);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4529);
             }
         }
         public override string ToString()

@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 4530; it follows on from the sibling classes.
-                return Main.GameInfo.GetTypeInstanceInfos(4530);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4530);
             }
         }
         public override string ToString()

@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 4531 picks this class's type info entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4531);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4531);
             }
         }
         public override string ToString()

@@ -461,7 +461,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 0x11c2 is this type's id, and it also appears in the file name; it must match
                 // the type used for registration.
-                return Main.GameInfo.GetTypeInstanceInfos(0x11c2);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11c2);
             }
         }
         #endregion

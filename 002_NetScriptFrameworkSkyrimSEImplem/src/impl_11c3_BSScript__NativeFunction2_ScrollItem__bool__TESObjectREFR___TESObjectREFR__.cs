@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x11c3 must match this type's registration id.
-                return Main.GameInfo.GetTypeInstanceInfos(0x11c3);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11c3);
             }
         }
         #endregion

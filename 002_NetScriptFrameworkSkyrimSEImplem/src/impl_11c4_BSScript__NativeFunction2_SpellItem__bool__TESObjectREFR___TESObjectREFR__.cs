@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x11c4 must match this type's registration id.
-                return Main.GameInfo.GetTypeInstanceInfos(0x11c4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x11c4);
             }
         }
         #endregion

@@ -3,9 +3,9 @@ using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BSScript;
-using BSScript.Internal;
-using BSScript.NF_util;
+using NetScriptFramework.SkyrimSE.BSScript;
+using NetScriptFramework.SkyrimSE.BSScript.Internal;
+using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations

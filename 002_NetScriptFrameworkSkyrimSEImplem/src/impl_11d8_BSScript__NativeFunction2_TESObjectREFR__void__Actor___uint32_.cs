@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4568);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4568);
             }
         }
 

@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(4569); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4569); }
 		}
 		/// <summary>
 		/// Returns a string that represents this object.

@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(4570); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4570); }
 		}
 		/// <summary>
 		/// Returns a string that represents this object.

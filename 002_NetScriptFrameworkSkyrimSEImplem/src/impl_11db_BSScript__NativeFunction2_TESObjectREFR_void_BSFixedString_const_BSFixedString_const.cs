@@ -162,7 +162,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(4571); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4571); }
 		}
 		/// <summary>
 		/// Returns a string that represents this object.

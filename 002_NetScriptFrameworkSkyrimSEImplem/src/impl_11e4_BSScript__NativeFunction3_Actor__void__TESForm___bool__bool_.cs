@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
-using BSScript.Internal;
-using BSScript.NF_util;
+using NetScriptFramework.SkyrimSE.BSScript;
+using NetScriptFramework.SkyrimSE.BSScript.Internal;
+using NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id selects this wrapper's type entries; each wrapper uses its own
                 // consecutive id, here 4580.
-                return Main.GameInfo.GetTypeInstanceInfos(4580u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4580u);
             }
         }
 

@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 4588 is this class's own type id; each sibling wrapper uses the next number, so
 				// ids must not be shared.
-				return Main.GameInfo.GetTypeInstanceInfos(4588);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4588);
 			}
 		}
 		

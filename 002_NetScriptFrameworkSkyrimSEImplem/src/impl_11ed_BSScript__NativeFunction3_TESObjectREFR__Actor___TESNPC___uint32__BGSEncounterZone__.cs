@@ -138,7 +138,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 4589 is this wrapper's type id and must stay distinct from the neighbouring ids
 				// 4588 and 4590.
-				return Main.GameInfo.GetTypeInstanceInfos(4589);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4589);
 			}
 		}
 		

@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 4590 identifies this exact generic instantiation and must not collide with the
 				// ids of sibling wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(4590);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4590);
 			}
 		}
 		

@@ -136,7 +136,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4591 is this wrapper's type id; the neighbouring wrappers use 4590 and 4592.
-				return Main.GameInfo.GetTypeInstanceInfos(4591);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4591);
 			}
 		}
 		

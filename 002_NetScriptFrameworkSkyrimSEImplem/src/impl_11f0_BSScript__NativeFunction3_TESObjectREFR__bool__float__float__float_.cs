@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4592 is this class's type id and must stay unique among the sibling wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(4592);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4592);
 			}
 		}
 		

@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 4593 selects this instantiation's type records; each wrapper class uses
 				// its own id.
-				return Main.GameInfo.GetTypeInstanceInfos(4593);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4593);
 			}
 		}
 		public override string ToString()
@@ -170,10 +170,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// Base-type offsets: the function interfaces share the object's start, while
 			// BSIntrusiveRefCounted sits 8 bytes in, e.g. Address 0x1000 gives 0x1008.
-			if (t == typeof(global::BSScript.NativeFunction3<TESObjectREFR, bool, TESForm, uint, bool>)) offset = 0;
-			if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) offset = 0;
-			if (t == typeof(global::BSScript.IFunction)) offset = 0;
-			if (t == typeof(global::BSIntrusiveRefCounted)) offset = 8;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction3<TESObjectREFR, bool, TESForm, uint, bool>)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) offset = 8;
 			if (offset != null) return this.Address + offset.Value;
 
 			// Any type not listed above yields a zero pointer instead of throwing.

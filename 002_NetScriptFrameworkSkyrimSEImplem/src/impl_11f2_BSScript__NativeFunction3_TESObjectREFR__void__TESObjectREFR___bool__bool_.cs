@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4594 must stay paired with this exact generic instantiation.
-				return Main.GameInfo.GetTypeInstanceInfos(4594);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4594);
 			}
 		}
 		public override string ToString()
@@ -163,11 +163,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// The check must name the exact generic arguments; a different instantiation falls
 			// through to a zero pointer.
-			if (t == typeof(global::BSScript.NativeFunction3<TESObjectREFR, NetScriptFramework.VoidGenericArgument, TESObjectREFR, bool, bool>)) offset = 0;
-			if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) offset = 0;
-			if (t == typeof(global::BSScript.IFunction)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction3<TESObjectREFR, NetScriptFramework.VoidGenericArgument, TESObjectREFR, bool, bool>)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) offset = 0;
 			// The reference-count base starts 8 bytes after the object start.
-			if (t == typeof(global::BSIntrusiveRefCounted)) offset = 8;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) offset = 8;
 			if (offset != null) return this.Address + offset.Value;
 
 			return System.IntPtr.Zero;

@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4595 is this class's entry in the game type records.
-				return Main.GameInfo.GetTypeInstanceInfos(4595);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4595);
 			}
 		}
 		public override string ToString()
@@ -161,12 +161,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			var t = typeof(T);
 			int? offset = null;
-			if (t == typeof(global::BSScript.NativeFunction3<TESObjectREFR, NetScriptFramework.VoidGenericArgument, TESTopic, Actor, bool>)) offset = 0;
-			if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) offset = 0;
-			if (t == typeof(global::BSScript.IFunction)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction3<TESObjectREFR, NetScriptFramework.VoidGenericArgument, TESTopic, Actor, bool>)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) offset = 0;
 			// BSIntrusiveRefCounted is the only base type with a nonzero offset, 8, and the others
 			// start at 0.
-			if (t == typeof(global::BSIntrusiveRefCounted)) offset = 8;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) offset = 8;
 			if (offset != null) return this.Address + offset.Value;
 
 			// Unlisted types give a zero pointer, which callers must check for.

@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4596 must match this instantiation, or the wrong type records come back.
-				return Main.GameInfo.GetTypeInstanceInfos(4596);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4596);
 			}
 		}
 		public override string ToString()
@@ -162,11 +162,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			var t = typeof(T);
 			int? offset = null;
-			if (t == typeof(global::BSScript.NativeFunction3<TESQuest, NetScriptFramework.VoidGenericArgument, uint, bool, bool>)) offset = 0;
-			if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) offset = 0;
-			if (t == typeof(global::BSScript.IFunction)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction3<TESQuest, NetScriptFramework.VoidGenericArgument, uint, bool, bool>)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) offset = 0;
 			// Reference-count base: the function address plus 8, e.g. 0x2000 becomes 0x2008.
-			if (t == typeof(global::BSIntrusiveRefCounted)) offset = 8;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) offset = 8;
 			if (offset != null) return this.Address + offset.Value;
 
 			return System.IntPtr.Zero;

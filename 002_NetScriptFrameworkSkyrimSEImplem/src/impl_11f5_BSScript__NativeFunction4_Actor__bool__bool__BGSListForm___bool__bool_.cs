@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4597 belongs to this four-argument instantiation.
-				return Main.GameInfo.GetTypeInstanceInfos(4597);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4597);
 			}
 		}
 		public override string ToString()
@@ -163,11 +163,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// The check must list all six generic arguments in order, or the lookup falls through
 			// to zero.
-			if (t == typeof(global::BSScript.NativeFunction4<Actor, bool, bool, BGSListForm, bool, bool>)) offset = 0;
-			if (t == typeof(global::BSScript.NF_util.NativeFunctionBase)) offset = 0;
-			if (t == typeof(global::BSScript.IFunction)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction4<Actor, bool, bool, BGSListForm, bool, bool>)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) offset = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) offset = 0;
 			// BSIntrusiveRefCounted starts 8 bytes past the object start.
-			if (t == typeof(global::BSIntrusiveRefCounted)) offset = 8;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) offset = 8;
 			if (offset != null) return this.Address + offset.Value;
 
 			return System.IntPtr.Zero;

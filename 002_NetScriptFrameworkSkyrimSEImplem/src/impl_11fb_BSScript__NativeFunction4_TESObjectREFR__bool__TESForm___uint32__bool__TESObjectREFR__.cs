@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 4603 is this type's id in the game info table; each wrapper class has its own
 				// id.
-				return Main.GameInfo.GetTypeInstanceInfos(4603u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4603u);
 			}
 		}
 

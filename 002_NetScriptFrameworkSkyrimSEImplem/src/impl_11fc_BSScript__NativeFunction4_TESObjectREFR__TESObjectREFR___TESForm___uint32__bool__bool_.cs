@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4604; must stay in step with this exact generic signature.
-				return Main.GameInfo.GetTypeInstanceInfos(4604u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4604u);
 			}
 		}
 

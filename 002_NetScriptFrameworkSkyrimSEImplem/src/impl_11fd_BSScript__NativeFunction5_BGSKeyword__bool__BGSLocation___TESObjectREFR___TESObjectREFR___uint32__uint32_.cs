@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4605 ties this wrapper to its engine type entry.
-				return Main.GameInfo.GetTypeInstanceInfos(4605u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4605u);
 			}
 		}
 

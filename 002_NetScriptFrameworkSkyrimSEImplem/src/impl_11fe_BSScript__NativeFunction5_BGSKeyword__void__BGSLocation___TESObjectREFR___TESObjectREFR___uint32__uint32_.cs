@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -131,7 +131,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 4606 is distinct from the bool-return variant, 4605, despite the same
 				// parameters.
-				return Main.GameInfo.GetTypeInstanceInfos(4606u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4606u);
 			}
 		}
 

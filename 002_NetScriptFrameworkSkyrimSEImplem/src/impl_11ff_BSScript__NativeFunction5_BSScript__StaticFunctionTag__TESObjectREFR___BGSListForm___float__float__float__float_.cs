@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 4607 belongs only to this exact signature.
-				return Main.GameInfo.GetTypeInstanceInfos(4607u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4607u);
 			}
 		}
 

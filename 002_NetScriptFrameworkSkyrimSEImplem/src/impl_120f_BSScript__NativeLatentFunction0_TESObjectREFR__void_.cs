@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(4623u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4623u); }
         }
 
         string BSScript.IFunction.SourceFileName

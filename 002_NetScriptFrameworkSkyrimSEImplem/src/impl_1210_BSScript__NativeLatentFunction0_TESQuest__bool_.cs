@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(4624u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4624u); }
         }
 
         string BSScript.IFunction.SourceFileName

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // The number passed here selects the type record for this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(4625u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4625u); }
         }
 
         string BSScript.IFunction.SourceFileName

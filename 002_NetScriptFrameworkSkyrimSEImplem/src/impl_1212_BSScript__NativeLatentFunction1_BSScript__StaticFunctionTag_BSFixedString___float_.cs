@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // The number passed here picks this class's type records in the game info.
-            get { return Main.GameInfo.GetTypeInstanceInfos(4626u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4626u); }
         }
 
         string BSScript.IFunction.SourceFileName

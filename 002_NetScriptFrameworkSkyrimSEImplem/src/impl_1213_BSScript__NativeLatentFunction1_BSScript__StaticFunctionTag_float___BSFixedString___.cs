@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // The number passed here picks the type records for this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(4627u); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4627u); }
         }
 
         string BSScript.IFunction.SourceFileName

@@ -9,13 +9,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1219_BSScript__NativeLatentFunction1_TESQuest__bool__uint32_ : NetScriptFramework.VirtualObject, BSScript.NativeLatentFunction1<TESQuest, bool, uint>
 	{
-		string global::BSScript.IFunction.SourceFileName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
 		{
 			get
 			{
 				// Calls the virtual slot at byte offset 128 of the IFunction vtable. A null result
 				// maps to a null string rather than an exception.
-				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
 				if (info != null)
 				{
 					return info.Text;
@@ -25,13 +25,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.FunctionName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
 		{
 			get
 			{
 				// Uses vtable slot offset 8, while ObjectTypeName uses 16. Swapping them would
 				// swap the names in ToString.
-				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
 				if (info != null)
 				{
 					return info.Text;
@@ -41,11 +41,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.ObjectTypeName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
 		{
 			get
 			{
-				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
 				if (info != null)
 				{
 					return info.Text;
@@ -55,57 +55,57 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 16)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 16)); }
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 24)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 24)); }
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 32)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 32)); }
 		}
 
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(IntPtr.Add(this.Address, 40)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(IntPtr.Add(this.Address, 40)); }
 		}
 
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(IntPtr.Add(this.Address, 48)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(IntPtr.Add(this.Address, 48)); }
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
 		{
 			// Only bit 0 of the byte at offset 64 is tested. The other bits of that byte are
 			// ignored.
 			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 64)) & 1) != 0); }
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
 		{
 			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 65)) & 1) != 0); }
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
 		{
 			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 66)) & 1) != 0); }
 		}
 
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
 		{
 			// Reads four bytes at offset 68, so it ends at 72, where DocString begins.
 			get { return NetScriptFramework.Memory.ReadUInt32(IntPtr.Add(this.Address, 68)); }
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 72)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 72)); }
 		}
 
 
@@ -127,17 +127,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// An empty or missing name becomes a placeholder, so the text is never blank. For
 				// example, a null file gives "File: <unknown_file>, Type: ..., Name: ...".
-				var name1 = ((global::BSScript.IFunction)this).SourceFileName;
+				var name1 = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)this).SourceFileName;
 				if (string.IsNullOrEmpty(name1))
 				{
 					name1 = "<unknown_file>";
 				}
-				var name2 = ((global::BSScript.IFunction)this).FunctionName;
+				var name2 = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)this).FunctionName;
 				if (string.IsNullOrEmpty(name2))
 				{
 					name2 = "<unnamed_function>";
 				}
-				var name3 = ((global::BSScript.IFunction)this).ObjectTypeName;
+				var name3 = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)this).ObjectTypeName;
 				if (string.IsNullOrEmpty(name3))
 				{
 					name3 = "<unnamed_type>";
@@ -166,11 +166,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// Every function view shares the object's start, so it gets offset 0. The refcount
 			// base sits 8 bytes in.
-			offset = (type == typeof(global::BSScript.NativeLatentFunction1<TESQuest, bool, uint>)) ? 0 : offset;
-			offset = (type == typeof(global::BSScript.NativeFunction1<TESQuest, bool, global::BSFixedString>)) ? 0 : offset;
-			offset = (type == typeof(global::BSScript.NF_util.NativeFunctionBase)) ? 0 : offset;
-			offset = (type == typeof(global::BSScript.IFunction)) ? 0 : offset;
-			offset = (type == typeof(global::BSIntrusiveRefCounted)) ? 8 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeLatentFunction1<TESQuest, bool, uint>)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction1<TESQuest, bool, global::NetScriptFramework.SkyrimSE.BSFixedString>)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) ? 8 : offset;
 			// A type not listed here gets IntPtr.Zero, never an exception.
 			return offset.HasValue ? IntPtr.Add(this.Address, offset.Value) : IntPtr.Zero;
 		}

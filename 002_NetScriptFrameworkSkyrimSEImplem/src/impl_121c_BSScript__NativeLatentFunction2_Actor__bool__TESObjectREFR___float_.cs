@@ -9,13 +9,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_121c_BSScript__NativeLatentFunction2_Actor__bool__TESObjectREFR___float_ : NetScriptFramework.VirtualObject, BSScript.NativeLatentFunction2<Actor, bool, TESObjectREFR, float>
 	{
-		string global::BSScript.IFunction.SourceFileName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.SourceFileName
 		{
 			get
 			{
 				// Calls the virtual slot at byte offset 128 of the IFunction vtable. A null result
 				// yields a null string.
-				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(128));
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(128));
 				if (info != null)
 				{
 					return info.Text;
@@ -25,13 +25,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.FunctionName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.FunctionName
 		{
 			get
 			{
 				// Uses vtable slot offset 8, while ObjectTypeName uses 16. Swapping them would
 				// swap the names in ToString.
-				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(8));
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(8));
 				if (info != null)
 				{
 					return info.Text;
@@ -41,11 +41,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		string global::BSScript.IFunction.ObjectTypeName
+		string global::NetScriptFramework.SkyrimSE.BSScript.IFunction.ObjectTypeName
 		{
 			get
 			{
-				var info = NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(this.InvokeVTableThisCall<global::BSScript.IFunction>(16));
+				var info = NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(this.InvokeVTableThisCall<global::NetScriptFramework.SkyrimSE.BSScript.IFunction>(16));
 				if (info != null)
 				{
 					return info.Text;
@@ -55,57 +55,57 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.FuncName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.FuncName
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 16)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 16)); }
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.ClassName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ClassName
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 24)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 24)); }
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.StateName
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.StateName
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 32)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 32)); }
 		}
 
-		global::BSScript.TypeInfo global::BSScript.NF_util.NativeFunctionBase.ReturnType
+		global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.ReturnType
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSScript.TypeInfo>(IntPtr.Add(this.Address, 40)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.TypeInfo>(IntPtr.Add(this.Address, 40)); }
 		}
 
-		global::BSScript.Internal.VDescTable global::BSScript.NF_util.NativeFunctionBase.DescTable
+		global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DescTable
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSScript.Internal.VDescTable>(IntPtr.Add(this.Address, 48)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSScript.Internal.VDescTable>(IntPtr.Add(this.Address, 48)); }
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsStatic
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsStatic
 		{
 			// Only bit 0 of the byte at offset 64 is tested, and bytes 65 and 66 follow the same
 			// rule.
 			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 64)) & 1) != 0); }
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsCallableFromTasklet
 		{
 			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 65)) & 1) != 0); }
 		}
 
-		bool global::BSScript.NF_util.NativeFunctionBase.IsLatent
+		bool global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.IsLatent
 		{
 			get { return ((NetScriptFramework.Memory.ReadUInt8(IntPtr.Add(this.Address, 66)) & 1) != 0); }
 		}
 
-		uint global::BSScript.NF_util.NativeFunctionBase.UserFlags
+		uint global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.UserFlags
 		{
 			// Reads four bytes at offset 68, so it ends at 72, where DocString begins.
 			get { return NetScriptFramework.Memory.ReadUInt32(IntPtr.Add(this.Address, 68)); }
 		}
 
-		global::BSFixedString global::BSScript.NF_util.NativeFunctionBase.DocString
+		global::NetScriptFramework.SkyrimSE.BSFixedString global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase.DocString
 		{
-			get { return NetScriptFramework.MemoryObject.FromAddress<global::BSFixedString>(IntPtr.Add(this.Address, 72)); }
+			get { return NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSFixedString>(IntPtr.Add(this.Address, 72)); }
 		}
 
 
@@ -127,17 +127,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// An empty or missing name becomes a placeholder, so none of the three fields is
 				// ever blank.
-				var name1 = ((global::BSScript.IFunction)this).SourceFileName;
+				var name1 = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)this).SourceFileName;
 				if (string.IsNullOrEmpty(name1))
 				{
 					name1 = "<unknown_file>";
 				}
-				var name2 = ((global::BSScript.IFunction)this).FunctionName;
+				var name2 = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)this).FunctionName;
 				if (string.IsNullOrEmpty(name2))
 				{
 					name2 = "<unnamed_function>";
 				}
-				var name3 = ((global::BSScript.IFunction)this).ObjectTypeName;
+				var name3 = ((global::NetScriptFramework.SkyrimSE.BSScript.IFunction)this).ObjectTypeName;
 				if (string.IsNullOrEmpty(name3))
 				{
 					name3 = "<unnamed_type>";
@@ -164,13 +164,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			var type = typeof(T);
 			int? offset = null;
-			offset = (type == typeof(global::BSScript.NativeLatentFunction2<Actor, bool, TESObjectREFR, float>)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeLatentFunction2<Actor, bool, TESObjectREFR, float>)) ? 0 : offset;
 			// The plain function view takes the same type arguments as the latent view and shares
 			// offset 0 with it.
-			offset = (type == typeof(global::BSScript.NativeFunction2<Actor, bool, TESObjectREFR, float>)) ? 0 : offset;
-			offset = (type == typeof(global::BSScript.NF_util.NativeFunctionBase)) ? 0 : offset;
-			offset = (type == typeof(global::BSScript.IFunction)) ? 0 : offset;
-			offset = (type == typeof(global::BSIntrusiveRefCounted)) ? 8 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NativeFunction2<Actor, bool, TESObjectREFR, float>)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.NF_util.NativeFunctionBase)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFunction)) ? 0 : offset;
+			offset = (type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted)) ? 8 : offset;
 			// An unlisted type gets IntPtr.Zero, never an exception.
 			return offset.HasValue ? IntPtr.Add(this.Address, offset.Value) : IntPtr.Zero;
 		}

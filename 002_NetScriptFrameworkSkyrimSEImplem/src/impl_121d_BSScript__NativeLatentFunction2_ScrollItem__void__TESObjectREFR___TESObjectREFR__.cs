@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// This number selects which registered type descriptions apply to this exact generic
         /// instantiation. It differs in each sibling class.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4637); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4637); } }
         public override string ToString() {
             var sb = new System.Text.StringBuilder(128);
             var q = 0;

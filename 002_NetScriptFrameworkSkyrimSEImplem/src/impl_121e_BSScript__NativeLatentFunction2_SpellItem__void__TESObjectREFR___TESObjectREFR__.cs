@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// This number picks the registered type descriptions for this generic instantiation. It is
         /// one higher than in the ScrollItem variant.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4638); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4638); } }
         public override string ToString() {
             var sb = new System.Text.StringBuilder(128);
             var q = 0;

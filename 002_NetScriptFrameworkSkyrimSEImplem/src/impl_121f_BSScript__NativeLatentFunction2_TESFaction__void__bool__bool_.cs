@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// This number is specific to this instantiation, so copying it between classes would
         /// return the wrong type descriptions.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4639); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4639); } }
         public override string ToString() {
             var sb = new System.Text.StringBuilder(128);
             var q = 0;

@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4641u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4641u);
 			}
 		}
 		public override string ToString()

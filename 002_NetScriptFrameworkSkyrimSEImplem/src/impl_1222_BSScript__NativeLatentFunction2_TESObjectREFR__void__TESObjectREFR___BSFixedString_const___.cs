@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id passed here differs for each wrapper and selects this class's type
 				// info.
-				return Main.GameInfo.GetTypeInstanceInfos(4642u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4642u);
 			}
 		}
 		public override string ToString()

@@ -118,7 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4643u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4643u);
 			}
 		}
 		public override string ToString()

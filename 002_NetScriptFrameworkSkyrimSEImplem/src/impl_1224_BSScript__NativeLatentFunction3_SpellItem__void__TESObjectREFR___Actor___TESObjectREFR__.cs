@@ -120,7 +120,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This wrapper's own type id, which differs between the sibling classes.
-				return Main.GameInfo.GetTypeInstanceInfos(4644u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4644u);
 			}
 		}
 		public override string ToString()

@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4649);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4649);
 			}
 		}
 

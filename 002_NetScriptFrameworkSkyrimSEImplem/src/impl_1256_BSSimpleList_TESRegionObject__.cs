@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -42,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4694U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4694U);
 			}
 		}
 

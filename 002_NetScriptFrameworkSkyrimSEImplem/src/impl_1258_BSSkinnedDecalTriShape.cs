@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using System.Text;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -340,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4696U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4696U);
 			}
 		}
 

@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4698);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4698);
             }
         }
 

@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(4707);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4707);
             }
         }
 

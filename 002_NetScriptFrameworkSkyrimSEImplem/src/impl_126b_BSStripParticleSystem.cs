@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 4715 selects this type's info list; each implementation class uses its own
 				// number.
-				return Main.GameInfo.GetTypeInstanceInfos(4715u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4715u);
 			}
 		}
 		/// <summary>

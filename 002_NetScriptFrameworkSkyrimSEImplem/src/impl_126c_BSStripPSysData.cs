@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4716 selects the type info list for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(4716u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4716u);
 			}
 		}
 		/// <summary>

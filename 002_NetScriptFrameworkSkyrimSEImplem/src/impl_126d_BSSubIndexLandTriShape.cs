@@ -366,7 +366,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 4717 selects the type info list for this class.
-				return Main.GameInfo.GetTypeInstanceInfos(4717u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4717u);
 			}
 		}
 		/// <summary>

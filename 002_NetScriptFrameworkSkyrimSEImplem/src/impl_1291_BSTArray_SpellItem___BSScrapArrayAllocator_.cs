@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System.Collections.Generic;
 using System.Collections;
 namespace NetScriptFramework.SkyrimSE.Implementations

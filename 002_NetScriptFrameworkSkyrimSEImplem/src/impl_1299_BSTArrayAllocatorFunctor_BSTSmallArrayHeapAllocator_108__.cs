@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_12b1_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_240__ : NetScriptFramework.VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_240>> // BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_240>>
 	{
 
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4785U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4785U); } }
 
 		public override IntPtr Cast<T>()
 		{

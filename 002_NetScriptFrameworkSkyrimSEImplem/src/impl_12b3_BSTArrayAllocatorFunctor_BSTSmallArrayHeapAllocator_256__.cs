@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_12b3_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_256__ : NetScriptFramework.VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_256>> // BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_256>>
 	{
 
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4787U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4787U); } }
 
 		public override IntPtr Cast<T>()
 		{

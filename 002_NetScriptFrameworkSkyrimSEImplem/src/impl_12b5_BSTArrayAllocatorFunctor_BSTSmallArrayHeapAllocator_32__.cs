@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_12b5_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_32__ : NetScriptFramework.VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_32>> // BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_32>>
 	{
 
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4789U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4789U); } }
 
 		public override IntPtr Cast<T>()
 		{

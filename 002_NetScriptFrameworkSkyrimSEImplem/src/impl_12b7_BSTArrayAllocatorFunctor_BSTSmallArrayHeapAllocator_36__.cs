@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_12b7_BSTArrayAllocatorFunctor_BSTSmallArrayHeapAllocator_36__ : NetScriptFramework.VirtualObject, BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_36>> // BSTArrayAllocatorFunctor<BSTSmallArrayHeapAllocator<UnknownGenArg_36>>
 	{
 
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(4791U); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4791U); } }
 
 		public override IntPtr Cast<T>()
 		{

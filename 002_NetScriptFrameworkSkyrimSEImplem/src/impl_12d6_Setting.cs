@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4822);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4822);
 				
 			}
 		}

@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4823);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4823);
 				
 			}
 		}

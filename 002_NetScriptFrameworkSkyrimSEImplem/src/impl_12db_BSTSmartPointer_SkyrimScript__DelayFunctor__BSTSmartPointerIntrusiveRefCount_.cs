@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4827);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4827);
 				
 			}
 		}

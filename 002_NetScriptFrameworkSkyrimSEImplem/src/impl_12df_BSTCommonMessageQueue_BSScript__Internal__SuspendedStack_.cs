@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4831);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4831);
 				
 			}
 		}

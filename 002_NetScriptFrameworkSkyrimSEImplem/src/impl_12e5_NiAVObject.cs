@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 
 // ReSharper disable All
@@ -252,7 +252,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4837);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4837);
 			}
 		}
 

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 
 // ReSharper disable All
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4838);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4838);
 			}
 		}
 

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 
 // ReSharper disable All
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(4839);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4839);
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 4847 is the type id this wrapper is registered under. It must stay in step with
                 // the id the framework uses to look up this type.
-                return Main.GameInfo.GetTypeInstanceInfos(4847U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4847U);
             }
         }
         /// <summary>

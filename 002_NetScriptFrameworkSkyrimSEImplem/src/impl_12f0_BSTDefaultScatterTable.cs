@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4848 is the type id this wrapper is registered under.
-                return Main.GameInfo.GetTypeInstanceInfos(4848U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4848U);
             }
         }
         /// <summary>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4849 is the type id for this specific key and value instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(4849U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4849U);
             }
         }
         /// <summary>

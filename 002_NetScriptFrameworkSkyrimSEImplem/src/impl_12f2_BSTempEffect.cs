@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4850 is the type id for the base temp-effect type.
-                return Main.GameInfo.GetTypeInstanceInfos(4850U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4850U);
             }
         }
         /// <summary>

@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4851 is the type id for this decal type.
-                return Main.GameInfo.GetTypeInstanceInfos(4851U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4851U);
             }
         }
         /// <summary>

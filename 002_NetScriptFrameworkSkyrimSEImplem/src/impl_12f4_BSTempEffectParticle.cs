@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4852 is the type id for the particle effect.
-                return Main.GameInfo.GetTypeInstanceInfos(4852U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4852U);
             }
         }
         /// <summary>

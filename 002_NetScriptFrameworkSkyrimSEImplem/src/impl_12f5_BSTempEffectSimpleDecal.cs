@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4853 is the type id for the simple decal.
-                return Main.GameInfo.GetTypeInstanceInfos(4853U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4853U);
             }
         }
         /// <summary>

@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 4854 is the type id for BSTempEffectSPG.
-                return Main.GameInfo.GetTypeInstanceInfos(4854U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4854U);
             }
         }
         /// <summary>

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSThreadEvent::ThreadEvent.
     /// </summary>
-    sealed class impl_131a_BSThreadEvent__ThreadEvent : MemoryObject, global::BSThreadEvent.ThreadEvent
+    sealed class impl_131a_BSThreadEvent__ThreadEvent : MemoryObject, global::NetScriptFramework.SkyrimSE.BSThreadEvent.ThreadEvent
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4890 is the key this wrapper uses to look up its registered type
                 // information; it must match the entry registered for BSThreadEvent::ThreadEvent.
-                return Main.GameInfo.GetTypeInstanceInfos(4890);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4890);
             }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // The offset is zero because the requested type is this class itself, so its address
             // is the base address.
-            if (t == typeof(global::BSThreadEvent.ThreadEvent)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSThreadEvent.ThreadEvent)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other requested type gives a null pointer, so callers must check for zero before
             // use.

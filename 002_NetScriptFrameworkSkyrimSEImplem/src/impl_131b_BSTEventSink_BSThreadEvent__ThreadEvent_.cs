@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;BSThreadEvent::ThreadEvent&gt;.
     /// </summary>
-    sealed class impl_131b_BSTEventSink_BSThreadEvent__ThreadEvent_ : VirtualObject, BSTEventSink<global::BSThreadEvent.ThreadEvent>
+    sealed class impl_131b_BSTEventSink_BSThreadEvent__ThreadEvent_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.BSThreadEvent.ThreadEvent>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4891 selects the registered type information for this listener;
                 // changing it would report another type's information.
-                return Main.GameInfo.GetTypeInstanceInfos(4891);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4891);
             }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // The listener type sits at the start of this object, so the cast adds an offset of
             // zero to the address.
-            if (t == typeof(BSTEventSink<global::BSThreadEvent.ThreadEvent>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.BSThreadEvent.ThreadEvent>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types return a null pointer rather than throwing, and callers must test
             // for zero.

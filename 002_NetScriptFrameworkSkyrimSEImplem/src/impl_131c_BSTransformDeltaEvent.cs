@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTransformDeltaEvent.
     /// </summary>
-    sealed class impl_131c_BSTransformDeltaEvent : MemoryObject, global::BSTransformDeltaEvent
+    sealed class impl_131c_BSTransformDeltaEvent : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTransformDeltaEvent
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4892 is this wrapper's key into the registered type table and must
                 // stay paired with BSTransformDeltaEvent.
-                return Main.GameInfo.GetTypeInstanceInfos(4892);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4892);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds; the base address plus zero is returned.
-            if (t == typeof(global::BSTransformDeltaEvent)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTransformDeltaEvent)) return ((System.IntPtr)base.Address) + 0;
 
             // Every other requested type yields a null pointer, which callers must check.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;BSTransformDeltaEvent&gt;.
     /// </summary>
-    sealed class impl_131d_BSTEventSink_BSTransformDeltaEvent_ : VirtualObject, BSTEventSink<global::BSTransformDeltaEvent>
+    sealed class impl_131d_BSTEventSink_BSTransformDeltaEvent_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.BSTransformDeltaEvent>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4893 is this listener's key into the type table and must match its
                 // registered entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4893);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4893);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type starts at this object's own address, so the offset added is zero.
-            if (t == typeof(BSTEventSink<global::BSTransformDeltaEvent>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.BSTransformDeltaEvent>)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other type returns a null pointer instead of an exception, so callers must test
             // for zero.

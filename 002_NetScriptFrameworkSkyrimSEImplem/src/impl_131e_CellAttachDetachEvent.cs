@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class CellAttachDetachEvent.
     /// </summary>
-    sealed class impl_131e_CellAttachDetachEvent : MemoryObject, global::CellAttachDetachEvent
+    sealed class impl_131e_CellAttachDetachEvent : MemoryObject, global::NetScriptFramework.SkyrimSE.CellAttachDetachEvent
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4894 selects the type information registered for
                 // CellAttachDetachEvent and must stay in step with that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4894);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4894);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the object's own address with a zero offset.
-            if (t == typeof(global::CellAttachDetachEvent)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CellAttachDetachEvent)) return ((System.IntPtr)base.Address) + 0;
 
             // All other requested types give a null pointer, which callers must check.
             return System.IntPtr.Zero;

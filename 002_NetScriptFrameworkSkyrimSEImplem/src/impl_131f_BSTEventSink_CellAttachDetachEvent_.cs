@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;CellAttachDetachEvent&gt;.
     /// </summary>
-    sealed class impl_131f_BSTEventSink_CellAttachDetachEvent_ : VirtualObject, BSTEventSink<global::CellAttachDetachEvent>
+    sealed class impl_131f_BSTEventSink_CellAttachDetachEvent_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.CellAttachDetachEvent>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4895 is this listener's type table key; changing it would report
                 // another type's information.
-                return Main.GameInfo.GetTypeInstanceInfos(4895);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4895);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type lies at offset zero, so the base address is returned unchanged.
-            if (t == typeof(BSTEventSink<global::CellAttachDetachEvent>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.CellAttachDetachEvent>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types fall through to a null pointer, and callers must treat zero as
             // failure.

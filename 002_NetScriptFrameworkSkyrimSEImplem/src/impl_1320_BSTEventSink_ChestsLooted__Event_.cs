@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;ChestsLooted::Event&gt;.
     /// </summary>
-    sealed class impl_1320_BSTEventSink_ChestsLooted__Event_ : VirtualObject, BSTEventSink<global::ChestsLooted.Event>
+    sealed class impl_1320_BSTEventSink_ChestsLooted__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.ChestsLooted.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4896 selects the type information registered for this chest-looting
                 // listener and must match that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4896);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4896);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type begins at this object's address, so the offset added is zero.
-            if (t == typeof(BSTEventSink<global::ChestsLooted.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.ChestsLooted.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other requested type returns a null pointer, which callers must check before
             // use.

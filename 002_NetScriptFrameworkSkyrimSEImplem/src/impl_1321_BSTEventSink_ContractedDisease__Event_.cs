@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;ContractedDisease::Event&gt;.
     /// </summary>
-    sealed class impl_1321_BSTEventSink_ContractedDisease__Event_ : VirtualObject, BSTEventSink<global::ContractedDisease.Event>
+    sealed class impl_1321_BSTEventSink_ContractedDisease__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.ContractedDisease.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4897 is this listener's key into the registered type table; another
                 // number would report a different type.
-                return Main.GameInfo.GetTypeInstanceInfos(4897);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4897);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type sits at the start of the object, so the cast offset is zero.
-            if (t == typeof(BSTEventSink<global::ContractedDisease.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.ContractedDisease.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types yield a null pointer rather than throwing, so callers must test for
             // zero.

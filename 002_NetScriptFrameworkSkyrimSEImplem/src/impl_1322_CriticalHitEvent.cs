@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class CriticalHitEvent.
     /// </summary>
-    sealed class impl_1322_CriticalHitEvent : MemoryObject, global::CriticalHitEvent
+    sealed class impl_1322_CriticalHitEvent : MemoryObject, global::NetScriptFramework.SkyrimSE.CriticalHitEvent
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4898 selects the registered type information for CriticalHitEvent and
                 // must match that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4898);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4898);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the base address plus a zero offset.
-            if (t == typeof(global::CriticalHitEvent)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CriticalHitEvent)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other requested type gives a null pointer that callers must check.
             return System.IntPtr.Zero;

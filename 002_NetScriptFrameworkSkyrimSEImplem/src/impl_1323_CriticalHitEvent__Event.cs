@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class CriticalHitEvent::Event.
     /// </summary>
-    sealed class impl_1323_CriticalHitEvent__Event : MemoryObject, global::CriticalHitEvent.Event
+    sealed class impl_1323_CriticalHitEvent__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.CriticalHitEvent.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4899 is the type table key for CriticalHitEvent::Event and must stay
                 // paired with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4899);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4899);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, and the address is returned with a zero offset.
-            if (t == typeof(global::CriticalHitEvent.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.CriticalHitEvent.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types return a null pointer, so callers must test for zero.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;CriticalHitEvent::Event&gt;.
     /// </summary>
-    sealed class impl_1324_BSTEventSink_CriticalHitEvent__Event_ : VirtualObject, BSTEventSink<global::CriticalHitEvent.Event>
+    sealed class impl_1324_BSTEventSink_CriticalHitEvent__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.CriticalHitEvent.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4900 selects this listener's registered type information; changing it
                 // would report another type.
-                return Main.GameInfo.GetTypeInstanceInfos(4900);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4900);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type starts at this object's address, so the offset added is zero.
-            if (t == typeof(BSTEventSink<global::CriticalHitEvent.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.CriticalHitEvent.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types fall through to a null pointer, which callers must check before use.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DaysJailed.
     /// </summary>
-    sealed class impl_1325_DaysJailed : MemoryObject, global::DaysJailed
+    sealed class impl_1325_DaysJailed : MemoryObject, global::NetScriptFramework.SkyrimSE.DaysJailed
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4901 is the type table key for DaysJailed and must match its
                 // registered entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4901);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4901);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the base address with a zero offset.
-            if (t == typeof(global::DaysJailed)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DaysJailed)) return ((System.IntPtr)base.Address) + 0;
 
             // Every other requested type yields a null pointer that callers must check.
             return System.IntPtr.Zero;

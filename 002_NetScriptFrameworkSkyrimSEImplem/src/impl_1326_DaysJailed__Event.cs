@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DaysJailed::Event.
     /// </summary>
-    sealed class impl_1326_DaysJailed__Event : MemoryObject, global::DaysJailed.Event
+    sealed class impl_1326_DaysJailed__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.DaysJailed.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4902 selects the type information registered for DaysJailed::Event
                 // and must stay paired with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4902);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4902);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, returning the address plus zero.
-            if (t == typeof(global::DaysJailed.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DaysJailed.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types give a null pointer, so callers must test for zero.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;DaysJailed::Event&gt;.
     /// </summary>
-    sealed class impl_1327_BSTEventSink_DaysJailed__Event_ : VirtualObject, BSTEventSink<global::DaysJailed.Event>
+    sealed class impl_1327_BSTEventSink_DaysJailed__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.DaysJailed.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4903 is this listener's type table key and must match its registered
                 // entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4903);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4903);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type lies at offset zero, so the base address is returned unchanged.
-            if (t == typeof(BSTEventSink<global::DaysJailed.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.DaysJailed.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types return a null pointer rather than throwing, and callers must check
             // for zero.

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DaysPassed.
     /// </summary>
-    sealed class impl_1328_DaysPassed : MemoryObject, global::DaysPassed
+    sealed class impl_1328_DaysPassed : MemoryObject, global::NetScriptFramework.SkyrimSE.DaysPassed
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4904 selects the registered type information for DaysPassed and must
                 // match that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4904);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4904);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the object's address with a zero offset.
-            if (t == typeof(global::DaysPassed)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DaysPassed)) return ((System.IntPtr)base.Address) + 0;
 
             // Every other requested type gives a null pointer that callers must check.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DaysPassed::Event.
     /// </summary>
-    sealed class impl_1329_DaysPassed__Event : MemoryObject, global::DaysPassed.Event
+    sealed class impl_1329_DaysPassed__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.DaysPassed.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4905 is the type table key for DaysPassed::Event and must stay paired
                 // with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4905);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4905);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, returning the base address plus zero.
-            if (t == typeof(global::DaysPassed.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DaysPassed.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types yield a null pointer, so callers must test for zero.
             return System.IntPtr.Zero;

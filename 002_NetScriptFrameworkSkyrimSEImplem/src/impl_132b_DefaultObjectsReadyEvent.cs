@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DefaultObjectsReadyEvent.
     /// </summary>
-    sealed class impl_132b_DefaultObjectsReadyEvent : MemoryObject, global::DefaultObjectsReadyEvent
+    sealed class impl_132b_DefaultObjectsReadyEvent : MemoryObject, global::NetScriptFramework.SkyrimSE.DefaultObjectsReadyEvent
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4907 is the type table key for DefaultObjectsReadyEvent and must
                 // match its registered entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4907);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4907);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the base address with a zero offset.
-            if (t == typeof(global::DefaultObjectsReadyEvent)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DefaultObjectsReadyEvent)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other requested type yields a null pointer, so callers must check for zero.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DefaultObjectsReadyEvent::Event.
     /// </summary>
-    sealed class impl_132c_DefaultObjectsReadyEvent__Event : MemoryObject, global::DefaultObjectsReadyEvent.Event
+    sealed class impl_132c_DefaultObjectsReadyEvent__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.DefaultObjectsReadyEvent.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4908 selects the type information registered for
                 // DefaultObjectsReadyEvent::Event and must stay paired with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4908);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4908);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, returning the object's address plus zero.
-            if (t == typeof(global::DefaultObjectsReadyEvent.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DefaultObjectsReadyEvent.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types give a null pointer, which callers must test before use.
             return System.IntPtr.Zero;

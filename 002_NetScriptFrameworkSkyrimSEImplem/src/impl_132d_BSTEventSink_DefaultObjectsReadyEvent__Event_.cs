@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;DefaultObjectsReadyEvent::Event&gt;.
     /// </summary>
-    sealed class impl_132d_BSTEventSink_DefaultObjectsReadyEvent__Event_ : VirtualObject, BSTEventSink<global::DefaultObjectsReadyEvent.Event>
+    sealed class impl_132d_BSTEventSink_DefaultObjectsReadyEvent__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.DefaultObjectsReadyEvent.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4909 is this listener's key into the registered type table; another
                 // number would report a different type.
-                return Main.GameInfo.GetTypeInstanceInfos(4909);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4909);
             }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // The listener type sits at the start of this object, so the cast adds an offset of
             // zero.
-            if (t == typeof(BSTEventSink<global::DefaultObjectsReadyEvent.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.DefaultObjectsReadyEvent.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types return a null pointer rather than throwing, so callers must treat
             // zero as failure.

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DisarmedEvent.
     /// </summary>
-    sealed class impl_132e_DisarmedEvent : MemoryObject, global::DisarmedEvent
+    sealed class impl_132e_DisarmedEvent : MemoryObject, global::NetScriptFramework.SkyrimSE.DisarmedEvent
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4910 selects the registered type information for DisarmedEvent and
                 // must match that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4910);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4910);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the base address with a zero offset.
-            if (t == typeof(global::DisarmedEvent)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DisarmedEvent)) return ((System.IntPtr)base.Address) + 0;
 
             // Every other requested type gives a null pointer that callers must check.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class DisarmedEvent::Event.
     /// </summary>
-    sealed class impl_132f_DisarmedEvent__Event : MemoryObject, global::DisarmedEvent.Event
+    sealed class impl_132f_DisarmedEvent__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.DisarmedEvent.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4911 is the type table key for DisarmedEvent::Event and must stay
                 // paired with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4911);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4911);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, returning the object's address plus zero.
-            if (t == typeof(global::DisarmedEvent.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.DisarmedEvent.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types yield a null pointer, so callers must test for zero.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;DragonSoulGained::Event&gt;.
     /// </summary>
-    sealed class impl_1331_BSTEventSink_DragonSoulGained__Event_ : VirtualObject, BSTEventSink<global::DragonSoulGained.Event>
+    sealed class impl_1331_BSTEventSink_DragonSoulGained__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.DragonSoulGained.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4913 is this listener's key into the registered type table and must
                 // match its entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4913);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4913);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type lies at offset zero, so the base address is returned unchanged.
-            if (t == typeof(BSTEventSink<global::DragonSoulGained.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.DragonSoulGained.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other requested type returns a null pointer rather than throwing, so callers
             // must test for zero.

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class FinePaid.
     /// </summary>
-    sealed class impl_1332_FinePaid : MemoryObject, global::FinePaid
+    sealed class impl_1332_FinePaid : MemoryObject, global::NetScriptFramework.SkyrimSE.FinePaid
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4914 selects the registered type information for FinePaid and must
                 // match that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4914);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4914);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the base address with a zero offset.
-            if (t == typeof(global::FinePaid)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.FinePaid)) return ((System.IntPtr)base.Address) + 0;
 
             // Every other requested type gives a null pointer that callers must check.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class FinePaid::Event.
     /// </summary>
-    sealed class impl_1333_FinePaid__Event : MemoryObject, global::FinePaid.Event
+    sealed class impl_1333_FinePaid__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.FinePaid.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4915 is the type table key for FinePaid::Event and must stay paired
                 // with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4915);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4915);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, returning the object's address plus zero.
-            if (t == typeof(global::FinePaid.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.FinePaid.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types yield a null pointer, so callers must test for zero.
             return System.IntPtr.Zero;

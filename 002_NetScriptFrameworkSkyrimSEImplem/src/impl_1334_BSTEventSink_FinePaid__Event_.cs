@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;FinePaid::Event&gt;.
     /// </summary>
-    sealed class impl_1334_BSTEventSink_FinePaid__Event_ : VirtualObject, BSTEventSink<global::FinePaid.Event>
+    sealed class impl_1334_BSTEventSink_FinePaid__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.FinePaid.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4916 selects this listener's registered type information and must
                 // match its entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4916);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4916);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // The listener type begins at this object's address, so the offset added is zero.
-            if (t == typeof(BSTEventSink<global::FinePaid.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.FinePaid.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Unmatched types fall through to a null pointer, which callers must check.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class BSTEventSink&lt;GrandTheftHorse::Event&gt;.
     /// </summary>
-    sealed class impl_1335_BSTEventSink_GrandTheftHorse__Event_ : VirtualObject, BSTEventSink<global::GrandTheftHorse.Event>
+    sealed class impl_1335_BSTEventSink_GrandTheftHorse__Event_ : VirtualObject, BSTEventSink<global::NetScriptFramework.SkyrimSE.GrandTheftHorse.Event>
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4917 is this listener's key into the registered type table; another
                 // number would report a different type.
-                return Main.GameInfo.GetTypeInstanceInfos(4917);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4917);
             }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // The listener type sits at the start of this object, so the cast adds an offset of
             // zero.
-            if (t == typeof(BSTEventSink<global::GrandTheftHorse.Event>)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(BSTEventSink<global::NetScriptFramework.SkyrimSE.GrandTheftHorse.Event>)) return ((System.IntPtr)base.Address) + 0;
 
             // Any other requested type returns a null pointer rather than throwing, so callers
             // must test for zero.

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class HoursPassed.
     /// </summary>
-    sealed class impl_1336_HoursPassed : MemoryObject, global::HoursPassed
+    sealed class impl_1336_HoursPassed : MemoryObject, global::NetScriptFramework.SkyrimSE.HoursPassed
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4918 selects the registered type information for HoursPassed and must
                 // match that entry.
-                return Main.GameInfo.GetTypeInstanceInfos(4918);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4918);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // An exact type match returns the base address with a zero offset.
-            if (t == typeof(global::HoursPassed)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.HoursPassed)) return ((System.IntPtr)base.Address) + 0;
 
             // Every other requested type gives a null pointer that callers must check.
             return System.IntPtr.Zero;

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Implementation for class HoursPassed::Event.
     /// </summary>
-    sealed class impl_1337_HoursPassed__Event : MemoryObject, global::HoursPassed.Event
+    sealed class impl_1337_HoursPassed__Event : MemoryObject, global::NetScriptFramework.SkyrimSE.HoursPassed.Event
     {
         /// <summary>
         /// Gets type information of this instance.
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number 4919 is the type table key for HoursPassed::Event and must stay
                 // paired with it.
-                return Main.GameInfo.GetTypeInstanceInfos(4919);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4919);
             }
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
 
             // Only an exact type match succeeds, returning the object's address plus zero.
-            if (t == typeof(global::HoursPassed.Event)) return ((System.IntPtr)base.Address) + 0;
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.HoursPassed.Event)) return ((System.IntPtr)base.Address) + 0;
 
             // Other requested types yield a null pointer, so callers must test for zero before
             // use.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(4930); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4930); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

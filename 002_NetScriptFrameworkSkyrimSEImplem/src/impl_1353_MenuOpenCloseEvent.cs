@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
-		{ get { return Main.GameInfo.GetTypeInstanceInfos(4947); } }
+		{ get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4947); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

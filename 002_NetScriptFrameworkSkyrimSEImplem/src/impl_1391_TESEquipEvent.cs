@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// never change the result.
         /// </summary>
         bool TESEquipEvent.Equipped { get => ((Memory.ReadUInt8(base.Address + 18)) & 1) != 0; }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x1391); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1391); }
         /// <summary>
         /// Only the interface type itself maps to offset 0. Any other requested type gets
         /// IntPtr.Zero, so callers must check for zero before using the result.

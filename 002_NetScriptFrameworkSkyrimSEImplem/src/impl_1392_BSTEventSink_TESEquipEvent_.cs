@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id passed here must match this class's own type number, or the type info returned
         /// would belong to a different type.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x1392); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1392); }
         /// <summary>
         /// A listener view casts only to its exact sink type. Any other type, including the event
         /// type, returns IntPtr.Zero.

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id 0x1394 follows the event's 0x1393, and each sink takes the number right after its
         /// event.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x1394); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1394); }
         /// <summary>
         /// Casting to the sink type returns the same address, and any other type returns
         /// IntPtr.Zero.

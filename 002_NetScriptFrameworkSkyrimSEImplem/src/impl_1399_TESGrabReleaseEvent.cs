@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Only the low bit of the byte at offset 8, just after the 8-byte pointer, is tested.
         /// </summary>
         bool TESGrabReleaseEvent.Grabbed { get => ((Memory.ReadUInt8(base.Address + 8)) & 1) != 0; }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x1399); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1399); }
         /// <summary>
         /// Any type other than TESGrabReleaseEvent returns IntPtr.Zero.
         /// </summary>

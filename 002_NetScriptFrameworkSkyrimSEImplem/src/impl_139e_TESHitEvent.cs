@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// one.
         /// </summary>
         TESHitEvent.DataFlags TESHitEvent.HitFlags { get => ((TESHitEvent.DataFlags)(Memory.ReadUInt8(base.Address + 24))); }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x139E); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x139E); }
         /// <summary>
         /// Any type other than TESHitEvent returns IntPtr.Zero.
         /// </summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// own address.
         /// </summary>
         NiPointer<TESObjectREFR> TESInitScriptEvent.ObjectInitialized { get => MemoryObject.FromAddress<NiPointer<TESObjectREFR>>(Address); }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x13A0); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x13A0); }
         /// <summary>
         /// Any type other than TESInitScriptEvent returns IntPtr.Zero.
         /// </summary>

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The only mapped field is the pointer at offset 0, wrapped at the event's own address.
         /// </summary>
         NiPointer<TESObjectREFR> TESLockChangedEvent.LockedObject { get => MemoryObject.FromAddress<NiPointer<TESObjectREFR>>(Address); }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x13A4); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x13A4); }
         /// <summary>
         /// Any type other than TESLockChangedEvent returns IntPtr.Zero.
         /// </summary>

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The form id is 32-bit and starts at offset 16, after the two pointers.
         /// </summary>
         uint TESMagicEffectApplyEvent.MagicEffectFormId { get => Memory.ReadUInt32(base.Address + 16); }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x13A6); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x13A6); }
         /// <summary>
         /// Any type other than TESMagicEffectApplyEvent returns IntPtr.Zero.
         /// </summary>

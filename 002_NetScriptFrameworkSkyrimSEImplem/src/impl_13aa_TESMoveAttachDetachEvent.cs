@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// are ignored.
         /// </summary>
         bool TESMoveAttachDetachEvent.IsCellAttached { get => ((Memory.ReadUInt8(base.Address + 8)) & 1) != 0; }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(0x13AA); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x13AA); }
         /// <summary>
         /// Any type other than TESMoveAttachDetachEvent returns IntPtr.Zero.
         /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 using NetScriptFramework.SkyrimSE;
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5042U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5042U);
             }
         }
 

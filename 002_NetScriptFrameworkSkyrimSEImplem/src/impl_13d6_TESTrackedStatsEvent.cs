@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5078U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5078U);
             }
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5079U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5079U);
             }
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5086U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5086U);
             }
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5087U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5087U);
             }
         }
         /// <summary>

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id passed here must match the one registered for this game type; ids run in
                 // sequence with the class names, so 5097 pairs with 13e9.
-                return Main.GameInfo.GetTypeInstanceInfos(5097u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5097u);
             }
         }
     }

@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 5098 follows 5097 of the Trespass event wrapper, in step with the 13ea suffix.
-                return Main.GameInfo.GetTypeInstanceInfos(5098u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5098u);
             }
         }
     }

@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 5101 is 0x13ed, the same number as the class suffix.
-                return Main.GameInfo.GetTypeInstanceInfos(5101u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5101u);
             }
         }
     }

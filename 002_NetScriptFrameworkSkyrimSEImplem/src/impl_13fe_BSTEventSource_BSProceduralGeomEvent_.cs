@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5118u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5118u);
 			}
 		}
 

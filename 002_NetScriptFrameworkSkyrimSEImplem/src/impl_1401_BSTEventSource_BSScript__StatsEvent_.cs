@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5121u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5121u);
 			}
 		}
 

@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5122u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5122u);
 			}
 		}
 

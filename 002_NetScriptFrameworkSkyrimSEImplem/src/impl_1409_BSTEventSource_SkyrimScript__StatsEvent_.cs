@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5129u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5129u);
             }
         }
         /// <summary>

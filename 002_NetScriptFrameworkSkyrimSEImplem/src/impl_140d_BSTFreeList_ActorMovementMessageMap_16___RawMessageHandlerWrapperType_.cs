@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5133u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5133u);
             }
         }
         /// <summary>

@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1415);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1415);
 			}
 		}
 

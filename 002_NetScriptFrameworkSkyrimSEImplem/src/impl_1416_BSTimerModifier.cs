@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1416);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1416);
 			}
 		}
 

@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1426);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1426);
 			}
 		}
 

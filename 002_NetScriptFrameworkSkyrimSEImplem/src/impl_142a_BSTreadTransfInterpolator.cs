@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5162); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5162); } }
 
         /// <summary>
         /// Every listed base type starts at offset zero, so each cast returns Address itself.

@@ -186,7 +186,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         float BSFadeNode.CurrentFade { get { return Memory.ReadFloat(Address + (0x130), false); } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5165); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5165); } }
 
         /// <summary>
         /// Appends the node name in parentheses to the base text, printing "null" when the name

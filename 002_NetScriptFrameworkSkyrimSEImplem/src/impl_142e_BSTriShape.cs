@@ -227,7 +227,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(5166u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5166u);
 			}
 		}
 		/// <summary>

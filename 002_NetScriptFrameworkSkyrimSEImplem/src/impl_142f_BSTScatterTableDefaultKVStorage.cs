@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(5167u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5167u);
 			}
 		}
 		public override IntPtr Cast<T>() {

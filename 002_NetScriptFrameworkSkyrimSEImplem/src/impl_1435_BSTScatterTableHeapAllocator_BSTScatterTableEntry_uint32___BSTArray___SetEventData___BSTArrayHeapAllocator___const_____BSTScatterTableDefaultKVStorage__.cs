@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(5173u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5173u);
 			}
 		}
 		public override IntPtr Cast<T>() {

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5193);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5193);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5202, which follows the buffer wrapper's 5201.
-				return Main.GameInfo.GetTypeInstanceInfos(5202U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5202U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5203, one past the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5203U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5203U);
 			}
 		}
 

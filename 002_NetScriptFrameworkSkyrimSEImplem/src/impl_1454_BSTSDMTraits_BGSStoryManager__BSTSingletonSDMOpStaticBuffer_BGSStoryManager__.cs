@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5204, which follows the buffer wrapper's 5203.
-				return Main.GameInfo.GetTypeInstanceInfos(5204U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5204U);
 			}
 		}
 

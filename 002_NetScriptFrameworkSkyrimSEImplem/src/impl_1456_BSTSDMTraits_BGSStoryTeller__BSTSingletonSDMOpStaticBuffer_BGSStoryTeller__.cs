@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5206, which follows the buffer wrapper's 5205.
-				return Main.GameInfo.GetTypeInstanceInfos(5206U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5206U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5207, one past the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5207U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5207U);
 			}
 		}
 

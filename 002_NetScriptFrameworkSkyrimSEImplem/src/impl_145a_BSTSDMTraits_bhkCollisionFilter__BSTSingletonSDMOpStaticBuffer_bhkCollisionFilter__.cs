@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Uses type info id 5210. The class name carries 145a in hex while the id is
 				// decimal.
-				return Main.GameInfo.GetTypeInstanceInfos(5210U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5210U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5211, one past the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5211U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5211U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5217, one past the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5217U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5217U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5218, which follows the buffer wrapper's 5217.
-				return Main.GameInfo.GetTypeInstanceInfos(5218U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5218U);
 			}
 		}
 

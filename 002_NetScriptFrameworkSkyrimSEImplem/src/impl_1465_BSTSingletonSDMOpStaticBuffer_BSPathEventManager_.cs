@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5221, one past the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5221U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5221U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5222, which follows the buffer wrapper's 5221.
-				return Main.GameInfo.GetTypeInstanceInfos(5222U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5222U);
 			}
 		}
 

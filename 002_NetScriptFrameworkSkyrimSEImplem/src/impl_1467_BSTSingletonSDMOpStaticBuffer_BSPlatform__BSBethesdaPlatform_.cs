@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Uses type info id 5223, one past the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5223U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5223U);
 			}
 		}
 

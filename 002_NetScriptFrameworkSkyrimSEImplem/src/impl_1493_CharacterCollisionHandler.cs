@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this exact type; ids are unique per adapter class.
-                return Main.GameInfo.GetTypeInstanceInfos(5267);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5267);
             }
         }
 

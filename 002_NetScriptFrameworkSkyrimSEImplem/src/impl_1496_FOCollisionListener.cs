@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this listener type.
-                return Main.GameInfo.GetTypeInstanceInfos(5270);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5270);
             }
         }
 

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this exact type.
-                return Main.GameInfo.GetTypeInstanceInfos(5273);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5273);
             }
         }
 

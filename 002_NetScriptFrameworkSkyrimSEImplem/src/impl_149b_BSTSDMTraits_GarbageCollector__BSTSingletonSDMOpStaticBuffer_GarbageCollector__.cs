@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this traits type.
-                return Main.GameInfo.GetTypeInstanceInfos(5275);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5275);
             }
         }
 

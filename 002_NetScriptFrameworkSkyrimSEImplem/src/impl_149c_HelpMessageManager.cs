@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this exact type.
-                return Main.GameInfo.GetTypeInstanceInfos(5276);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5276);
             }
         }
 

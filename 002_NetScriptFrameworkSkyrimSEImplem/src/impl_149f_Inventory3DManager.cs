@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this exact type.
-                return Main.GameInfo.GetTypeInstanceInfos(5279);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5279);
             }
         }
 

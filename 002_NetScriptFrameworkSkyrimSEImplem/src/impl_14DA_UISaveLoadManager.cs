@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number selects this type's entry in the framework's type table and must stay
 				// paired with this class.
-				return Main.GameInfo.GetTypeInstanceInfos(5338);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5338);
 			}
 		}
 	}

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5339);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5339);
 			}
 		}
 	}

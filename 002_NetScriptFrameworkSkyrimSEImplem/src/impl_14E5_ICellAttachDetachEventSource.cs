@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5349);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5349);
 			}
 		}
 	}

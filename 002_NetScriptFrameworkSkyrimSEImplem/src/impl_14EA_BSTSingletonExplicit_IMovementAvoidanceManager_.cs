@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5354);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5354);
 			}
 		}
 	}

@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5361);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5361);
 			}
 		}
 	}

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this helper type.
-                return Main.GameInfo.GetTypeInstanceInfos(5280);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5280);
             }
         }
 

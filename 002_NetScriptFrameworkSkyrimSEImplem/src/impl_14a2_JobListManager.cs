@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this type.
-                return Main.GameInfo.GetTypeInstanceInfos(5282);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5282);
             }
         }
 

@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Metadata id for this exact type.
-                return Main.GameInfo.GetTypeInstanceInfos(5283);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5283);
             }
         }
 

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14b5_Pathing : VirtualObject, Pathing, BSPathing, BSTSingletonExplicit<BSPathing>, BSPathingCellManager, BSTSingletonExplicit<BSPathingCellManager>, BSTEventSink<CellAttachDetachEvent>, BSTSingletonSDM<Pathing, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<Pathing, BSTSingletonSDMOpStaticBuffer1<Pathing>>>, MovementManager, BSTSingletonExplicit<MovementManager>, BSTSDMTraits<Pathing, BSTSingletonSDMOpStaticBuffer1<Pathing>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5301); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5301); } }
 
         /// <summary>
         /// Returns the address of the requested view, or IntPtr.Zero when T is not one of the
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14b6_BSTSingletonSDMOpStaticBuffer_Pathing_ : MemoryObject, BSTSingletonSDMOpStaticBuffer1<Pathing>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5302); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5302); } }
 
         public override IntPtr Cast<T>()
         {
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14b7_BSTSDMTraits_Pathing__BSTSingletonSDMOpStaticBuffer_Pathing__ : MemoryObject, BSTSDMTraits<Pathing, BSTSingletonSDMOpStaticBuffer1<Pathing>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5303); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5303); } }
 
         public override IntPtr Cast<T>()
         {

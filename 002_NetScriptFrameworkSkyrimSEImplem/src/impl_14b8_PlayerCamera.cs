@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         Boolean PlayerCamera.IsWeaponSheathed { get { return ((byte)(Memory.ReadUInt8(Address + 0x162)) & (0x1)) != 0; } }
         Boolean PlayerCamera.IsProcessed { get { return ((byte)(Memory.ReadUInt8(Address + 0x163)) & (0x1)) != 0; } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5304); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5304); } }
 
         /// <summary>
         /// The singleton views all start at 56, just past the TESCamera fields that end at 0x30.
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14b9_BSTSingletonSDMOpStaticBuffer_PlayerCamera_ : MemoryObject, BSTSingletonSDMOpStaticBuffer1<PlayerCamera>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5305); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5305); } }
 
         public override IntPtr Cast<T>()
         {
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14ba_BSTSDMTraits_PlayerCamera__BSTSingletonSDMOpStaticBuffer_PlayerCamera__ : MemoryObject, BSTSDMTraits<PlayerCamera, BSTSingletonSDMOpStaticBuffer1<PlayerCamera>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5306); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5306); } }
 
         public override IntPtr Cast<T>()
         {

@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         Boolean PlayerControls.NotifyingHandlers { get { return ((byte)(Memory.ReadUInt8(Address + 0x1D8)) & (0x1)) != 0; } }
         Boolean PlayerControls.BlockPlayerInput { get { return ((byte)(Memory.ReadUInt8(Address + 0x1D9)) & (0x1)) != 0; } }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5307); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5307); } }
 
         /// <summary>
         /// Returns IntPtr.Zero for any type not listed. Each event sink view is 8 bytes further on
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14bc_BSTSingletonSDMOpStaticBuffer_PlayerControls_ : MemoryObject, BSTSingletonSDMOpStaticBuffer1<PlayerControls>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5308); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5308); } }
 
         public override IntPtr Cast<T>()
         {
@@ -115,7 +115,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14bd_BSTSDMTraits_PlayerControls__BSTSingletonSDMOpStaticBuffer_PlayerControls__ : MemoryObject, BSTSDMTraits<PlayerControls, BSTSingletonSDMOpStaticBuffer1<PlayerControls>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5309); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5309); } }
 
         public override IntPtr Cast<T>()
         {

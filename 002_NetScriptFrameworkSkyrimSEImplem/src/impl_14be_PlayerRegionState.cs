@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14be_PlayerRegionState : VirtualObject, PlayerRegionState, BSTEventSink<BGSActorCellEvent>, BSTSingletonSDM<PlayerRegionState, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<PlayerRegionState, BSTSingletonSDMOpStaticBuffer1<PlayerRegionState>>>, BSTSDMTraits<PlayerRegionState, BSTSingletonSDMOpStaticBuffer1<PlayerRegionState>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5310); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5310); } }
 
         /// <summary>
         /// Returns IntPtr.Zero for unlisted types, so callers must check the result before
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_14bf_BSTSingletonSDMOpStaticBuffer_PlayerRegionState_ : MemoryObject, BSTSingletonSDMOpStaticBuffer1<PlayerRegionState>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5311); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5311); } }
 
         public override IntPtr Cast<T>()
         {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
-using BSScript;
+using NetScriptFramework.SkyrimSE.BSScript;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// exe.14cd 'SkyrimVM' (global). RTTI type names found at 0x142FE1360, 0x142FF0D40, 0x142FF2000.
 	/// </summary>
-	internal sealed class impl_14cd_SkyrimVM : VirtualObject, global::SkyrimVM
+	internal sealed class impl_14cd_SkyrimVM : VirtualObject, global::NetScriptFramework.SkyrimSE.SkyrimVM
 	{
 		/// <summary>
 		/// exe.14cd 'SkyrimVM::pad5275C'.
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// The numeric id must match the one in the class summary, since it selects which RTTI
 			// records come back.
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14CD); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14CD); }
 		}
 
 		/// <summary>
@@ -91,14 +91,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				offset = 0;
 			}
-			if (t == typeof(global::BSScript.IFreezeQuery))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IFreezeQuery))
 			{
 				offset = 0;
 			}
 			// Every sink base from here on sits exactly 8 bytes after the one before it, one
 			// pointer each on a 64-bit process. For example, the TESCombatEvent sink is the ninth
 			// slot: 8 x 8 = 64.
-			if (t == typeof(global::BSScript.IStackCallbackSaveInterface))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSScript.IStackCallbackSaveInterface))
 			{
 				offset = 8;
 			}
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14CE); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14CE); }
 		}
 
 		/// <summary>
@@ -394,7 +394,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14CF); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14CF); }
 		}
 
 		/// <summary>
@@ -430,14 +430,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// exe.14d0 'StaticAvoidNodeManager' (global). RTTI type name found at 0x142FEE5B0.
 	/// </summary>
-	internal sealed class impl_14d0_StaticAvoidNodeManager : VirtualObject, global::StaticAvoidNodeManager
+	internal sealed class impl_14d0_StaticAvoidNodeManager : VirtualObject, global::NetScriptFramework.SkyrimSE.StaticAvoidNodeManager
 	{
 		/// <summary>
 		/// exe.14d0 Gets all RTTI object info about this object.
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D0); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D0); }
 		}
 
 		/// <summary>
@@ -507,7 +507,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D1); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D1); }
 		}
 
 		/// <summary>
@@ -548,7 +548,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D2); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D2); }
 		}
 
 		/// <summary>
@@ -582,14 +582,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// exe.14d3 'TESAudio' (global). RTTI type name found at 0x142FFC7C0.
 	/// </summary>
-	internal sealed class impl_14d3_TESAudio : MemoryObject, global::TESAudio
+	internal sealed class impl_14d3_TESAudio : MemoryObject, global::NetScriptFramework.SkyrimSE.TESAudio
 	{
 		/// <summary>
 		/// exe.14d3 Gets all RTTI object info about this object.
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D3); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D3); }
 		}
 
 		/// <summary>
@@ -625,14 +625,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// exe.14d4 'TESAudio::ScriptedMusicState'. RTTI type name found at 0x142FF49C0.
 	/// </summary>
-	internal sealed class impl_14d4_TESAudio__ScriptedMusicState : VirtualObject, global::TESAudio.ScriptedMusicState
+	internal sealed class impl_14d4_TESAudio__ScriptedMusicState : VirtualObject, global::NetScriptFramework.SkyrimSE.TESAudio.ScriptedMusicState
 	{
 		/// <summary>
 		/// exe.14d4 Gets all RTTI object info about this object.
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D4); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D4); }
 		}
 
 		/// <summary>
@@ -687,7 +687,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D5); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D5); }
 		}
 
 		/// <summary>
@@ -728,7 +728,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D6); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D6); }
 		}
 
 		/// <summary>
@@ -762,7 +762,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// exe.14d7 'UIBlurManager' (global). RTTI type name found at 0x142FEDFC0.
 	/// </summary>
-	internal sealed class impl_14d7_UIBlurManager : VirtualObject, global::UIBlurManager
+	internal sealed class impl_14d7_UIBlurManager : VirtualObject, global::NetScriptFramework.SkyrimSE.UIBlurManager
 	{
 		/// <summary>
 		/// exe.14d7 The blur effect applied to the screen.
@@ -788,7 +788,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D7); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D7); }
 		}
 
 		/// <summary>
@@ -850,7 +850,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D8); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D8); }
 		}
 
 		/// <summary>
@@ -891,7 +891,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x14D9); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x14D9); }
 		}
 
 		/// <summary>

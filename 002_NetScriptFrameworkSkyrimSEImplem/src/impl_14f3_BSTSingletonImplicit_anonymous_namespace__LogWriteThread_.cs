@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14f3_BSTSingletonImplicit_anonymous_namespace__LogWriteThread_ : MemoryObject, BSTSingletonImplicit<anonymous_namespace.LogWriteThread>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5363u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5363u);
 
 		/// <summary>
 		/// Returns Address plus the offset of T's part, or IntPtr.Zero when T is not this type.

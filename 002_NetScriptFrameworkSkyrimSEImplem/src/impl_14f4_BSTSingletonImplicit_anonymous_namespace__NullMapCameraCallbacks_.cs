@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14f4_BSTSingletonImplicit_anonymous_namespace__NullMapCameraCallbacks_ : MemoryObject, BSTSingletonImplicit<anonymous_namespace.NullMapCameraCallbacks>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5364u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5364u);
 
 		/// <summary>
 		/// Any T other than the singleton base yields IntPtr.Zero, never a guessed address.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14f5_BSTSingletonImplicit_anonymous_namespace__ScriptFoundCallback_ : MemoryObject, BSTSingletonImplicit<anonymous_namespace.ScriptFoundCallback>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5365u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5365u);
 
 		/// <summary>
 		/// A null offset means T is unknown here, and the caller receives IntPtr.Zero.

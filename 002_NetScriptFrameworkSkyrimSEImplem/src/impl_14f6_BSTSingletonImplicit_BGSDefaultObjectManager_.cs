@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14f6_BSTSingletonImplicit_BGSDefaultObjectManager_ : MemoryObject, BSTSingletonImplicit<BGSDefaultObjectManager>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5366u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5366u);
 
 		/// <summary>
 		/// Exact type match only: base interfaces of T are not searched, so they return

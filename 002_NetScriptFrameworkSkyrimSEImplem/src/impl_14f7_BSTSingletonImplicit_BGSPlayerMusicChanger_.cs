@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14f7_BSTSingletonImplicit_BGSPlayerMusicChanger_ : MemoryObject, BSTSingletonImplicit<BGSPlayerMusicChanger>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5367u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5367u);
 
 		/// <summary>
 		/// Returns Address for the singleton base and IntPtr.Zero for every other requested type.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14f8_BSTSingletonImplicit_BSResource__ArchiveManager_ : MemoryObject, BSTSingletonImplicit<BSResource.ArchiveManager>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5368u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5368u);
 
 		/// <summary>
 		/// Comparison uses exact Type equality, so a different generic argument never matches and

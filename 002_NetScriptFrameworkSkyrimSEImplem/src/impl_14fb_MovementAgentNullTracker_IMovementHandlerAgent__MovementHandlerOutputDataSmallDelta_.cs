@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14fb_MovementAgentNullTracker_IMovementHandlerAgent__MovementHandlerOutputDataSmallDelta_ : VirtualObject, MovementAgentNullTracker<IMovementHandlerAgent, MovementHandlerOutputDataSmallDelta>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5371u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5371u);
 
 		public override IntPtr Cast<T>()
 		{

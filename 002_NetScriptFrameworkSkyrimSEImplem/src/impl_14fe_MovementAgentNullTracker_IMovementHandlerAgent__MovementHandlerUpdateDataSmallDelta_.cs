@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_14fe_MovementAgentNullTracker_IMovementHandlerAgent__MovementHandlerUpdateDataSmallDelta_ : VirtualObject, MovementAgentNullTracker<IMovementHandlerAgent, MovementHandlerUpdateDataSmallDelta>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5374u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5374u);
 
 		public override IntPtr Cast<T>()
 		{

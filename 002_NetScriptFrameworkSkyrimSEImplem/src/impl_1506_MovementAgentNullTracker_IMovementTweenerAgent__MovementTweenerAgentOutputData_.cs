@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1506_MovementAgentNullTracker_IMovementTweenerAgent__MovementTweenerAgentOutputData_ : VirtualObject, MovementAgentNullTracker<IMovementTweenerAgent, MovementTweenerAgentOutputData>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5382u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5382u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_1509_BSTSingletonImplicit_MovementControllerNullDataTracker_ : MemoryObject, BSTSingletonImplicit<MovementControllerNullDataTracker>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5385u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5385u);
 
 		/// <summary>
 		/// Returns Address for the exact base type and IntPtr.Zero for anything else.

@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BGSAnimSoundStateManager singleton. Each related interface begins at the
 	/// same address as the object itself.
 	/// </summary>
-	internal sealed class impl_1520_BSTSingletonSDM_BGSAnimSoundStateManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<global::BGSAnimSoundStateManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<global::BGSAnimSoundStateManager>>
+	internal sealed class impl_1520_BSTSingletonSDM_BGSAnimSoundStateManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSAnimSoundStateManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSAnimSoundStateManager>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id for the type info lookup. It has to match this wrapper's type.
-				return Main.GameInfo.GetTypeInstanceInfos(5408);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5408);
 			}
 		}
 
@@ -28,15 +28,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type t = typeof(T);
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<BGSAnimSoundStateManager>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<BGSAnimSoundStateManager>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<BGSAnimSoundStateManager>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BGSAnimSoundStateManager, BSTSingletonSDMOpStaticBuffer1<BGSAnimSoundStateManager>>)))
 			{
 				type = (int)(0);
 			}

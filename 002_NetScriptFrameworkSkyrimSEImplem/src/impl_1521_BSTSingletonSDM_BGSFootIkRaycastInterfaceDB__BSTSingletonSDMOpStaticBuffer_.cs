@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BGSFootIkRaycastInterfaceDB singleton. All of its interface views share one
 	/// base address.
 	/// </summary>
-	internal sealed class impl_1521_BSTSingletonSDM_BGSFootIkRaycastInterfaceDB__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<global::BGSFootIkRaycastInterfaceDB>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<global::BGSFootIkRaycastInterfaceDB>>
+	internal sealed class impl_1521_BSTSingletonSDM_BGSFootIkRaycastInterfaceDB__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSFootIkRaycastInterfaceDB>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSFootIkRaycastInterfaceDB>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id passed to the lookup. Changing it would report another type's infos.
-				return Main.GameInfo.GetTypeInstanceInfos(5409);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5409);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Null until one of the typeof checks below matches T.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<BGSFootIkRaycastInterfaceDB>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<BGSFootIkRaycastInterfaceDB>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<BGSFootIkRaycastInterfaceDB>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BGSFootIkRaycastInterfaceDB, BSTSingletonSDMOpStaticBuffer1<BGSFootIkRaycastInterfaceDB>>)))
 			{
 				type = (int)(0);
 			}

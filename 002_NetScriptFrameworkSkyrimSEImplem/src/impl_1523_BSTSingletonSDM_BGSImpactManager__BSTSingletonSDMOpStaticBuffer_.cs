@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BGSImpactManager singleton. Its three interface views all start at the
 	/// object's address.
 	/// </summary>
-	internal sealed class impl_1523_BSTSingletonSDM_BGSImpactManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BGSImpactManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<global::BGSImpactManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<global::BGSImpactManager>>
+	internal sealed class impl_1523_BSTSingletonSDM_BGSImpactManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BGSImpactManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSImpactManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSImpactManager>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id for the info lookup. It must stay paired with this class.
-				return Main.GameInfo.GetTypeInstanceInfos(5411);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5411);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Null means that T matched none of the checks below.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BGSImpactManager, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BGSImpactManager, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<BGSImpactManager>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<BGSImpactManager>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<BGSImpactManager>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BGSImpactManager, BSTSingletonSDMOpStaticBuffer1<BGSImpactManager>>)))
 			{
 				type = (int)(0);
 			}

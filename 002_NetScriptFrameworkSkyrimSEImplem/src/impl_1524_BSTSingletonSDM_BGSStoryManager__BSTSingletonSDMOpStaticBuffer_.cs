@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BGSStoryManager singleton. Each related interface shares the object's base
 	/// address.
 	/// </summary>
-	internal sealed class impl_1524_BSTSingletonSDM_BGSStoryManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BGSStoryManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<global::BGSStoryManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<global::BGSStoryManager>>
+	internal sealed class impl_1524_BSTSingletonSDM_BGSStoryManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BGSStoryManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSStoryManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSStoryManager>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id used for the type info lookup for this wrapper only.
-				return Main.GameInfo.GetTypeInstanceInfos(5412);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5412);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Only one of the checks below can match, and each of them sets zero.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BGSStoryManager, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BGSStoryManager, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<BGSStoryManager>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<BGSStoryManager>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<BGSStoryManager>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BGSStoryManager, BSTSingletonSDMOpStaticBuffer1<BGSStoryManager>>)))
 			{
 				type = (int)(0);
 			}

@@ -12,14 +12,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Wrapper for the BGSStoryTeller singleton. All of its interface views start at offset zero.
 	/// </summary>
-	internal sealed class impl_1525_BSTSingletonSDM_BGSStoryTeller__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BGSStoryTeller, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<global::BGSStoryTeller>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<global::BGSStoryTeller>>
+	internal sealed class impl_1525_BSTSingletonSDM_BGSStoryTeller__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BGSStoryTeller, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSStoryTeller>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BGSStoryTeller>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id for the lookup. A wrong id would return another type's infos.
-				return Main.GameInfo.GetTypeInstanceInfos(5413);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5413);
 			}
 		}
 
@@ -28,15 +28,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Stays null unless T is a listed interface.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BGSStoryTeller, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BGSStoryTeller, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<BGSStoryTeller>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<BGSStoryTeller>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<BGSStoryTeller>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BGSStoryTeller, BSTSingletonSDMOpStaticBuffer1<BGSStoryTeller>>)))
 			{
 				type = (int)(0);
 			}

@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the bhkBipedOrientationController singleton. The singleton base and traits views
 	/// begin at the object's own address.
 	/// </summary>
-	internal sealed class impl_1526_BSTSingletonSDM_bhkBipedOrientationController__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<global::bhkBipedOrientationController>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<global::bhkBipedOrientationController>>
+	internal sealed class impl_1526_BSTSingletonSDM_bhkBipedOrientationController__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.bhkBipedOrientationController>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.bhkBipedOrientationController>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id passed to the type info lookup, and it must match this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5414);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5414);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Null marks "not found", which is separate from a valid offset of zero.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<bhkBipedOrientationController>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<bhkBipedOrientationController>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<bhkBipedOrientationController>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<bhkBipedOrientationController, BSTSingletonSDMOpStaticBuffer1<bhkBipedOrientationController>>)))
 			{
 				type = (int)(0);
 			}

@@ -12,14 +12,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Wrapper for the bhkCollisionFilter singleton. Its three interface views share one address.
 	/// </summary>
-	internal sealed class impl_1527_BSTSingletonSDM_bhkCollisionFilter__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<global::bhkCollisionFilter>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<global::bhkCollisionFilter>>
+	internal sealed class impl_1527_BSTSingletonSDM_bhkCollisionFilter__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.bhkCollisionFilter>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.bhkCollisionFilter>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id for the info lookup that belongs to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(5415);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5415);
 			}
 		}
 
@@ -28,15 +28,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Set only when T equals one of the three interface types below.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<bhkCollisionFilter>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<bhkCollisionFilter>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<bhkCollisionFilter>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<bhkCollisionFilter, BSTSingletonSDMOpStaticBuffer1<bhkCollisionFilter>>)))
 			{
 				type = (int)(0);
 			}

@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the bhkTelekinesisListener singleton. All related interfaces start at the
 	/// object's base address.
 	/// </summary>
-	internal sealed class impl_1528_BSTSingletonSDM_bhkTelekinesisListener__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<global::bhkTelekinesisListener>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<global::bhkTelekinesisListener>>
+	internal sealed class impl_1528_BSTSingletonSDM_bhkTelekinesisListener__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.bhkTelekinesisListener>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.bhkTelekinesisListener>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id for the type info lookup. It has to match this wrapper's type.
-				return Main.GameInfo.GetTypeInstanceInfos(5416);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5416);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Null until the requested type matches a listed interface.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<bhkTelekinesisListener>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<bhkTelekinesisListener>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<bhkTelekinesisListener>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<bhkTelekinesisListener, BSTSingletonSDMOpStaticBuffer1<bhkTelekinesisListener>>)))
 			{
 				type = (int)(0);
 			}

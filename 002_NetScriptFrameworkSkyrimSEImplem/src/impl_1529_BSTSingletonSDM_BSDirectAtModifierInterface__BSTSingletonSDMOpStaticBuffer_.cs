@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BSDirectAtModifierInterface singleton. The singleton base and traits views
 	/// sit at offset zero.
 	/// </summary>
-	internal sealed class impl_1529_BSTSingletonSDM_BSDirectAtModifierInterface__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::BSDirectAtModifierInterface>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::BSDirectAtModifierInterface>>
+	internal sealed class impl_1529_BSTSingletonSDM_BSDirectAtModifierInterface__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSDirectAtModifierInterface>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSDirectAtModifierInterface>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id given to the lookup, tied to this exact class.
-				return Main.GameInfo.GetTypeInstanceInfos(5417);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5417);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Kept nullable so that a real zero offset can be told apart from no match.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSDirectAtModifierInterface>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSDirectAtModifierInterface>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSDirectAtModifierInterface>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BSDirectAtModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSDirectAtModifierInterface>>)))
 			{
 				type = (int)(0);
 			}

@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BSLimbIKModifierUtility singleton. Every interface view shares the object's
 	/// address.
 	/// </summary>
-	internal sealed class impl_152a_BSTSingletonSDM_BSLimbIKModifierUtility__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<global::BSLimbIKModifierUtility>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<global::BSLimbIKModifierUtility>>
+	internal sealed class impl_152a_BSTSingletonSDM_BSLimbIKModifierUtility__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSLimbIKModifierUtility>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSLimbIKModifierUtility>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id for the info lookup. A mismatch would report the wrong type.
-				return Main.GameInfo.GetTypeInstanceInfos(5418);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5418);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Stays null unless one of the typeof checks matches.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<BSLimbIKModifierUtility>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<BSLimbIKModifierUtility>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<BSLimbIKModifierUtility>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BSLimbIKModifierUtility, BSTSingletonSDMOpStaticBuffer1<BSLimbIKModifierUtility>>)))
 			{
 				type = (int)(0);
 			}

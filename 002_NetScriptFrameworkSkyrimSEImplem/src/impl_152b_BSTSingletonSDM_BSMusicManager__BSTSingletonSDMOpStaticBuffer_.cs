@@ -12,14 +12,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Wrapper for the BSMusicManager singleton. Its interface views all begin at offset zero.
 	/// </summary>
-	internal sealed class impl_152b_BSTSingletonSDM_BSMusicManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BSMusicManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BSMusicManager, BSTSingletonSDMOpStaticBuffer1<global::BSMusicManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BSMusicManager, BSTSingletonSDMOpStaticBuffer1<global::BSMusicManager>>
+	internal sealed class impl_152b_BSTSingletonSDM_BSMusicManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BSMusicManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSMusicManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSMusicManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSMusicManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSMusicManager>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id for the lookup that belongs to this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(5419);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5419);
 			}
 		}
 
@@ -28,15 +28,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Null here means that no listed interface matched T.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BSMusicManager, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BSMusicManager, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BSMusicManager, BSTSingletonSDMOpStaticBuffer1<BSMusicManager>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BSMusicManager, BSTSingletonSDMOpStaticBuffer1<BSMusicManager>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BSMusicManager, BSTSingletonSDMOpStaticBuffer1<BSMusicManager>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BSMusicManager, BSTSingletonSDMOpStaticBuffer1<BSMusicManager>>)))
 			{
 				type = (int)(0);
 			}

@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BSPassByTargetTriggerModifierInterface singleton. The singleton base and
 	/// traits interfaces share its base address.
 	/// </summary>
-	internal sealed class impl_152c_BSTSingletonSDM_BSPassByTargetTriggerModifierInterface__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::BSPassByTargetTriggerModifierInterface>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::BSPassByTargetTriggerModifierInterface>>
+	internal sealed class impl_152c_BSTSingletonSDM_BSPassByTargetTriggerModifierInterface__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSPassByTargetTriggerModifierInterface>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSPassByTargetTriggerModifierInterface>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Id passed to the type info lookup. It must stay matched to this class.
-				return Main.GameInfo.GetTypeInstanceInfos(5420);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5420);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Set only by one of the three checks below, and always to zero.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSPassByTargetTriggerModifierInterface>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSPassByTargetTriggerModifierInterface>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSPassByTargetTriggerModifierInterface>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BSPassByTargetTriggerModifierInterface, BSTSingletonSDMOpStaticBuffer1<BSPassByTargetTriggerModifierInterface>>)))
 			{
 				type = (int)(0);
 			}

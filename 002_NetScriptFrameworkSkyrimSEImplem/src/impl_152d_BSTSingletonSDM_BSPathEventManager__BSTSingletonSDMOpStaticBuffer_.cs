@@ -13,14 +13,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Wrapper for the BSPathEventManager singleton. All three related interfaces start at the
 	/// object's address.
 	/// </summary>
-	internal sealed class impl_152d_BSTSingletonSDM_BSPathEventManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::BSPathEventManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<global::BSPathEventManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<global::BSPathEventManager>>
+	internal sealed class impl_152d_BSTSingletonSDM_BSPathEventManager__BSTSingletonSDMOpStaticBuffer_ : NetScriptFramework.MemoryObject, BSTSingletonSDM<global::NetScriptFramework.SkyrimSE.BSPathEventManager, BSTSingletonSDMOpStaticBuffer0>, BSTSingletonSDMBase<BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSPathEventManager>>>, IMemoryObject, IEquatable<IMemoryObject>, BSTSDMTraits<global::NetScriptFramework.SkyrimSE.BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<global::NetScriptFramework.SkyrimSE.BSPathEventManager>>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			get
 			{
 				// Type id for the info lookup. Changing it would describe another type.
-				return Main.GameInfo.GetTypeInstanceInfos(5421);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5421);
 			}
 		}
 
@@ -29,15 +29,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			// Null until T matches one of the listed interfaces.
 			int? type = null;
-			if ((t == typeof(global::BSTSingletonSDM<BSPathEventManager, BSTSingletonSDMOpStaticBuffer0>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDM<BSPathEventManager, BSTSingletonSDMOpStaticBuffer0>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSingletonSDMBase<BSTSDMTraits<BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<BSPathEventManager>>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSingletonSDMBase<BSTSDMTraits<BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<BSPathEventManager>>>)))
 			{
 				type = (int)(0);
 			}
-			if ((t == typeof(global::BSTSDMTraits<BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<BSPathEventManager>>)))
+			if ((t == typeof(global::NetScriptFramework.SkyrimSE.BSTSDMTraits<BSPathEventManager, BSTSingletonSDMOpStaticBuffer1<BSPathEventManager>>)))
 			{
 				type = (int)(0);
 			}

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This identifier picks the game type instance info for this wrapper. A wrong
                 // value would describe a different engine type.
-                return Main.GameInfo.GetTypeInstanceInfos(5435);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5435);
             }
         }
 

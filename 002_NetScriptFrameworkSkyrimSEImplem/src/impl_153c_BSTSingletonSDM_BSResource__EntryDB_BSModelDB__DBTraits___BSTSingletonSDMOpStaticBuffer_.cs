@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This is the game type identifier for this wrapper. Each wrapper in this set uses
                 // its own distinct number.
-                return Main.GameInfo.GetTypeInstanceInfos(5436);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5436);
             }
         }
 

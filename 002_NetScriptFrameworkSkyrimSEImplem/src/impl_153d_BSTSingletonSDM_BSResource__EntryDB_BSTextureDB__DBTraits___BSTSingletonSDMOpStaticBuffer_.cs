@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This is the game type identifier this wrapper answers to. A different number
                 // would pair the wrapper with another game type.
-                return Main.GameInfo.GetTypeInstanceInfos(5437);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5437);
             }
         }
 

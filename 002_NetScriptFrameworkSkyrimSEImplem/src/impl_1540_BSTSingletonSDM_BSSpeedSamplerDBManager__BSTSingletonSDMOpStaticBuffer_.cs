@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This is the game type identifier for this wrapper. A different value would pair
                 // it with another engine type.
-                return Main.GameInfo.GetTypeInstanceInfos(5440);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5440);
             }
         }
 

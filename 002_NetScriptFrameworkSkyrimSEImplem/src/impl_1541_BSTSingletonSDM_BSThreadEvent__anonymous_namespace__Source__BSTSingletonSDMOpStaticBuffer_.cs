@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This is the game type identifier for this wrapper. Changing it makes the wrapper
                 // describe a different game type.
-                return Main.GameInfo.GetTypeInstanceInfos(5441);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5441);
             }
         }
 

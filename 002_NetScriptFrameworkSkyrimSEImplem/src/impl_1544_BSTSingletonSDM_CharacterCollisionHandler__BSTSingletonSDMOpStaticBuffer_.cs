@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This identifier selects the game type instance info for this wrapper. It must
                 // match the type of the wrapped object.
-                return Main.GameInfo.GetTypeInstanceInfos(5444);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5444);
             }
         }
 

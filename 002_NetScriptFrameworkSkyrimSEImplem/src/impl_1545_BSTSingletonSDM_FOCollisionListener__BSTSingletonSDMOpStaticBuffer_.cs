@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This is the game type identifier for this wrapper. It is distinct from the
                 // identifiers used by the other wrappers.
-                return Main.GameInfo.GetTypeInstanceInfos(5445);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5445);
             }
         }
 

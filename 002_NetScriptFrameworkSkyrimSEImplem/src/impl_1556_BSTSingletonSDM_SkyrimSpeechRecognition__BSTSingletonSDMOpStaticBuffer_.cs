@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Type record 5462 describes this object; the number must stay matched to this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5462); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5462); }
         }
         public override IntPtr Cast<T>()
         {

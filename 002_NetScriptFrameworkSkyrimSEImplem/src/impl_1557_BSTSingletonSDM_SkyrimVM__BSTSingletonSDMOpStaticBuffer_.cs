@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Record 5463 belongs to this wrapper; the records run in sequence with the class
             // numbers.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5463); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5463); }
         }
         public override IntPtr Cast<T>()
         {

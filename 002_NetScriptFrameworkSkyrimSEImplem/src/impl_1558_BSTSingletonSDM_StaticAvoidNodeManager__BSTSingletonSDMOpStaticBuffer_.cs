@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Type record 5464 must match this class, or the framework reports the wrong type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5464); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5464); }
         }
         public override IntPtr Cast<T>()
         {

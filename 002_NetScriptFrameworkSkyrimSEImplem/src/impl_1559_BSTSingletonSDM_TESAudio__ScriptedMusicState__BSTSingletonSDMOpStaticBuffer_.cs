@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Type record 5465 identifies this object to the framework and must stay paired with
             // it.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5465); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5465); }
         }
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Record 5466 is tied to this wrapper; changing it changes the reported type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5466); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5466); }
         }
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Type record 5467 must stay matched to this class in the numbered sequence.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5467); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5467); }
         }
         public override IntPtr Cast<T>()
         {

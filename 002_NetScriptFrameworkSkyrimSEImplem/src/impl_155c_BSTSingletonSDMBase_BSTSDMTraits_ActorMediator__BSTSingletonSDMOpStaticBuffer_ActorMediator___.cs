@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Record 5468 names this object's type and must stay paired with this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5468); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5468); }
         }
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Type record 5469 belongs to this wrapper; the framework reads its type from it.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5469); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5469); }
         }
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Record 5470 must remain matched to this class or the reported type will be wrong.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5470); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5470); }
         }
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Type record 5471 identifies this object and stays paired with this class in
             // sequence.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5471); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5471); }
         }
         public override IntPtr Cast<T>()
         {

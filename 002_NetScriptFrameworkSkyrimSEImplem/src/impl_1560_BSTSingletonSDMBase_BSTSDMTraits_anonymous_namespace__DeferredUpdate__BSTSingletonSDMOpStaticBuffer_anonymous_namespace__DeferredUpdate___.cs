@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Record 5472 names this object's type; it must match this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5472); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5472); }
         }
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Type record 5473 is tied to this wrapper and must not drift from the numbered
             // sequence.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5473); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5473); }
         }
         public override IntPtr Cast<T>()
         {

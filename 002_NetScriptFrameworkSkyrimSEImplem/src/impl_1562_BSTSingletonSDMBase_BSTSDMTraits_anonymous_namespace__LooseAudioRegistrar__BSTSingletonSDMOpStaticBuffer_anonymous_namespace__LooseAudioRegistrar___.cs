@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Record 5474 identifies this object's type to the framework and must stay paired with
             // it.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5474); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5474); }
         }
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Type record 5475 belongs to this class; a mismatch makes the framework report
             // another type.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5475); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5475); }
         }
         public override IntPtr Cast<T>()
         {

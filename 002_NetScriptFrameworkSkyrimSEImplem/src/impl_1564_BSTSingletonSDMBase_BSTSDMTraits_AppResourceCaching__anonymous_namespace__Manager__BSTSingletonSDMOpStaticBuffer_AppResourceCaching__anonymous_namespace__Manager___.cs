@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Record 5476 names this object's type and must stay matched to this class in
             // sequence.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5476); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5476); }
         }
         public override IntPtr Cast<T>()
         {

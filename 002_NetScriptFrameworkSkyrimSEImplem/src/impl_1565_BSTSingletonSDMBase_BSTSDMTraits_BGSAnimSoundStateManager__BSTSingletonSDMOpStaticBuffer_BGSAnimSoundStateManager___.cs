@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Type record 5477 identifies this object and must stay paired with this wrapper.
-            get { return Main.GameInfo.GetTypeInstanceInfos(5477); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5477); }
         }
         public override IntPtr Cast<T>()
         {

@@ -4,6 +4,7 @@ using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -43,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5540);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5540);
             }
         }
 

@@ -3,6 +3,7 @@ using NetScriptFramework.SkyrimSE;
 
 using System;
 using System.Collections.Generic;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -33,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5543);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5543);
             }
         }
 

@@ -142,7 +142,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5548u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5548u);
 			}
 		}
 

@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5550u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5550u);
 			}
 		}
 

@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5554u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5554u);
 			}
 		}
 

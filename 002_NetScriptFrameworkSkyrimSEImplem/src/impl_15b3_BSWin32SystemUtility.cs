@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5555u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5555u);
 			}
 		}
 

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
            /// function, and the form pointer goes third. The same pattern of two zeros followed by
            /// the object recurs throughout this class.
            /// </summary>
-           Int32 TESForm.GoldValue {get {IntPtr tmp1 = Cast<TESForm>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID55288.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           Int32 TESForm.GoldValue {get {IntPtr tmp1 = Cast<TESForm>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID55288.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
            bool TESForm.Has3D {get {return InvokeVTableThisCall<TESForm>(312).ToBool();}}
          public bool HasKeyword(NetScriptFramework.SkyrimSE.BGSKeyword keyword)
     {
@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (keyword == null) {throw new ArgumentNullException("keyword");}
         IntPtr tmp2 = keyword.Cast<BGSKeyword>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("keyword to BGSKeyword");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID55289.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID55289.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -113,16 +113,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // The fixed arguments 0, 0 and 1 sit between the activator and the skipEvents
                 // flag. Keep their order if this call is changed.
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID19369.Value, tmp1, tmp2, (InvokeArgument)0, (InvokeArgument)0, (InvokeArgument)1, (InvokeArgument)(skipEvents ? 1 : 0)).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID19369.Value, tmp1, tmp2, (InvokeArgument)0, (InvokeArgument)0, (InvokeArgument)1, (InvokeArgument)(skipEvents ? 1 : 0)).ToBool();
     }
 
 
-                 BGSLocation TESObjectREFR.CurrentLocation {get {IntPtr tmp1 = Cast<TESObjectREFR>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<BGSLocation>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID19385.Value, tmp1));}}
+                 BGSLocation TESObjectREFR.CurrentLocation {get {IntPtr tmp1 = Cast<TESObjectREFR>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<BGSLocation>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID19385.Value, tmp1));}}
          public NetScriptFramework.SkyrimSE.BSExtraData GetExtraData(NetScriptFramework.SkyrimSE.ExtraDataTypes type)
     {
         IntPtr tmp1 = Cast<TESObjectREFR>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                return NetScriptFramework.MemoryObject.FromAddress<BSExtraData>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID12200.Value, tmp1, (Int32)type));
+                return NetScriptFramework.MemoryObject.FromAddress<BSExtraData>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID12200.Value, tmp1, (Int32)type));
     }
 
 
@@ -149,7 +149,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
            /// relies on this check.
            /// </summary>
            bool TESObjectREFR.HasInventory {get {return ((TESForm)this).FormType == FormTypes.Character;}}
-           NetScriptFramework.SkyrimSE.ExtraContainerChanges.Data TESObjectREFR.Inventory {get {IntPtr tmp1 = Cast<TESObjectREFR>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<ExtraContainerChanges.Data>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15801.Value, tmp1));}}
+           NetScriptFramework.SkyrimSE.ExtraContainerChanges.Data TESObjectREFR.Inventory {get {IntPtr tmp1 = Cast<TESObjectREFR>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<ExtraContainerChanges.Data>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15801.Value, tmp1));}}
            NiNode TESObjectREFR.Node {get {return NetScriptFramework.MemoryObject.FromAddress<NiNode>(InvokeVTableThisCall<TESObjectREFR>(896, (InvokeArgument)0));}}
          public void OpenInventory(NetScriptFramework.SkyrimSE.ContainerOpenTypes type)
     {
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // throwing.
         if (!((TESObjectREFR)this).HasInventory) return;
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID50211.Value, tmp1, (int)type);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID50211.Value, tmp1, (int)type);
     }
 
 
@@ -177,7 +177,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         using (StringRefHolder namePtr = new StringRefHolder(name))
         {
-                        return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID32141.Value, tmp1, namePtr.AddressOf, (value ? 1 : 0)).ToBool();
+                        return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID32141.Value, tmp1, namePtr.AddressOf, (value ? 1 : 0)).ToBool();
         }
     }
 
@@ -222,17 +222,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             if (bed == null)
             {
                 // Create ExtraMovementData
-                IntPtr m1 = Memory.InvokeCdecl(OffsetsVariables.VID66859.Value, OffsetsVariables.VID514110.Value, (Int32)104, (InvokeArgument)0);
+                IntPtr m1 = Memory.InvokeCdecl(__VIDS.VID66859.Value, __VIDS.VID514110.Value, (Int32)104, (InvokeArgument)0);
                 bed = MemoryObject.FromAddress<BSExtraData>(m1);
                 // The new node must not point to a stale next node before it is linked into the
                 // list.
                 bed.Next = null;
 
                 // Setup vtable.
-                Memory.WritePointer(m1, OffsetsVariables.VID229633.Value, false);
+                Memory.WritePointer(m1, __VIDS.VID229633.Value, false);
 
                 // Add extra data to the data list.
-                Memory.InvokeCdecl(OffsetsVariables.VID12176.Value, Address + 112, m1);
+                Memory.InvokeCdecl(__VIDS.VID12176.Value, Address + 112, m1);
 
                 // Clear the unk0x80 field to prevent deletion of this object.
                 InvokeVTableThisCall<TESObjectREFR>(80, 0x80000000);
@@ -263,7 +263,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // Fills the movement data from the current position and rotation toward the
                 // target, before the cell is asked to accept the request.
-                Memory.InvokeCdecl(OffsetsVariables.VID12666.Value, bed.Cast<BSExtraData>(), refr.Position.Address, refr.Rotation.Address, ma.Address,
+                Memory.InvokeCdecl(__VIDS.VID12666.Value, bed.Cast<BSExtraData>(), refr.Position.Address, refr.Rotation.Address, ma.Address,
                     ma.Address + 16, moveSpeed, rotateSpeed);
 
                 // The handle is written only after the movement data call, so offset 32 is no
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // The cell receives only the handle part of the buffer, starting at ma.Address +
                 // 32.
-                bool result = Memory.InvokeCdecl(OffsetsVariables.VID19006.Value, cell.Cast<TESObjectCELL>(), ma.Address + 32).ToBool();
+                bool result = Memory.InvokeCdecl(__VIDS.VID19006.Value, cell.Cast<TESObjectCELL>(), ma.Address + 32).ToBool();
 
                 // A failed request means nothing will later release the pin, so it is released
                 // here.
@@ -349,8 +349,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         // Both queries, with flag 1 and with flag 0, must succeed for the parent cell. Otherwise
         // the cast is refused and false is returned.
-        if (!Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID13163.Value, tmp3, tmp4, 1).ToBool() ||
-            !Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID13163.Value, tmp3, tmp4, 0).ToBool())
+        if (!Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID13163.Value, tmp3, tmp4, 1).ToBool() ||
+            !Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID13163.Value, tmp3, tmp4, 0).ToBool())
         {
             return false;
         }
@@ -372,12 +372,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<TESObjectREFR>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-         ExtraLock lockData = NetScriptFramework.MemoryObject.FromAddress<ExtraLock>(NetScriptFramework.Memory.InvokeCdecl(OffsetsVariables.VID19823.Value, tmp1));
+         ExtraLock lockData = NetScriptFramework.MemoryObject.FromAddress<ExtraLock>(NetScriptFramework.Memory.InvokeCdecl(__VIDS.VID19823.Value, tmp1));
 
         // Some doors are referencing others.
         if (lockData == null && allowTeleportTargetLockData)
         {
-                        lockData = NetScriptFramework.MemoryObject.FromAddress<ExtraLock>(NetScriptFramework.Memory.InvokeCdecl(OffsetsVariables.VID19818.Value, tmp1));
+                        lockData = NetScriptFramework.MemoryObject.FromAddress<ExtraLock>(NetScriptFramework.Memory.InvokeCdecl(__VIDS.VID19818.Value, tmp1));
         }
 
         return lockData;
@@ -402,13 +402,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (cell == null) return;
         
         TES t = TES.Instance;
-        if (!Memory.InvokeCdecl(OffsetsVariables.VID13163.Value, t.Cast<TES>(), cell.Cast<TESObjectCELL>(), 0).ToBool()) return;
+        if (!Memory.InvokeCdecl(__VIDS.VID13163.Value, t.Cast<TES>(), cell.Cast<TESObjectCELL>(), 0).ToBool()) return;
 
         if (refr.Node == null) return;
 
 
         // Duration is passed as a Single, and the five trailing arguments are all zero.
-        Memory.InvokeCdecl(OffsetsVariables.VID19446.Value, tmp1, tmp2, (Single)duration, 0, 0, 0, 0, 0);
+        Memory.InvokeCdecl(__VIDS.VID19446.Value, tmp1, tmp2, (Single)duration, 0, 0, 0, 0, 0);
     }
 
 
@@ -420,7 +420,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         IntPtr tmp2 = effect.Cast<TESEffectShader>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("effect to TESEffectShader");}
 
         // Unlike most calls here, the effect comes before this reference in the argument list.
-        Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID55187.Value, (InvokeArgument)0, (InvokeArgument)0, tmp2, tmp1);
+        Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID55187.Value, (InvokeArgument)0, (InvokeArgument)0, tmp2, tmp1);
     }
 
            MagicTarget.SpellDispelData MagicTarget.PostUpdateDispelList {get {return NetScriptFramework.MemoryObject.FromAddress<MagicTarget.SpellDispelData>(Memory.ReadPointer(Address + 160));}}
@@ -437,14 +437,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // A null onlyFromCaster becomes a zero pointer, which is passed on to the native call.
         IntPtr tmp2 = (onlyFromCaster != null ? onlyFromCaster.Cast<TESObjectREFR>() : IntPtr.Zero);
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID33726.Value, tmp1, (int)archetype, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID33726.Value, tmp1, (int)archetype, tmp2);
     }
 
          public NetScriptFramework.SkyrimSE.ActiveEffect FindFirstEffectWithArchetype(Archetypes archetype, bool allowInactive)
     {
         IntPtr tmp1 = Cast<MagicTarget>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                return NetScriptFramework.MemoryObject.FromAddress<ActiveEffect>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID33752.Value, tmp1, (int)archetype, (allowInactive ? 1 : 0)));
+                return NetScriptFramework.MemoryObject.FromAddress<ActiveEffect>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID33752.Value, tmp1, (int)archetype, (allowInactive ? 1 : 0)));
     }
 
          public bool HasMagicEffect(NetScriptFramework.SkyrimSE.EffectSetting effect)
@@ -454,7 +454,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (effect == null) {throw new ArgumentNullException("effect");}
         IntPtr tmp2 = effect.Cast<EffectSetting>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("effect to EffectSetting");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID33733.Value, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID33733.Value, tmp1, tmp2).ToBool();
     }
 
 
@@ -462,7 +462,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<MagicTarget>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID33736.Value, tmp1).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID33736.Value, tmp1).ToBool();
     }
 
 
@@ -480,7 +480,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         using (MemoryAllocation ma = Memory.Allocate(16))
         {
-                        bool result = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID33734.Value, tmp1, tmp2, ma.Address).ToBool();
+                        bool result = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID33734.Value, tmp1, tmp2, ma.Address).ToBool();
             item = result ? MemoryObject.FromAddress<MagicItem>(Memory.ReadPointer(ma.Address)) : null;
             return result;
         }
@@ -563,7 +563,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
          public void RestoreActorValue(ActorValueIndices id, float amount)
     {
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37513.Value, (InvokeArgument)this.Cast<Actor>(), (int)id, amount);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37513.Value, (InvokeArgument)this.Cast<Actor>(), (int)id, amount);
     }
 
 
@@ -661,7 +661,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
            TESRace Actor.Race {get {return NetScriptFramework.MemoryObject.FromAddress<TESRace>(Memory.ReadPointer(Address + 496));}
          // Changing the race calls a native setter and does not write the field at Address + 496
          // directly.
-         set {IntPtr tmp1 = Cast<Character>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} if (value == null) {throw new ArgumentNullException("value");} IntPtr r_tmp1 = value.Cast<TESRace>(); if (r_tmp1 == IntPtr.Zero) {throw new InvalidCastException("value to TESRace");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53934.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, r_tmp1);}}
+         set {IntPtr tmp1 = Cast<Character>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} if (value == null) {throw new ArgumentNullException("value");} IntPtr r_tmp1 = value.Cast<TESRace>(); if (r_tmp1 == IntPtr.Zero) {throw new InvalidCastException("value to TESRace");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53934.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, r_tmp1);}}
            Single Actor.EquippedWeight {get {return Memory.ReadFloat(Address + 504);}}
            ActorFlags2 Actor.ActorFlagsValue2 {get {return (ActorFlags2)Memory.ReadUInt32(Address + 508);}}
            NetScriptFramework.SkyrimSE.ActorValueStorage Actor.AvStorage {get {return NetScriptFramework.MemoryObject.FromAddress<ActorValueStorage>(Address + 512);}}
@@ -691,7 +691,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (shout == null) {throw new ArgumentNullException("shout");}
         IntPtr tmp2 = shout.Cast<TESShout>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("shout to TESShout");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37773.Value, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37773.Value, tmp1, tmp2);
     }
 
 
@@ -702,7 +702,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (spell == null) {throw new ArgumentNullException("spell");}
         IntPtr tmp2 = spell.Cast<SpellItem>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("spell to SpellItem");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53852.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (showLearnedMessage ? 1 : 0)).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53852.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (showLearnedMessage ? 1 : 0)).ToBool();
     }
 
 
@@ -710,7 +710,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54119.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (allow ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54119.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (allow ? 1 : 0));
     }
 
 
@@ -718,14 +718,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53854.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (allow ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53854.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (allow ? 1 : 0));
     }
 
            /// <summary>
            /// Falls back to the base form viewed as a TESNPC when the native lookup returns null.
            /// The result can still be null if the base form is not an NPC.
            /// </summary>
-           TESNPC Actor.BaseActor {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESNPC>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID227780.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1)) ?? ((TESObjectREFR)this).BaseForm as NetScriptFramework.SkyrimSE.TESNPC;}}
+           TESNPC Actor.BaseActor {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESNPC>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID227780.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1)) ?? ((TESObjectREFR)this).BaseForm as NetScriptFramework.SkyrimSE.TESNPC;}}
          public bool CanDetect(NetScriptFramework.SkyrimSE.Actor target)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
@@ -735,15 +735,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // The target is passed before this actor, so the argument order is reversed
                 // compared with most calls here.
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53894.Value, (InvokeArgument)0, (InvokeArgument)0, tmp2, tmp1).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53894.Value, (InvokeArgument)0, (InvokeArgument)0, tmp2, tmp1).ToBool();
     }
 
-           bool Actor.CanFlyHere {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54120.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.CanFlyHere {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54120.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
          public void ClearArrested()
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53856.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53856.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -764,7 +764,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53858.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53858.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -772,7 +772,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54121.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54121.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -780,7 +780,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53859.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53859.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -795,20 +795,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         TESRace race = ((Actor)this).Race;
         if (race == null || !race.CanHeadTrack) return; // No head-tracking for this race.
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID38852.Value, tmp0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID38852.Value, tmp0, tmp1);
     }
 
-           ActorCombatStates Actor.CombatState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (ActorCombatStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53870.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
-           Actor Actor.CombatTarget {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53871.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
-           TESFaction Actor.CrimeFaction {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESFaction>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54127.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} IntPtr tmp2 = (value != null ? value.Cast<TESFaction>() : IntPtr.Zero); NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54167.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);}}
-           TESPackage Actor.CurrentPackage {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESPackage>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53872.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
-           Actor Actor.DialogueTarget {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53873.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
+           ActorCombatStates Actor.CombatState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (ActorCombatStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53870.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           Actor Actor.CombatTarget {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53871.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
+           TESFaction Actor.CrimeFaction {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESFaction>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54127.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} IntPtr tmp2 = (value != null ? value.Cast<TESFaction>() : IntPtr.Zero); NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54167.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);}}
+           TESPackage Actor.CurrentPackage {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESPackage>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53872.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
+           Actor Actor.DialogueTarget {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53873.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
          public bool Dismount()
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54122.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54122.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();
     }
 
 
@@ -816,7 +816,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54123.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54123.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -827,7 +827,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (spell == null) {throw new ArgumentNullException("spell");}
         IntPtr tmp2 = spell.Cast<SpellItem>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("spell to SpellItem");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53848.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53848.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -840,7 +840,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (target == null) {throw new ArgumentNullException("target");}
         IntPtr tmp3 = target.Cast<TESObjectREFR>(); if (tmp3 == IntPtr.Zero) {throw new InvalidCastException("target to TESObjectREFR");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54124.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54124.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3);
     }
 
 
@@ -848,7 +848,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53955.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53955.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -856,7 +856,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54125.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (enable ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54125.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (enable ? 1 : 0));
     }
 
 
@@ -864,7 +864,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53957.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53957.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -878,7 +878,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Equipping is skipped silently when this actor reports no 3D.
         if (!((TESForm)this).Has3D) return;
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53861.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (preventUnequip ? 1 : 0), (silent ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53861.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (preventUnequip ? 1 : 0), (silent ? 1 : 0));
     }
 
 
@@ -889,7 +889,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (shout == null) {throw new ArgumentNullException("shout");}
         IntPtr tmp2 = shout.Cast<TESShout>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("shout to TESShout");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53862.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53862.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
     }
 
 
@@ -908,7 +908,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         if (tmp3 < (int)0 || tmp3 >= (int)3) {return;}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID227783.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID227783.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3);
     }
 
 
@@ -916,23 +916,23 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53864.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53864.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
-           FlyingStates Actor.FlyingState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (FlyingStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54129.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
-           TESObjectREFR Actor.ForcedLandingMarker {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESObjectREFR>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53881.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} IntPtr tmp2 = (value != null ? value.Cast<TESObjectREFR>() : IntPtr.Zero); NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53929.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);}}
-           Int32 Actor.BribeAmount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54126.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           FlyingStates Actor.FlyingState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (FlyingStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54129.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           TESObjectREFR Actor.ForcedLandingMarker {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESObjectREFR>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53881.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} IntPtr tmp2 = (value != null ? value.Cast<TESObjectREFR>() : IntPtr.Zero); NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53929.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);}}
+           Int32 Actor.BribeAmount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54126.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
          public NetScriptFramework.SkyrimSE.TESObjectARMO GetEquippedArmorInSlot(NetScriptFramework.SkyrimSE.EquipSlots slot)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
         // The native function behind VID15801 returns the inventory changes data, the same call
         // used by the Inventory property. When there is no inventory, null is returned.
-        IntPtr tmp2 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15801.Value, tmp1);
+        IntPtr tmp2 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15801.Value, tmp1);
         if (tmp2 == IntPtr.Zero) return null;
 
-                return NetScriptFramework.MemoryObject.FromAddress<TESObjectARMO>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15873.Value, tmp2, (int)slot));
+                return NetScriptFramework.MemoryObject.FromAddress<TESObjectARMO>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15873.Value, tmp2, (int)slot));
     }
 
 
@@ -954,24 +954,24 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             if (slot == EquippedHandSlots.Left)
             {
-                tmp3 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID38235.Value, tmp2);
+                tmp3 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID38235.Value, tmp2);
             }
             else if (slot == EquippedHandSlots.Right)
             {
-                tmp3 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID38236.Value, tmp2);
+                tmp3 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID38236.Value, tmp2);
             }
 
             if (tmp3 != IntPtr.Zero)
             {
-                                result = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID14125.Value, tmp3).ToUInt16();
+                                result = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID14125.Value, tmp3).ToUInt16();
             }
         }
 
         return (EquippedItemTypes)result;
     }
 
-           TESObjectARMO Actor.EquippedShield {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESObjectARMO>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54128.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
-           TESShout Actor.EquippedShout {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESShout>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID227781.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
+           TESObjectARMO Actor.EquippedShield {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESObjectARMO>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54128.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
+           TESShout Actor.EquippedShout {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<TESShout>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID227781.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
          public NetScriptFramework.SkyrimSE.SpellItem GetEquippedSpell(NetScriptFramework.SkyrimSE.EquippedSpellSlots slot)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
@@ -980,7 +980,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         if (tmp2 < (int)0 || tmp2 >= (int)4) return null;
 
-                return NetScriptFramework.MemoryObject.FromAddress<SpellItem>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53874.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2));
+                return NetScriptFramework.MemoryObject.FromAddress<SpellItem>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53874.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2));
     }
 
 
@@ -991,7 +991,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (faction == null) {throw new ArgumentNullException("faction");}
         IntPtr tmp2 = faction.Cast<TESFaction>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("faction to TESFaction");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53877.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToInt32Safe();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53877.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToInt32Safe();
     }
 
 
@@ -1002,10 +1002,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (other == null) {throw new ArgumentNullException("other");}
         IntPtr tmp2 = other.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("other to Actor");}
 
-                return (FactionReactions)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53878.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToInt32Safe();
+                return (FactionReactions)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53878.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToInt32Safe();
     }
 
-           Int32 Actor.GoldAmount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54130.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           Int32 Actor.GoldAmount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54130.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
          /// <summary>
          /// The native call returns the mount with an added reference. DecRef drops that reference,
          /// so the returned wrapper does not hold one. The slot is zeroed first so that a call
@@ -1021,7 +1021,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Memory.WritePointer(ma.Address, IntPtr.Zero);
 
-            if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37757.Value, tmp1, ma.Address).ToBool())
+            if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37757.Value, tmp1, ma.Address).ToBool())
             {
                                 result = NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.ReadPointer(ma.Address));
 
@@ -1050,7 +1050,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Memory.WritePointer(ma.Address, IntPtr.Zero);
 
-            if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37758.Value, tmp1, ma.Address).ToBool())
+            if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37758.Value, tmp1, ma.Address).ToBool())
             {
                                 result = NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.ReadPointer(ma.Address));
 
@@ -1072,7 +1072,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (other == null) {throw new ArgumentNullException("other");}
         IntPtr tmp2 = other.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("other to Actor");}
 
-                return (RelationshipRanks)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53898.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToInt32Safe();
+                return (RelationshipRanks)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53898.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToInt32Safe();
     }
 
 
@@ -1085,7 +1085,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         IntPtr tmp3 = (other != null ? other.Cast<Actor>() : IntPtr.Zero);
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53885.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53885.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3).ToBool();
     }
 
          public bool HasFamilyRelationship(NetScriptFramework.SkyrimSE.Actor other)
@@ -1094,7 +1094,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         IntPtr tmp2 = (other != null ? other.Cast<Actor>() : IntPtr.Zero);
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53886.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53886.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -1111,7 +1111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Memory.WriteZero(ma.Address, 16);
 
-                        return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53029.Value, tmp1, tmp2, ma.Address).ToBool();
+                        return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53029.Value, tmp1, tmp2, ma.Address).ToBool();
         }
     }
 
@@ -1123,7 +1123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (other == null) {throw new ArgumentNullException("other");}
         IntPtr tmp2 = other.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("other to Actor");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53888.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53888.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -1134,7 +1134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (perk == null) {throw new ArgumentNullException("perk");}
         IntPtr tmp2 = perk.Cast<BGSPerk>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("perk to BGSPerk");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53845.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53845.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -1149,12 +1149,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         IntPtr tmp2 = (spellOrShout != null ? spellOrShout.Cast<SpellItem>() : IntPtr.Zero);
         IntPtr tmp3 = (spellOrShout != null ? spellOrShout.Cast<TESShout>() : IntPtr.Zero);
 
-        if (tmp2 != IntPtr.Zero && NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37828.Value, tmp1, tmp2).ToBool())
+        if (tmp2 != IntPtr.Zero && NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37828.Value, tmp1, tmp2).ToBool())
         {
             return true;
         }
 
-        if (tmp3 != IntPtr.Zero && NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37829.Value, tmp1, tmp3).ToBool())
+        if (tmp3 != IntPtr.Zero && NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37829.Value, tmp1, tmp3).ToBool())
         {
             return true;
         }
@@ -1162,30 +1162,30 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         return false;
     }
 
-           RelationshipRanks Actor.HighestRelationshipRank {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (RelationshipRanks)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53879.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           RelationshipRanks Actor.HighestRelationshipRank {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (RelationshipRanks)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53879.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
          public void InterruptCast()
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID37808.Value, tmp1, 0);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID37808.Value, tmp1, 0);
     }
 
-           bool Actor.IsAlarmed {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53889.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsAlerted {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54136.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54164.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
-           bool Actor.IsAllowedToFly {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53890.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53922.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
-           bool Actor.IsArrested {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53891.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsArrestingTarget {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54137.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsBeingRidden {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID21343.Value, tmp1).ToBool();}}
-           bool Actor.IsBleedingOut {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53892.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsBribed {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54139.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54166.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
-           bool Actor.IsChild {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54140.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsCommandedActor {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54141.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsDead {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53893.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsDoingFavor {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54142.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54168.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsAlarmed {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53889.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsAlerted {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54136.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54164.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsAllowedToFly {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53890.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53922.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsArrested {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53891.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsArrestingTarget {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54137.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsBeingRidden {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID21343.Value, tmp1).ToBool();}}
+           bool Actor.IsBleedingOut {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53892.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsBribed {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54139.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54166.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsChild {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54140.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsCommandedActor {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54141.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsDead {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53893.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsDoingFavor {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54142.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54168.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
          public bool IsEquipped(NetScriptFramework.SkyrimSE.TESForm form)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
@@ -1193,15 +1193,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (form == null) {throw new ArgumentNullException("form");}
         IntPtr tmp2 = form.Cast<TESForm>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("form to TESForm");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53895.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53895.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
-           bool Actor.IsEssential {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54143.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsEssential {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54143.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
            bool Actor.IsFalling {get {return ((Actor)this).MovementState == NetScriptFramework.SkyrimSE.bhkCharacterStateTypes.kInAir;}}
-           bool Actor.IsFlying {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54144.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsGhost {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54145.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54169.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
-           bool Actor.IsGuard {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54146.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsFlying {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54144.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsGhost {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54145.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54169.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsGuard {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54146.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
            bool Actor.IsHeadTrackingEnabled {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (Memory.ReadUInt32(tmp1 + 0xC4) & 8) != 0;}
          // Bit 8 of the word at offset 0xC4 holds this flag. For the player, the animation
          // variable IsNPC is also set to the same value so the animation graph follows the change.
@@ -1213,10 +1213,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (target == null) {throw new ArgumentNullException("target");}
         IntPtr tmp2 = target.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("target to Actor");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54147.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54147.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
-           bool Actor.IsInCombat {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54148.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsInCombat {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54148.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
          public bool IsInFaction(NetScriptFramework.SkyrimSE.TESFaction faction)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
@@ -1224,33 +1224,33 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (faction == null) {throw new ArgumentNullException("faction");}
         IntPtr tmp2 = faction.Cast<TESFaction>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("faction to TESFaction");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54149.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54149.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
-           bool Actor.IsInKillmove {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54150.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsIntimidated {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54151.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54170.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsInKillmove {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54150.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsIntimidated {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54151.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54170.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
            bool Actor.IsJumping {get {return ((Actor)this).MovementState == NetScriptFramework.SkyrimSE.bhkCharacterStateTypes.kJumping;}}
-           bool Actor.IsOnFlyingMount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID36877.Value, tmp1).ToBool();}}
-           bool Actor.IsOnMount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54152.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsOverEncumbered {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54153.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsOnFlyingMount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID36877.Value, tmp1).ToBool();}}
+           bool Actor.IsOnMount {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54152.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsOverEncumbered {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54153.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
            /// <summary>
            /// True only when this object casts to PlayerCharacter and is the same object as the
            /// single player instance.
            /// </summary>
            bool Actor.IsPlayer {get {IntPtr tmp1 = Cast<PlayerCharacter>(); if (tmp1 != IntPtr.Zero) {PlayerCharacter tmp2 = PlayerCharacter.Instance; return (tmp2 != null && tmp2.Cast<PlayerCharacter>() == tmp1);} return false;}}
-           bool Actor.IsPlayersLastRiddenHorse {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53896.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsPlayerTeammate {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54154.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsRunning {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54155.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsSneaking {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54156.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+           bool Actor.IsPlayersLastRiddenHorse {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53896.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsPlayerTeammate {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54154.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsRunning {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54155.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsSneaking {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54156.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
          // The setter calls a toggle, so it returns early when the state already matches. Without
          // that check, every set would flip the state.
-         set {if (((Actor)this).IsSneaking == value) return; IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53954.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}}
-           bool Actor.IsSprinting {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54157.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsTrespassing {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54158.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           bool Actor.IsUnconscious {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54159.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53939.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
-           bool Actor.IsWeaponDrawn {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54160.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+         set {if (((Actor)this).IsSneaking == value) return; IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53954.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}}
+           bool Actor.IsSprinting {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54157.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsTrespassing {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54158.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           bool Actor.IsUnconscious {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54159.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53939.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.IsWeaponDrawn {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54160.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
          /// <summary>
          /// Unless force is set, the kill is skipped when this actor is not a ghost and MagicTarget
          /// vtable slot 32 reports true. The noEvents flag is passed inverted, so true becomes 0.
@@ -1273,31 +1273,31 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // 21, so this branch runs when LifeState equals 7.
         if ((Memory.ReadUInt32(Address + 0xC0) & 31457280) == 14680064)
         {
-                        Memory.InvokeCdecl(OffsetsVariables.VID36604.Value, tmp1, (InvokeArgument)0, (noEvents ? 0 : 1));
+                        Memory.InvokeCdecl(__VIDS.VID36604.Value, tmp1, (InvokeArgument)0, (noEvents ? 0 : 1));
         }
 
-                NetScriptFramework.Memory.InvokeCdecl(OffsetsVariables.VID36326.Value, tmp1, tmp2, (Double)0.0, (noEvents ? 0 : 1), (InvokeArgument)0);
+                NetScriptFramework.Memory.InvokeCdecl(__VIDS.VID36326.Value, tmp1, tmp2, (Double)0.0, (noEvents ? 0 : 1), (InvokeArgument)0);
     }
 
-           NetScriptFramework.SkyrimSE.Actor Actor.KilledBy {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53880.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
-           Int32 Actor.Level {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54131.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
-           Single Actor.LightLevel {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdeclF(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54132.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}}
-           RelationshipRanks Actor.LowestRelationshipRank {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (RelationshipRanks)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53882.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           NetScriptFramework.SkyrimSE.Actor Actor.KilledBy {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.MemoryObject.FromAddress<Actor>(NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53880.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1));}}
+           Int32 Actor.Level {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54131.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           Single Actor.LightLevel {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdeclF(NetScriptFramework.SkyrimSE.__VIDS.VID54132.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}}
+           RelationshipRanks Actor.LowestRelationshipRank {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (RelationshipRanks)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53882.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
            /// <summary>
            /// Returns 0xFF when the actor has no process or no character controller. IsFalling,
            /// IsJumping and UpdateMovementControllerPosition therefore see a value that matches
            /// none of their states.
            /// </summary>
-           bhkCharacterStateTypes Actor.MovementState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} IntPtr tmp0 = Memory.ReadPointer(Address + 0xF0); if (tmp0.ToInt64() != 0) { tmp0 = Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID38826.Value, tmp0); if (tmp0.ToInt64() != 0) { return (bhkCharacterStateTypes)Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID61531.Value, tmp0 + 0x1E0).ToUInt8(); }} return (bhkCharacterStateTypes)0xFF;}}
-           bool Actor.NoBleedoutRecovery {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54133.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54171.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
-           bool Actor.ReceivesPlayerControls {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53883.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53932.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bhkCharacterStateTypes Actor.MovementState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} IntPtr tmp0 = Memory.ReadPointer(Address + 0xF0); if (tmp0.ToInt64() != 0) { tmp0 = Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID38826.Value, tmp0); if (tmp0.ToInt64() != 0) { return (bhkCharacterStateTypes)Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID61531.Value, tmp0 + 0x1E0).ToUInt8(); }} return (bhkCharacterStateTypes)0xFF;}}
+           bool Actor.NoBleedoutRecovery {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54133.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54171.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
+           bool Actor.ReceivesPlayerControls {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53883.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53932.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 1 : 0));}}
          public void RemoveFromAllFactions()
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53914.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53914.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
          public void RemoveFromFaction(NetScriptFramework.SkyrimSE.TESFaction faction)
@@ -1307,7 +1307,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (faction == null) {throw new ArgumentNullException("faction");}
         IntPtr tmp2 = faction.Cast<TESFaction>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("faction to TESFaction");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54161.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54161.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
     }
 
 
@@ -1318,7 +1318,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (perk == null) {throw new ArgumentNullException("perk");}
         IntPtr tmp2 = perk.Cast<BGSPerk>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("perk to BGSPerk");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53846.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53846.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
     }
 
 
@@ -1329,7 +1329,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (shout == null) {throw new ArgumentNullException("shout");}
         IntPtr tmp2 = shout.Cast<TESShout>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("shout to TESShout");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54162.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54162.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -1340,7 +1340,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (spell == null) {throw new ArgumentNullException("spell");}
         IntPtr tmp2 = spell.Cast<SpellItem>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("spell to SpellItem");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53847.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53847.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -1348,7 +1348,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54163.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54163.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1374,7 +1374,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The first alarm call always runs. The process-level alarm below is skipped when
                 // bit 30 of ActorFlagsValue1, at offset 0xE0, is set, or when the actor has no
                 // process.
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID36429.Value, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID36429.Value, tmp1, tmp2);
 
 
         if ((Memory.ReadUInt32(Address + 0xE0) >> 30 & 1) != 0)
@@ -1385,7 +1385,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         IntPtr tmp0 = Memory.ReadPointer(Address + 0xF0); // Grab actor process.
         if (tmp0.ToInt64() == 0) return; // This character has no actor process.
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID38375.Value, tmp0, tmp1, tmp2, (InvokeArgument)0);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID38375.Value, tmp0, tmp1, tmp2, (InvokeArgument)0);
     }
 
 
@@ -1396,7 +1396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (criminal == null) {throw new ArgumentNullException("criminal");}
         IntPtr tmp2 = criminal.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("criminal to Actor");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53919.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53919.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
     }
 
 
@@ -1404,7 +1404,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53923.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (allowFly ? 1 : 0), (allowCrash ? 1 : 0), (allowSearch ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53923.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (allowFly ? 1 : 0), (allowCrash ? 1 : 0), (allowSearch ? 1 : 0));
     }
 
 
@@ -1414,7 +1414,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         if (Memory.ReadPointer(Address + 0xF0) == IntPtr.Zero) return; // Actor must have an actor process.
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53924.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, alpha, (fade ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53924.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, alpha, (fade ? 1 : 0));
     }
 
 
@@ -1422,7 +1422,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54165.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (should ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54165.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (should ? 1 : 0));
     }
 
 
@@ -1435,7 +1435,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Only stages 0 to 4 are sent to the game. Other values are ignored without an error.
         if (tmp2 < 0 || tmp2 >= 5) {return;}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID36607.Value, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID36607.Value, tmp1, tmp2);
     }
 
 
@@ -1443,7 +1443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53937.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (dontMove ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53937.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (dontMove ? 1 : 0));
     }
 
 
@@ -1471,7 +1471,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         try
         {
-            NetScriptFramework.Memory.InvokeCdecl(OffsetsVariables.VID25980.Value, tmp0, expression, amount);
+            NetScriptFramework.Memory.InvokeCdecl(__VIDS.VID25980.Value, tmp0, expression, amount);
         }
         finally
         {
@@ -1498,7 +1498,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         if (Memory.ReadPointer(Address + 0xF0) == IntPtr.Zero) return; // Actor must have an actor process.
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53930.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (whilePathing ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53930.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (whilePathing ? 1 : 0));
     }
 
 
@@ -1524,7 +1524,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // Head tracking needs both a process and a race that can head track. Otherwise the
                 // call does nothing.
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID38850.Value, tmp0, tmp1, position.Cast<NiPoint3>());
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID38850.Value, tmp0, tmp1, position.Cast<NiPoint3>());
     }
 
          public void SetOutfit(NetScriptFramework.SkyrimSE.BGSOutfit outfit, bool sleepOutfit)
@@ -1534,7 +1534,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (outfit == null) {throw new ArgumentNullException("outfit");}
         IntPtr tmp2 = outfit.Cast<BGSOutfit>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("outfit to BGSOutfit");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53931.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (sleepOutfit ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53931.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (sleepOutfit ? 1 : 0));
     }
 
 
@@ -1542,7 +1542,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53933.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53933.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1550,7 +1550,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54173.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (teammate ? 1 : 0), (canDoFavors ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54173.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (teammate ? 1 : 0), (canDoFavors ? 1 : 0));
     }
 
 
@@ -1561,7 +1561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (other == null) {throw new ArgumentNullException("other");}
         IntPtr tmp2 = other.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("other to Actor");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53935.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (int)rank);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53935.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (int)rank);
     }
 
 
@@ -1569,7 +1569,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53936.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (restrained ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53936.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (restrained ? 1 : 0));
     }
 
 
@@ -1579,7 +1579,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         IntPtr tmp2 = (vehicle != null ? vehicle.Cast<TESObjectREFR>() : IntPtr.Zero);
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53940.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53940.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
     }
 
 
@@ -1587,7 +1587,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53941.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53941.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
            /// <summary>
@@ -1596,9 +1596,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
            /// value.
            /// </summary>
            bool Actor.ShowOnStealthMeter {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (Memory.ReadUInt32(tmp1 + 0x1FC) & 0x04000000U) == 0U;}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54172.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 0 : 1));}}
-           ActorActionStates Actor.SitState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (ActorActionStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53899.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
-           ActorActionStates Actor.SleepState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (ActorActionStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53900.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54172.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, (value ? 0 : 1));}}
+           ActorActionStates Actor.SitState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (ActorActionStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53899.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
+           ActorActionStates Actor.SleepState {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return (ActorActionStates)NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53900.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToInt32Safe();}}
          public bool StartCombat(NetScriptFramework.SkyrimSE.Actor target)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
@@ -1623,15 +1623,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         // When the target is not the player, the native check on this actor can also refuse
         // combat.
-        if (!target.IsPlayer && Memory.InvokeCdecl(OffsetsVariables.VID36727.Value, tmp1).ToBool())
+        if (!target.IsPlayer && Memory.InvokeCdecl(__VIDS.VID36727.Value, tmp1).ToBool())
         {
             return false;
         }
 
         // The combat manager pointer is read from a global before the start call, because it is
         // the first argument of that call.
-        IntPtr thisCombatGroupPtr = Memory.ReadPointer(OffsetsVariables.VID517228.Value);
-        NetScriptFramework.Memory.InvokeCdecl(OffsetsVariables.VID35984.Value, thisCombatGroupPtr, tmp1, tmp2);
+        IntPtr thisCombatGroupPtr = Memory.ReadPointer(__VIDS.VID517228.Value);
+        NetScriptFramework.Memory.InvokeCdecl(__VIDS.VID35984.Value, thisCombatGroupPtr, tmp1, tmp2);
         return true;
     }
 
@@ -1640,7 +1640,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53956.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53956.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1648,7 +1648,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53946.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53946.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1656,7 +1656,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53947.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53947.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1667,7 +1667,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (target == null) {throw new ArgumentNullException("target");}
         IntPtr tmp2 = target.Cast<Actor>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("target to Actor");}
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53948.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53948.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2).ToBool();
     }
 
 
@@ -1675,7 +1675,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53949.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53949.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1689,9 +1689,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // The early return checks Has3D on the form, while EquipItem checks it on this actor.
         if (!form.Has3D) return;
 
-        if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15801.Value, tmp1).ToInt64() == 0L) return;
+        if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15801.Value, tmp1).ToInt64() == 0L) return;
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53950.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (preventEquip ? 1 : 0), (silent ? 1 : 0));
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53950.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, (preventEquip ? 1 : 0), (silent ? 1 : 0));
     }
 
 
@@ -1699,10 +1699,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
 
-        IntPtr tmp2 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15801.Value, tmp1);
+        IntPtr tmp2 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15801.Value, tmp1);
         if (tmp2 == IntPtr.Zero) { return; }
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15874.Value, tmp2, (int)slot, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15874.Value, tmp2, (int)slot, tmp1);
     }
 
 
@@ -1713,7 +1713,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (shout == null) {throw new ArgumentNullException("shout");}
         IntPtr tmp2 = shout.Cast<TESShout>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("shout to TESShout");}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53863.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53863.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2);
     }
 
 
@@ -1729,7 +1729,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Accepts the same 0 to 2 slot range as EquipSpell.
         if (tmp3 < (int)0 || tmp3 >= (int)3) {return;}
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID227784.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID227784.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, tmp2, tmp3);
     }
 
 
@@ -1741,7 +1741,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Runs only when the actor is in an interior cell.
         if (cell == null || !cell.IsInterior) return; // This doesn't work outside.
 
-                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53952.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
+                NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID53952.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);
     }
 
 
@@ -1757,7 +1757,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (pos == null) {throw new ArgumentNullException("pos");}
         if (pos.Cast<NiPoint3>() == IntPtr.Zero) {throw new InvalidCastException("pos to NiPoint3");}
 
-        IntPtr contrPtr = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID36272.Value, tmp1);
+        IntPtr contrPtr = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID36272.Value, tmp1);
         if (contrPtr == IntPtr.Zero) return; // No movement controller.
 
         if (((Actor)this).MovementState == bhkCharacterStateTypes.kFlying) return; // Is flying.
@@ -1773,10 +1773,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
     }
 
-           Single Actor.WarmthRating {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdeclF(NetScriptFramework.SkyrimSE.OffsetsVariables.VID53884.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}}
-           bool Actor.WillIntimidateSucceed {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54175.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
-           Single Actor.VoiceRecoveryTime {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdeclF(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54135.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}
-         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID54174.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, value);}}
+           Single Actor.WarmthRating {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdeclF(NetScriptFramework.SkyrimSE.__VIDS.VID53884.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}}
+           bool Actor.WillIntimidateSucceed {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54175.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1).ToBool();}}
+           Single Actor.VoiceRecoveryTime {get {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} return NetScriptFramework.Memory.InvokeCdeclF(NetScriptFramework.SkyrimSE.__VIDS.VID54135.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1);}
+         set {IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");} NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID54174.Value, (InvokeArgument)0, (InvokeArgument)0, tmp1, value);}}
          public bool WornHasKeyword(NetScriptFramework.SkyrimSE.BGSKeyword keyword)
     {
         IntPtr tmp1 = Cast<Actor>(); if (tmp1 == IntPtr.Zero) {throw new NullReferenceException("this");}
@@ -1784,10 +1784,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         if (keyword == null) {throw new ArgumentNullException("keyword");}
         IntPtr tmp2 = keyword.Cast<BGSKeyword>(); if (tmp2 == IntPtr.Zero) {throw new InvalidCastException("keyword to BGSKeyword");}
 
-        IntPtr tmp3 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15801.Value, tmp1);
+        IntPtr tmp3 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15801.Value, tmp1);
         if (tmp3 == IntPtr.Zero) return false;
 
-                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15808.Value, tmp3, tmp2).ToBool();
+                return NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15808.Value, tmp3, tmp2).ToBool();
     }
 
 
@@ -1801,7 +1801,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         if (keyword == null) throw new ArgumentNullException("keyword");
 
-        IntPtr tmp0 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15801.Value, tmp1);
+        IntPtr tmp0 = NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15801.Value, tmp1);
         if (tmp0 == IntPtr.Zero) return false;
 
         foreach (BGSKeyword per in KeywordCache.Get(keyword))
@@ -1809,7 +1809,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             IntPtr tmp2 = per.Cast<BGSKeyword>();
             if (tmp2 == IntPtr.Zero) continue;
 
-                        if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.OffsetsVariables.VID15808.Value, tmp0, tmp2).ToBool()) return true;
+                        if (NetScriptFramework.Memory.InvokeCdecl(NetScriptFramework.SkyrimSE.__VIDS.VID15808.Value, tmp0, tmp2).ToBool()) return true;
         }
 
         return false;

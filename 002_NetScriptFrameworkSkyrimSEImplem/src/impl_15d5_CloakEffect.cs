@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5589u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5589u);
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5590u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5590u);
 			}
 		}
 

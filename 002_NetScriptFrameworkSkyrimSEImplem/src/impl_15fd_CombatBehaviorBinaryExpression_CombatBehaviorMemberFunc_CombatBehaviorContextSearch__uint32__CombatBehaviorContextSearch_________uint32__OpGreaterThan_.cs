@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using System;
     using System.Collections.Generic;
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     /// <summary>
     /// Wraps the game's binary expression object. It has exactly one castable view: this same
     /// closed generic interface, at offset 0.

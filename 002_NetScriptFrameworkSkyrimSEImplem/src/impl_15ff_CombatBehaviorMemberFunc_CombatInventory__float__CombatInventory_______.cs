@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using System;
     using System.Collections.Generic;
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     /// <summary>
     /// Member function wrapper over CombatInventory. The second type argument is IntPtr, and a cast
     /// must use the same argument.

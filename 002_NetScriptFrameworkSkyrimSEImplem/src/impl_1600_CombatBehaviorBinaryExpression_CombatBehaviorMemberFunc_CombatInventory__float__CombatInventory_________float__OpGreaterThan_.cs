@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using System;
     using System.Collections.Generic;
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     /// <summary>
     /// Binary expression whose operands are the member function over CombatInventory and a Single,
     /// joined by OpGreaterThan.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using System;
     using System.Collections.Generic;
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     /// <summary>
     /// Member function wrapper over CombatState. Its only resolvable view is this same closed
     /// generic.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using System;
     using System.Collections.Generic;
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     /// <summary>
     /// Expression wrapper around a member function over Actor. It resolves only as this nested
     /// generic type.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id 5687 selects this type's instance info. It must stay unique to this
                 // wrapper, or type lookups would return another type's data.
-                return Main.GameInfo.GetTypeInstanceInfos(5687);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5687);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5688 is this type's fixed instance-info key. Changing it would attach another
                 // type's information to this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(5688);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5688);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5689 keys this exact OpOr composition. Other compositions that look alike use
                 // their own ids.
-                return Main.GameInfo.GetTypeInstanceInfos(5689);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5689);
             }
         }
         public override IntPtr Cast<T>()

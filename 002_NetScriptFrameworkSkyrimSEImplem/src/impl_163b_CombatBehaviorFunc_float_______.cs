@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5691 keys this function type. The expression wrapper around it uses the
                 // separate id 5692.
-                return Main.GameInfo.GetTypeInstanceInfos(5691);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5691);
             }
         }
         public override IntPtr Cast<T>()

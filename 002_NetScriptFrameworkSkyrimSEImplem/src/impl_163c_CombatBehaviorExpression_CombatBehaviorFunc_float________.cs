@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5692 keys this expression type. Swapping it with 5691 would mix up the
                 // instance info of the function and its expression.
-                return Main.GameInfo.GetTypeInstanceInfos(5692);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5692);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5693 is what separates this bool-returning wrapper from the float-returning
                 // one with id 5697.
-                return Main.GameInfo.GetTypeInstanceInfos(5693);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5693);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5694 is the only thing in this class that distinguishes it from the wrapper
                 // with id 5698.
-                return Main.GameInfo.GetTypeInstanceInfos(5694);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5694);
             }
         }
         public override IntPtr Cast<T>()

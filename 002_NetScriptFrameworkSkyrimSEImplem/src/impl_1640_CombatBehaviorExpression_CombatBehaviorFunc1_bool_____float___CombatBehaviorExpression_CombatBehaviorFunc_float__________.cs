@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5696 must stay paired with this expression type and not with the function
                 // type that uses 5695.
-                return Main.GameInfo.GetTypeInstanceInfos(5696);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5696);
             }
         }
         public override IntPtr Cast<T>()

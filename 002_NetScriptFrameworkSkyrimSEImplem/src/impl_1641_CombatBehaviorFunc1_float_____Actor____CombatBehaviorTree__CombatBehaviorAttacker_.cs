@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5697 distinguishes this wrapper from the bool-returning one. Reusing 5693
                 // would merge their type info.
-                return Main.GameInfo.GetTypeInstanceInfos(5697);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5697);
             }
         }
         public override IntPtr Cast<T>()

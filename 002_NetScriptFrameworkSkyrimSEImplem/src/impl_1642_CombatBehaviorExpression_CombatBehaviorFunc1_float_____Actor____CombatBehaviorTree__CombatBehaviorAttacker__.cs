@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 5698 alone separates this type from the wrapper for 5694.
-                return Main.GameInfo.GetTypeInstanceInfos(5698);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5698);
             }
         }
         public override IntPtr Cast<T>()

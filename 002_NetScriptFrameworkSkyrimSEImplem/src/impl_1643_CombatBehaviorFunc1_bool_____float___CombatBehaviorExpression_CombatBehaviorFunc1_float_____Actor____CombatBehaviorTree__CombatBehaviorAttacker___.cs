@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 5699 keys this function type. Its expression form uses 5700.
-                return Main.GameInfo.GetTypeInstanceInfos(5699);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5699);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5700 pairs with this expression type, which is separate from the function
                 // wrapper with 5699.
-                return Main.GameInfo.GetTypeInstanceInfos(5700);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5700);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 5701 keys the function itself. The expression form over it uses 5702.
-                return Main.GameInfo.GetTypeInstanceInfos(5701);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5701);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5702 must remain distinct from 5701, which is used by the bare function
                 // wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(5702);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5702);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 5703 keys this function type. Its expression form uses 5704.
-                return Main.GameInfo.GetTypeInstanceInfos(5703);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5703);
             }
         }
         public override IntPtr Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 5705 keys the member function. Its expression form uses 5706.
-                return Main.GameInfo.GetTypeInstanceInfos(5705);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5705);
             }
         }
         public override IntPtr Cast<T>()

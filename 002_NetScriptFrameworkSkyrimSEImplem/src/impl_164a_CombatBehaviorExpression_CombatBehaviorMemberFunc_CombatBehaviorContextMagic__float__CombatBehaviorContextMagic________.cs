@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 5706 must stay separate from 5705, which is used by the bare member function
                 // wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(5706);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5706);
             }
         }
         public override IntPtr Cast<T>()

@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5750);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5750);
 			}
 		}
 

@@ -2,6 +2,7 @@ using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -11,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_1679_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorEquipContext__CombatInventoryItem__TYPE__CombatBehaviorEquipContext________ : MemoryObject, CombatBehaviorExpression<CombatBehaviorMemberFunc<CombatBehaviorEquipContext, System.IntPtr>>
 	{
-		public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5753); } }
+		public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5753); } }
 
 		/// <summary>
 		/// Casts this instance to desired address.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -104,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESCombatStyle.CombatStyleLongRangeData TESCombatStyle.LongRangeData { get { return MemoryObject.FromAddress<TESCombatStyle.CombatStyleLongRangeData>(Address + 120); } }
 		TESCombatStyle.CombatStyleFlightData TESCombatStyle.FlightData { get { return MemoryObject.FromAddress<TESCombatStyle.CombatStyleFlightData>(Address + 124); } }
 		TESCombatStyle.DataFlags TESCombatStyle.CombatStyleFlags { get { return (TESCombatStyle.DataFlags)(Memory.ReadUInt32(Address + 156, false)); } }
-		public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5763); } }
+		public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5763); } }
 
 		/// <summary>
 		/// Standard debugging ToString.

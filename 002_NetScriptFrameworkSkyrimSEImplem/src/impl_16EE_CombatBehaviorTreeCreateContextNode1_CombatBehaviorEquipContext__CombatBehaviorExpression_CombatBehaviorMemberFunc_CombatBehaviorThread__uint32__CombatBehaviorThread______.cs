@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Binding for a create-context node with one expression argument. Cast resolves the address of
     /// each interface this object implements.
     /// </summary>
-    internal sealed class impl_16ee_CombatBehaviorTreeCreateContextNode1_CombatBehaviorEquipContext__CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorThread__uint32__CombatBehaviorThread_________ : VirtualObject, CombatBehaviorTreeCreateContextNode1<CombatBehaviorEquipContext, CombatBehaviorExpression<global::CombatBehaviorMemberFunc<CombatBehaviorThread, IntPtr>>>, CombatBehaviorTreeCreateContextNodeBase<CombatBehaviorEquipContext>, CombatBehaviorTreeNode, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
+    internal sealed class impl_16ee_CombatBehaviorTreeCreateContextNode1_CombatBehaviorEquipContext__CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatBehaviorThread__uint32__CombatBehaviorThread_________ : VirtualObject, CombatBehaviorTreeCreateContextNode1<CombatBehaviorEquipContext, CombatBehaviorExpression<global::NetScriptFramework.SkyrimSE.CombatBehaviorMemberFunc<CombatBehaviorThread, IntPtr>>>, CombatBehaviorTreeCreateContextNodeBase<CombatBehaviorEquipContext>, CombatBehaviorTreeNode, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each binding passes its own type id to GetTypeInstanceInfos. Reusing another
                 // binding's id would report the wrong type.
-                return Main.GameInfo.GetTypeInstanceInfos(5870);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5870);
             }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type t = typeof(T);
             int? v = default(int?);
-            if (t == typeof(CombatBehaviorTreeCreateContextNode1<CombatBehaviorEquipContext, CombatBehaviorExpression<global::CombatBehaviorMemberFunc<CombatBehaviorThread, IntPtr>>>))
+            if (t == typeof(CombatBehaviorTreeCreateContextNode1<CombatBehaviorEquipContext, CombatBehaviorExpression<global::NetScriptFramework.SkyrimSE.CombatBehaviorMemberFunc<CombatBehaviorThread, IntPtr>>>))
             {
                 // The node's own interface starts at the object's address, so its offset is zero.
                 v = 0;

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(5902U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5902U);
 			}
 		}
 

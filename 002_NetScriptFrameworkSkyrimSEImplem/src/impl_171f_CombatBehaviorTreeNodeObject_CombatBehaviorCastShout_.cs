@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5919u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5919u);
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5920u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5920u);
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5921u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5921u);
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5925u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5925u);
             }
         }
         public override IntPtr Cast<T>()

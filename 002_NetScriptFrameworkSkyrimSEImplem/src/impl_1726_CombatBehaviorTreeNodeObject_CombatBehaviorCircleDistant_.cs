@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5926u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5926u);
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5927u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5927u);
             }
         }
         public override IntPtr Cast<T>()

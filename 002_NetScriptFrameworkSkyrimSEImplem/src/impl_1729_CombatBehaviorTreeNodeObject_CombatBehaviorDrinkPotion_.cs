@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5929u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5929u);
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5931u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5931u);
             }
         }
         public override IntPtr Cast<T>()

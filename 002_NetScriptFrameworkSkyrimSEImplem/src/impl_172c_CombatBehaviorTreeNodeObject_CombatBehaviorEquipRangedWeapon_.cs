@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5932u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5932u);
             }
         }
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5937u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5937u);
             }
         }
         /// <summary>

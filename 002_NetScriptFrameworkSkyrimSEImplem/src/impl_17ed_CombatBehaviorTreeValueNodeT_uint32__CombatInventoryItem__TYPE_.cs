@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17ed_CombatBehaviorTreeValueNodeT_uint32__CombatInventoryItem__TYPE_ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, CombatInventoryItem.TYPE>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6125);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6125);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17ee_CombatBehaviorTreeValueNodeT_uint32__int32_ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, int>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6126);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6126);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

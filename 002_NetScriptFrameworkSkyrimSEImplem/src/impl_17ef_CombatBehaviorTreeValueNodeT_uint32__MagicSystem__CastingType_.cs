@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17ef_CombatBehaviorTreeValueNodeT_uint32__MagicSystem__CastingType_ : VirtualObject, CombatBehaviorTreeValueNodeT<uint, MagicSystem.CastingType>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6127);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6127);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal class impl_17f2_CombatBlackboardKey_BSTTuple_TESObjectREFR___AITimeStamp__ : VirtualObject, CombatBlackboardKey<BSTTuple<TESObjectREFR, AITimeStamp>>
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6130);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6130);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

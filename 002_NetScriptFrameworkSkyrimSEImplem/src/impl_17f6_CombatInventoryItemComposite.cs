@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return false;
         }
 
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6134);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6134);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

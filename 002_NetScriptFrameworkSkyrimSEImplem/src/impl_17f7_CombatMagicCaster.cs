@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return false;
         }
 
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6135);
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6135);
         public override IntPtr Cast<T>()
         {
             var t = typeof(T);

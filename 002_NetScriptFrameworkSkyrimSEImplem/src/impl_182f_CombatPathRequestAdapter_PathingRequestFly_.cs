@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6191);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6191);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6192);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6192);
 			}
 		}
 		public override IntPtr Cast<T>()

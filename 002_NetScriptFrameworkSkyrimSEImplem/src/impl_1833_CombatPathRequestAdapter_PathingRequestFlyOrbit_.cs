@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6195);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6195);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6196);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6196);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6197);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6197);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6198);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6198);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -213,7 +213,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6199);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6199);
 			}
 		}
 		public override IntPtr Cast<T>()

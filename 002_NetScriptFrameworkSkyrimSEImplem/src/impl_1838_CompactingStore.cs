@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6200);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6200);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6201);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6201);
 			}
 		}
 		public override IntPtr Cast<T>()

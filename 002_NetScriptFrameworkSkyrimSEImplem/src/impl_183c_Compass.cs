@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6204);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6204);
 			}
 		}
 		public override IntPtr Cast<T>()

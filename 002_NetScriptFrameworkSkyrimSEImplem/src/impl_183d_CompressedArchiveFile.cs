@@ -119,7 +119,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6205);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6205);
 			}
 		}
 		public override IntPtr Cast<T>()

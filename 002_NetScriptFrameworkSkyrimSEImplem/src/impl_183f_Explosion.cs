@@ -461,7 +461,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6207);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6207);
             }
         }
         public override String ToString()

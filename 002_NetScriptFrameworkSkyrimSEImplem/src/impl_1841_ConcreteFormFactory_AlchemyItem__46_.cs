@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6209);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6209);
             }
         }
         /// <summary>

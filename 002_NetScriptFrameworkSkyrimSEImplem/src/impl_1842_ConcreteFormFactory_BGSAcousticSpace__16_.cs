@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6210);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6210);
             }
         }
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_187d_ConcreteFormFactory_BGSVolumetricLighting__137_ : VirtualObject, ConcreteFormFactory<BGSVolumetricLighting, UnknownGenArg_137>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6269);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6269);
 
 		#region impl
 		// Offset: 0x0

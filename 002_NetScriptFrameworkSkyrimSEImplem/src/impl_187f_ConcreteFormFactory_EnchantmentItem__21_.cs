@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_187f_ConcreteFormFactory_EnchantmentItem__21_ : VirtualObject, ConcreteFormFactory<EnchantmentItem, UnknownGenArg_21>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6271);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6271);
 
 		#region impl
 		// Offset: 0x0

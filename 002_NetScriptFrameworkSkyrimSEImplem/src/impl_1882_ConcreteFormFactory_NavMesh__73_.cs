@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_1882_ConcreteFormFactory_NavMesh__73_ : VirtualObject, ConcreteFormFactory<NavMesh, UnknownGenArg_73>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6274);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6274);
 
 		#region impl
 		// Offset: 0x0

@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-                return Main.GameInfo.GetTypeInstanceInfos(0x1889);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1889);
 			}
 		}
 

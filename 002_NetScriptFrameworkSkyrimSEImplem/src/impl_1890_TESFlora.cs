@@ -5,6 +5,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -18,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The type id is specific to this record type. The furniture and factory wrappers use
         /// neighbouring ids, so copying this line between classes gives the wrong type info.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6288);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6288);
         TESFileContainer TESForm.FormSourceFiles => MemoryObject.FromAddress<TESFileContainer>(Address + 8);
         uint TESForm.FormFlags => Memory.ReadUInt32((IntPtr)(Address + 16));
         uint TESForm.FormId => Memory.ReadUInt32((IntPtr)(Address + 20));

@@ -3,6 +3,7 @@ using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1891_ConcreteFormFactory_TESFlora__39_ : VirtualObject, ConcreteFormFactory<TESFlora, UnknownGenArg_39>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6289);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6289);
         
         string ConcreteFormFactory<TESFlora, UnknownGenArg_39>.Name
         {

@@ -5,6 +5,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// This type id belongs to furniture only. Each wrapper must keep its own id.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6290);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6290);
         TESFileContainer TESForm.FormSourceFiles => MemoryObject.FromAddress<TESFileContainer>(Address + 8);
         uint TESForm.FormFlags => Memory.ReadUInt32((IntPtr)(Address + 16));
         uint TESForm.FormId => Memory.ReadUInt32((IntPtr)(Address + 20));

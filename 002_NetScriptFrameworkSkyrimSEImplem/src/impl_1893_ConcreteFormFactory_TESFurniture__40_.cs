@@ -3,6 +3,7 @@ using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -11,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1893_ConcreteFormFactory_TESFurniture__40_ : VirtualObject, ConcreteFormFactory<TESFurniture, UnknownGenArg_40>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6291);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6291);
         
         string ConcreteFormFactory<TESFurniture, UnknownGenArg_40>.Name
         {

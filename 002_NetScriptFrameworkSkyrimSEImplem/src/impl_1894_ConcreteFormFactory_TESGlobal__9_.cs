@@ -3,6 +3,7 @@ using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -11,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1894_ConcreteFormFactory_TESGlobal__9_ : VirtualObject, ConcreteFormFactory<TESGlobal, UnknownGenArg_9>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6292);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6292);
         
         string ConcreteFormFactory<TESGlobal, UnknownGenArg_9>.Name
         {

@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         ushort TESModel.NumTextures { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => Memory.ReadUInt16((IntPtr)(base.Address + 80)); }
         ushort TESModel.NumAddons { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => Memory.ReadUInt16((IntPtr)(base.Address + 82)); }
         TESGrass.Data TESGrass.GrassData { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => MemoryObject.FromAddress<TESGrass.Data>((IntPtr)(base.Address + 88)); }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6293u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6293u); }
         /// <summary>
         /// Produces text such as "...(Name: EditorId `Name`, FormId: 0001A2B3, File: `b &lt;- a`)".
         /// The name part is dropped when both the editor ID and the name are empty, and the file

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1896_ConcreteFormFactory_TESGrass__37_ : VirtualObject, ConcreteFormFactory<TESGrass, UnknownGenArg_37>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     { string ConcreteFormFactory<TESGrass, UnknownGenArg_37>.Name { get { IntPtr tmp2 = (IntPtr)(base.Address + 8); tmp2 = Memory.ReadPointer(tmp2); if (!(tmp2 == IntPtr.Zero)) { return Memory.ReadString(tmp2, false); } else { return null; } } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6294u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6294u); }
         /// <summary>
         /// Both listed types share the factory's own address. Any other type yields IntPtr.Zero.
         /// </summary>

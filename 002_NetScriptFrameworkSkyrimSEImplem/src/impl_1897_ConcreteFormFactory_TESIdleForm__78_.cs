@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1897_ConcreteFormFactory_TESIdleForm__78_ : VirtualObject, ConcreteFormFactory<TESIdleForm, UnknownGenArg_78>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     { string ConcreteFormFactory<TESIdleForm, UnknownGenArg_78>.Name { get { IntPtr tmp2 = (IntPtr)(base.Address + 8); tmp2 = Memory.ReadPointer(tmp2); if (!(tmp2 == IntPtr.Zero)) { return Memory.ReadString(tmp2, false); } else { return null; } } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6295u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6295u); }
         /// <summary>
         /// Both listed types map to offset 0. Requesting any other type gives IntPtr.Zero, which
         /// callers must treat as a failed cast.

@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The image-space data begins 32 bytes in, directly after the form header.
         /// </summary>
         TESImageSpace.BaseData TESImageSpace.ImageSpaceData { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => MemoryObject.FromAddress<TESImageSpace.BaseData>((IntPtr)(base.Address + 32)); }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6296u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6296u); }
         /// <summary>
         /// Gives the same text format as the grass wrapper: an optional name, an eight-digit hex
         /// FormId, then the file names, last file first.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1899_ConcreteFormFactory_TESImageSpace__89_ : VirtualObject, ConcreteFormFactory<TESImageSpace, UnknownGenArg_89>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     { string ConcreteFormFactory<TESImageSpace, UnknownGenArg_89>.Name { get { IntPtr tmp2 = (IntPtr)(base.Address + 8); tmp2 = Memory.ReadPointer(tmp2); if (!(tmp2 == IntPtr.Zero)) { return Memory.ReadString(tmp2, false); } else { return null; } } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6297u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6297u); }
         /// <summary>
         /// The factory and IFormFactory views share one address. Any other type gives IntPtr.Zero,
         /// which callers treat as unsupported.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_189a_ConcreteFormFactory_TESImageSpaceModifier__90_ : VirtualObject, ConcreteFormFactory<TESImageSpaceModifier, UnknownGenArg_90>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     { string ConcreteFormFactory<TESImageSpaceModifier, UnknownGenArg_90>.Name { get { IntPtr tmp2 = (IntPtr)(base.Address + 8); tmp2 = Memory.ReadPointer(tmp2); if (!(tmp2 == IntPtr.Zero)) { return Memory.ReadString(tmp2, false); } else { return null; } } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6298u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6298u); }
         /// <summary>
         /// Both listed types resolve to offset 0, and everything else gives IntPtr.Zero. Adding a
         /// new interface here requires a matching offset line.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_189b_ConcreteFormFactory_TESKey__45_ : VirtualObject, ConcreteFormFactory<TESKey, UnknownGenArg_45>, IFormFactory, IVirtualObject, IMemoryObject, IEquatable<IMemoryObject>
     { string ConcreteFormFactory<TESKey, UnknownGenArg_45>.Name { get { IntPtr tmp2 = (IntPtr)(base.Address + 8); tmp2 = Memory.ReadPointer(tmp2); if (!(tmp2 == IntPtr.Zero)) { return Memory.ReadString(tmp2, false); } else { return null; } } }
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => Main.GameInfo.GetTypeInstanceInfos(6299u); }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6299u); }
         /// <summary>
         /// Only the factory type and IFormFactory resolve, both at offset 0. Any other type gives
         /// IntPtr.Zero.

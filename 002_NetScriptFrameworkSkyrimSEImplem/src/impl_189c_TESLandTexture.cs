@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6300);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6300);
             }
         }
         /// <summary>

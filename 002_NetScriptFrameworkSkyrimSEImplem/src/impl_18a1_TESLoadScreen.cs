@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6305);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6305);
             }
         }
         /// <summary>

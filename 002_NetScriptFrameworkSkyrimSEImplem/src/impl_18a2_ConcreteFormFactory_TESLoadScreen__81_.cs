@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6306);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6306);
             }
         }
         /// <summary>

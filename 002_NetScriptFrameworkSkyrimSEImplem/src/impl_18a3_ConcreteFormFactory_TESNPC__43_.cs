@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6307);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6307);
             }
         }
         /// <summary>

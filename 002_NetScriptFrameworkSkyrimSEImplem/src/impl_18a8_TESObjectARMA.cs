@@ -238,7 +238,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 6312 is this type's id in the game info tables. Each wrapper class in this set
                 // uses its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(6312u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6312u);
             }
         }
 

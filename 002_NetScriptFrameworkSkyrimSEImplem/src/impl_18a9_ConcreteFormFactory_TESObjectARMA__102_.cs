@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6313u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6313u);
             }
         }
 

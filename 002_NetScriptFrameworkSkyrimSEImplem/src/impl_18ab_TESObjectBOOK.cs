@@ -381,7 +381,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 6315 selects the book's type info entry.
-                return Main.GameInfo.GetTypeInstanceInfos(6315u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6315u);
             }
         }
 

@@ -349,7 +349,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6318u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6318u);
             }
         }
 

@@ -298,7 +298,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6320u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6320u);
             }
         }
 

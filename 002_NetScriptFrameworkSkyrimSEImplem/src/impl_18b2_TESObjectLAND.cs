@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 6322 selects this class's type info from the game description.
-                return Main.GameInfo.GetTypeInstanceInfos(6322);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6322);
             }
         }
 

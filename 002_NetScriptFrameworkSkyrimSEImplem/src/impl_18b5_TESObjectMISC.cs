@@ -303,7 +303,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 6325 selects this class's type info.
-                return Main.GameInfo.GetTypeInstanceInfos(6325);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6325);
             }
         }
 

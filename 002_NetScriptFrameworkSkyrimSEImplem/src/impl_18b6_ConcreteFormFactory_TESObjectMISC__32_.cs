@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6326);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6326);
             }
         }
 

@@ -224,7 +224,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6327);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6327);
 			}
 		}
 

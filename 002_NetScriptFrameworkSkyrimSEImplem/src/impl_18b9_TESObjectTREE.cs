@@ -258,7 +258,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6329);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6329);
 			}
 		}
 

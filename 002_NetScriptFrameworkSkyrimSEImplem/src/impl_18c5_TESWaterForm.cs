@@ -6,6 +6,7 @@ using System.Text;
 using NetScriptFramework;
 using NetScriptFramework.ArrayHandlers;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -82,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESImageSpace TESWaterForm.ImageSpace { get { IntPtr ptr = Memory.ReadPointer(Address + 0x240, false); return MemoryObject.FromAddress<TESImageSpace>(ptr); } }
 		NiPoint3 TESWaterForm.LinearVelocity { get { return MemoryObject.FromAddress<NiPoint3>(Address + 0x248); } }
 		NiPoint3 TESWaterForm.AngularVelocity { get { return MemoryObject.FromAddress<NiPoint3>(Address + 0x254); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6341); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6341); } }
 		/// <summary>
 		/// Builds a string such as "Name: Id `Lake`, FormId: 0001A2B3, File: `b &lt;- a`". The file
 		/// list is reversed, so the last entry in the array comes first. The parenthesised part is

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -15,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// A zero pointer at 0x8 gives null instead of reading a string from address zero.
 		/// </summary>
 		String ConcreteFormFactory<TESWeather, UnknownGenArg_54>.Name { get { IntPtr ptr = Address + 0x8; ptr = Memory.ReadPointer(ptr, false); return (ptr != IntPtr.Zero) ? Memory.ReadString(ptr, false) : null;} }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6343); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6343); } }
 		/// <summary>
 		/// Both factory interfaces sit at offset zero; any other type maps to zero.
 		/// </summary>

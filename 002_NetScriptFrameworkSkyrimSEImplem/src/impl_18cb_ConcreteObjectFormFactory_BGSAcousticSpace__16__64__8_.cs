@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -16,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// A zero pointer at 0x8 gives null instead of reading a string from address zero.
 		/// </summary>
 		String ConcreteFormFactory<BGSAcousticSpace, UnknownGenArg_16>.Name { get { IntPtr ptr = Address + 0x8; ptr = Memory.ReadPointer(ptr, false); return (ptr != IntPtr.Zero) ? Memory.ReadString(ptr, false) : null;} }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6347); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6347); } }
 		/// <summary>
 		/// All three factory types share address zero, so any of them casts to Address. Unlisted
 		/// types give zero.

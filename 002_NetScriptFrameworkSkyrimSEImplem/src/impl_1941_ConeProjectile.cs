@@ -869,7 +869,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 6465 is the type id passed to the game-info lookup for this class.
-                return Main.GameInfo.GetTypeInstanceInfos(6465U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6465U);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1950_CraftingSubMenus__EnchantConstructMenu__CategoryListEntry : VirtualObject, CraftingSubMenus.EnchantConstructMenu.CategoryListEntry
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6480);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6480);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1951_CraftingSubMenus__EnchantConstructMenu__CreateEffectFunctor : VirtualObject, CraftingSubMenus.EnchantConstructMenu.CreateEffectFunctor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6481);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6481);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1952_CraftingSubMenus__EnchantConstructMenu__EnchantmentEntry : VirtualObject, CraftingSubMenus.EnchantConstructMenu.EnchantmentEntry
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6482);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6482);
 
         public override IntPtr Cast<T>()
         {

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         CraftingSubMenus.EnchantConstructMenu CraftingSubMenus.EnchantConstructMenu.EnchantMenuCallback.SubMenu => MemoryObject.FromAddress<CraftingSubMenus.EnchantConstructMenu>(Memory.ReadPointer(Address + 0x10));
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6483);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6483);
 
         public override IntPtr Cast<T>()
         {

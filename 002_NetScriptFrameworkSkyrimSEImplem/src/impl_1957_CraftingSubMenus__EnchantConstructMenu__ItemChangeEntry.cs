@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1957_CraftingSubMenus__EnchantConstructMenu__ItemChangeEntry : VirtualObject, CraftingSubMenus.EnchantConstructMenu.ItemChangeEntry
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6487);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6487);
 
         public override IntPtr Cast<T>()
         {

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         IntPtr CraftingSubMenus.SmithingMenu.SmithingConfirmCallback.SubMenu => Memory.ReadPointer(Address + 0x10);
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6489);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6489);
 
         public override IntPtr Cast<T>()
         {

@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6513u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6513u); } }
 		#endregion
 
 		#region Internals

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1972_DetectionCollector : VirtualObject, DetectionCollector
 	{
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6514u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6514u); } }
 		#endregion
 
 		#region Functions

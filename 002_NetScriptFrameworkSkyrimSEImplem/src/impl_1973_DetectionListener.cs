@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1973_DetectionListener : VirtualObject, DetectionListener
 	{
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6515u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6515u); } }
 		#endregion
 
 		#region Functions

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6516u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6516u); } }
 		#endregion
 
 		#region Functions

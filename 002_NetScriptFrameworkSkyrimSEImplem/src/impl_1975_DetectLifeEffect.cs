@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6517u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6517u); } }
 		#endregion
 
 		#region Internals

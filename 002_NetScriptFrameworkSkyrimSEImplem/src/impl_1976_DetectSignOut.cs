@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1976_DetectSignOut : VirtualObject, DetectSignOut
 	{
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6518u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6518u); } }
 		#endregion
 
 		#region Internals

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6519u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6519u); } }
 		#endregion
 
 		#region Internals

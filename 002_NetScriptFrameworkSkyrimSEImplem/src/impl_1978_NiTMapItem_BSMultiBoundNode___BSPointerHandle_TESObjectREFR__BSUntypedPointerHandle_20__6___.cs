@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#endregion
 
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6520u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6520u); } }
 		#endregion
 
 		#region Internals

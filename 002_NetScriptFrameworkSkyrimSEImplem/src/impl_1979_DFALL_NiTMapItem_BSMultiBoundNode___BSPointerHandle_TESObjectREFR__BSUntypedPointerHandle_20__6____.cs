@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1979_DFALL_NiTMapItem_BSMultiBoundNode___BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____ : MemoryObject, DFALL<NiTMapItem<BSMultiBoundNode, BSPointerHandle<TESObjectREFR, BSUntypedPointerHandle<UnknownGenArg_20, UnknownGenArg_6>>>>
 	{
 		#region Type Info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6521u); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6521u); } }
 		#endregion
 
 		#region Internals

@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6556);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6556);
             }
         }
         public override String ToString()

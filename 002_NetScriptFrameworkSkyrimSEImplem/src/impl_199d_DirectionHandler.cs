@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6557);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6557);
             }
         }
         public override IntPtr Cast<T>()

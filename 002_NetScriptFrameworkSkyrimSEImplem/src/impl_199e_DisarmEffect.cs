@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6558);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6558);
             }
         }
         public override IntPtr Cast<T>()

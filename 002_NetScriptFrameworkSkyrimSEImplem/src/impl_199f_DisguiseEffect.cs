@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6559);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6559);
             }
         }
         public override IntPtr Cast<T>()

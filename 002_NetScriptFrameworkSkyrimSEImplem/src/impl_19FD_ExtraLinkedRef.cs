@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6653U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6653U);
 			}
 		}
 		/// <summary>

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6560);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6560);
             }
         }
         public override IntPtr Cast<T>()

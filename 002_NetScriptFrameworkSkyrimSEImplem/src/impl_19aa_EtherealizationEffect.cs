@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6570);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6570);
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6576);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6576);
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6578);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6578);
 			}
 		}
 

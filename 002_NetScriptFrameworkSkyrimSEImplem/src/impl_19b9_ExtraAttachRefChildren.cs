@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6585);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6585);
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6588);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6588);
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6589);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6589);
 			}
 		}
 

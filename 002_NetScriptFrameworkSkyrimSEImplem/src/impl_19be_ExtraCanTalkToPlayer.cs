@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6590);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6590);
 			}
 		}
 

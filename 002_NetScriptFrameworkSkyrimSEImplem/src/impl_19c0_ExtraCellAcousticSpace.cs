@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6592);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6592);
 			}
 		}
 

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6596);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6596);
 			}
 		}
 

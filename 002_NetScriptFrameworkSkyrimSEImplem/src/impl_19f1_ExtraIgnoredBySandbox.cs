@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6641u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6641u);
 			}
 		}
 

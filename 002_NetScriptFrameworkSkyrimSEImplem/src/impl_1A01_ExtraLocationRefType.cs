@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6657U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6657U);
 			}
 		}
 		/// <summary>

@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6660U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6660U);
 			}
 		}
 		/// <summary>

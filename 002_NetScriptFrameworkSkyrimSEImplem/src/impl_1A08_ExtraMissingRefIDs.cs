@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6664U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6664U);
 			}
 		}
 		/// <summary>

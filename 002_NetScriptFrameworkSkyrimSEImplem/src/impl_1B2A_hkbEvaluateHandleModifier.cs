@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The key 0x1B2A matches the id in the class name. Keep the two in step when renaming
             // or copying this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B2A); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B2A); }
         }
 
         /// <summary>

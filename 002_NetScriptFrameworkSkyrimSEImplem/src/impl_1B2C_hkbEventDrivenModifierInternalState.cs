@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Type infos are looked up by the id 0x1B2C on every read. Nothing is cached here.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B2C); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B2C); }
         }
 
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B2D); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B2D); }
         }
 
         public override IntPtr Cast<T>()

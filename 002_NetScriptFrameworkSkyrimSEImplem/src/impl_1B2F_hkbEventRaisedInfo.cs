@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // The id 0x1B2F must stay equal to the id in the class name.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B2F); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B2F); }
         }
 
         public override IntPtr Cast<T>()

@@ -14,8 +14,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            // Recomputed by a call into Main.GameInfo on every read, using 0x1B36 as the key.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B36); }
+            // Recomputed by a call into NetScriptFramework.Main.GameInfo on every read, using 0x1B36 as the key.
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B36); }
         }
 
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Reads type infos afresh for key 0x1B39, which matches the id in the class name.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B39); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B39); }
         }
 
         public override IntPtr Cast<T>()

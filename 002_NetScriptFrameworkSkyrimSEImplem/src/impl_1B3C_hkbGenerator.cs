@@ -14,9 +14,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            // Fetched from Main.GameInfo with key 0x1B3C on each access. The key must match the id
+            // Fetched from NetScriptFramework.Main.GameInfo with key 0x1B3C on each access. The key must match the id
             // in the class name.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B3C); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B3C); }
         }
 
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B3E); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B3E); }
         }
 
         public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // Looks up type infos under 0x1B3F on every read. The value must match the id in the
             // class and file names.
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1B3F); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B3F); }
         }
 
         public override IntPtr Cast<T>()

@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 7984 selects this type's instance information in the game type table.
-                return Main.GameInfo.GetTypeInstanceInfos(7984u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7984u);
             }
         }
 

@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7985u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7985u);
             }
         }
 

@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7987u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7987u);
             }
         }
 

@@ -185,7 +185,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 7988 selects this type's instance information.
-                return Main.GameInfo.GetTypeInstanceInfos(7988u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7988u);
             }
         }
 

@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7989u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7989u);
             }
         }
 

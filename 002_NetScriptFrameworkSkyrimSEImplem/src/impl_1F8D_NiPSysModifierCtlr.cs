@@ -196,7 +196,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8077U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8077U);
             }
         }
         #endregion

@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8078U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8078U);
             }
         }
         #endregion

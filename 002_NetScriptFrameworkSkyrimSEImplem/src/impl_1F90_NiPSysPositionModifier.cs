@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8080U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8080U);
             }
         }
         #endregion

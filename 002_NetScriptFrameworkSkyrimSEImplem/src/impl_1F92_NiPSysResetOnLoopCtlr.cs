@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8082U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8082U);
             }
         }
         #endregion

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6668u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6668u);
 			}
 		}
 

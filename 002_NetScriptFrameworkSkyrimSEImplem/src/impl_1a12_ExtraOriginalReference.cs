@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6674u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6674u);
 			}
 		}
 

@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(6678u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6678u);
 			}
 		}
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The type id passed here must match the one in this class's name, or lookups by type will
 		/// describe a different record.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A1B); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A1B); } }
 		/// <summary>
 		/// Both the record's own interface and BSExtraData start at offset 0, so either cast
 		/// returns Address unchanged. Any other type yields IntPtr.Zero, which callers must treat
@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// exactly as given.
 		/// </summary>
 		int ExtraPoison.Count { get { return Memory.ReadInt32(Address + 0x18, false); } set { Memory.WriteInt32(Address + 0x18, value, false); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A1C); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A1C); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// built at Address + 0x10 itself and is not read through a pointer stored there.
 		/// </summary>
 		NiPointer<BSPortal> ExtraPortal.Portal { get { return MemoryObject.FromAddress<NiPointer<BSPortal>>(Address + 0x10); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A1D); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A1D); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// returns for a zero address.
 		/// </summary>
 		ExtraPortalRefData.Data ExtraPortalRefData.PortalData { get { return MemoryObject.FromAddress<ExtraPortalRefData.Data>(Memory.ReadPointer(Address + 0x10, false)); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A1E); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A1E); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		BSExtraData BSExtraData.Next { get { return MemoryObject.FromAddress<BSExtraData>(Memory.ReadPointer(Address + 0x8, false)); } set { Memory.WritePointer(Address + 0x8, value?.Cast<BSExtraData>() ?? IntPtr.Zero, false); } }
 		BGSPrimitive ExtraPrimitive.Primitive { get { return MemoryObject.FromAddress<BGSPrimitive>(Memory.ReadPointer(Address + 0x10, false)); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A1F); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A1F); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// own counting.
 		/// </summary>
 		int ExtraProcessMiddleLow.RefCount { get { return Memory.ReadInt32(Address + 0x10, false); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A20); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A20); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// game state on every access.
 		/// </summary>
 		BSTArray<TESForm, BSTArrayHeapAllocator> ExtraPromotedRef.PromotedRefOwners { get { return MemoryObject.FromAddress<BSTArray<TESForm, BSTArrayHeapAllocator>>(Address + 0x10); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A21); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A21); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// This is an embedded smart pointer at 0x10, the same pattern as the portal record.
 		/// </summary>
 		NiPointer<QueuedFile> ExtraRaceData.PreloadedRaceData { get { return MemoryObject.FromAddress<NiPointer<QueuedFile>>(Address + 0x10); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A22); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A22); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -185,7 +185,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// the radius.
 		/// </summary>
 		float ExtraRadius.Radius { get { return Memory.ReadFloat(Address + 0x10, false); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A23); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A23); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -204,7 +204,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// and does not treat 0x10 as the start of the block.
 		/// </summary>
 		ExtraRagDollData.RagDollData ExtraRagDollData.Data { get { return MemoryObject.FromAddress<ExtraRagDollData.RagDollData>(Memory.ReadPointer(Address + 0x10, false)); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A24); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A24); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -223,7 +223,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// the reference-handle record, which keeps a 32-bit handle at the same offset.
 		/// </summary>
 		TESObjectREFR ExtraRandomTeleportMarker.Marker { get { return MemoryObject.FromAddress<TESObjectREFR>(Memory.ReadPointer(Address + 0x10, false)); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A25); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A25); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -241,7 +241,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// A 32-bit signed rank read at 0x10. It is read-only through this wrapper.
 		/// </summary>
 		int ExtraRank.Rank { get { return Memory.ReadInt32(Address + 0x10, false); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A26); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A26); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// before it can be used as an object.
 		/// </summary>
 		uint ExtraReferenceHandle.RefHandle { get { return Memory.ReadUInt32(Address + 0x10, false); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A27); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A27); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -279,7 +279,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// pointers.
 		/// </summary>
 		BSTArray<uint, BSTArrayHeapAllocator> ExtraReflectedRefs.RefHandles { get { return MemoryObject.FromAddress<BSTArray<uint, BSTArrayHeapAllocator>>(Address + 0x10); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A28); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A28); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -298,7 +298,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 32-bit handles at 0x10.
 		/// </summary>
 		BSTArray<uint, BSTArrayHeapAllocator> ExtraReflectorRefs.RefHandles { get { return MemoryObject.FromAddress<BSTArray<uint, BSTArrayHeapAllocator>>(Address + 0x10); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A29); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A29); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// A 32-bit float read at 0x10, with no setter exposed.
 		/// </summary>
 		float ExtraRefractionProperty.RefractionPower { get { return Memory.ReadFloat(Address + 0x10, false); } }
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x1A2A); } }
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A2A); } }
 		public override IntPtr Cast<T>()
 		{
 			var type = typeof(T);

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A3B); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A3B); }
 		}
 
 		/// <summary>

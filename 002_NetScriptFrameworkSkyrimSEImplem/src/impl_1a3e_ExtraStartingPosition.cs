@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A3E); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A3E); }
 		}
 
 		/// <summary>

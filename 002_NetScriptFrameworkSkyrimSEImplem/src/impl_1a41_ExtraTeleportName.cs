@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A41); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A41); }
 		}
 
 		/// <summary>

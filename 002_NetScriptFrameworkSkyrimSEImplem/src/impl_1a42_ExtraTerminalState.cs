@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A42); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A42); }
 		}
 
 		/// <summary>

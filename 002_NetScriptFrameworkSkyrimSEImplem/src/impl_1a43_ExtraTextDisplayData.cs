@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A43); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A43); }
 		}
 
 		/// <summary>

@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A46); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A46); }
 		}
 
 		/// <summary>

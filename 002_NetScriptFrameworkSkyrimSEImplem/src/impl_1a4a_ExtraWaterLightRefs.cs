@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(0x1A4A); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A4A); }
 		}
 
 		/// <summary>

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// following a pointer.
         /// </summary>
         BSSoundHandle ExtraWeaponAttackSound.SoundHandle => MemoryObject.FromAddress<BSSoundHandle>(Address + 0x10);
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6731);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6731);
 
         /// <summary>
         /// Returns 0 for any type not listed here.

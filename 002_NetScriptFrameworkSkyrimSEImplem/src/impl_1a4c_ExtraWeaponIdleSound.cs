@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// pointer.
         /// </summary>
         BSSoundHandle ExtraWeaponIdleSound.SoundHandle => MemoryObject.FromAddress<BSSoundHandle>(Address + 0x10);
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6732);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6732);
 
         /// <summary>
         /// Both the type and its base share address 0; other types give 0.

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             set => Memory.WritePointer(Address + 0x8, value != null ? value.Cast<BSExtraData>() : IntPtr.Zero, false);
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6733);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6733);
 
         /// <summary>
         /// Known types map to Address plus 0; anything else returns 0.

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             set => Memory.WritePointer(Address + 0x8, value != null ? value.Cast<BSExtraData>() : IntPtr.Zero, false);
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6734);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6734);
 
         /// <summary>
         /// Only this type and BSExtraData resolve, both at offset 0; other types return 0.

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         InputContextIds IMenu.Context => (InputContextIds)Memory.ReadInt32(Address + 0x20, false);
 
         GPtr<FxDelegate> IMenu.Delegate => MemoryObject.FromAddress<GPtr<FxDelegate>>(Address + 0x28);
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6735);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6735);
 
         /// <summary>
         /// Every listed base is at offset 0, so a cast returns Address unchanged; unlisted types

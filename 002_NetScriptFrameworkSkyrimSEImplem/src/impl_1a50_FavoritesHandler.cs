@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Only bit 0 of the byte at 0xC is tested; the other bits are ignored.
         /// </summary>
         bool MenuEventHandler.Registered => (Memory.ReadUInt8(Address + 0xC, false) & 0x1) != 0;
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6736);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6736);
 
         /// <summary>
         /// Example: with Address 0x1000, a cast to BSIntrusiveRefCounted yields 0x1008. Unlisted

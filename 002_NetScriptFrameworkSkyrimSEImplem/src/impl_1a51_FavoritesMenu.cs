@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool FavoritesMenu.PcControlsReady => (Memory.ReadUInt8(Address + 0x72, false) & 0x1) != 0;
 
         bool FavoritesMenu.IsVampire => (Memory.ReadUInt8(Address + 0x73, false) & 0x1) != 0;
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6737);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6737);
 
         /// <summary>
         /// Example: with Address 0x2000, MenuEventHandler maps to 0x2030 and BSIntrusiveRefCounted

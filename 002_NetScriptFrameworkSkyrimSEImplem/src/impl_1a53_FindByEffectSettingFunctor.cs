@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1a53_FindByEffectSettingFunctor : VirtualObject, FindByEffectSettingFunctor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6739);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6739);
 
         /// <summary>
         /// MagicItemFindFunctor and MagicItemTraversalFunctor share offset 8, so Address 0x3000

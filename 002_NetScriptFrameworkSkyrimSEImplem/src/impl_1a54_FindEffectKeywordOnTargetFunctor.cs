@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1a54_FindEffectKeywordOnTargetFunctor : VirtualObject, FindEffectKeywordOnTargetFunctor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6740);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6740);
 
         /// <summary>
         /// Example: with Address 0x4000, MagicItemFindKeywordFunctor maps to 0x4008 and both find

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1a57_FindNonExcludedDeliveryFunctor : VirtualObject, FindNonExcludedDeliveryFunctor
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6743);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6743);
 
         /// <summary>
         /// Example: with Address 0x5000, either functor base gives 0x5008. Other types give 0.

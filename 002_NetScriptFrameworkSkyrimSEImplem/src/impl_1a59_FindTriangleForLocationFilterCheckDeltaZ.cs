@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_1a59_FindTriangleForLocationFilterCheckDeltaZ : VirtualObject, FindTriangleForLocationFilterCheckDeltaZ
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6745);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6745);
 
         /// <summary>
         /// Both known types return Address with no adjustment; other types return 0.

@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1A5C is the type id this class is named after.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1A5C);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A5C);
             }
         }
 

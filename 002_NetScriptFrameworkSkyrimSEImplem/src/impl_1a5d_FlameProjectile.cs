@@ -286,7 +286,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		// Implementation of NetScriptFramework.SkyrimSE.FlameProjectile
 		float FlameProjectile.ExpirationTimer { get { return Memory.ReadFloat(Address + 472); } }
 		float FlameProjectile.ConeAngle { get { return Memory.ReadFloat(Address + 476); } }
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(6749u); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6749u); } }
 		public override string ToString()
 		{
 			StringBuilder result = new StringBuilder(128);

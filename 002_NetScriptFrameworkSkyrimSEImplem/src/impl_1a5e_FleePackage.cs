@@ -275,7 +275,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6750);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6750);
             }
         }
         

@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6754);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6754);
             }
         }
         

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6757);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6757);
             }
         }
         

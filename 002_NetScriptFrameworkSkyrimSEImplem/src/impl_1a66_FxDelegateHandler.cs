@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6758);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6758);
             }
         }
         

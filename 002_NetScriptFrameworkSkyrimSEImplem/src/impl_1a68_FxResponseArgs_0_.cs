@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6760);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6760);
             }
         }
         

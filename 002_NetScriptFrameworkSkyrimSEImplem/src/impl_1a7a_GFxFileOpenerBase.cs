@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 6778 is the id that the game info uses to list the concrete type instances of
                 // this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(6778);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6778);
             }
         }
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6785);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6785);
             }
         }
 

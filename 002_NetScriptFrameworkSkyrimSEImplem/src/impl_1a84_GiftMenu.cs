@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6788);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6788);
             }
         }
 

@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6790);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6790);
             }
         }
 

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 6792 is the key the game-info tables use for this type; it must match the entry
 				// for this exact instantiation.
-				return Main.GameInfo.GetTypeInstanceInfos(6792);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6792);
 			}
 		}
 		int GRefCountImplCore.RefCount

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 6793 selects this instantiation's type records; reusing another wrapper's key
 				// would report the wrong type.
-				return Main.GameInfo.GetTypeInstanceInfos(6793);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6793);
 			}
 		}
 		int GRefCountImplCore.RefCount

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 6794 keys this instantiation's type records and must stay unique among the
 				// wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(6794);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6794);
 			}
 		}
 		int GRefCountImplCore.RefCount

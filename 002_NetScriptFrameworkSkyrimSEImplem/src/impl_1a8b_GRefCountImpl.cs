@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6795 is this type's key in the game-info tables.
-				return Main.GameInfo.GetTypeInstanceInfos(6795);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6795);
 			}
 		}
 		int GRefCountImplCore.RefCount

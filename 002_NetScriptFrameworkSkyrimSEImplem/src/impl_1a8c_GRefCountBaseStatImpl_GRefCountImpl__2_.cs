@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 6796 keys this type's records; keep it paired with this exact generic form.
-				return Main.GameInfo.GetTypeInstanceInfos(6796);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6796);
 			}
 		}
 		int GRefCountImplCore.RefCount

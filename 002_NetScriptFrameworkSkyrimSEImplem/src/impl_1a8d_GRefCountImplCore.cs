@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 6797 keys the core type's records and ends the consecutive run of keys used by
 				// these wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(6797);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6797);
 			}
 		}
 		int GRefCountImplCore.RefCount

@@ -791,7 +791,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1A8E);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A8E);
             }
         }
         /// <summary>

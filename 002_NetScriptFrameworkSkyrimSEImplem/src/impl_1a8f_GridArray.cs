@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1A8F);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A8F);
             }
         }
 

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1A90);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1A90);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id 6839 must match the type id in the header above; a wrong id would report another
         /// engine type's instance info.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6839);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6839);
         /// <summary>
         /// Returns the address to use when this object is viewed as T, or IntPtr.Zero when T is not
         /// this type or one of its listed bases.

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The id 6840 must match the header's type id so the reported instance info belongs to
         /// Collector.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6840);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6840);
         /// <summary>
         /// Only Collector itself is accepted; any other T yields IntPtr.Zero.
         /// </summary>

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 6857 must match the header's type id for hkaAnimatedReferenceFrame.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6857);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6857);
         /// <summary>
         /// Accepts this type and each base in the inheritance tree: hkReferencedObject and
         /// hkBaseObject.

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 6858 must match the header's type id for hkaAnimation.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6858);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6858);
         /// <summary>
         /// Accepts hkaAnimation and its bases hkReferencedObject and hkBaseObject.
         /// </summary>

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The id 6859 must match the header's type id for hkaAnimationBinding.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6859);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6859);
         /// <summary>
         /// Accepts hkaAnimationBinding and its bases hkReferencedObject and hkBaseObject.
         /// </summary>

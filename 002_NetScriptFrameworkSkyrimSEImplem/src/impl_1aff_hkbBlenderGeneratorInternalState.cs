@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1AFF);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1AFF);
 			}
 		} // override TypeInfos
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1B01);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B01);
 			}
 		} // override TypeInfos
 

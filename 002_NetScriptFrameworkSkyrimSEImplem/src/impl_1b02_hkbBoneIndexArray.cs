@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1B02);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B02);
 			}
 		} // override TypeInfos
 

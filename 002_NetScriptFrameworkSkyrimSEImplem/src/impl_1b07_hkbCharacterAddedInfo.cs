@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1B07);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B07);
 			}
 		} // override TypeInfos
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1B0B);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1B0B);
 			}
 		} // override TypeInfos
 

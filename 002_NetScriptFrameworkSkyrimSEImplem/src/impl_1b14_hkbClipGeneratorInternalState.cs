@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{ 
 			// The number passed here selects which runtime type records are reported; each wrapper
 			// in this set uses a different one.
-			get { return Main.GameInfo.GetTypeInstanceInfos(6932); } 
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6932); } 
 		}
         public override IntPtr Cast<T>()
         {

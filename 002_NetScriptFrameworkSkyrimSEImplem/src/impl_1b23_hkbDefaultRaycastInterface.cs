@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos 
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(6947); } 
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6947); } 
 		}
         public override IntPtr Cast<T>()
         {

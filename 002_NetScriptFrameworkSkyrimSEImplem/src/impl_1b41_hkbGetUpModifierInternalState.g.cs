@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1b41_hkbGetUpModifierInternalState : VirtualObject, hkbGetUpModifierInternalState
     {
 		/// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6977u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6977u);
 
 		/// <inheritdoc />
         public override global::System.IntPtr Cast<T>()

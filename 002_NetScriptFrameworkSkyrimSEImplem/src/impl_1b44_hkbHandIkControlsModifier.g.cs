@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1b44_hkbHandIkControlsModifier : VirtualObject, hkbHandIkControlsModifier
     {
 		/// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6980u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6980u);
 
 		/// <inheritdoc />
         public override global::System.IntPtr Cast<T>()

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1b4b_hkBinaryPackfileWriter : VirtualObject, hkBinaryPackfileWriter
     {
 		/// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(6987u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6987u);
 
 		/// <inheritdoc />
         public override global::System.IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7040);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7040);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is the registered type id used to look up this wrapper's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(7130u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7130u);
 			}
 		}
 

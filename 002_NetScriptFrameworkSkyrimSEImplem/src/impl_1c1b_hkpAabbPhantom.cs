@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7195U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7195U);
             }
         }
         /// <summary>

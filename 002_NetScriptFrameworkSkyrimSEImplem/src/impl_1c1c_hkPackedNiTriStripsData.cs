@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7196U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7196U);
             }
         }
         /// <summary>

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7203U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7203U);
             }
         }
         /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE.Implementations;
 using NetScriptFramework.SkyrimSE.Implementations.Base;
 using NetScriptFramework.SkyrimSE.Implementations.Object;
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The type id 0x1c43 must match this class's name prefix, or the lookup returns another
 		/// type's instance infos.
 		/// </summary>
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x1c43);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1c43);
 		/// <summary>
 		/// Returns the address as the requested type, or IntPtr.Zero when T is not this type.
 		/// </summary>

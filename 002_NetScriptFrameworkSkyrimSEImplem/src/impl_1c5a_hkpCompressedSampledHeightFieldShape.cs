@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id 7258 picks the game type this wrapper stands for; it must match the
 		/// hkpCompressedSampledHeightFieldShape entry in the game's type table.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7258u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7258u);
 		/// <summary>
 		/// Returns the address at which this object reads as T, or IntPtr.Zero when T is not one of
 		/// the listed types.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 7259 selects the hkpConstrainedSystemFilter entry in the game's type table.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7259u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7259u);
 		/// <summary>
 		/// Each further interface sits at its own offset inside the same object; an unlisted T
 		/// yields IntPtr.Zero.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 7260 selects the hkpConstraintChainData entry in the game's type table.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7260u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7260u);
 		/// <summary>
 		/// Every listed parent begins at offset zero, so a cast returns the same address; any other
 		/// T gives IntPtr.Zero.

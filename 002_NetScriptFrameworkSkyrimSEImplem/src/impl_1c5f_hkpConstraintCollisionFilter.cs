@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// The id 7263 selects the hkpConstraintCollisionFilter entry in the game's type table.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7263u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7263u);
 		/// <summary>
 		/// The first five types share offset zero; the remaining interfaces each have their own
 		/// offset, and an unlisted T gives IntPtr.Zero.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1c71_hkpConvexTransformShapeBase : VirtualObject, hkpConvexTransformShapeBase
     {
         // GameVtblInfo
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7281);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7281);
 
         public override nint Cast<T>()
         {

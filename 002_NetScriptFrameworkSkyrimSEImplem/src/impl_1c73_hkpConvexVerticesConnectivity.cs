@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1c73_hkpConvexVerticesConnectivity : VirtualObject, hkpConvexVerticesConnectivity
     {
         // GameVtblInfo
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7283);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7283);
 
         public override nint Cast<T>()
         {

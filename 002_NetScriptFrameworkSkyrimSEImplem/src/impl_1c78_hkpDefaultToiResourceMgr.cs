@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1c78_hkpDefaultToiResourceMgr : VirtualObject, hkpDefaultToiResourceMgr
     {
         // GameVtblInfo
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7288);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7288);
 
         public override nint Cast<T>()
         {

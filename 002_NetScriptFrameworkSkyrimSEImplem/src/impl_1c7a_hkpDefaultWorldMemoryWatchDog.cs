@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1c7a_hkpDefaultWorldMemoryWatchDog : VirtualObject, hkpDefaultWorldMemoryWatchDog
     {
         // GameVtblInfo
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7290);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7290);
 
         public override nint Cast<T>()
         {

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1c7c_hkpDisableEntityCollisionFilter : VirtualObject, hkpDisableEntityCollisionFilter
     {
         // GameVtblInfo
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7292);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7292);
 
         public override nint Cast<T>()
         {

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
 
         // GameVtblInfo
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7301);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7301);
 
         /// <summary>
         /// All listed bases start at the entity's address, so the field offsets above hold for each

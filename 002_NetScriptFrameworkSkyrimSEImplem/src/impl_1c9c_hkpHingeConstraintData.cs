@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
         { 
-            get { return Main.GameInfo.GetTypeInstanceInfos(7324); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7324); }
         }
 
         public override IntPtr Cast<T>()

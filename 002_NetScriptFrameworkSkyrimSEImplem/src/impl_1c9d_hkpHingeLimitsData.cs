@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1c9d_hkpHingeLimitsData : VirtualObject, hkpHingeLimitsData
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7325u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7325u);
 
 		public override IntPtr Cast<T>()
 		{

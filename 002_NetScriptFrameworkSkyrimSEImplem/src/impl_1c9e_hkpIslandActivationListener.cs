@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1c9e_hkpIslandActivationListener : VirtualObject, hkpIslandActivationListener
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7326u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7326u);
 
 		public override IntPtr Cast<T>()
 		{

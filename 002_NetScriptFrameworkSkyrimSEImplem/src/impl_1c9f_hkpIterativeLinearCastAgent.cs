@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1c9f_hkpIterativeLinearCastAgent : VirtualObject, hkpIterativeLinearCastAgent
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7327u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7327u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca0_hkpKeyframedRigidMotion : VirtualObject, hkpKeyframedRigidMotion
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7328u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7328u);
 
 		public override IntPtr Cast<T>()
 		{

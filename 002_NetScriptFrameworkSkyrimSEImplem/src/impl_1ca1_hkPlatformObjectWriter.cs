@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca1_hkPlatformObjectWriter : VirtualObject, hkPlatformObjectWriter
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7329u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7329u);
 
 		public override IntPtr Cast<T>()
 		{

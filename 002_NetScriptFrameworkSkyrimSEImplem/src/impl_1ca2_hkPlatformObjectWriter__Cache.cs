@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca2_hkPlatformObjectWriter__Cache : VirtualObject, hkPlatformObjectWriter.Cache
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7330u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7330u);
 
 		public override IntPtr Cast<T>()
 		{

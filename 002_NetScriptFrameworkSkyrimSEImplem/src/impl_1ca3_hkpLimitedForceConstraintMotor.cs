@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca3_hkpLimitedForceConstraintMotor : VirtualObject, hkpLimitedForceConstraintMotor
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7331u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7331u);
 
 		public override IntPtr Cast<T>()
 		{

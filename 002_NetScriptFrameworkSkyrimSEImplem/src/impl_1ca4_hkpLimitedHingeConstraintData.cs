@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca4_hkpLimitedHingeConstraintData : VirtualObject, hkpLimitedHingeConstraintData
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7332u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7332u);
 
 		public override IntPtr Cast<T>()
 		{

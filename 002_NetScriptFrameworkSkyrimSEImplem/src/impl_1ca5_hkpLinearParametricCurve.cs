@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca5_hkpLinearParametricCurve : VirtualObject, hkpLinearParametricCurve
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7333u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7333u);
 
 		public override IntPtr Cast<T>()
 		{

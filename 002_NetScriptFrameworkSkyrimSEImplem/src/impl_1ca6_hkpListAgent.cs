@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca6_hkpListAgent : VirtualObject, hkpListAgent
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7334u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7334u);
 
 		public override IntPtr Cast<T>()
 		{

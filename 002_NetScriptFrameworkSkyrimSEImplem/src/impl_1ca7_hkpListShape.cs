@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca7_hkpListShape : VirtualObject, hkpListShape
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7335u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7335u);
 
 		public override IntPtr Cast<T>()
 		{

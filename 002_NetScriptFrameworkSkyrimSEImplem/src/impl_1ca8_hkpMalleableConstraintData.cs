@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca8_hkpMalleableConstraintData : VirtualObject, hkpMalleableConstraintData
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7336u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7336u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1ca9_hkpMapPointsToSubShapeContactMgr : VirtualObject, hkpMapPointsToSubShapeContactMgr
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7337u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7337u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1caa_hkpMaxSizeMotion : VirtualObject, hkpMaxSizeMotion
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7338u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7338u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cab_hkpMeshShape : VirtualObject, hkpMeshShape
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7339u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7339u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cac_hkpMoppAgent : VirtualObject, hkpMoppAgent
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7340u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7340u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cad_hkpMoppAssembler : VirtualObject, hkpMoppAssembler
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7341u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7341u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cae_hkpMoppBvTreeShape : VirtualObject, hkpMoppBvTreeShape
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7342u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7342u);
 
 		public override IntPtr Cast<T>()
 		{

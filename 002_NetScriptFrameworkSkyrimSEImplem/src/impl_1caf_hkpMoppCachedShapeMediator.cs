@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1caf_hkpMoppCachedShapeMediator : VirtualObject, hkpMoppCachedShapeMediator
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7343u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7343u);
 
 		public override IntPtr Cast<T>()
 		{

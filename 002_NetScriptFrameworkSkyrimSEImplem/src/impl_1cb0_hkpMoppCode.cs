@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cb0_hkpMoppCode : VirtualObject, hkpMoppCode
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7344u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7344u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cb1_hkpMoppCodeGenerator : VirtualObject, hkpMoppCodeGenerator
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7345u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7345u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cb2_hkpMoppCostFunction : VirtualObject, hkpMoppCostFunction
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7346u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7346u);
 
 		public override IntPtr Cast<T>()
 		{

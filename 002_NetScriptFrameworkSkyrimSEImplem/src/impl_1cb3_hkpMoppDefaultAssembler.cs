@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_1cb3_hkpMoppDefaultAssembler : VirtualObject, hkpMoppDefaultAssembler
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(7347u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7347u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// start 8 bytes in, so only the exact type maps to Address itself.
     /// </summary>
     internal unsafe sealed class impl_1cb4_hkpMoppDefaultSplitter : VirtualObject, hkpMoppDefaultSplitter {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7348) /* hkpMoppDefaultSplitter */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7348) /* hkpMoppDefaultSplitter */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMoppMediator; it and both base types share Address, offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cb5_hkpMoppMediator : VirtualObject, hkpMoppMediator {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7349) /* hkpMoppMediator */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7349) /* hkpMoppMediator */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMoppModifier; it lists no base types, so only its own type casts.
     /// </summary>
     internal unsafe sealed class impl_1cb6_hkpMoppModifier : VirtualObject, hkpMoppModifier {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7350) /* hkpMoppModifier */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7350) /* hkpMoppModifier */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMoppNodeMgr; all three listed types share the object's start address.
     /// </summary>
     internal unsafe sealed class impl_1cb7_hkpMoppNodeMgr : VirtualObject, hkpMoppNodeMgr {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7351) /* hkpMoppNodeMgr */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7351) /* hkpMoppNodeMgr */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

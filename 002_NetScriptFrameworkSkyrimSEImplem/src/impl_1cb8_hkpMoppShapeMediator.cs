@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// gives 0x1008 for hkpMoppMediator.
     /// </summary>
     internal unsafe sealed class impl_1cb8_hkpMoppShapeMediator : VirtualObject, hkpMoppShapeMediator {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7352) /* hkpMoppShapeMediator */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7352) /* hkpMoppShapeMediator */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// splitter's 8.
     /// </summary>
     internal unsafe sealed class impl_1cb9_hkpMoppSplitter : VirtualObject, hkpMoppSplitter {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7353) /* hkpMoppSplitter */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7353) /* hkpMoppSplitter */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMotion; it and its two base types all sit at Address.
     /// </summary>
     internal unsafe sealed class impl_1cba_hkpMotion : VirtualObject, hkpMotion {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7354) /* hkpMotion */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7354) /* hkpMotion */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

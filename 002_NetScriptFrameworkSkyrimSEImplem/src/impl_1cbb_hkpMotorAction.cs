@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMotorAction; the whole action chain down to hkBaseObject shares offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cbb_hkpMotorAction : VirtualObject, hkpMotorAction {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7355) /* hkpMotorAction */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7355) /* hkpMotorAction */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMountedBallGun; all gun and referenced-object views share offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cbc_hkpMountedBallGun : VirtualObject, hkpMountedBallGun {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7356) /* hkpMountedBallGun */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7356) /* hkpMountedBallGun */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

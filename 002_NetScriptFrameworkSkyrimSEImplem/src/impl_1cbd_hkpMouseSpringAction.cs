@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMouseSpringAction; the unary action chain all maps to offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cbd_hkpMouseSpringAction : VirtualObject, hkpMouseSpringAction {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7357) /* hkpMouseSpringAction */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7357) /* hkpMouseSpringAction */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// gives 0x2008 for hkpCollisionAgent.
     /// </summary>
     internal unsafe sealed class impl_1cbe_hkpMultiRayConvexAgent : VirtualObject, hkpMultiRayConvexAgent {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7358) /* hkpMultiRayConvexAgent */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7358) /* hkpMultiRayConvexAgent */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

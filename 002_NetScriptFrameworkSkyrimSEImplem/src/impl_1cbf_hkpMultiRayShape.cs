@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpMultiRayShape; the shape and base types share offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cbf_hkpMultiRayShape : VirtualObject, hkpMultiRayShape {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7359) /* hkpMultiRayShape */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7359) /* hkpMultiRayShape */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// the exact type at plus 0.
     /// </summary>
     internal unsafe sealed class impl_1cc0_hkpMultiSphereAgent : VirtualObject, hkpMultiSphereAgent {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7360) /* hkpMultiSphereAgent */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7360) /* hkpMultiSphereAgent */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

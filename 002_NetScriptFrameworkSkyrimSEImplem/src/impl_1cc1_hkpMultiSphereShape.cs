@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// so 0x3000 gives 0x3008.
     /// </summary>
     internal unsafe sealed class impl_1cc1_hkpMultiSphereShape : VirtualObject, hkpMultiSphereShape {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7361) /* hkpMultiSphereShape */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7361) /* hkpMultiSphereShape */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

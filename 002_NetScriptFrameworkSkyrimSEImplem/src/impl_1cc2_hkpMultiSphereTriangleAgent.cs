@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// type stays at Address.
     /// </summary>
     internal unsafe sealed class impl_1cc2_hkpMultiSphereTriangleAgent : VirtualObject, hkpMultiSphereTriangleAgent {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7362) /* hkpMultiSphereTriangleAgent */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7362) /* hkpMultiSphereTriangleAgent */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// shares offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cc3_hkpMultiThreadedSimulation : VirtualObject, hkpMultiThreadedSimulation {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7363) /* hkpMultiThreadedSimulation */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7363) /* hkpMultiThreadedSimulation */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// listed, both at offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cc4_hkpMultiThreadedSimulation__MtBroadPhaseBorderListener : VirtualObject, hkpMultiThreadedSimulation.MtBroadPhaseBorderListener {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7364) /* hkpMultiThreadedSimulation::MtBroadPhaseBorderListener */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7364) /* hkpMultiThreadedSimulation::MtBroadPhaseBorderListener */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// hkpBroadPhaseListener and lists no referenced-object bases.
     /// </summary>
     internal unsafe sealed class impl_1cc5_hkpMultiThreadedSimulation__MtEntityEntityBroadPhaseListener : VirtualObject, hkpMultiThreadedSimulation.MtEntityEntityBroadPhaseListener {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7365) /* hkpMultiThreadedSimulation::MtEntityEntityBroadPhaseListener */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7365) /* hkpMultiThreadedSimulation::MtEntityEntityBroadPhaseListener */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// hkpBroadPhaseListener, is at offset 0.
     /// </summary>
     internal unsafe sealed class impl_1cc6_hkpMultiThreadedSimulation__MtPhantomBroadPhaseListener : VirtualObject, hkpMultiThreadedSimulation.MtPhantomBroadPhaseListener {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7366) /* hkpMultiThreadedSimulation::MtPhantomBroadPhaseListener */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7366) /* hkpMultiThreadedSimulation::MtPhantomBroadPhaseListener */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

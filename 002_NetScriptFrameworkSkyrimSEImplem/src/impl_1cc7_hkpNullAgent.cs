@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpNullAgent; hkpCollisionAgent and its bases sit 8 bytes past Address.
     /// </summary>
     internal unsafe sealed class impl_1cc7_hkpNullAgent : VirtualObject, hkpNullAgent {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7367) /* hkpNullAgent */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7367) /* hkpNullAgent */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// listener view starts 16 bytes in, e.g. 0x4000 gives 0x4010.
     /// </summary>
     internal unsafe sealed class impl_1cc8_hkpNullBroadPhaseListener : VirtualObject, hkpNullBroadPhaseListener {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7368) /* hkpNullBroadPhaseListener */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7368) /* hkpNullBroadPhaseListener */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// 32, 40, so Address 0x5000 gives 0x5028 for hkpRayCollidableFilter.
     /// </summary>
     internal unsafe sealed class impl_1cc9_hkpNullCollisionFilter : VirtualObject, hkpNullCollisionFilter {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7369) /* hkpNullCollisionFilter */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7369) /* hkpNullCollisionFilter */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

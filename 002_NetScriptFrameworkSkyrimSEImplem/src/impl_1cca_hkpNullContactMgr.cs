@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wrapper for hkpNullContactMgr; hkpContactMgr and its bases begin 8 bytes past Address.
     /// </summary>
     internal unsafe sealed class impl_1cca_hkpNullContactMgr : VirtualObject, hkpNullContactMgr {
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7370) /* hkpNullContactMgr */;
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7370) /* hkpNullContactMgr */;
 
 		public override IntPtr Cast<T>() {
 			Type t = typeof(T);

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id passed here selects this type's entries in the game info table; it must
 				// match the id of the type this class wraps.
-				return Main.GameInfo.GetTypeInstanceInfos(7371u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7371u);
 			}
 		}
 

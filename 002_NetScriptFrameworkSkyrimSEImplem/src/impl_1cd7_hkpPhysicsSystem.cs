@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id passed here selects this type's entries in the game info table.
-				return Main.GameInfo.GetTypeInstanceInfos(7383u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7383u);
 			}
 		}
 

@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7426);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7426);
 			}
 		}
 		/// <summary>

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7428);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7428);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7432);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7432);
 			}
 		}
 		/// <summary>

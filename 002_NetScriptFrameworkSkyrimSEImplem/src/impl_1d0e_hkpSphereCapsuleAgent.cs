@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The registered type number for this class is 7438. Each class has its own
 				// number, so copying this file without changing it would report the wrong type
 				// infos.
-				return Main.GameInfo.GetTypeInstanceInfos(7438u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7438u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type number for this class is 7439.
-				return Main.GameInfo.GetTypeInstanceInfos(7439u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7439u);
 			}
 		}
 

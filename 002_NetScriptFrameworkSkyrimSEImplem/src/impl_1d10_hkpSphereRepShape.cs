@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type number for this class is 7440.
-				return Main.GameInfo.GetTypeInstanceInfos(7440u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7440u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type number for this class is 7443.
-				return Main.GameInfo.GetTypeInstanceInfos(7443u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7443u);
 			}
 		}
 

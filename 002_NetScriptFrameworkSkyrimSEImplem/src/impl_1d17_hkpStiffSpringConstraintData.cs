@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type number for this class is 7447.
-				return Main.GameInfo.GetTypeInstanceInfos(7447u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7447u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type number for this class is 7449.
-				return Main.GameInfo.GetTypeInstanceInfos(7449u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7449u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type number for this class is 7455.
-				return Main.GameInfo.GetTypeInstanceInfos(7455u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7455u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
       get
       {
-        return Main.GameInfo.GetTypeInstanceInfos(7463);
+        return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7463);
       }
     }
 

@@ -20,17 +20,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkpWorldCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpWorldCinfo))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0;
             }

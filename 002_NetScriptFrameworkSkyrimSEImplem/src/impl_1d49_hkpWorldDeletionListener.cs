@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkpWorldDeletionListener))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpWorldDeletionListener))
             {
                 offset = 0;
             }

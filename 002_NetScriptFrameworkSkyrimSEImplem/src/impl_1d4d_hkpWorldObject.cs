@@ -14,18 +14,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Stored as a raw pointer at 0x10; reading it builds a wrapper for whatever address the
         /// pointer holds.
         /// </summary>
-        global::hkpWorld hkpWorldObject.m_world
+        global::NetScriptFramework.SkyrimSE.hkpWorld hkpWorldObject.m_world
         {
             get
             {
-                return MemoryObject.FromAddress<global::hkpWorld>(Memory.ReadPointer((IntPtr)Address + 0x10, false));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.hkpWorld>(Memory.ReadPointer((IntPtr)Address + 0x10, false));
             }
 
             set
             {
                 // A null value writes a zero pointer. Otherwise the value is cast to its hkpWorld
                 // view so the correct subobject address is stored.
-                Memory.WritePointer((IntPtr)Address + 0x10, value != null ? value.Cast<global::hkpWorld>() : IntPtr.Zero, false);
+                Memory.WritePointer((IntPtr)Address + 0x10, value != null ? value.Cast<global::NetScriptFramework.SkyrimSE.hkpWorld>() : IntPtr.Zero, false);
             }
         }
 
@@ -49,11 +49,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The collidable is embedded at 0x20 rather than pointed to. The result views memory
         /// inside this object, so it is read-only here and is only valid while this object lives.
         /// </summary>
-        global::hkpLinkedCollidable hkpWorldObject.m_collidable
+        global::NetScriptFramework.SkyrimSE.hkpLinkedCollidable hkpWorldObject.m_collidable
         {
             get
             {
-                return MemoryObject.FromAddress<global::hkpLinkedCollidable>((IntPtr)Address + 0x20);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.hkpLinkedCollidable>((IntPtr)Address + 0x20);
             }
         }
 
@@ -61,11 +61,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The name is also embedded, at 0xB0, so no pointer is followed and the property has no
         /// setter.
         /// </summary>
-        global::hkStringPtr hkpWorldObject.m_name
+        global::NetScriptFramework.SkyrimSE.hkStringPtr hkpWorldObject.m_name
         {
             get
             {
-                return MemoryObject.FromAddress<global::hkStringPtr>((IntPtr)Address + 0xB0);
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.hkStringPtr>((IntPtr)Address + 0xB0);
             }
         }
 
@@ -78,17 +78,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkpWorldObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpWorldObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0;
             }

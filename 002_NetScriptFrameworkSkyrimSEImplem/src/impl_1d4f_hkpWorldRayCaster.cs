@@ -19,12 +19,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkpWorldRayCaster))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpWorldRayCaster))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkpBroadPhaseCastCollector))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpBroadPhaseCastCollector))
             {
                 offset = 0;
             }

@@ -19,18 +19,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkRagdollConstraintCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkRagdollConstraintCinfo))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkConstraintCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkConstraintCinfo))
             {
                 offset = 0;
             }
 
             // The cast adds 0x8 to Address; for an object at 0x1000 it returns 0x1008.
-            if (t == typeof(global::hkSerializableCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSerializableCinfo))
             {
                 offset = 0x8;
             }

@@ -19,18 +19,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkRagdollLimitsConstraintCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkRagdollLimitsConstraintCinfo))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkConstraintCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkConstraintCinfo))
             {
                 offset = 0;
             }
 
             // The cast adds 0x8 to Address; for an object at 0x2000 it returns 0x2008.
-            if (t == typeof(global::hkSerializableCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSerializableCinfo))
             {
                 offset = 0x8;
             }

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkRemoteObjectClientSideListener))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkRemoteObjectClientSideListener))
             {
                 offset = 0;
             }

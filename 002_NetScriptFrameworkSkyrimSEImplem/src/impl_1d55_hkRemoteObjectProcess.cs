@@ -19,24 +19,24 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkRemoteObjectProcess))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkRemoteObjectProcess))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0;
             }
 
             // The hkProcess view lies 0x10 bytes in; for an object at 0x4000 this cast returns
             // 0x4010.
-            if (t == typeof(global::hkProcess))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkProcess))
             {
                 offset = 0x10;
             }

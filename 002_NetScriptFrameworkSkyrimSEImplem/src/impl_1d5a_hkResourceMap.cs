@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkResourceMap))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkResourceMap))
             {
                 offset = 0;
             }

@@ -19,37 +19,37 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkScaledMoppBvTreeShape))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkScaledMoppBvTreeShape))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkpMoppBvTreeShape))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpMoppBvTreeShape))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkMoppBvTreeShapeBase))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkMoppBvTreeShapeBase))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkpBvTreeShape))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpBvTreeShape))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkpShape))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkpShape))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0;
             }

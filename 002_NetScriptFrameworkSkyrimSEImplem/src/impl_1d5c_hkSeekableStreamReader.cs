@@ -19,22 +19,22 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkSeekableStreamReader))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSeekableStreamReader))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkStreamReader))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkStreamReader))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0;
             }

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkSerializableCinfo))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSerializableCinfo))
             {
                 offset = 0;
             }

@@ -19,24 +19,24 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkSerializeDeprecated))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSerializeDeprecated))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0;
             }
 
             // The singleton view lies 0x10 bytes in; for an object at 0x5000 this cast returns
             // 0x5010.
-            if (t == typeof(global::hkSingleton<global::hkSerializeDeprecated>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSingleton<global::NetScriptFramework.SkyrimSE.hkSerializeDeprecated>))
             {
                 offset = 0x10;
             }

@@ -19,23 +19,23 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkSimpleLocalFrame))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSimpleLocalFrame))
             {
                 offset = 0;
             }
 
             // This and the next two casts add 0x8; for an object at 0x6000 they return 0x6008.
-            if (t == typeof(global::hkLocalFrame))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkLocalFrame))
             {
                 offset = 0x8;
             }
 
-            if (t == typeof(global::hkReferencedObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
             {
                 offset = 0x8;
             }
 
-            if (t == typeof(global::hkBaseObject))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
             {
                 offset = 0x8;
             }

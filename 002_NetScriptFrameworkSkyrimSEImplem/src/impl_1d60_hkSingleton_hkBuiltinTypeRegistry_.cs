@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type t = typeof(T);
             int? offset = null;
 
-            if (t == typeof(global::hkSingleton<global::hkBuiltinTypeRegistry>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.hkSingleton<global::NetScriptFramework.SkyrimSE.hkBuiltinTypeRegistry>))
             {
                 offset = 0;
             }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 7548 is 0x1d7c, the number in the class name; changing one without the other
 				// makes the wrapper report another type's records.
-				return Main.GameInfo.GetTypeInstanceInfos(7548u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7548u);
 			}
 		}
 

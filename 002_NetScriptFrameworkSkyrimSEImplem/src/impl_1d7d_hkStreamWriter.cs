@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7549 is 0x1d7d, matching the class name; the two must stay in step.
-				return Main.GameInfo.GetTypeInstanceInfos(7549u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7549u);
 			}
 		}
 

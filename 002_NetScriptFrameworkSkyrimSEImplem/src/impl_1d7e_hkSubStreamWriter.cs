@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7550 is 0x1d7e, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7550u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7550u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7551 is 0x1d7f, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7551u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7551u);
 			}
 		}
 

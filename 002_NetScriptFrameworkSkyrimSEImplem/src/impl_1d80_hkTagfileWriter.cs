@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7552 is 0x1d80, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7552u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7552u);
 			}
 		}
 

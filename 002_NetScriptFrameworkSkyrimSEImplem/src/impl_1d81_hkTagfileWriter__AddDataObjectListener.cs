@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7553 is 0x1d81, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7553u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7553u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7554 is 0x1d82, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7554u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7554u);
 			}
 		}
 

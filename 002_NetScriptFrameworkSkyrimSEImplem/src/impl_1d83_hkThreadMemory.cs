@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7555 is 0x1d83, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7555u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7555u);
 			}
 		}
 

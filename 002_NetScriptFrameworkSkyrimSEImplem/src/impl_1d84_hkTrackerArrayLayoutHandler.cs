@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7556 is 0x1d84, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7556u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7556u);
 			}
 		}
 

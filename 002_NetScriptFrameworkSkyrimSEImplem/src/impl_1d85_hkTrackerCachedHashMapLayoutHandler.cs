@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7557 is 0x1d85, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7557u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7557u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7558 is 0x1d86, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7558u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7558u);
 			}
 		}
 

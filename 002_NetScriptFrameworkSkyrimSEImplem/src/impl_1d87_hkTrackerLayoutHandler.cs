@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7559 is 0x1d87, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7559u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7559u);
 			}
 		}
 

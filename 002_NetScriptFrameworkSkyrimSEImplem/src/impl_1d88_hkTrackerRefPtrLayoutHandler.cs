@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7560 is 0x1d88, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7560u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7560u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7561 is 0x1d89, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7561u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7561u);
 			}
 		}
 

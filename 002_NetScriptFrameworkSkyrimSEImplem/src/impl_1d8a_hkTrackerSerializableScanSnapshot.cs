@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7562 is 0x1d8a, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7562u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7562u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7563 is 0x1d8b, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7563u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7563u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7564 is 0x1d8c, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7564u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7564u);
 			}
 		}
 

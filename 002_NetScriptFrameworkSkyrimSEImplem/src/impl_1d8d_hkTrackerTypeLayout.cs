@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7565 is 0x1d8d, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7565u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7565u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7566 is 0x1d8e, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7566u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7566u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7567 is 0x1d8f, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7567u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7567u);
 			}
 		}
 

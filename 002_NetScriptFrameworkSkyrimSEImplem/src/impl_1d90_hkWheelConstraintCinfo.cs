@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7568 is 0x1d90, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7568u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7568u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7569 is 0x1d91, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7569u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7569u);
 			}
 		}
 

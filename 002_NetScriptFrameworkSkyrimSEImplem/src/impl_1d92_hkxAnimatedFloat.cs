@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7570 is 0x1d92, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7570u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7570u);
 			}
 		}
 

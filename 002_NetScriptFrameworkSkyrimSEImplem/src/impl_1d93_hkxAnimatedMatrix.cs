@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7571 is 0x1d93, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7571u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7571u);
 			}
 		}
 

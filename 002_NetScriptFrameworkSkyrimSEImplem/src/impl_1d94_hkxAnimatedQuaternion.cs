@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7572 is 0x1d94, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(7572u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7572u);
 			}
 		}
 

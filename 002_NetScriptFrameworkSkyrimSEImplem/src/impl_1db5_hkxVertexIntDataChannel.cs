@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -15,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     sealed class impl_1db5_hkxVertexIntDataChannel : VirtualObject, hkxVertexIntDataChannel
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7605); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7605); } }
 
         public override IntPtr Cast<T>()
         {

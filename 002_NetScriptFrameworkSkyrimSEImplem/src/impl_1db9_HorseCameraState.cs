@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -61,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         uint HorseCameraState.HorseRefHandle { get { return Memory.ReadUInt32(Address + 0xE8); } }
         float HorseCameraState.HorseCurrentDirection { get { return Memory.ReadFloat(Address + 0xEC); } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7609); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7609); } }
 
         public override IntPtr Cast<T>()
         {

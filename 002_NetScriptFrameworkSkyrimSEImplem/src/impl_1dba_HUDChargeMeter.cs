@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -22,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         GPtr<GFxMovieView> HUDObject.View { get { return MemoryObject.FromAddress<GPtr<GFxMovieView>>(Address + 0x8); } }
         GFxValue HUDObject.Root { get { return MemoryObject.FromAddress<GFxValue>(Address + 0x10); } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7610); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7610); } }
 
         public override IntPtr Cast<T>()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -35,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         ShoutMeter HUDMenu.Shout { get { return MemoryObject.FromAddress<ShoutMeter>(Memory.ReadPointer(Address + 0x70)); } }
         GFxValue HUDMenu.Root { get { return MemoryObject.FromAddress<GFxValue>(Address + 0x78); } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7611); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7611); } }
 
         public override IntPtr Cast<T>()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -28,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         float HUDNotifications.LevelPoints { get { return Memory.ReadFloat(Address + 0x74); } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(7613); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7613); } }
 
         public override IntPtr Cast<T>()
         {

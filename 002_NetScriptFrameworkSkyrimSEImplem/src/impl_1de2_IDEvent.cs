@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7650u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7650u);
             }
         }
 

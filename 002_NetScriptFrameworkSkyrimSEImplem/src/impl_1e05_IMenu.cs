@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7685);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7685);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7741u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7741u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -17,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7744u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7744u);
 			}
 		}
 		public override IntPtr Cast<T>()

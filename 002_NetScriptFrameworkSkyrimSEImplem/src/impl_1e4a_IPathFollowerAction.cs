@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -16,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7754u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7754u);
 			}
 		}
 		public override IntPtr Cast<T>()

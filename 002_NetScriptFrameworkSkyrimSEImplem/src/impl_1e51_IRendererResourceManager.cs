@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using NetScriptFramework;
 
-	using NetScriptFramework.GameInfo;
+	using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 	using NetScriptFramework.SkyrimSE;
 	using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7761u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7761u);
 			}
 		}
 		

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7831u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7831u);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// View onto a live game object at Address; implements MenuEventHandler by reading fields at
 	/// fixed byte offsets from that address.
 	/// </summary>
-	internal sealed class impl_1e99_MenuEventHandler : global::NetScriptFramework.VirtualObject, global::MenuEventHandler // MenuEventHandler, 0x01E99
+	internal sealed class impl_1e99_MenuEventHandler : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MenuEventHandler // MenuEventHandler, 0x01E99
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -26,17 +26,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// Each requested base type maps to its byte offset within this object; a type with no
 			// match yields IntPtr.Zero rather than an exception.
-			if(type == typeof(global::MenuEventHandler))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MenuEventHandler))
 				offset = 0;
 			// The BSIntrusiveRefCounted part starts 8 bytes in, so a cast to it returns Address +
 			// 8.
-			if(type == typeof(global::BSIntrusiveRefCounted))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
 				offset = 8;
 			if(offset != null)
 				return (Address + offset.Value);
 			return IntPtr.Zero;
 		}
-		bool global::MenuEventHandler.Registered
+		bool global::NetScriptFramework.SkyrimSE.MenuEventHandler.Registered
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MenuOpenHandler view; shares MenuEventHandler's layout, so that base sits at offset 0 and
 	/// the Registered read is the same.
 	/// </summary>
-	internal sealed class impl_1e9a_MenuOpenHandler : global::NetScriptFramework.VirtualObject, global::MenuOpenHandler // MenuOpenHandler, 0x01E9A
+	internal sealed class impl_1e9a_MenuOpenHandler : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MenuOpenHandler // MenuOpenHandler, 0x01E9A
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -24,19 +24,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if(type == typeof(global::MenuOpenHandler))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MenuOpenHandler))
 				offset = 0;
 			// MenuEventHandler sits at offset 0, so a cast to it returns this same address.
-			if(type == typeof(global::MenuEventHandler))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MenuEventHandler))
 				offset = 0;
 			// BSIntrusiveRefCounted sits 8 bytes in, matching the offset used by MenuEventHandler.
-			if(type == typeof(global::BSIntrusiveRefCounted))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted))
 				offset = 8;
 			if(offset != null)
 				return (Address + offset.Value);
 			return IntPtr.Zero;
 		}
-		bool global::MenuEventHandler.Registered
+		bool global::NetScriptFramework.SkyrimSE.MenuEventHandler.Registered
 		{
 			get
 			{

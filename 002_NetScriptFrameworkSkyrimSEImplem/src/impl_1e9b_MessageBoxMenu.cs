@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MessageBoxMenu view; every base type in its chain sits at offset 0, so any supported cast
 	/// returns Address unchanged.
 	/// </summary>
-	internal sealed class impl_1e9b_MessageBoxMenu : global::NetScriptFramework.VirtualObject, global::MessageBoxMenu // MessageBoxMenu, 0x01E9B
+	internal sealed class impl_1e9b_MessageBoxMenu : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MessageBoxMenu // MessageBoxMenu, 0x01E9B
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -24,27 +24,27 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if(type == typeof(global::MessageBoxMenu))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MessageBoxMenu))
 				offset = 0;
-			if(type == typeof(global::IMenu))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.IMenu))
 				offset = 0;
-			if(type == typeof(global::FxDelegateHandler))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.FxDelegateHandler))
 				offset = 0;
 			// Generic bases are matched by exact closed type, so only these type arguments match;
 			// other instantiations fall through to IntPtr.Zero.
-			if(type == typeof(global::GRefCountBase<FxDelegateHandler, UnknownGenArg_2>))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.GRefCountBase<FxDelegateHandler, UnknownGenArg_2>))
 				offset = 0;
-			if(type == typeof(global::GRefCountBaseStatImpl<GRefCountImpl, UnknownGenArg_2>))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.GRefCountBaseStatImpl<GRefCountImpl, UnknownGenArg_2>))
 				offset = 0;
-			if(type == typeof(global::GRefCountImpl))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.GRefCountImpl))
 				offset = 0;
-			if(type == typeof(global::GRefCountImplCore))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.GRefCountImplCore))
 				offset = 0;
 			if(offset != null)
 				return (Address + offset.Value);
 			return IntPtr.Zero;
 		}
-		int global::GRefCountImplCore.RefCount
+		int global::NetScriptFramework.SkyrimSE.GRefCountImplCore.RefCount
 		{
 			get
 			{
@@ -53,46 +53,46 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return global::NetScriptFramework.Memory.ReadInt32((Address + 8));
 			}
 		}
-		global::GPtr<global::GFxMovieView> global::IMenu.View
+		global::NetScriptFramework.SkyrimSE.GPtr<global::NetScriptFramework.SkyrimSE.GFxMovieView> global::NetScriptFramework.SkyrimSE.IMenu.View
 		{
 			get
 			{
 				// Wraps the GPtr stored at offset 16 as a view in place, without following the
 				// pointer.
-				return MemoryObject.FromAddress<global::GPtr<global::GFxMovieView>>((Address + 16));
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.GPtr<global::NetScriptFramework.SkyrimSE.GFxMovieView>>((Address + 16));
 			}
 		}
-		byte global::IMenu.MenuDepth
+		byte global::NetScriptFramework.SkyrimSE.IMenu.MenuDepth
 		{
 			get
 			{
 				return (global::NetScriptFramework.Memory.ReadUInt8((Address + 24)));
 			}
 		}
-		global::IMenuFlags global::IMenu.MenuFlags
+		global::NetScriptFramework.SkyrimSE.IMenuFlags global::NetScriptFramework.SkyrimSE.IMenu.MenuFlags
 		{
 			get
 			{
 				// The raw 32-bit value at offset 28 is cast directly to IMenuFlags, so unnamed
 				// bits are kept in the result.
-				return (global::IMenuFlags)(global::NetScriptFramework.Memory.ReadUInt32((Address + 28)));
+				return (global::NetScriptFramework.SkyrimSE.IMenuFlags)(global::NetScriptFramework.Memory.ReadUInt32((Address + 28)));
 			}
 		}
-		global::InputContextIds global::IMenu.Context
+		global::NetScriptFramework.SkyrimSE.InputContextIds global::NetScriptFramework.SkyrimSE.IMenu.Context
 		{
 			get
 			{
 				// The signed 32-bit value at offset 32 is cast to InputContextIds; values outside
 				// the named members are not rejected.
-				return (global::InputContextIds)(global::NetScriptFramework.Memory.ReadInt32((Address + 32)));
+				return (global::NetScriptFramework.SkyrimSE.InputContextIds)(global::NetScriptFramework.Memory.ReadInt32((Address + 32)));
 			}
 		}
-		global::GPtr<global::FxDelegate> global::IMenu.Delegate
+		global::NetScriptFramework.SkyrimSE.GPtr<global::NetScriptFramework.SkyrimSE.FxDelegate> global::NetScriptFramework.SkyrimSE.IMenu.Delegate
 		{
 			get
 			{
 				// Wraps the GPtr field at offset 40 in place, the same way as View.
-				return MemoryObject.FromAddress<global::GPtr<global::FxDelegate>>((Address + 40));
+				return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.GPtr<global::NetScriptFramework.SkyrimSE.FxDelegate>>((Address + 40));
 			}
 		}
 	}

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// MessageHandler view with no fields read here; only its type identity and casts are provided.
 	/// </summary>
-	internal sealed class impl_1e9c_MessageHandler : global::NetScriptFramework.VirtualObject, global::MessageHandler // MessageHandler, 0x01E9C
+	internal sealed class impl_1e9c_MessageHandler : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MessageHandler // MessageHandler, 0x01E9C
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -23,10 +23,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if(type == typeof(global::MessageHandler))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MessageHandler))
 				offset = 0;
 			// BSCoreMessage shares the start address, so a cast to it returns Address unchanged.
-			if(type == typeof(global::BSCoreMessage))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.BSCoreMessage))
 				offset = 0;
 			if(offset != null)
 				return (Address + offset.Value);

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MiscStatManager view exposing only type identity; it derives from MemoryObject rather than
 	/// VirtualObject.
 	/// </summary>
-	internal sealed class impl_1e9d_MiscStatManager : global::NetScriptFramework.MemoryObject, global::MiscStatManager // MiscStatManager, 0x01E9D
+	internal sealed class impl_1e9d_MiscStatManager : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.MiscStatManager // MiscStatManager, 0x01E9D
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? offset = null;
 			// Only MiscStatManager itself is recognised; any other requested type gives
 			// IntPtr.Zero.
-			if(type == typeof(global::MiscStatManager))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager))
 				offset = 0;
 			if(offset != null)
 				return (Address + offset.Value);

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// FindStatByCRC view; its IMiscStatVisitor part begins 8 bytes after the object address.
 	/// </summary>
-	internal sealed class impl_1ea1_MiscStatManager__FindStatByCRC : global::NetScriptFramework.VirtualObject, global::MiscStatManager.FindStatByCRC // MiscStatManager::FindStatByCRC, 0x01EA1
+	internal sealed class impl_1ea1_MiscStatManager__FindStatByCRC : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.MiscStatManager.FindStatByCRC // MiscStatManager::FindStatByCRC, 0x01EA1
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -34,10 +34,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			int? offset = null;
-			if(type == typeof(global::MiscStatManager.FindStatByCRC))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.FindStatByCRC))
 				offset = 0;
 			// A cast to IMiscStatVisitor returns Address + 8; its own type returns Address.
-			if(type == typeof(global::MiscStatManager.IMiscStatVisitor))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.IMiscStatVisitor))
 				offset = 8;
 			if(offset != null)
 				return (Address + offset.Value);

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Standalone IMiscStatVisitor view; the visitors above reach it at offset 8, but here it
 	/// begins at offset 0.
 	/// </summary>
-	internal sealed class impl_1ea2_MiscStatManager__IMiscStatVisitor : global::NetScriptFramework.MemoryObject, global::MiscStatManager.IMiscStatVisitor // MiscStatManager::IMiscStatVisitor, 0x01EA2
+	internal sealed class impl_1ea2_MiscStatManager__IMiscStatVisitor : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.MiscStatManager.IMiscStatVisitor // MiscStatManager::IMiscStatVisitor, 0x01EA2
 	{
 		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type type = typeof(T);
 			int? offset = null;
 			// Only IMiscStatVisitor itself matches; any other requested type returns IntPtr.Zero.
-			if(type == typeof(global::MiscStatManager.IMiscStatVisitor))
+			if(type == typeof(global::NetScriptFramework.SkyrimSE.MiscStatManager.IMiscStatVisitor))
 				offset = 0;
 			if(offset != null)
 				return (Address + offset.Value);

@@ -483,7 +483,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(7843); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7843); }
 		}
 
 		public override String ToString()

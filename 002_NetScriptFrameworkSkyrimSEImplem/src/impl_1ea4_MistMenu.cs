@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 			get {
 				// The id must match this class's type number, or type lookup resolves to another
 				// game type.
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EA4);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EA4);
 			}
 		}
 	}

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EA8);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EA8);
 			}
 		}
 	}

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EAB);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EAB);
 			}
 		}
 	}

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EAC);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EAC);
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EAD);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EAD);
 			}
 		}
 	}

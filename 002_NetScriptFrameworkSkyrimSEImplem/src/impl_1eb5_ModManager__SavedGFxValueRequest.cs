@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EB5);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EB5);
 			}
 		}
 	}

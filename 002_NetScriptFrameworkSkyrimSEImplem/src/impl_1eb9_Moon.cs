@@ -124,7 +124,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7865);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7865);
 			}
 		}
 

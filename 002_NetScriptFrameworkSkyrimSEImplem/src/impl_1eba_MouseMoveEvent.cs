@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7866);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7866);
 			}
 		}
 

@@ -199,7 +199,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7870);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7870);
 			}
 		}
 

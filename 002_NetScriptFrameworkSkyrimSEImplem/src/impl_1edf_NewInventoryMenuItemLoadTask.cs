@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EDF);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EDF);
 			}
 		}
 		#endregion

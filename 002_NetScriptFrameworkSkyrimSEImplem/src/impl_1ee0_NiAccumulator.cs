@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EE0);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EE0);
 			}
 		}
 		#endregion

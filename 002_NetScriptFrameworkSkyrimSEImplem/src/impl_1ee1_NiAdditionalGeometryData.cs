@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EE1);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EE1);
 			}
 		}
 		#endregion

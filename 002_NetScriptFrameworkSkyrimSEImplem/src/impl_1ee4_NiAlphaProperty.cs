@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1EE4);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1EE4);
 			}
 		}
 		#endregion

@@ -353,7 +353,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7909 is the type id used for the crash-log type lookup of this class.
-				return Main.GameInfo.GetTypeInstanceInfos(7909);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7909);
 			}
 		}
 		/// <summary>

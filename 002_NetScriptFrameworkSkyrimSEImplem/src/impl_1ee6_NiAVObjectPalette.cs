@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7910 selects the type info used for crash-log descriptions.
-				return Main.GameInfo.GetTypeInstanceInfos(7910);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7910);
 			}
 		}
 		/// <summary>

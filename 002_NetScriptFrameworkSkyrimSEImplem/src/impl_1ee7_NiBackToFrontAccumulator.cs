@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7911 is the type id used to look up the type info.
-				return Main.GameInfo.GetTypeInstanceInfos(7911);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7911);
 			}
 		}
 		/// <summary>

@@ -369,7 +369,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7912 is the type id for this class's type info lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(7912);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7912);
 			}
 		}
 		/// <summary>

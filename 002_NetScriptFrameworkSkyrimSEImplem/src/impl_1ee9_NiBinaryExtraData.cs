@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7913 is the type id used for the type info lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(7913);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7913);
 			}
 		}
 		/// <summary>

@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7919);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7919);
 			}
 		}
 

@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7944u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7944u);
             }
         }
 

@@ -185,7 +185,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(7945u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7945u);
             }
         }
 

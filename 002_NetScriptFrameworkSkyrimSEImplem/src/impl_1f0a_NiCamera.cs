@@ -320,7 +320,7 @@ internal sealed class impl_1f0a_NiCamera : VirtualObject, NiCamera
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7946);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7946);
         }
     }
     #endregion

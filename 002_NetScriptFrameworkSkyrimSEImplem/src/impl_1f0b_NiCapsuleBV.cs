@@ -18,7 +18,7 @@ internal sealed class impl_1f0b_NiCapsuleBV : VirtualObject, NiCapsuleBV
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7947);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7947);
         }
     }
     #endregion

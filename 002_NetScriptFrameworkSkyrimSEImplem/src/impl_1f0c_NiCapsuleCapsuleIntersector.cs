@@ -18,7 +18,7 @@ internal sealed class impl_1f0c_NiCapsuleCapsuleIntersector : VirtualObject, NiC
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7948);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7948);
         }
     }
     #endregion

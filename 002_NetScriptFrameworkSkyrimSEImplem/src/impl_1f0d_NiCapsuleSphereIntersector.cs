@@ -18,7 +18,7 @@ internal sealed class impl_1f0d_NiCapsuleSphereIntersector : VirtualObject, NiCa
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7949);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7949);
         }
     }
     #endregion

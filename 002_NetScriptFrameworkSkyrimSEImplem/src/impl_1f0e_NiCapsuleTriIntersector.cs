@@ -18,7 +18,7 @@ internal sealed class impl_1f0e_NiCapsuleTriIntersector : VirtualObject, NiCapsu
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7950);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7950);
         }
     }
     #endregion

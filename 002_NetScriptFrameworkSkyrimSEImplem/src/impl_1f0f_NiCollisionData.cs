@@ -85,7 +85,7 @@ internal sealed class impl_1f0f_NiCollisionData : VirtualObject, NiCollisionData
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7951);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7951);
         }
     }
     #endregion

@@ -85,7 +85,7 @@ internal sealed class impl_1f10_NiCollisionObject : VirtualObject, NiCollisionOb
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7952);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7952);
         }
     }
     #endregion

@@ -18,7 +18,7 @@ internal sealed class impl_1f11_NiCollisionTraversals : MemoryObject, NiCollisio
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7953);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7953);
         }
     }
     #endregion

@@ -18,7 +18,7 @@ internal sealed class impl_1f12_NiCollisionTraversals__IFindIntersections : Virt
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7954);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7954);
         }
     }
     #endregion

@@ -113,7 +113,7 @@ internal sealed class impl_1f13_NiColorData : VirtualObject, NiColorData
     {
         get
         {
-            return Main.GameInfo.GetTypeInstanceInfos(7955);
+            return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7955);
         }
     }
     #endregion

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		BSFixedString NiExtraData.Name => MemoryObject.FromAddress<BSFixedString>(base.Address + 16);
-		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7956u);
+		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7956u);
 		/// <summary>
 		/// Every listed base type sits at offset 0, so a cast returns Address unchanged; any other
 		/// type gives IntPtr.Zero.

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiTimeController.AnimFlags NiTimeController.AnimFlag => (NiTimeController.AnimFlags)(((NiTimeController)this).IFlags >> 3);
 		NiTimeController.AnimTypes NiTimeController.AnimType => (NiTimeController.AnimTypes)(((NiTimeController)this).IFlags & 1);
 		NiTimeController.CycleTypes NiTimeController.CycleType => (NiTimeController.CycleTypes)(((NiTimeController)this).IFlags >> 1 & 3);
-		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7957u);
+		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7957u);
 		/// <summary>
 		/// The whole chain down to NiRefObject shares offset 0, so each match returns Address
 		/// itself.

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiColorA NiColorInterpolator.ColorValue => MemoryObject.FromAddress<NiColorA>(base.Address + 24);
 		NiPointer<NiColorData> NiColorInterpolator.ColorData => MemoryObject.FromAddress<NiPointer<NiColorData>>(base.Address + 40);
 		int NiColorInterpolator.LastIndex => Memory.ReadInt32(base.Address + 48, false);
-		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7958u);
+		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7958u);
 		/// <summary>
 		/// Every supported base type is at offset 0; unrelated types yield IntPtr.Zero.
 		/// </summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BSTHashMap2<BSFixedString, NiControllerSequence> NiControllerManager.SequenceMap => MemoryObject.FromAddress<BSTHashMap2<BSFixedString, NiControllerSequence>>(base.Address + 112);
 		NiTObjectSet<NiPointer<NiControllerSequence>> NiControllerManager.TempBlendSeqs => MemoryObject.FromAddress<NiTObjectSet<NiPointer<NiControllerSequence>>>(base.Address + 176);
 		NiPointer<NiAVObjectPalette> NiControllerManager.ObjectPalette => MemoryObject.FromAddress<NiPointer<NiAVObjectPalette>>(base.Address + 192);
-		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7959u);
+		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7959u);
 		/// <summary>
 		/// Only these four types are supported, and all of them sit at offset 0.
 		/// </summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiControllerSequence NiControllerSequence.PartnerSequence => MemoryObject.FromAddress<NiControllerSequence>(Memory.ReadPointer(base.Address + __CVTS.CVT268.Value, false));
 		BSFixedString NiControllerSequence.AccumRootName => MemoryObject.FromAddress<BSFixedString>(base.Address + __CVTS.CVT269.Value);
 		NiAVObject NiControllerSequence.AccumRoot => MemoryObject.FromAddress<NiAVObject>(Memory.ReadPointer(base.Address + __CVTS.CVT270.Value, false));
-		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(7960u);
+		public sealed override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7960u);
 		/// <summary>
 		/// Only the sequence type, NiObject and NiRefObject are supported, all at offset 0.
 		/// </summary>

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7973);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7973);
 			}
 		}
 

@@ -182,7 +182,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7979);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7979);
 			}
 		}
 

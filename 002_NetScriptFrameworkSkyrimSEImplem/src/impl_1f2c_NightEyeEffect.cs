@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7980);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7980);
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7982);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7982);
 			}
 		}
 

@@ -230,7 +230,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7990 is the type id this wrapper is registered under.
-				return Main.GameInfo.GetTypeInstanceInfos(7990u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7990u);
 			}
 		}
 		public override nint Cast<T>()

@@ -224,7 +224,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7991 is the registered type id for this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(7991u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7991u);
 			}
 		}
 		public override nint Cast<T>()

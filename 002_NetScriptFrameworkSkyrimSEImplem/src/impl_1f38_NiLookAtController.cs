@@ -221,7 +221,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7992 is this wrapper's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(7992u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7992u);
 			}
 		}
 		public override nint Cast<T>()

@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7993 is this wrapper's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(7993u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7993u);
 			}
 		}
 		public override nint Cast<T>()

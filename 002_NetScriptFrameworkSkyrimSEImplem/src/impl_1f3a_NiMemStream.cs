@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 7994 is this wrapper's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(7994u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7994u);
 			}
 		}
 		public override nint Cast<T>()

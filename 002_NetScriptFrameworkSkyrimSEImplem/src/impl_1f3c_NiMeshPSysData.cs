@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return result;
 			}
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos((uint)7996); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)7996); } }
 		/// <summary>
 		/// All listed base types share offset 0; an unknown type returns IntPtr.Zero instead of
 		/// throwing.

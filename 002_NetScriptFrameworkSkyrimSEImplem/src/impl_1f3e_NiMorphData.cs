@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return result;
 			}
 		}
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos((uint)7998); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)7998); } }
 		/// <summary>
 		/// The morph data, NiObject and NiRefObject views all start at offset 0.
 		/// </summary>

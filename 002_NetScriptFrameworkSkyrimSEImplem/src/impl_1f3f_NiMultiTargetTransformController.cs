@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		IntPtr NiMultiTargetTransformController.BlendInterpolators { get { return Memory.ReadPointer(this.Address + 72, false); } }
 		IntPtr NiMultiTargetTransformController.Targets { get { return Memory.ReadPointer(this.Address + 80, false); } }
 		UInt16 NiMultiTargetTransformController.NumInterpolators { get { return Memory.ReadUInt16(this.Address + 88, false); } }
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos((uint)7999); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)7999); } }
 		/// <summary>
 		/// Every controller base type shares offset 0 with this object.
 		/// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.ArrayHandlers;
 using NetScriptFramework.SkyrimSE;
 using ID_Objects = NetScriptFramework.SkyrimSE.SkyrimSE_ObjectID;
@@ -61,23 +61,23 @@ local_1F18001B.Zero();
 
 				// The two pointers and the values copied from game globals give the scratch block
 				// its expected header and defaults before the clone call reads it.
-				Memory.WritePointer(local_1F18001B.Address + 0x18, ID_VIDs.VID501133.Value, false);
-				Memory.WritePointer(local_1F18001B.Address + 0x48, ID_VIDs.VID501132.Value, false);
-				Memory.WriteInt32(local_1F18001B.Address + 0x60, Memory.ReadInt32(ID_VIDs.VID523909.Value, false), false);
-				Memory.WriteUInt8(local_1F18001B.Address + 0x64, Memory.ReadUInt8(ID_VIDs.VID511989.Value, false), false);
+				Memory.WritePointer(local_1F18001B.Address + 0x18, __VIDS.VID501133.Value, false);
+				Memory.WritePointer(local_1F18001B.Address + 0x48, __VIDS.VID501132.Value, false);
+				Memory.WriteInt32(local_1F18001B.Address + 0x60, Memory.ReadInt32(__VIDS.VID523909.Value, false), false);
+				Memory.WriteUInt8(local_1F18001B.Address + 0x64, Memory.ReadUInt8(__VIDS.VID511989.Value, false), false);
 				// Three scale factors at 0x68, 0x6C and 0x70 are set to 1.0, so the copy is made
 				// without any scaling.
 				Memory.WriteFloat(local_1F18001B.Address + 0x68, 1.0F, false);
 				Memory.WriteFloat(local_1F18001B.Address + 0x6C, 1.0F, false);
 				Memory.WriteFloat(local_1F18001B.Address + 0x70, 1.0F, false);
 
-				NiObject local_454_place = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(ID_VIDs.VID68836.Value, this_0, local_1F18001B.Address)); // NiAVObject::CloneSubTree(NiAVObject*, tArray<CopyArgs> *)
+				NiObject local_454_place = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, this_0, local_1F18001B.Address)); // NiAVObject::CloneSubTree(NiAVObject*, tArray<CopyArgs> *)
 
 				// The array at +0x38 and the hash set at +0x8 are torn down in reverse order
 				// before the using block frees the buffer. Skipping either would leak whatever the
 				// clone stored in them.
-				Memory.InvokeCdecl(ID_VIDs.VID15232.Value, local_1F18001B.Address + 0x38); // tArray<CopyArgs>::~tArray<CopyArgs>()
-				Memory.InvokeCdecl(ID_VIDs.VID15231.Value, local_1F18001B.Address + 0x8); // tHashSet<ptr,ptr>::~tHashSet<ptr,ptr>()
+				Memory.InvokeCdecl(__VIDS.VID15232.Value, local_1F18001B.Address + 0x38); // tArray<CopyArgs>::~tArray<CopyArgs>()
+				Memory.InvokeCdecl(__VIDS.VID15231.Value, local_1F18001B.Address + 0x8); // tHashSet<ptr,ptr>::~tHashSet<ptr,ptr>()
 
 				return local_454_place;
 				}
@@ -280,9 +280,9 @@ using (local_1F18001E)
 					// The collision object is attached only when one exists, and before the
 					// transform update, so the update sees it.
 					if (((NiAVObject)this).Collidable.Value != null)
-					Memory.InvokeCdecl(ID_VIDs.VID76539.Value, this_0, 1); // BSBound::AttachCollisionObject(BSBound *, NiAVObject *, bool, bool)
+					Memory.InvokeCdecl(__VIDS.VID76539.Value, this_0, 1); // BSBound::AttachCollisionObject(BSBound *, NiAVObject *, bool, bool)
 
-				Memory.InvokeCdecl(ID_VIDs.VID68900.Value, this_0, local_1F18001E.Address); // NiAVObject::Update(NiAVObject *, NiUpdateData *)
+				Memory.InvokeCdecl(__VIDS.VID68900.Value, this_0, local_1F18001E.Address); // NiAVObject::Update(NiAVObject *, NiUpdateData *)
 				}
 			}
 
@@ -350,7 +350,7 @@ using (local_1F18001E)
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// 8007 selects this type's entry in the framework's game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(8007);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8007);
 			}
 		}
 

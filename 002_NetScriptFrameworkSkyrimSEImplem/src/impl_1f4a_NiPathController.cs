@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.ArrayHandlers;
 using NetScriptFramework.SkyrimSE;
 using ID_Objects = NetScriptFramework.SkyrimSE.SkyrimSE_ObjectID;
@@ -51,18 +51,18 @@ using (local_1F180025)
 // Unwritten fields must read as zero for the clone call.
 local_1F180025.Zero();
 
-				Memory.WritePointer(local_1F180025.Address + 0x18, ID_VIDs.VID501133.Value, false);
-				Memory.WritePointer(local_1F180025.Address + 0x48, ID_VIDs.VID501132.Value, false);
-				Memory.WriteInt32(local_1F180025.Address + 0x60, Memory.ReadInt32(ID_VIDs.VID523909.Value, false), false);
-				Memory.WriteUInt8(local_1F180025.Address + 0x64, Memory.ReadUInt8(ID_VIDs.VID511989.Value, false), false);
+				Memory.WritePointer(local_1F180025.Address + 0x18, __VIDS.VID501133.Value, false);
+				Memory.WritePointer(local_1F180025.Address + 0x48, __VIDS.VID501132.Value, false);
+				Memory.WriteInt32(local_1F180025.Address + 0x60, Memory.ReadInt32(__VIDS.VID523909.Value, false), false);
+				Memory.WriteUInt8(local_1F180025.Address + 0x64, Memory.ReadUInt8(__VIDS.VID511989.Value, false), false);
 				Memory.WriteFloat(local_1F180025.Address + 0x68, 1.0F, false);
 				Memory.WriteFloat(local_1F180025.Address + 0x6C, 1.0F, false);
 				Memory.WriteFloat(local_1F180025.Address + 0x70, 1.0F, false);
 
-				NiObject local_454_place = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(ID_VIDs.VID68836.Value, this_0, local_1F180025.Address)); // NiAVObject::CloneSubTree(NiAVObject*, tArray<CopyArgs> *)
+				NiObject local_454_place = MemoryObject.FromAddress<NiObject>(Memory.InvokeCdecl(__VIDS.VID68836.Value, this_0, local_1F180025.Address)); // NiAVObject::CloneSubTree(NiAVObject*, tArray<CopyArgs> *)
 
-				Memory.InvokeCdecl(ID_VIDs.VID15232.Value, local_1F180025.Address + 0x38); // tArray<CopyArgs>::~tArray<CopyArgs>()
-				Memory.InvokeCdecl(ID_VIDs.VID15231.Value, local_1F180025.Address + 0x8); // tHashSet<ptr,ptr>::~tHashSet<ptr,ptr>()
+				Memory.InvokeCdecl(__VIDS.VID15232.Value, local_1F180025.Address + 0x38); // tArray<CopyArgs>::~tArray<CopyArgs>()
+				Memory.InvokeCdecl(__VIDS.VID15231.Value, local_1F180025.Address + 0x8); // tHashSet<ptr,ptr>::~tHashSet<ptr,ptr>()
 
 				return local_454_place;
 				}
@@ -207,7 +207,7 @@ local_1F180025.Zero();
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// 8010 selects this type's entry in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(8010);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8010);
 			}
 		}
 

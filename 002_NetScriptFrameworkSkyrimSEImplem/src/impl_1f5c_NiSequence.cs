@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8028u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8028u);
 			}
 		}
 

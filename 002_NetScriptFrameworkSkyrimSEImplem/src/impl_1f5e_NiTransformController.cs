@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8030u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8030u);
 			}
 		}
 

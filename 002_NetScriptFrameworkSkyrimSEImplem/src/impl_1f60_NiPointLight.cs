@@ -295,7 +295,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8032 is the type id for this wrapper's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(8032u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8032u);
 			}
 		}
 

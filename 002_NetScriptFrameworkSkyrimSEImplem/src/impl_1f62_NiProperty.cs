@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8034u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8034u);
 			}
 		}
 

@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8035u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8035u);
 			}
 		}
 

@@ -201,7 +201,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8056 is 0x1F78, the same id as in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(8056U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8056U);
 			}
 		}
 

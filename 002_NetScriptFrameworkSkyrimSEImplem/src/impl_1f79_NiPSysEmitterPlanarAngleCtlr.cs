@@ -198,7 +198,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8057 is 0x1F79, the same id as in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(8057U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8057U);
 			}
 		}
 

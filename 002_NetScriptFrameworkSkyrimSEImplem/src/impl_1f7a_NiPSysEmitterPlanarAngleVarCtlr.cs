@@ -197,7 +197,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8058 is 0x1F7A, the same id as in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(8058U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8058U);
 			}
 		}
 

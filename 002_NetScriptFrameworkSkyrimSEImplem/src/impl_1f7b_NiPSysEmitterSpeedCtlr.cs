@@ -198,7 +198,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8059 is 0x1F7B, the same id as in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(8059U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8059U);
 			}
 		}
 

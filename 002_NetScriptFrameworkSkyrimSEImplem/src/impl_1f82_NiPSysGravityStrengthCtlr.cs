@@ -197,7 +197,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1F82 is the same number that appears in this class name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F82);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F82);
             }
         }
 

@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F83);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F83);
             }
         }
 

@@ -189,7 +189,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F85);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F85);
             }
         }
 

@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1F86);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1F86);
             }
         }
 

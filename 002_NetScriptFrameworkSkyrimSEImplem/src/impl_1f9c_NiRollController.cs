@@ -190,7 +190,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8092U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8092U);
 			}
 		}
 

@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8093U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8093U);
 			}
 		}
 

@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8095U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8095U);
 			}
 		}
 

@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8096U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8096U);
 			}
 		}
 

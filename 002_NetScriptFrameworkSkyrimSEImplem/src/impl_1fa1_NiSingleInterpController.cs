@@ -207,7 +207,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8097u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8097u);
             }
         }
         /// <summary>

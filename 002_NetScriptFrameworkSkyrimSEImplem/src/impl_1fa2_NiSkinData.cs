@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 8098 picks the metadata for NiSkinData.
-                return Main.GameInfo.GetTypeInstanceInfos(8098u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8098u);
             }
         }
         /// <summary>

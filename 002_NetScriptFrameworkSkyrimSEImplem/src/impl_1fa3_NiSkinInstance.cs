@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 8099 picks the metadata for NiSkinInstance.
-                return Main.GameInfo.GetTypeInstanceInfos(8099u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8099u);
             }
         }
         /// <summary>

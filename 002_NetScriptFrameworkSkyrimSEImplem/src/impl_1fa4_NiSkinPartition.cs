@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 8100 picks the metadata for NiSkinPartition.
-                return Main.GameInfo.GetTypeInstanceInfos(8100u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8100u);
             }
         }
         /// <summary>

@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 8101 picks the metadata for NiSourceTexture.
-                return Main.GameInfo.GetTypeInstanceInfos(8101u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8101u);
             }
         }
         /// <summary>

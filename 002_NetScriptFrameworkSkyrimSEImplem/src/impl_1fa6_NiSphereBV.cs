@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 8102 picks the metadata for NiSphereBV.
-                return Main.GameInfo.GetTypeInstanceInfos(8102u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8102u);
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 8103 picks the metadata for NiSphereTriIntersector.
-                return Main.GameInfo.GetTypeInstanceInfos(8103u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8103u);
             }
         }
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Membase
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(8104); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8104); }
         }
         #endregion
 

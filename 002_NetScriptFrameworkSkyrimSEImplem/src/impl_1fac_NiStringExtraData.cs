@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Membase
         public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(8108); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8108); }
         }
 
         public override IntPtr Cast<T>()

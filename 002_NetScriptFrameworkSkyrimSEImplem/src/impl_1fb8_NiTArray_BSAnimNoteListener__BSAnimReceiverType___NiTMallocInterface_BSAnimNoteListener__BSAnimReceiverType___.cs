@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8120);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8120);
         /// <summary>
         /// Only the exact array interface type maps to offset 0; any other T returns 0, which
         /// callers must treat as "not castable".

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1fb9_NiTMallocInterface_BSAnimNoteReceiver__BSAnimNoteReceiverType__ : MemoryObject, NiTMallocInterface<BSAnimNoteReceiver.BSAnimNoteReceiverType>
     {
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8121);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8121);
         public override nint Cast<T>()
         {
             var ty = typeof(T);

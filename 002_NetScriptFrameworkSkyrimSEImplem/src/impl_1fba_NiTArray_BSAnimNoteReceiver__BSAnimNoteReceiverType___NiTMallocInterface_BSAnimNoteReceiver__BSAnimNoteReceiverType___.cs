@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8122);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8122);
         /// <summary>
         /// Only the exact array interface resolves to offset 0; other types return 0.
         /// </summary>

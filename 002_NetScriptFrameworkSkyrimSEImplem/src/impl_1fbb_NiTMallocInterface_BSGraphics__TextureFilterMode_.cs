@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1fbb_NiTMallocInterface_BSGraphics__TextureFilterMode_ : MemoryObject, NiTMallocInterface<BSGraphics.TextureFilterMode>
     {
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8123);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8123);
         public override nint Cast<T>()
         {
             var ty = typeof(T);

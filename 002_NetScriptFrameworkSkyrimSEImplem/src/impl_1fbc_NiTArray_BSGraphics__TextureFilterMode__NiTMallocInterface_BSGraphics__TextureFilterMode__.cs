@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8124);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8124);
         /// <summary>
         /// Only the array interface itself maps to offset 0; other types yield 0.
         /// </summary>

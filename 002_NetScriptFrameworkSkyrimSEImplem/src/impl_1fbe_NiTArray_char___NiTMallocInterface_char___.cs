@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             return GetEnumerator();
         }
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8126);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8126);
         /// <summary>
         /// The cast resolves only for this exact array interface, at offset 0; otherwise it returns
         /// 0.

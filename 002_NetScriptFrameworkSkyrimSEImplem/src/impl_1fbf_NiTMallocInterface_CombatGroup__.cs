@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1fbf_NiTMallocInterface_CombatGroup__ : MemoryObject, NiTMallocInterface<CombatGroup>
     {
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8127);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8127);
         public override nint Cast<T>()
         {
             var ty = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_1fc1_NiTMallocInterface_ImageSpaceEffect__ : MemoryObject, NiTMallocInterface<ImageSpaceEffect>
     {
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8129);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8129);
         public override nint Cast<T>()
         {
             var ty = typeof(T);

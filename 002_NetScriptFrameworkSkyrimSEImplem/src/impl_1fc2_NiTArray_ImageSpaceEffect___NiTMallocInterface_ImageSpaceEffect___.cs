@@ -93,7 +93,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1FC2);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FC2);
 			}
 		}
 

@@ -91,7 +91,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1FC6);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FC6);
 			}
 		}
 

@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1FC8);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FC8);
 			}
 		}
 

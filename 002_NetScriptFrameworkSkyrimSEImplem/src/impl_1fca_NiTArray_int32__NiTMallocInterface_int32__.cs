@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1FCA);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FCA);
 			}
 		}
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1fcc_NiTArray_NiAVObject___NiTMallocInterface_NiAVObject___ : VirtualObject, NiTArray<NiAVObject, NiTMallocInterface<NiAVObject>>
     {
-        nint NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>>.Data
+        nint NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>>.Data
         {
             get
             {
@@ -23,14 +23,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 return Memory.ReadPointer(Address + 0x8);
             }
         }
-        ushort NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>>.Capacity
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>>.Capacity
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x10);
             }
         }
-        ushort NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>>.SparseCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>>.SparseCount
         {
             get
             {
@@ -39,25 +39,25 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 return Memory.ReadUInt16(Address + 0x12);
             }
         }
-        ushort NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>>.ActualCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>>.ActualCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x14);
             }
         }
-        ushort NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>>.GrowCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>>.GrowCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x16);
             }
         }
-        public global::NiAVObject this[int index]
+        public global::NetScriptFramework.SkyrimSE.NiAVObject this[int index]
         {
             get
             {
-                NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>> arr = this;
+                NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>> arr = this;
 
                 if (index < 0)
                 {
@@ -74,10 +74,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The slot holds a pointer that is dereferenced before wrapping. For example,
                 // index 3 reads the pointer at Data + 24. An empty slot passes a zero address to
                 // FromAddress.
-                return MemoryObject.FromAddress<global::NiAVObject>(Memory.ReadPointer(arr.Data + (8 * index)));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.NiAVObject>(Memory.ReadPointer(arr.Data + (8 * index)));
             }
         }
-        public IEnumerator<global::NiAVObject> GetEnumerator()
+        public IEnumerator<global::NetScriptFramework.SkyrimSE.NiAVObject> GetEnumerator()
         {
             return new enumerator(this);
         }
@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1FCC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FCC);
             }
         }
         public override nint Cast<__CastT>()
@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // Only the array interface itself maps, at offset 0. Any other type gets a zero
             // address.
-            if (t == typeof(global::NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>>))
             {
                 offset = 0;
             }
@@ -114,18 +114,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             return IntPtr.Zero;
         }
-        private sealed class enumerator : IEnumerator<global::NiAVObject>
+        private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.NiAVObject>
         {
-            private readonly NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>> _p;
+            private readonly NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>> _p;
             private int _i;
 
-            public enumerator(NiTArray<global::NiAVObject, global::NiTMallocInterface<global::NiAVObject>> p)
+            public enumerator(NiTArray<global::NetScriptFramework.SkyrimSE.NiAVObject, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiAVObject>> p)
             {
                 this._p = p;
                 this._i = -1;
             }
 
-            public global::NiAVObject Current
+            public global::NetScriptFramework.SkyrimSE.NiAVObject Current
             {
                 get
                 {

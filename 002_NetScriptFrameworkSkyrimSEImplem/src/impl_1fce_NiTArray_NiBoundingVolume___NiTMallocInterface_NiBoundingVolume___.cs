@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
@@ -14,46 +14,46 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1fce_NiTArray_NiBoundingVolume___NiTMallocInterface_NiBoundingVolume___ : VirtualObject, NiTArray<NiBoundingVolume, NiTMallocInterface<NiBoundingVolume>>
     {
-        nint NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>>.Data
+        nint NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>>.Data
         {
             get
             {
                 return Memory.ReadPointer(Address + 0x8);
             }
         }
-        ushort NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>>.Capacity
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>>.Capacity
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x10);
             }
         }
-        ushort NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>>.SparseCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>>.SparseCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x12);
             }
         }
-        ushort NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>>.ActualCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>>.ActualCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x14);
             }
         }
-        ushort NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>>.GrowCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>>.GrowCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x16);
             }
         }
-        public global::NiBoundingVolume this[int index]
+        public global::NetScriptFramework.SkyrimSE.NiBoundingVolume this[int index]
         {
             get
             {
-                NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>> arr = this;
+                NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>> arr = this;
 
                 if (index < 0)
                 {
@@ -69,10 +69,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // The slot pointer is dereferenced before wrapping. For example, index 2 reads the
                 // pointer at Data + 16. An empty slot gives a zero address.
-                return MemoryObject.FromAddress<global::NiBoundingVolume>(Memory.ReadPointer(arr.Data + (8 * index)));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>(Memory.ReadPointer(arr.Data + (8 * index)));
             }
         }
-        public IEnumerator<global::NiBoundingVolume> GetEnumerator()
+        public IEnumerator<global::NetScriptFramework.SkyrimSE.NiBoundingVolume> GetEnumerator()
         {
             return new enumerator(this);
         }
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1FCE);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FCE);
             }
         }
         public override nint Cast<__CastT>()
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // Only the array interface itself maps, at offset 0. Any other type gets a zero
             // address.
-            if (t == typeof(global::NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>>))
             {
                 offset = 0;
             }
@@ -109,18 +109,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             return IntPtr.Zero;
         }
-        private sealed class enumerator : IEnumerator<global::NiBoundingVolume>
+        private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>
         {
-            private readonly NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>> _p;
+            private readonly NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>> _p;
             private int _i;
 
-            public enumerator(NiTArray<global::NiBoundingVolume, global::NiTMallocInterface<global::NiBoundingVolume>> p)
+            public enumerator(NiTArray<global::NetScriptFramework.SkyrimSE.NiBoundingVolume, global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiBoundingVolume>> p)
             {
                 this._p = p;
                 this._i = -1;
             }
 
-            public global::NiBoundingVolume Current
+            public global::NetScriptFramework.SkyrimSE.NiBoundingVolume Current
             {
                 get
                 {

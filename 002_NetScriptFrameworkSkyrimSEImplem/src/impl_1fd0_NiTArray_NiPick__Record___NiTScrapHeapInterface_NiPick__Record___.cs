@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
@@ -14,46 +14,46 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1fd0_NiTArray_NiPick__Record___NiTScrapHeapInterface_NiPick__Record___ : VirtualObject, NiTArray<NiPick.Record, NiTScrapHeapInterface<NiPick.Record>>
     {
-        nint NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>>.Data
+        nint NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>>.Data
         {
             get
             {
                 return Memory.ReadPointer(Address + 0x8);
             }
         }
-        ushort NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>>.Capacity
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>>.Capacity
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x10);
             }
         }
-        ushort NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>>.SparseCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>>.SparseCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x12);
             }
         }
-        ushort NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>>.ActualCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>>.ActualCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x14);
             }
         }
-        ushort NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>>.GrowCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>>.GrowCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x16);
             }
         }
-        public global::NiPick.Record this[int index]
+        public global::NetScriptFramework.SkyrimSE.NiPick.Record this[int index]
         {
             get
             {
-                NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>> arr = this;
+                NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>> arr = this;
 
                 if (index < 0)
                 {
@@ -69,10 +69,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // The slot pointer is dereferenced. For example, index 4 reads the pointer at Data
                 // + 32. An empty slot wraps a zero address.
-                return MemoryObject.FromAddress<global::NiPick.Record>(Memory.ReadPointer(arr.Data + (8 * index)));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.NiPick.Record>(Memory.ReadPointer(arr.Data + (8 * index)));
             }
         }
-        public IEnumerator<global::NiPick.Record> GetEnumerator()
+        public IEnumerator<global::NetScriptFramework.SkyrimSE.NiPick.Record> GetEnumerator()
         {
             return new enumerator(this);
         }
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1FD0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FD0);
             }
         }
         public override nint Cast<__CastT>()
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // Only the array interface itself maps, at offset 0. Any other type gets a zero
             // address.
-            if (t == typeof(global::NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>>))
             {
                 offset = 0;
             }
@@ -109,18 +109,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             return IntPtr.Zero;
         }
-        private sealed class enumerator : IEnumerator<global::NiPick.Record>
+        private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.NiPick.Record>
         {
-            private readonly NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>> _p;
+            private readonly NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>> _p;
             private int _i;
 
-            public enumerator(NiTArray<global::NiPick.Record, global::NiTScrapHeapInterface<global::NiPick.Record>> p)
+            public enumerator(NiTArray<global::NetScriptFramework.SkyrimSE.NiPick.Record, global::NetScriptFramework.SkyrimSE.NiTScrapHeapInterface<global::NetScriptFramework.SkyrimSE.NiPick.Record>> p)
             {
                 this._p = p;
                 this._i = -1;
             }
 
-            public global::NiPick.Record Current
+            public global::NetScriptFramework.SkyrimSE.NiPick.Record Current
             {
                 get
                 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
@@ -14,46 +14,46 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1fd2_NiTArray_NiPointer_bhkRigidBody___NiTNewInterface_NiPointer_bhkRigidBody___ : VirtualObject, NiTArray<NiPointer<bhkRigidBody>, NiTNewInterface<NiPointer<bhkRigidBody>>>
     {
-        nint NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>>.Data
+        nint NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>>.Data
         {
             get
             {
                 return Memory.ReadPointer(Address + 0x8);
             }
         }
-        ushort NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>>.Capacity
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>>.Capacity
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x10);
             }
         }
-        ushort NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>>.SparseCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>>.SparseCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x12);
             }
         }
-        ushort NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>>.ActualCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>>.ActualCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x14);
             }
         }
-        ushort NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>>.GrowCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>>.GrowCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x16);
             }
         }
-        public global::NiPointer<global::bhkRigidBody> this[int index]
+        public global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody> this[int index]
         {
             get
             {
-                NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>> arr = this;
+                NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>> arr = this;
 
                 if (index < 0)
                 {
@@ -69,10 +69,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // Unlike the plain pointer arrays, the slot is not dereferenced. The wrapper is
                 // placed on the slot itself. For example, index 2 wraps Data + 16.
-                return MemoryObject.FromAddress<global::NiPointer<global::bhkRigidBody>>(arr.Data + (8 * index));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>(arr.Data + (8 * index));
             }
         }
-        public IEnumerator<global::NiPointer<global::bhkRigidBody>> GetEnumerator()
+        public IEnumerator<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>> GetEnumerator()
         {
             return new enumerator(this);
         }
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1FD2);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FD2);
             }
         }
         public override nint Cast<__CastT>()
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // Only the array interface itself maps, at offset 0. Any other type gets a zero
             // address.
-            if (t == typeof(global::NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>>))
             {
                 offset = 0;
             }
@@ -109,18 +109,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             return IntPtr.Zero;
         }
-        private sealed class enumerator : IEnumerator<global::NiPointer<global::bhkRigidBody>>
+        private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>
         {
-            private readonly NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>> _p;
+            private readonly NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>> _p;
             private int _i;
 
-            public enumerator(NiTArray<global::NiPointer<global::bhkRigidBody>, global::NiTNewInterface<global::NiPointer<global::bhkRigidBody>>> p)
+            public enumerator(NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody>>> p)
             {
                 this._p = p;
                 this._i = -1;
             }
 
-            public global::NiPointer<global::bhkRigidBody> Current
+            public global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.bhkRigidBody> Current
             {
                 get
                 {

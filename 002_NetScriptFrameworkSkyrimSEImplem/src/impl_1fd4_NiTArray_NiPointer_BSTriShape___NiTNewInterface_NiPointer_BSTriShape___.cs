@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
@@ -14,46 +14,46 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_1fd4_NiTArray_NiPointer_BSTriShape___NiTNewInterface_NiPointer_BSTriShape___ : VirtualObject, NiTArray<NiPointer<BSTriShape>, NiTNewInterface<NiPointer<BSTriShape>>>
     {
-        nint NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>>.Data
+        nint NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>>.Data
         {
             get
             {
                 return Memory.ReadPointer(Address + 0x8);
             }
         }
-        ushort NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>>.Capacity
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>>.Capacity
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x10);
             }
         }
-        ushort NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>>.SparseCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>>.SparseCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x12);
             }
         }
-        ushort NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>>.ActualCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>>.ActualCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x14);
             }
         }
-        ushort NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>>.GrowCount
+        ushort NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>>.GrowCount
         {
             get
             {
                 return Memory.ReadUInt16(Address + 0x16);
             }
         }
-        public global::NiPointer<global::BSTriShape> this[int index]
+        public global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape> this[int index]
         {
             get
             {
-                NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>> arr = this;
+                NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>> arr = this;
 
                 if (index < 0)
                 {
@@ -69,10 +69,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                 // The slot address itself is wrapped with no dereference, because the smart
                 // pointer lives in the slot. For example, index 5 wraps Data + 40.
-                return MemoryObject.FromAddress<global::NiPointer<global::BSTriShape>>(arr.Data + (8 * index));
+                return MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>(arr.Data + (8 * index));
             }
         }
-        public IEnumerator<global::NiPointer<global::BSTriShape>> GetEnumerator()
+        public IEnumerator<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>> GetEnumerator()
         {
             return new enumerator(this);
         }
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1FD4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FD4);
             }
         }
         public override nint Cast<__CastT>()
@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             // Only the array interface itself maps, at offset 0. Any other type gets a zero
             // address.
-            if (t == typeof(global::NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>>))
             {
                 offset = 0;
             }
@@ -109,18 +109,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
             return IntPtr.Zero;
         }
-        private sealed class enumerator : IEnumerator<global::NiPointer<global::BSTriShape>>
+        private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>
         {
-            private readonly NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>> _p;
+            private readonly NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>> _p;
             private int _i;
 
-            public enumerator(NiTArray<global::NiPointer<global::BSTriShape>, global::NiTNewInterface<global::NiPointer<global::BSTriShape>>> p)
+            public enumerator(NiTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>, global::NetScriptFramework.SkyrimSE.NiTNewInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape>>> p)
             {
                 this._p = p;
                 this._i = -1;
             }
 
-            public global::NiPointer<global::BSTriShape> Current
+            public global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSTriShape> Current
             {
                 get
                 {

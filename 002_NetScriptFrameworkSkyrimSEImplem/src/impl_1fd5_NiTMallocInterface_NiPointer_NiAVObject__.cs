@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x1FD5);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FD5);
             }
         }
         public override nint Cast<__CastT>()
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? offset = null;
 
             // Only its own interface maps, at offset 0. Any other type gets a zero address.
-            if (t == typeof(global::NiTMallocInterface<global::NiPointer<global::NiAVObject>>))
+            if (t == typeof(global::NetScriptFramework.SkyrimSE.NiTMallocInterface<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.NiAVObject>>))
             {
                 offset = 0;
             }

@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8156);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8156);
 			}
 		}
 

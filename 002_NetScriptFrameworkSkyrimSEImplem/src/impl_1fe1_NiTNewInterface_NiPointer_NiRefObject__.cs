@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Properties
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1FE1); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FE1); }
         }
         #endregion
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         #region Properties
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(0x1FE3); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1FE3); }
         }
         #endregion
 

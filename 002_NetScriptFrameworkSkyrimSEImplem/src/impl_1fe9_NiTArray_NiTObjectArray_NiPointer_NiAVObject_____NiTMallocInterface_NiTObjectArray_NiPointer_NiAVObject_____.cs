@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The number is the type id passed to the game info lookup for this array type.
-                return Main.GameInfo.GetTypeInstanceInfos(8169);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8169);
             }
         }
 

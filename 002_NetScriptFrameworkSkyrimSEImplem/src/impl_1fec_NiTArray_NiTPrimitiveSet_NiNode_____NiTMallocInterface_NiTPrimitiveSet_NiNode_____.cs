@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The type id for this array type.
-                return Main.GameInfo.GetTypeInstanceInfos(8172);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8172);
             }
         }
 

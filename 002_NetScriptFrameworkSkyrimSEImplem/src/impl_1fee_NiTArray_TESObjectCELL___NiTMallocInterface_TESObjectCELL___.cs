@@ -83,7 +83,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The type id for this array type.
-                return Main.GameInfo.GetTypeInstanceInfos(8174);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8174);
             }
         }
 

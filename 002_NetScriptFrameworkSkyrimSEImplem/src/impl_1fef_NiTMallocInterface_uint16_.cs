@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The type id for this allocator marker.
-                return Main.GameInfo.GetTypeInstanceInfos(8175);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8175);
             }
         }
 

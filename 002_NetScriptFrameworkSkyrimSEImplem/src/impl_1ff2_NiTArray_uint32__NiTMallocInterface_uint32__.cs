@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The type id for this array type.
-                return Main.GameInfo.GetTypeInstanceInfos(8178);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8178);
             }
         }
 

@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8181u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8181u);
 			}
 		}
 		/// <summary>

@@ -169,7 +169,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8185u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8185u);
 			}
 		}
 		/// <summary>

@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8189u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8189u);
 			}
 		}
 		/// <summary>

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id matches the prefix in this class's name; keep the two the same if either
                 // changes.
-                return Main.GameInfo.GetTypeInstanceInfos(0x2006u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2006u);
             }
         }
         /// <summary>

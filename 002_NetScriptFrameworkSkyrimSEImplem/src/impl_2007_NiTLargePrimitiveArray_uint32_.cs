@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id matches the prefix in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x2007u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2007u);
             }
         }
         /// <summary>

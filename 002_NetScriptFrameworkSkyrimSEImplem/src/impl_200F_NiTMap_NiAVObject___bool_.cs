@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 8207u is 0x200F, the id in this class's file name. It must stay in step with
 				// that id.
-				return Main.GameInfo.GetTypeInstanceInfos(8207u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8207u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id matches the prefix in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x200Cu);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x200Cu);
             }
         }
         /// <summary>

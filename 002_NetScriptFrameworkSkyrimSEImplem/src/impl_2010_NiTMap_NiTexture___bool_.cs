@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8208u equals 0x2010, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8208u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8208u);
 			}
 		}
 

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8209u is 0x2011, the id this file is named for.
-				return Main.GameInfo.GetTypeInstanceInfos(8209u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8209u);
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8210u is 0x2012, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8210u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8210u);
 			}
 		}
 

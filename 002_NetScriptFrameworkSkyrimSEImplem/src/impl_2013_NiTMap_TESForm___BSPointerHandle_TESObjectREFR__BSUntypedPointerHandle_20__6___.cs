@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8211u equals 0x2013, the id in this file's name. Change both together.
-				return Main.GameInfo.GetTypeInstanceInfos(8211u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8211u);
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8212u is 0x2014, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8212u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8212u);
 			}
 		}
 

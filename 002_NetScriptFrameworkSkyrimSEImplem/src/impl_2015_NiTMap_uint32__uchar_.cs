@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8213u equals 0x2015, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8213u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8213u);
 			}
 		}
 

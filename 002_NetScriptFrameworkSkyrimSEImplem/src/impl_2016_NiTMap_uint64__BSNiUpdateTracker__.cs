@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8214u is 0x2016, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8214u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8214u);
 			}
 		}
 

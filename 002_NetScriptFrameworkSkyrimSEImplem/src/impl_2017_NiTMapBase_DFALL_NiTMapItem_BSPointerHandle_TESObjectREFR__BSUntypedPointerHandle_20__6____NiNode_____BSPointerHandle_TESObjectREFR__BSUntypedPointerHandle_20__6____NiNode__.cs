@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8215u equals 0x2017, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8215u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8215u);
 			}
 		}
 

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8216u equals 0x2018, the id in this file's name. Keep both in step.
-				return Main.GameInfo.GetTypeInstanceInfos(8216u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8216u);
 			}
 		}
 

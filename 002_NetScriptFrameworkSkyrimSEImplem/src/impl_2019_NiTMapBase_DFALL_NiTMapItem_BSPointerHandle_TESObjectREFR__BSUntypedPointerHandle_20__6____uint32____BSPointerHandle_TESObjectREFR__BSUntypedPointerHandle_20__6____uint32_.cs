@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8217u is 0x2019, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8217u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8217u);
 			}
 		}
 

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 8218u equals 0x201A, the id in this file's name.
-				return Main.GameInfo.GetTypeInstanceInfos(8218u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8218u);
 			}
 		}
 

@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8261u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8261u);
 			}
 		}
 		/// <summary>

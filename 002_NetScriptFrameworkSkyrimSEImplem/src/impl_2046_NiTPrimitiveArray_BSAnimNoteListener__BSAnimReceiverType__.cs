@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8262u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8262u);
 			}
 		}
 		/// <summary>

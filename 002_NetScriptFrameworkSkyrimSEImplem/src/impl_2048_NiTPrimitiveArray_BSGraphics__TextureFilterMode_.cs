@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8264u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8264u);
 			}
 		}
 		/// <summary>

@@ -81,7 +81,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8265u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8265u);
             }
         }
 

@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8267u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8267u);
             }
         }
 

@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     using System.Collections;
     using System.Collections.Generic;
 
-    using NetScriptFramework.GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
     /// <summary>
     /// NiTPrimitiveArray&lt;ushort&gt;
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Gets a list of type instances that this object is linked to, such as RTTI and other compiler specific information.
         /// </summary>
         /// <returns>A list.</returns>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x2056);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2056);
 
         /// <summary>
         /// Convert this instance type to a different type in the inheritance chain of this object.

@@ -166,7 +166,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x205C must match the type id in this class name or crash logs and type lookups
 				// will report the wrong type.
-				return Main.GameInfo.GetTypeInstanceInfos(0x205C);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x205C);
 			}
 		}
 

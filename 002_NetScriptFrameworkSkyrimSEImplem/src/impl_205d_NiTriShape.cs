@@ -215,7 +215,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 0x205D must match this class's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(0x205D);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x205D);
 			}
 		}
 

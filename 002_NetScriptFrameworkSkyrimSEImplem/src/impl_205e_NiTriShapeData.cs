@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 0x205E must match this class's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(0x205E);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x205E);
 			}
 		}
 

@@ -191,7 +191,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
 
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-            => Main.GameInfo.GetTypeInstanceInfos(0x205F);
+            => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x205F);
 
         public override string ToString()
         {

@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x2060);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2060);
 
         public override IntPtr Cast<T>()
         {

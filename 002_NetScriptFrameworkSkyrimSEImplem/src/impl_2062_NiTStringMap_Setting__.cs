@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool NiTStringTemplateMap<NiTMap<string, Setting>, Setting>.Copy
             => (Memory.ReadUInt8(this.Address + 0x20) & 1) != 0;
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x2062);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2062);
 
         public override IntPtr Cast<T>()
         {

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool NiTStringTemplateMap<NiTPointerMap<string, IntPtr>, IntPtr>.Copy
             => (Memory.ReadUInt8(this.Address + 0x20) & 1) != 0;
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x2063);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2063);
 
         /// <summary>
         /// Casts succeed only for the map interfaces listed; all of them share the same address.

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         bool NiTStringTemplateMap<NiTPointerMap<string, NiPointer<NiSequence>>, NiPointer<NiSequence>>.Copy
             => (Memory.ReadUInt8(this.Address + 0x20) & 1) != 0;
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x2064);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2064);
 
         /// <summary>
         /// Any type not listed, including NiObject or NiRefObject, returns IntPtr.Zero.

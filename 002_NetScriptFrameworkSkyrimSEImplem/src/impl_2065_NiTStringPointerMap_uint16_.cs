@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// </summary>
         bool NiTStringTemplateMap<NiTPointerMap<string, ushort>, ushort >.Copy => (Memory.ReadUInt8(this.Address + 0x20) & 1) != 0;
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x2065);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2065);
 
         /// <summary>
         /// Returns the unchanged address for the four map interfaces and IntPtr.Zero for anything

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_208f_PlayerCameraTransitionState : VirtualObject, PlayerCameraTransitionState
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8335);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8335);
 
         /// <summary>
         /// BSIntrusiveRefCounted sits 8 bytes in, so casting an object at 0x1000 to it gives

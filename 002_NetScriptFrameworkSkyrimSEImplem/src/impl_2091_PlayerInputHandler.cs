@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Basic VirtualObject implementation
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-			=> Main.GameInfo.GetTypeInstanceInfos(8337u);
+			=> NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8337u);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

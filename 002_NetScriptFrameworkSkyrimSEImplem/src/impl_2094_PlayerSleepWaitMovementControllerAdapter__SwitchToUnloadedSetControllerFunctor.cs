@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Basic VirtualObject implementation
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-			=> Main.GameInfo.GetTypeInstanceInfos(8340u);
+			=> NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8340u);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Basic VirtualObject implementation
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-			=> Main.GameInfo.GetTypeInstanceInfos(8342u);
+			=> NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8342u);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

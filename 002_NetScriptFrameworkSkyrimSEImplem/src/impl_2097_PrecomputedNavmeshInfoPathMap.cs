@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Basic VirtualObject implementation
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-			=> Main.GameInfo.GetTypeInstanceInfos(8343u);
+			=> NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8343u);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Basic VirtualObject implementation
 
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-			=> Main.GameInfo.GetTypeInstanceInfos(8347u);
+			=> NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8347u);
 		public override IntPtr Cast<T>()
 		{
 			var t = typeof(T);

@@ -882,7 +882,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Found in Skyrim Special Edition
-				return Main.GameInfo.GetTypeInstanceInfos(8349u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8349u);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Found in Skyrim Special Edition
-				return Main.GameInfo.GetTypeInstanceInfos(8350u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8350u);
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Found in Skyrim Special Edition
-				return Main.GameInfo.GetTypeInstanceInfos(8351u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8351u);
 			}
 		}
 

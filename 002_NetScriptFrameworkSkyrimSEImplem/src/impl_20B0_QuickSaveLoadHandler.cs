@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// and 0x02 does not.
 		/// </summary>
 		bool MenuEventHandler.Registered => (Memory.ReadUInt8(Address + 0xC, false) & 1) != 0;
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x20B0);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20B0);
 		public override IntPtr Cast<T>()
 		{
 			var tt = typeof(T);

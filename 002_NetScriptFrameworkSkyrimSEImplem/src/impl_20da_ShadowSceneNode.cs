@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 using jum = NetScriptFramework.Main.GameInfo.UsageMap;
@@ -400,7 +400,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20DA);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20DA);
 			}
 		}
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 using jum = NetScriptFramework.Main.GameInfo.UsageMap;
@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x20DC);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x20DC);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_20de_SimpleAnimationGraphManagerLoadingTask : VirtualObject, SimpleAnimationGraphManagerLoadingTask
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8414); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8414); } }
 
         /// <summary>
         /// Offsets of each base inside this object: the first six bases sit at 0, the task bases at

@@ -105,7 +105,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         BSTArray<NiPointer<NiTexture>, BSTArrayHeapAllocator> Sky.StoredCloudTextures { get { return MemoryObject.FromAddress<BSTArray<NiPointer<NiTexture>, BSTArrayHeapAllocator>>(this.Address + 640); } }
         BSTArray<NiPointer<NiTexture>, BSTArrayHeapAllocator> Sky.StoredWorldMapCloudTextures { get { return MemoryObject.FromAddress<BSTArray<NiPointer<NiTexture>, BSTArrayHeapAllocator>>(this.Address + 664); } }
         BSTArray<unknown, BSTArrayHeapAllocator> Sky.StaticRefData { get { return MemoryObject.FromAddress<BSTArray<unknown, BSTArrayHeapAllocator>>(this.Address + 688); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8415); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8415); } }
 
         /// <summary>
         /// Only the Sky type itself is supported, at offset 0.

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_20e1_SkyObject : VirtualObject, SkyObject
     {
         NiPointer<NiAVObject> SkyObject.RootNode { get { return MemoryObject.FromAddress<NiPointer<NiAVObject>>(this.Address + 8); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8417); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8417); } }
 
         /// <summary>
         /// The only supported cast is to SkyObject itself at offset 0; everything else returns

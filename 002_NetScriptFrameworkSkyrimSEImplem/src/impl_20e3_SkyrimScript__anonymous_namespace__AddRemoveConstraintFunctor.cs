@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_20e3_SkyrimScript__anonymous_namespace__AddRemoveConstraintFunctor : VirtualObject, SkyrimScript.anonymous_namespace.AddRemoveConstraintFunctor
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8419); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8419); } }
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_20e4_SkyrimScript__anonymous_namespace__ApplyHavokImpulseFunctor : VirtualObject, SkyrimScript.anonymous_namespace.ApplyHavokImpulseFunctor
     {
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8420); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8420); } }
 
         public override IntPtr Cast<T>()
         {

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20eb
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20eb_SkyrimScript__anonymous_namespace__EnableFunctor : VirtualObject, SkyrimScript.anonymous_namespace.EnableFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8427); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8427); } }
         /// <summary>
         /// Returns Address plus the base-type offset, so at 0x1000 a BSIntrusiveRefCounted view
         /// gives 0x1008; any type not listed yields IntPtr.Zero, which callers must check.

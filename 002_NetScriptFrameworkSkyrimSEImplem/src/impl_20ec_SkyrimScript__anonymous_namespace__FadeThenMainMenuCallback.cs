@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20ec
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20ec_SkyrimScript__anonymous_namespace__FadeThenMainMenuCallback : VirtualObject, SkyrimScript.anonymous_namespace.FadeThenMainMenuCallback
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8428); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8428); } }
         /// <summary>
         /// IFadeDoneCallback maps to the object's address itself; BSIntrusiveRefCounted maps to
         /// Address plus 8, so 0x2000 becomes 0x2008; any other type gives IntPtr.Zero.

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20ed
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20ed_SkyrimScript__anonymous_namespace__FindActiveEffectFunctor : VirtualObject, SkyrimScript.anonymous_namespace.FindActiveEffectFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8429); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8429); } }
         /// <summary>
         /// Both known types map to offset 0, so the result equals Address; asking for
         /// BSIntrusiveRefCounted or any other type returns IntPtr.Zero rather than an address.

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20ee
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20ee_SkyrimScript__anonymous_namespace__FindAttachedObjectFunctor : VirtualObject, SkyrimScript.anonymous_namespace.FindAttachedObjectFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8430); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8430); } }
         /// <summary>
         /// Each listed type has offset 0, so the cast returns Address unchanged; every unlisted
         /// type, including BSIntrusiveRefCounted, yields IntPtr.Zero.

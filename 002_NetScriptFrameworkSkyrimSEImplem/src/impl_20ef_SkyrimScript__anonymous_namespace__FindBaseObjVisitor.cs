@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20ef
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20ef_SkyrimScript__anonymous_namespace__FindBaseObjVisitor : VirtualObject, SkyrimScript.anonymous_namespace.FindBaseObjVisitor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8431); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8431); } }
         /// <summary>
         /// Both mapped types use offset 0 and return Address; any other requested type produces
         /// IntPtr.Zero, which callers must treat as not castable.

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20f2
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20f2_SkyrimScript__anonymous_namespace__ForceAddRemoveRagdollFunctor : VirtualObject, SkyrimScript.anonymous_namespace.ForceAddRemoveRagdollFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8434); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8434); } }
         /// <summary>
         /// The first two types return Address; BSIntrusiveRefCounted returns Address plus 8, so
         /// 0x3000 becomes 0x3008; any other type returns IntPtr.Zero.

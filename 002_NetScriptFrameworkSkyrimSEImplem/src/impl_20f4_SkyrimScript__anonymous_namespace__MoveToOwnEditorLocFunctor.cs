@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20f4
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20f4_SkyrimScript__anonymous_namespace__MoveToOwnEditorLocFunctor : VirtualObject, SkyrimScript.anonymous_namespace.MoveToOwnEditorLocFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8436); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8436); } }
         /// <summary>
         /// Only BSIntrusiveRefCounted is shifted, by 8, so 0x5000 becomes 0x5008; the other listed
         /// types return Address, and any unlisted type returns IntPtr.Zero.

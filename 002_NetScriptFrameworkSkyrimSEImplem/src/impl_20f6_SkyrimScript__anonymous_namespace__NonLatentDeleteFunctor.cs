@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20f6
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20f6_SkyrimScript__anonymous_namespace__NonLatentDeleteFunctor : VirtualObject, SkyrimScript.anonymous_namespace.NonLatentDeleteFunctor, SkyrimScript.anonymous_namespace.DeleteFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8438); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8438); } }
         /// <summary>
         /// Three types map to Address itself, and only BSIntrusiveRefCounted is offset by 8, so
         /// 0x7000 becomes 0x7008; every other type returns IntPtr.Zero.

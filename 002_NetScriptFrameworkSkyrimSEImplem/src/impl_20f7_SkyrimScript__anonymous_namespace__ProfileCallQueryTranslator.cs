@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 using SkyrimScript.Internal;
 
 // Original C++ class typeinfo identifier: 20f7
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20f7_SkyrimScript__anonymous_namespace__ProfileCallQueryTranslator : VirtualObject, SkyrimScript.anonymous_namespace.ProfileCallQueryTranslator
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8439); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8439); } }
         /// <summary>
         /// Casting to IProfileCallQuery returns Address plus 8, so 0x8000 becomes 0x8000 plus 8,
         /// 0x8008; only the class's own type returns Address, and others give IntPtr.Zero.

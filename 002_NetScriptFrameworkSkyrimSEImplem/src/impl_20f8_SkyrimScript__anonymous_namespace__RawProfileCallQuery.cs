@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 using SkyrimScript.Internal;
 
 // Original C++ class typeinfo identifier: 20f8
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20f8_SkyrimScript__anonymous_namespace__RawProfileCallQuery : VirtualObject, SkyrimScript.anonymous_namespace.RawProfileCallQuery
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8440); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8440); } }
         /// <summary>
         /// IProfileCallQuery maps to Address plus 8, so 0x9000 gives 0x9008; the class's own type
         /// gives Address, and all other types give IntPtr.Zero.

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20fc
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20fc_SkyrimScript__anonymous_namespace__ScriptMessageBoxCallback : VirtualObject, SkyrimScript.anonymous_namespace.ScriptMessageBoxCallback
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8444); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8444); } }
         /// <summary>
         /// IMessageBoxCallback returns Address unchanged, while BSIntrusiveRefCounted returns
         /// Address plus 8, so 0xD000 becomes 0xD008; other types yield IntPtr.Zero.

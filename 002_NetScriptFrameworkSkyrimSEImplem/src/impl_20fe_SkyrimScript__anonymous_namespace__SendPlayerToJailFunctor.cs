@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20fe
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_20fe_SkyrimScript__anonymous_namespace__SendPlayerToJailFunctor : VirtualObject, SkyrimScript.anonymous_namespace.SendPlayerToJailFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8446); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8446); } }
         /// <summary>
         /// For an object at 0xF000 the BSIntrusiveRefCounted view is 0xF008 and the other two
         /// listed views are 0xF000; an unlisted type gives IntPtr.Zero.

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using SkyrimScript;
+using NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 2100
 
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_2100_SkyrimScript__anonymous_namespace__SetMotionTypeFunctor : VirtualObject, SkyrimScript.anonymous_namespace.SetMotionTypeFunctor
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8448); } }
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8448); } }
         /// <summary>
         /// BSIntrusiveRefCounted returns Address plus 8, so 0x11000 gives 0x11008; the other listed
         /// types return Address, and any other type returns IntPtr.Zero.

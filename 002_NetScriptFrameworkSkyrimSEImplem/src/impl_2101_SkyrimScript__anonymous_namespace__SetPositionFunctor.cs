@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2101_SkyrimScript__anonymous_namespace__SetPositionFunctor : VirtualObject, SkyrimScript.anonymous_namespace.SetPositionFunctor
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8449u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8449u));
 		/// <summary>
 		/// Gives the address where the requested base type begins inside this object, or zero when
 		/// the type is not one of those listed.

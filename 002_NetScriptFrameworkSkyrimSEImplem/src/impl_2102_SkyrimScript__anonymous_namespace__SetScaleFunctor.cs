@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2102_SkyrimScript__anonymous_namespace__SetScaleFunctor : VirtualObject, SkyrimScript.anonymous_namespace.SetScaleFunctor
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8450u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8450u));
 		/// <summary>
 		/// Gives the start of the requested base type within this object. Any type not matched
 		/// below gets zero.

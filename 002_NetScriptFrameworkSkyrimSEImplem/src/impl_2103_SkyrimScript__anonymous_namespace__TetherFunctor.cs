@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2103_SkyrimScript__anonymous_namespace__TetherFunctor : VirtualObject, SkyrimScript.anonymous_namespace.TetherFunctor
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8451u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8451u));
 		/// <summary>
 		/// Maps a requested type to where its base begins inside this object. Unlisted types return
 		/// zero, not an address.

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2104_SkyrimScript__BaseHandleReaderWriter : VirtualObject, SkyrimScript.BaseHandleReaderWriter
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8452u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8452u));
 		/// <summary>
 		/// Both this type and the handle reader/writer interface begin at the object's own address.
 		/// Any other requested type yields zero.

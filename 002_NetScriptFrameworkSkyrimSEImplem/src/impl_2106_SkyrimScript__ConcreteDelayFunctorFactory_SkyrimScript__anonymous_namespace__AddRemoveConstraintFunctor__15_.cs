@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2106_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__AddRemoveConstraintFunctor__15_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.AddRemoveConstraintFunctor, UnknownGenArg_15>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8454u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8454u));
 		/// <summary>
 		/// Both the concrete factory type and DelayFunctorFactory sit at offset 0 and return the
 		/// object's own address. Types not checked here produce zero instead of a pointer.

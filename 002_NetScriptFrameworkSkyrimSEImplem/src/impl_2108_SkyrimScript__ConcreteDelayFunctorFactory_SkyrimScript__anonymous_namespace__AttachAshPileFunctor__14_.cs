@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2108_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__AttachAshPileFunctor__14_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.AttachAshPileFunctor, UnknownGenArg_14>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8456u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8456u));
 		/// <summary>
 		/// Both recognised types begin at the object's start, so either returns Address unchanged.
 		/// Any other type returns zero, which callers must treat as no such base.

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_210a_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__DamageObjectFunctor__2_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.DamageObjectFunctor, UnknownGenArg_2>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8458u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8458u));
 		/// <summary>
 		/// Both matched types lie at offset 0, so the result equals Address for either. A type not
 		/// listed leaves the offset unset and returns zero.

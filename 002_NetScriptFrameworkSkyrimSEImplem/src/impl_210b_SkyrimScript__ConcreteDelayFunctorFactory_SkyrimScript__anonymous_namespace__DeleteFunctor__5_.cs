@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_210b_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__DeleteFunctor__5_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.DeleteFunctor, UnknownGenArg_5>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8459u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8459u));
 		/// <summary>
 		/// The concrete factory and DelayFunctorFactory share the object's start address, so both
 		/// return Address unchanged. Every other requested type returns zero.

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_210d_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__DropObjectFunctor__12_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.DropObjectFunctor, UnknownGenArg_12>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8461u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8461u));
 		/// <summary>
 		/// The factory type and its DelayFunctorFactory base both start at offset 0, so a match
 		/// returns Address. Any unlisted type returns zero, not an address.

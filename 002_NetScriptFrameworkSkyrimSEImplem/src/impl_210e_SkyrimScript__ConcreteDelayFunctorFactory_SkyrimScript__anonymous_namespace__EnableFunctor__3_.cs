@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_210e_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__EnableFunctor__3_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.EnableFunctor, UnknownGenArg_3>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8462u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8462u));
 		/// <summary>
 		/// Both matched types begin where the object begins, so each yields Address unchanged.
 		/// Types outside these two produce zero, which signals no such base here.

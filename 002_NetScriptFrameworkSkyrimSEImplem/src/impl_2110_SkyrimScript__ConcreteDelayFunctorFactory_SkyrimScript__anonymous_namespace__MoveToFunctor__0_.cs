@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2110_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__MoveToFunctor__0_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.MoveToFunctor, UnknownGenArg_0>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8464u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8464u));
 		/// <summary>
 		/// Both recognised types sit at offset 0, so either returns the object's address unchanged.
 		/// A request for any other type yields zero instead of a pointer.

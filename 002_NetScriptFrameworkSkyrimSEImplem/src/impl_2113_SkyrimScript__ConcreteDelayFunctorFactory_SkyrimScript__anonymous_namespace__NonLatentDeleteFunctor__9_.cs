@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2113_SkyrimScript__ConcreteDelayFunctorFactory_SkyrimScript__anonymous_namespace__NonLatentDeleteFunctor__9_ : VirtualObject, SkyrimScript.ConcreteDelayFunctorFactory<SkyrimScript.anonymous_namespace.NonLatentDeleteFunctor, UnknownGenArg_9>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (Main.GameInfo.GetTypeInstanceInfos(8467u));
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => (NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8467u));
 		/// <summary>
 		/// The concrete factory and DelayFunctorFactory share offset 0, so a match gives back the
 		/// plain Address. An unmatched type returns zero rather than an address.

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		MagicTarget.ForEachActiveEffectVisitor
 	{
 		// Virtual object type info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8491); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8491); } }
 
 		// Cast to other type of object
 		public override IntPtr Cast<T>()

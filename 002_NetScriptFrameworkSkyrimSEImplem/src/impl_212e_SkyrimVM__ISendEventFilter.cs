@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_212e_SkyrimVM__ISendEventFilter : MemoryObject, SkyrimVM.ISendEventFilter
 	{
 		// Virtual object type info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8494); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8494); } }
 
 		// Cast to other type of object
 		public override IntPtr Cast<T>()

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BSScript.IFunctionArguments
 	{
 		// Virtual object type info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8495); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8495); } }
 
 		// Cast to other type of object
 		public override IntPtr Cast<T>()

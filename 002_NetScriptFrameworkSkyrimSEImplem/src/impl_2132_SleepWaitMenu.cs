@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		GRefCountImplCore
 	{
 		// Virtual object type info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8498); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8498); } }
 
 		int GRefCountImplCore.RefCount
 		{

@@ -133,7 +133,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		// Virtual object type info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8499); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8499); } }
 
 		// Cast to other type of object
 		public override IntPtr Cast<T>()

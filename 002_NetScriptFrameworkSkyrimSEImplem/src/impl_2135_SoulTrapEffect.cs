@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		// Virtual object type info
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8501); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8501); } }
 
 		// Cast to other type of object
 		public override IntPtr Cast<T>()

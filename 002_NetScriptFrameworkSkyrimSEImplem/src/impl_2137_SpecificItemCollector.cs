@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number selects this type's instance info from the game info table and must
                 // match the type it names.
-                return Main.GameInfo.GetTypeInstanceInfos(8503); // SpecificItemCollector
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8503); // SpecificItemCollector
             }
         }
 

@@ -285,7 +285,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8504); // SpectatorPackage
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8504); // SpectatorPackage
             }
         }
 

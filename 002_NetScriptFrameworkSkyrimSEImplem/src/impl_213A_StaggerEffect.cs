@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8506); // StaggerEffect
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8506); // StaggerEffect
             }
         }
 

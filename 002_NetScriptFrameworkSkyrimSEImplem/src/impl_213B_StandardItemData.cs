@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(8507); // StandardItemData
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8507); // StandardItemData
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This type derives from MemoryObject rather than VirtualObject, so it is
                 // described only by its type info entry.
-                return Main.GameInfo.GetTypeInstanceInfos(8509); // StartSpellHelpers
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8509); // StartSpellHelpers
             }
         }
 

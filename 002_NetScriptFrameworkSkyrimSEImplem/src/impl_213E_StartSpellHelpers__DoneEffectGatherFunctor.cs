@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type info number must stay paired with this functor type, or lookups would
                 // describe the wrong type.
-                return Main.GameInfo.GetTypeInstanceInfos(8510); // StartSpellHelpers__DoneEffectGatherFunctor
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8510); // StartSpellHelpers__DoneEffectGatherFunctor
             }
         }
 

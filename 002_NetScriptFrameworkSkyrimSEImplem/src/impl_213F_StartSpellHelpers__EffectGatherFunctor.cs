@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type info number selects this functor's entry and must stay paired with this
                 // type.
-                return Main.GameInfo.GetTypeInstanceInfos(8511); // StartSpellHelpers__EffectGatherFunctor
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8511); // StartSpellHelpers__EffectGatherFunctor
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type info number must stay paired with this type, or instance info would be
                 // read for the wrong type.
-                return Main.GameInfo.GetTypeInstanceInfos(8512); // StartSpellHelpers__SpellEffectGatherFunctor
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8512); // StartSpellHelpers__SpellEffectGatherFunctor
             }
         }
 

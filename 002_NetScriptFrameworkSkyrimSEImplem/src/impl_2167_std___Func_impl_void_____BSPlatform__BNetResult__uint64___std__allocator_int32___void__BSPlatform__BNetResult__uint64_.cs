@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // This type record id is tied to the two-argument callback signature.
-            get => Main.GameInfo.GetTypeInstanceInfos(8551);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8551);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id selects the creation-callback type record.
-			get => Main.GameInfo.GetTypeInstanceInfos(8552);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8552);
 		}
 
 		/// <summary>

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id selects the server-status callback type record.
-			get => Main.GameInfo.GetTypeInstanceInfos(8553);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8553);
 		}
 
 		/// <summary>

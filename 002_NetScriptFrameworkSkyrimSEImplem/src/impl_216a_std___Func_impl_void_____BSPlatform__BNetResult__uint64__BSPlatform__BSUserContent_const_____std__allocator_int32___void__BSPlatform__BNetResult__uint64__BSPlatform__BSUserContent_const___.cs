@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// This id differs from the binder wrapper even though the call signature is the same,
 			// so the two records must not be swapped.
-			get => Main.GameInfo.GetTypeInstanceInfos(8554);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8554);
 		}
 
 		/// <summary>

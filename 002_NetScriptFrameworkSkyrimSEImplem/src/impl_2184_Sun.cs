@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		NiPointer<BSShaderAccumulator> Sun.SunAccumulator => MemoryObject.FromAddress<NiPointer<BSShaderAccumulator>>(base.Address + 80);
 
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(8580u);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8580u);
 
 		public override IntPtr Cast<T>()
 		{

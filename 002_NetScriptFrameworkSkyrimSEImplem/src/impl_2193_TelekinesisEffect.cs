@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -219,7 +219,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Each wrapper uses its own type id; this one is the next after
 				// TargetValueModifierEffect's 8594.
-				return Main.GameInfo.GetTypeInstanceInfos(8595);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8595);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper exposes only type information and pointer casts; it defines no
 				// fields of its own.
-				return Main.GameInfo.GetTypeInstanceInfos(8596);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8596);
 			}
 		}
 

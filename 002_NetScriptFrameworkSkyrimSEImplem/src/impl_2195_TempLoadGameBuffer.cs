@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This wrapper defines no fields; reads go through the base load buffer interface.
-				return Main.GameInfo.GetTypeInstanceInfos(8597);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8597);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This adapter defines no fields of its own; only type information and casts are
 				// supplied.
-				return Main.GameInfo.GetTypeInstanceInfos(8599);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8599);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper defines no fields; data is reached through the interfaces it
 				// implements.
-				return Main.GameInfo.GetTypeInstanceInfos(8600);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8600);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 0x21A0 selects this type's virtual table entries in the game info, so it
                 // must match the type id in the class name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x21A0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21A0);
             }
         }
         #endregion

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 0x21A1 must match the type id in the class name to get this type's
                 // virtual table entries.
-                return Main.GameInfo.GetTypeInstanceInfos(0x21A1);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21A1);
             }
         }
         #endregion

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x21AC must match the type id in the class name for the virtual table lookup.
-                return Main.GameInfo.GetTypeInstanceInfos(0x21AC);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x21AC);
             }
         }
         #endregion

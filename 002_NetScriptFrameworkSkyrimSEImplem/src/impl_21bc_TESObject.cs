@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8636);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8636);
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type-table number matches class id 0x21C7, which is 8647.
-				return Main.GameInfo.GetTypeInstanceInfos(8647);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8647);
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(8648);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8648);
 			}
 		}
 

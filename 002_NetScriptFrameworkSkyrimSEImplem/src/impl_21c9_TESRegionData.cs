@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type-table number matches class id 0x21C9, which is 8649.
-				return Main.GameInfo.GetTypeInstanceInfos(8649);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8649);
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type-table number matches class id 0x21CA, which is 8650.
-				return Main.GameInfo.GetTypeInstanceInfos(8650);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8650);
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type-table number matches class id 0x21CB, which is 8651.
-				return Main.GameInfo.GetTypeInstanceInfos(8651);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8651);
 			}
 		}
 

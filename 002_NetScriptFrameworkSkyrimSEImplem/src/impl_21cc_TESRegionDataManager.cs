@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type-table number matches class id 0x21CC, which is 8652.
-				return Main.GameInfo.GetTypeInstanceInfos(8652);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8652);
 			}
 		}
 

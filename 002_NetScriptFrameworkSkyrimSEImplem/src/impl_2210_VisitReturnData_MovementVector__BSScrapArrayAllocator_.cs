@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8720 is 0x2210, as in the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8720);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8720);
         }
 
         /// <summary>

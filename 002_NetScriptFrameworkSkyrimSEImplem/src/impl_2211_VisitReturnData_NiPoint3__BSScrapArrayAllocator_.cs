@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8721 is 0x2211, the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8721);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8721);
         }
 
         public override nint Cast<T>()

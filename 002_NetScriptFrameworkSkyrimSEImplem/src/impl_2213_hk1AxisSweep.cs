@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8723 is 0x2213, the prefix in the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8723);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8723);
         }
 
         public override nint Cast<T>()

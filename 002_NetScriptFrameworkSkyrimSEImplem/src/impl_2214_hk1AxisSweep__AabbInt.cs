@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // Id 8724 equals 0x2214 from the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8724);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8724);
         }
 
         public override nint Cast<T>()

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8725 is 0x2215, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8725);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8725);
         }
 
         /// <summary>

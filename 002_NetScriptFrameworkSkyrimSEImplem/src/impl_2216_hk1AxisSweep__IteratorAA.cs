@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8726 is 0x2216, matching the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8726);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8726);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8727 is 0x2217, the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8727);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8727);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8728 is 0x2218, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8728);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8728);
         }
 
         public override nint Cast<T>()

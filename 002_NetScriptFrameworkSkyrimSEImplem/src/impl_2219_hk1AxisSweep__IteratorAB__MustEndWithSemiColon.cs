@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8729 is 0x2219, matching the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8729);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8729);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8730 is 0x221a, the name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8730);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8730);
         }
 
         /// <summary>

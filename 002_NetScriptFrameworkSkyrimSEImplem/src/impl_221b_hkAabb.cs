@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8731 is 0x221b, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8731);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8731);
         }
 
         public override nint Cast<T>()

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8732 is 0x221c, from the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8732);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8732);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8733 is 0x221d, matching the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8733);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8733);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8734 is 0x221e, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8734);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8734);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8735 is 0x221f, the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8735);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8735);
         }
 
         /// <summary>

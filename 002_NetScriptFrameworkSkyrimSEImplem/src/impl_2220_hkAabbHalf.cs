@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8736 is 0x2220, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8736);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8736);
         }
 
         /// <summary>

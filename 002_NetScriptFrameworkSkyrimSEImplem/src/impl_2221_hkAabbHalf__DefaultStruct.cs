@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8737 is 0x2221, matching the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8737);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8737);
         }
 
         /// <summary>

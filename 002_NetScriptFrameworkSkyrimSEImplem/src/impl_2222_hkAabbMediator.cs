@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8738 is 0x2222, the name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8738);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8738);
         }
 
         public override nint Cast<T>()

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8739 is 0x2223, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8739);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8739);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8740 is 0x2224, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8740);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8740);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8741 is 0x2225, matching the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8741);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8741);
         }
 
         /// <summary>

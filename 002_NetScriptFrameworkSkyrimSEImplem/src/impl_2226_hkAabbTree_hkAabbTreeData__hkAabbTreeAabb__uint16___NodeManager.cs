@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8742 is 0x2226, the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8742);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8742);
         }
 
         /// <summary>

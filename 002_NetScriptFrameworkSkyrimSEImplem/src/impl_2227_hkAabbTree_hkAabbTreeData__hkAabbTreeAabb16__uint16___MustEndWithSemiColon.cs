@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8743 is 0x2227, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8743);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8743);
         }
 
         /// <summary>

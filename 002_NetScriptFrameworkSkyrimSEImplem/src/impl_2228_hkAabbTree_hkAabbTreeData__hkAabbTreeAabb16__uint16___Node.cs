@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8744 is 0x2228, matching the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8744);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8744);
         }
 
         /// <summary>

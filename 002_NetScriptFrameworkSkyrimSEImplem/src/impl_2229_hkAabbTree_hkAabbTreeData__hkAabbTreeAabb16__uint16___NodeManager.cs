@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8745 is 0x2229, the prefix in the class name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8745);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8745);
         }
 
         /// <summary>

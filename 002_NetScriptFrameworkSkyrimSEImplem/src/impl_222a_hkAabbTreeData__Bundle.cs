@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8746 is 0x222a, as in the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8746);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8746);
         }
 
         /// <summary>

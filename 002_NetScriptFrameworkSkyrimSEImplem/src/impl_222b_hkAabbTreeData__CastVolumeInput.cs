@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8747 is 0x222b, matching the name.
-            get => Main.GameInfo.GetTypeInstanceInfos(8747);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8747);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             // 8748 is 0x222c, the class name prefix.
-            get => Main.GameInfo.GetTypeInstanceInfos(8748);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8748);
         }
 
         /// <summary>

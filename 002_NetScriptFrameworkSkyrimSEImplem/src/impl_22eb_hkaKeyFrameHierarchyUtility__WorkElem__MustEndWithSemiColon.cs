@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22eb_hkaKeyFrameHierarchyUtility__WorkElem__MustEndWithSemiColon : MemoryObject, hkaKeyFrameHierarchyUtility.WorkElem.MustEndWithSemiColon
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8939); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8939); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22ec_hkAlgorithm : MemoryObject, hkAlgorithm
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8940); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8940); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

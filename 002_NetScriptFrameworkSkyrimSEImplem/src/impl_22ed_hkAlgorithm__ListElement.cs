@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22ed_hkAlgorithm__ListElement : MemoryObject, hkAlgorithm.ListElement
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8941); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8941); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22ee_hkAlignedShape : VirtualObject, hkAlignedShape
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8942); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8942); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

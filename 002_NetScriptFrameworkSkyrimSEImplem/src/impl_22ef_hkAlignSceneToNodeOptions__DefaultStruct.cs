@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22ef_hkAlignSceneToNodeOptions__DefaultStruct : MemoryObject, hkAlignSceneToNodeOptions.DefaultStruct
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8943); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8943); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22f0_hkAlignSceneToNodeOptions__MustEndWithSemiColon : MemoryObject, hkAlignSceneToNodeOptions.MustEndWithSemiColon
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8944); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8944); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22f2_hkaLookAtIkSolver__MustEndWithSemiColon : MemoryObject, hkaLookAtIkSolver.MustEndWithSemiColon
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8946); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8946); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22f5_hkaLookAtIkSolver__Setup__MustEndWithSemiColon : MemoryObject, hkaLookAtIkSolver.Setup.MustEndWithSemiColon
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8949); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8949); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_22f9_hkaMeshBinding__Mapping__MustEndWithSemiColon : MemoryObject, hkaMeshBinding.Mapping.MustEndWithSemiColon
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8953); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8953); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

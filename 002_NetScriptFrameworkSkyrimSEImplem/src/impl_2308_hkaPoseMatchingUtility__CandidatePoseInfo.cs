@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2308_hkaPoseMatchingUtility__CandidatePoseInfo : MemoryObject, hkaPoseMatchingUtility.CandidatePoseInfo
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8968); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8968); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed class impl_2309_hkaPoseMatchingUtility__CandidatePoseInfo__MustEndWithSemiColon : MemoryObject, hkaPoseMatchingUtility.CandidatePoseInfo.MustEndWithSemiColon
 	{
 		/// <inheritdoc />
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(8969); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8969); } }
 
 		/// <inheritdoc />
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup key is fixed per wrapper class; two wrappers must not share a key or
 				// their type metadata would be confused.
-				return Main.GameInfo.GetTypeInstanceInfos(8970U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8970U);
 			}
 		}
 

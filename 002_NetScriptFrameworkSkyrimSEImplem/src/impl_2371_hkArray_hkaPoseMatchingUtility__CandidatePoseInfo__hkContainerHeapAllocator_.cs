@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id is specific to this class; every sibling view passes its own.
-				return Main.GameInfo.GetTypeInstanceInfos(9073u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9073u);
 			}
 		}
 

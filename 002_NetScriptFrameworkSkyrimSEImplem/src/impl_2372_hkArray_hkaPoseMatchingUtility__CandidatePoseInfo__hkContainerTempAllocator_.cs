@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id differs from the heap variant, so type lookups keep the two apart.
-				return Main.GameInfo.GetTypeInstanceInfos(9074u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9074u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id is unique among these views; reusing another's would report the wrong type.
-				return Main.GameInfo.GetTypeInstanceInfos(9075u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9075u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id for this element and allocator pairing only.
-				return Main.GameInfo.GetTypeInstanceInfos(9076u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9076u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Distinct id; the allocator type changes the reported type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9077u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9077u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id tied to this exact generic pairing.
-				return Main.GameInfo.GetTypeInstanceInfos(9078u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9078u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id is unique to this view class.
-				return Main.GameInfo.GetTypeInstanceInfos(9079u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9079u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id identifies this pairing; sibling views use their own.
-				return Main.GameInfo.GetTypeInstanceInfos(9080u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9080u);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id for this view alone.
-				return Main.GameInfo.GetTypeInstanceInfos(9081u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9081u);
 			}
 		}
 

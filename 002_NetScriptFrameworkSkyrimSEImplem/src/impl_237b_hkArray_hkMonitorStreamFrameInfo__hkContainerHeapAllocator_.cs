@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id for this array, kept distinct from the element's own id.
-				return Main.GameInfo.GetTypeInstanceInfos(9083u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9083u);
 			}
 		}
 

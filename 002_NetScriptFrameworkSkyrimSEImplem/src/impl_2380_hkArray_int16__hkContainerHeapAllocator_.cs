@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to the short element type.
-				return Main.GameInfo.GetTypeInstanceInfos(9088u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9088u);
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id for this nested pairing, distinct from the flat short array's id.
-				return Main.GameInfo.GetTypeInstanceInfos(9089u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9089u);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id specific to the int element type.
-				return Main.GameInfo.GetTypeInstanceInfos(9090u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9090u);
 			}
 		}
 

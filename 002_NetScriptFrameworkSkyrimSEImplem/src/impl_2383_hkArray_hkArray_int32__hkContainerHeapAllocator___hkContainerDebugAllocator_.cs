@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id separates this from the heap and temp outer variants.
-				return Main.GameInfo.GetTypeInstanceInfos(9091u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9091u);
 			}
 		}
 

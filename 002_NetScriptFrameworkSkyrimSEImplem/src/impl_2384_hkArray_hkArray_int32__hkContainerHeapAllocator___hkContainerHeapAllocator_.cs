@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id for this outer allocator only.
-				return Main.GameInfo.GetTypeInstanceInfos(9092u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9092u);
 			}
 		}
 

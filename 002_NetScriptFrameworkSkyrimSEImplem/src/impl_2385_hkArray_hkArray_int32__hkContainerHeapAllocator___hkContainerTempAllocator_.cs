@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Distinct id for the temp outer variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9093u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9093u);
 			}
 		}
 

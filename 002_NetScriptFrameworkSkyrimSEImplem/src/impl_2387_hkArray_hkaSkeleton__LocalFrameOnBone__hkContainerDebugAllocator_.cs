@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id for the array, separate from the element record's id.
-				return Main.GameInfo.GetTypeInstanceInfos(9095u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9095u);
 			}
 		}
 

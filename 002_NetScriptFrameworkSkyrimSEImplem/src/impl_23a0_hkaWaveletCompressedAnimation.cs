@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The type identifier 9120 is looked up in the game's type table; each wrapper
 				// class uses its own identifier, so changing it makes this wrapper report another
 				// type's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(9120u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9120u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9121 selects this nested type's instance info in the game type table.
-				return Main.GameInfo.GetTypeInstanceInfos(9121u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9121u);
 			}
 		}
 

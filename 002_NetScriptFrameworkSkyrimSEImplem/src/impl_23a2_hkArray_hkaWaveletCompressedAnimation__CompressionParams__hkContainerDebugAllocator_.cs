@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Identifier 9122 belongs to this debug-allocator array variant; the heap and temp
 				// variants use 9123 and 9124.
-				return Main.GameInfo.GetTypeInstanceInfos(9122u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9122u);
 			}
 		}
 

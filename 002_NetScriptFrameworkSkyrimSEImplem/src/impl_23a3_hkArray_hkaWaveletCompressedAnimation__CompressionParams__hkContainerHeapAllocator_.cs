@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Identifier 9123 picks the heap-allocator array variant; the debug and temp
 				// variants sit on either side of it.
-				return Main.GameInfo.GetTypeInstanceInfos(9123u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9123u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9124 picks the temp-allocator array variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9124u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9124u);
 			}
 		}
 

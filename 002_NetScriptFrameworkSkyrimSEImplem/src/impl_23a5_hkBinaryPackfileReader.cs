@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9125 selects the binary packfile reader's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9125u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9125u);
 			}
 		}
 

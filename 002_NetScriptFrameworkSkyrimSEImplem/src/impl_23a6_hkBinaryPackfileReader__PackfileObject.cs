@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9126 selects the nested packfile object's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9126u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9126u);
 			}
 		}
 

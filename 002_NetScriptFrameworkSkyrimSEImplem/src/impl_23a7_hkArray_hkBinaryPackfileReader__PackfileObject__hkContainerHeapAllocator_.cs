@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Identifier 9127 selects this array type; it has only the heap-allocator variant
 				// here.
-				return Main.GameInfo.GetTypeInstanceInfos(9127u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9127u);
 			}
 		}
 

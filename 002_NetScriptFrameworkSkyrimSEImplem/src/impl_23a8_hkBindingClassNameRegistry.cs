@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9128 selects the binding class-name registry's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9128u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9128u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9129 selects the allocations tracker's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9129u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9129u);
 			}
 		}
 

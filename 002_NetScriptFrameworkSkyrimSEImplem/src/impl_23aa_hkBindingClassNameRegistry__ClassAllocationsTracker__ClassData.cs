@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9130 selects the nested class-data type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9130u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9130u);
 			}
 		}
 

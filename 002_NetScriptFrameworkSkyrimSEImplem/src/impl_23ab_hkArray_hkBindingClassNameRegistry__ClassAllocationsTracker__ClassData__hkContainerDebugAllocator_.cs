@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Identifier 9131 picks the debug-allocator array of class data; heap and temp
 				// variants use 9132 and 9133.
-				return Main.GameInfo.GetTypeInstanceInfos(9131u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9131u);
 			}
 		}
 

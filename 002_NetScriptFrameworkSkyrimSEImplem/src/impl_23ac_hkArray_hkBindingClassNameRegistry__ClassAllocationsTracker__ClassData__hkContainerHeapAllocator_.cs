@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9132 picks the heap-allocator variant of this array.
-				return Main.GameInfo.GetTypeInstanceInfos(9132u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9132u);
 			}
 		}
 

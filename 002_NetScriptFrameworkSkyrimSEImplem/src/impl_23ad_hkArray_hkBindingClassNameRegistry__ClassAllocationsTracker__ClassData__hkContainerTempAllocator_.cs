@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9133 picks the temp-allocator variant of this array.
-				return Main.GameInfo.GetTypeInstanceInfos(9133u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9133u);
 			}
 		}
 

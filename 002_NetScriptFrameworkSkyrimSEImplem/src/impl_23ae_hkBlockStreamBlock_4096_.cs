@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9134 selects the block with generic argument 4096.
-				return Main.GameInfo.GetTypeInstanceInfos(9134u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9134u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Identifier 9135 picks the debug-allocator array of 4096 blocks; heap and temp
 				// use 9136 and 9137.
-				return Main.GameInfo.GetTypeInstanceInfos(9135u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9135u);
 			}
 		}
 

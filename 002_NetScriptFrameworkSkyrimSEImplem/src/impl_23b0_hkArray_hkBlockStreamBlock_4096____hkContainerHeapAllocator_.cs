@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9136 picks the heap-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9136u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9136u);
 			}
 		}
 

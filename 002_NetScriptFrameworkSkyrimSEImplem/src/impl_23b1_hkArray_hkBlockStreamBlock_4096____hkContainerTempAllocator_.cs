@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9137 picks the temp-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9137u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9137u);
 			}
 		}
 

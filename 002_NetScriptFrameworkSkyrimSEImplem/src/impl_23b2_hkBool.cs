@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9138 selects hkBool's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9138u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9138u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Identifier 9139 picks the debug-allocator hkBool array; heap and temp use 9140
 				// and 9141.
-				return Main.GameInfo.GetTypeInstanceInfos(9139u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9139u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9140 picks the heap-allocator hkBool array.
-				return Main.GameInfo.GetTypeInstanceInfos(9140u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9140u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9141 picks the temp-allocator hkBool array.
-				return Main.GameInfo.GetTypeInstanceInfos(9141u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9141u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9142 selects this utility's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9142u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9142u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Identifier 9143 selects the nested job info's type info.
-				return Main.GameInfo.GetTypeInstanceInfos(9143u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9143u);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 			get {
 				// Type id 9144 selects this type's instance info in the game data; the id must
 				// match the native type named in the attribute.
-				return Main.GameInfo.GetTypeInstanceInfos(9144u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9144u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 			get {
 				// Type id 9145 must stay paired with the native type named above; a mismatch would
 				// return another type's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(9145u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9145u);
 			}
 		}
 

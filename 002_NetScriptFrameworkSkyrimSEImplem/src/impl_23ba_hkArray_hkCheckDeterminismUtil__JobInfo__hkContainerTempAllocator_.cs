@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 			get {
 				// Type id 9146 links this wrapper to its instance info and must match the native
 				// type named in the attribute.
-				return Main.GameInfo.GetTypeInstanceInfos(9146u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9146u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9147 must stay paired with the native hkClass type.
-				return Main.GameInfo.GetTypeInstanceInfos(9147u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9147u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 			get {
 				// Type id 9148 tells this const-pointer array apart from the non-const one that
 				// uses the same interface.
-				return Main.GameInfo.GetTypeInstanceInfos(9148u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9148u);
 			}
 		}
 

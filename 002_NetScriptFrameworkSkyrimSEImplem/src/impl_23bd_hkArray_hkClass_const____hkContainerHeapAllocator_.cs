@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9149 alone separates this const variant in the game data.
-				return Main.GameInfo.GetTypeInstanceInfos(9149u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9149u);
 			}
 		}
 

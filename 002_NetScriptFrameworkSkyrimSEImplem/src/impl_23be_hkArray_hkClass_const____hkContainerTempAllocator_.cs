@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9150 is the only thing telling this apart from the non-const temp array.
-				return Main.GameInfo.GetTypeInstanceInfos(9150u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9150u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9151 distinguishes this from the const debug-allocator array.
-				return Main.GameInfo.GetTypeInstanceInfos(9151u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9151u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9152 must match the non-const native name, not the const one.
-				return Main.GameInfo.GetTypeInstanceInfos(9152u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9152u);
 			}
 		}
 

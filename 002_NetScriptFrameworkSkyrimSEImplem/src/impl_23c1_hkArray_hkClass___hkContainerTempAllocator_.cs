@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 			get {
 				// Type id 9153 keeps this separate from the const temp array that shares its
 				// interface.
-				return Main.GameInfo.GetTypeInstanceInfos(9153u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9153u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9154 must stay paired with the native hkContactPoint type.
-				return Main.GameInfo.GetTypeInstanceInfos(9154u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9154u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9155 must match this exact allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9155u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9155u);
 			}
 		}
 

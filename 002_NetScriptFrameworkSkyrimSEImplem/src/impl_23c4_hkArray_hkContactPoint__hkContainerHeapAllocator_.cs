@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9156 selects the heap-allocator variant's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(9156u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9156u);
 			}
 		}
 

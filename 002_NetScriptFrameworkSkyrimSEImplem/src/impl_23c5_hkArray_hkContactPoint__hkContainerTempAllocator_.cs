@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9157 must stay paired with the temp-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9157u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9157u);
 			}
 		}
 

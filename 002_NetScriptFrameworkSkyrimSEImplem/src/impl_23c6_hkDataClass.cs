@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9158 must match the native hkDataClass type.
-				return Main.GameInfo.GetTypeInstanceInfos(9158u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9158u);
 			}
 		}
 

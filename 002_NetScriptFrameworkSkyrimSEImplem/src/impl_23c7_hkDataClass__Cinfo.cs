@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9159 must stay paired with the native nested Cinfo type.
-				return Main.GameInfo.GetTypeInstanceInfos(9159u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9159u);
 			}
 		}
 

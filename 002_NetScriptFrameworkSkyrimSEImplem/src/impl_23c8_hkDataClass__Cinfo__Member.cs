@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9160 must match the doubly nested native Member type.
-				return Main.GameInfo.GetTypeInstanceInfos(9160u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9160u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9161 is tied to the debug-allocator Member array.
-				return Main.GameInfo.GetTypeInstanceInfos(9161u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9161u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9162 must stay paired with the heap-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9162u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9162u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9163 selects the temp-allocator Member array.
-				return Main.GameInfo.GetTypeInstanceInfos(9163u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9163u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9164 must match the native MemberInfo type.
-				return Main.GameInfo.GetTypeInstanceInfos(9164u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9164u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9165 is bound to this debug-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9165u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9165u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9166 must match the heap-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9166u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9166u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9167 selects the temp-allocator variant.
-				return Main.GameInfo.GetTypeInstanceInfos(9167u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9167u);
 			}
 		}
 

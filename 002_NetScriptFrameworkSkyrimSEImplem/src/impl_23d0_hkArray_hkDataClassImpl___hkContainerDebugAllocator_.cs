@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9168 is tied to the debug-allocator pointer array.
-				return Main.GameInfo.GetTypeInstanceInfos(9168u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9168u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
 				// Type id 9169 must match the heap-allocator pointer array.
-				return Main.GameInfo.GetTypeInstanceInfos(9169u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9169u);
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9202);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9202);
 			}
 		}
 

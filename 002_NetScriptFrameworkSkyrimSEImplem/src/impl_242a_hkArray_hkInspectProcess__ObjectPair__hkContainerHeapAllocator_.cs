@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9258u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9258u);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9323U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9323U);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9338U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9338U);
 			}
 		}
 

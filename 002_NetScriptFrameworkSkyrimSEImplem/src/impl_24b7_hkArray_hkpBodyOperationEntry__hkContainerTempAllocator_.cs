@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The type id is fixed per binding and must match the game's registered type info.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9399u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9399u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// Type id ties this binding to the game's registered listener type info.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9400u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9400u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id must stay in step with the registered type info for this event.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9401u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9401u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This id selects the registered type info for the point record.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9402u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9402u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id must match the registered type info for this array.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9407u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9407u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id ties this binding to the pair's registered type info.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9408u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9408u); }
 		}
 
 		public override IntPtr Cast<T>()

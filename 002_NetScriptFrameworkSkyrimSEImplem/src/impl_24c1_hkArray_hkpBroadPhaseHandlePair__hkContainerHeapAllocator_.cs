@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This type id must match the registered type info for this array.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9409u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9409u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This id selects the registered type info for the entry record.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9410u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9410u); }
 		}
 
 		public override IntPtr Cast<T>()

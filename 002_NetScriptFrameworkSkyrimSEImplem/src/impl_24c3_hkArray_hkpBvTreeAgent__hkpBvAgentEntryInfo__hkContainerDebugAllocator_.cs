@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id is distinct from the heap and temp variants of this array.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9411u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9411u); }
 		}
 
 		public override IntPtr Cast<T>()

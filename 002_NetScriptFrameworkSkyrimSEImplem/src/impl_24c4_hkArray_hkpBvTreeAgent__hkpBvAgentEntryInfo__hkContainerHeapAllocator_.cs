@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// Own type id separates this from the debug and temp variants.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9412u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9412u); }
 		}
 
 		public override IntPtr Cast<T>()

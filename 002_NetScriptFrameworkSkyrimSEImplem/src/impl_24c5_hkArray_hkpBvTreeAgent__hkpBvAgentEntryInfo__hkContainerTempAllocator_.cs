@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This id keeps the temp variant apart from the heap and debug ones.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9413u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9413u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This id differs from the heap and temp variants of the same array.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9415u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9415u); }
 		}
 
 		public override IntPtr Cast<T>()

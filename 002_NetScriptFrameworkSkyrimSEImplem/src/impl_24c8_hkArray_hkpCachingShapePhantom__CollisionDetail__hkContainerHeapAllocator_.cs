@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// Own id keeps this binding apart from the debug and temp variants.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9416u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9416u); }
 		}
 
 		public override IntPtr Cast<T>()

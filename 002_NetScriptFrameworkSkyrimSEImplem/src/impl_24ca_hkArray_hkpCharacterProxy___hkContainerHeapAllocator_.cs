@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This id must match the registered type info for the array.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9418u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9418u); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// This id separates the temp variant from the heap and debug ones.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9421u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9421u); }
 		}
 
 		public override IntPtr Cast<T>()

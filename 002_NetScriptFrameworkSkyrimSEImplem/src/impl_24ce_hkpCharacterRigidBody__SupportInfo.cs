@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
 			// The id selects the registered type info for the support record.
-			get { return Main.GameInfo.GetTypeInstanceInfos(9422u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9422u); }
 		}
 
 		public override IntPtr Cast<T>()

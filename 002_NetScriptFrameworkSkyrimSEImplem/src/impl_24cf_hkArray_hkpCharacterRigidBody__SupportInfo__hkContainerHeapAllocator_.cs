@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24cf_hkArray_hkpCharacterRigidBody__SupportInfo__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCharacterRigidBody.SupportInfo, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9423);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9423);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24d1_hkArray_hkpCharacterRigidBody__VertPointInfo__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpCharacterRigidBody.VertPointInfo, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9425);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9425);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24d2_hkArray_hkpCharacterRigidBody__VertPointInfo__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCharacterRigidBody.VertPointInfo, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9426);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9426);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24d3_hkArray_hkpCharacterRigidBody__VertPointInfo__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCharacterRigidBody.VertPointInfo, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9427);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9427);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24dc_hkArray_hkpCollisionDispatcher__ShapeInheritance__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpCollisionDispatcher.ShapeInheritance, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9436);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9436);
 
         public override IntPtr Cast<T>()
         {

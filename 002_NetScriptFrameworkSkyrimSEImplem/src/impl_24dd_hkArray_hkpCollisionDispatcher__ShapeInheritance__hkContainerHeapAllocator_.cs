@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24dd_hkArray_hkpCollisionDispatcher__ShapeInheritance__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCollisionDispatcher.ShapeInheritance, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9437);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9437);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24de_hkArray_hkpCollisionDispatcher__ShapeInheritance__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCollisionDispatcher.ShapeInheritance, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9438);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9438);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24e1_hkArray_hkpCollisionFilter_const____hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCollisionFilter, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9441);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9441);
 
         public override IntPtr Cast<T>()
         {

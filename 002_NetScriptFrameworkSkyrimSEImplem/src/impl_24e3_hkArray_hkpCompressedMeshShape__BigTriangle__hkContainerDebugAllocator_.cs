@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24e3_hkArray_hkpCompressedMeshShape__BigTriangle__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.BigTriangle, hkContainerDebugAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9443);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9443);
 
         public override IntPtr Cast<T>()
         {

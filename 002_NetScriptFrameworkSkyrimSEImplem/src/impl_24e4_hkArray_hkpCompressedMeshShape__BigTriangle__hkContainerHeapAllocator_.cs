@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24e4_hkArray_hkpCompressedMeshShape__BigTriangle__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.BigTriangle, hkContainerHeapAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9444);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9444);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_24e5_hkArray_hkpCompressedMeshShape__BigTriangle__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpCompressedMeshShape.BigTriangle, hkContainerTempAllocator>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9445);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9445);
 
         public override IntPtr Cast<T>()
         {

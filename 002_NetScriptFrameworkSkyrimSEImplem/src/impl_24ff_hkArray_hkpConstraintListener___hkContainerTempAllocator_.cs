@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 9471 is the lookup key for this array type's runtime metadata; it must
 				// match the id registered for it.
-				return Main.GameInfo.GetTypeInstanceInfos(9471u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9471u);
 			}
 		}
 		/// <summary>

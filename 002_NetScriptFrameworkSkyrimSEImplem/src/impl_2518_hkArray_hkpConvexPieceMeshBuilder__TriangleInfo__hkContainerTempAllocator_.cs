@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number is the registered type id. It must match this exact element and
                 // allocator pair, because each of the three allocator variants has its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(9496);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9496);
 
             }
         }

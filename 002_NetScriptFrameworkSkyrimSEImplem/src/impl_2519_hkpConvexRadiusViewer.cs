@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This registered type id must stay paired with this class. Cast answers by typeof
                 // comparison and never consults the id.
-                return Main.GameInfo.GetTypeInstanceInfos(9497);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9497);
 
             }
         }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id sits in the same consecutive run as its hkArray wrappers, which follow
                 // it with ids 9499 to 9501.
-                return Main.GameInfo.GetTypeInstanceInfos(9498);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9498);
 
             }
         }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Keep this id distinct from 9500 and 9501. The three allocator variants share the
                 // same hkArrayBase view.
-                return Main.GameInfo.GetTypeInstanceInfos(9499);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9499);
 
             }
         }

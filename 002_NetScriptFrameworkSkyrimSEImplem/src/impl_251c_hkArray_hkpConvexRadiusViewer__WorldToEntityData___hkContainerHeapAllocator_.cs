@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id is tied to the heap allocator variant. The debug and temp variants use
                 // 9499 and 9501.
-                return Main.GameInfo.GetTypeInstanceInfos(9500);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9500);
 
             }
         }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id is tied to the temp allocator variant. It is the last id in the
                 // WorldToEntityData run.
-                return Main.GameInfo.GetTypeInstanceInfos(9501);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9501);
 
             }
         }

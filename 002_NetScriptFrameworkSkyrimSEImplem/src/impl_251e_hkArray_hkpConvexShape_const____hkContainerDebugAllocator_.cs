@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id stands for the debug allocator instantiation of the const pointer array.
-                return Main.GameInfo.GetTypeInstanceInfos(9502);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9502);
 
             }
         }

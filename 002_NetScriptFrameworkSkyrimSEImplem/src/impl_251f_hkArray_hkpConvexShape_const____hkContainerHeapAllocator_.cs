@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id stands for the heap allocator instantiation and lies between the debug
                 // one at 9502 and the temp one at 9504.
-                return Main.GameInfo.GetTypeInstanceInfos(9503);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9503);
 
             }
         }

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id stands for the temp allocator instantiation of the const pointer array.
-                return Main.GameInfo.GetTypeInstanceInfos(9504);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9504);
 
             }
         }

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Its array wrappers follow with ids 9506 to 9508.
-                return Main.GameInfo.GetTypeInstanceInfos(9505);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9505);
 
             }
         }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id belongs to the debug allocator variant. The heap and temp variants use
                 // 9507 and 9508.
-                return Main.GameInfo.GetTypeInstanceInfos(9506);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9506);
 
             }
         }

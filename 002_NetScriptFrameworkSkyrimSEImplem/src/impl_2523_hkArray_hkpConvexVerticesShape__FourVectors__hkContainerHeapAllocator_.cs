@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id belongs to the heap allocator variant. It must not be swapped with its
                 // siblings.
-                return Main.GameInfo.GetTypeInstanceInfos(9507);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9507);
 
             }
         }

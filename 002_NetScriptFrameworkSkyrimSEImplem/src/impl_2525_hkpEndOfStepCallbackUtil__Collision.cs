@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Its array wrappers follow with ids 9510 to 9512.
-                return Main.GameInfo.GetTypeInstanceInfos(9509);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9509);
 
             }
         }

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id belongs to the debug allocator variant. The heap and temp variants use
                 // 9511 and 9512.
-                return Main.GameInfo.GetTypeInstanceInfos(9510);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9510);
 
             }
         }

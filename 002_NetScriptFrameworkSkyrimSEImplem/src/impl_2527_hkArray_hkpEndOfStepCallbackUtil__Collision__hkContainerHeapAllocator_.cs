@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id belongs to the heap allocator variant.
-                return Main.GameInfo.GetTypeInstanceInfos(9511);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9511);
 
             }
         }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id belongs to the debug allocator variant. The heap and temp variants use
                 // 9515 and 9516.
-                return Main.GameInfo.GetTypeInstanceInfos(9514);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9514);
 
             }
         }

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id belongs to the debug allocator variant. The heap variant uses 9518.
-                return Main.GameInfo.GetTypeInstanceInfos(9517);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9517);
 
             }
         }

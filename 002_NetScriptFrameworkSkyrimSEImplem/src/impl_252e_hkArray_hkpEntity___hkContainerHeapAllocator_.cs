@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id belongs to the heap allocator variant. The debug variant uses 9517.
-                return Main.GameInfo.GetTypeInstanceInfos(9518);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9518);
 
             }
         }

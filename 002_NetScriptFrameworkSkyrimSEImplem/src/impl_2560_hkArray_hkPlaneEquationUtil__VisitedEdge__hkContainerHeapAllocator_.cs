@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2560_hkArray_hkPlaneEquationUtil__VisitedEdge__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkPlaneEquationUtil.VisitedEdge, hkContainerHeapAllocator>, hkArrayBase<hkPlaneEquationUtil.VisitedEdge>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9568); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9568); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

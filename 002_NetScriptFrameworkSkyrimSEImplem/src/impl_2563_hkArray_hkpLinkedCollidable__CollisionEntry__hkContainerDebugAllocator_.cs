@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2563_hkArray_hkpLinkedCollidable__CollisionEntry__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpLinkedCollidable.CollisionEntry, hkContainerDebugAllocator>, hkArrayBase<hkpLinkedCollidable.CollisionEntry>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9571); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9571); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2567_hkArray_hkpListShape__ChildInfo__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpListShape.ChildInfo, hkContainerDebugAllocator>, hkArrayBase<hkpListShape.ChildInfo>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9575); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9575); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2569_hkArray_hkpListShape__ChildInfo__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpListShape.ChildInfo, hkContainerTempAllocator>, hkArrayBase<hkpListShape.ChildInfo>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9577); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9577); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

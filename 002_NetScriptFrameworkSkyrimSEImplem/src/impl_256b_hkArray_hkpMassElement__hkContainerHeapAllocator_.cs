@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_256b_hkArray_hkpMassElement__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpMassElement, hkContainerHeapAllocator>, hkArrayBase<hkpMassElement>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9579); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9579); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

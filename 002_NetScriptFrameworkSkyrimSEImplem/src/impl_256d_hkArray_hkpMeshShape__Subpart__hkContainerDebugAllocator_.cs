@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_256d_hkArray_hkpMeshShape__Subpart__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpMeshShape.Subpart, hkContainerDebugAllocator>, hkArrayBase<hkpMeshShape.Subpart>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9581); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9581); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

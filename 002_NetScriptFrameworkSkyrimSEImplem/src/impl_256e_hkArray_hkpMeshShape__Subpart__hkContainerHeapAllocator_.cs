@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_256e_hkArray_hkpMeshShape__Subpart__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpMeshShape.Subpart, hkContainerHeapAllocator>, hkArrayBase<hkpMeshShape.Subpart>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9582); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9582); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

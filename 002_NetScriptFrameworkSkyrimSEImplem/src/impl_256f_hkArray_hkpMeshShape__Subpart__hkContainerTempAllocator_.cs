@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_256f_hkArray_hkpMeshShape__Subpart__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpMeshShape.Subpart, hkContainerTempAllocator>, hkArrayBase<hkpMeshShape.Subpart>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9583); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9583); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2571_hkpMeshWeldingUtility__ShapeInfo : MemoryObject, hkpMeshWeldingUtility.ShapeInfo
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9585); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9585); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2572_hkArray_hkpMeshWeldingUtility__ShapeInfo__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpMeshWeldingUtility.ShapeInfo, hkContainerHeapAllocator>, hkArrayBase<hkpMeshWeldingUtility.ShapeInfo>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9586); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9586); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2574_hkArray_hkpMoppCodeReindexedTerminal__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkpMoppCodeReindexedTerminal, hkContainerHeapAllocator>, hkArrayBase<hkpMoppCodeReindexedTerminal>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9588); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9588); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

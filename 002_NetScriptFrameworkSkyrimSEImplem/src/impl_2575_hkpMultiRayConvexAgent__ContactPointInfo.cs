@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2575_hkpMultiRayConvexAgent__ContactPointInfo : MemoryObject, hkpMultiRayConvexAgent.ContactPointInfo
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9589); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9589); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2576_hkArray_hkpMultiRayConvexAgent__ContactPointInfo__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkpMultiRayConvexAgent.ContactPointInfo, hkContainerDebugAllocator>, hkArrayBase<hkpMultiRayConvexAgent.ContactPointInfo>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9590); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9590); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_2578_hkArray_hkpMultiRayConvexAgent__ContactPointInfo__hkContainerTempAllocator_ : MemoryObject, hkArray<hkpMultiRayConvexAgent.ContactPointInfo, hkContainerTempAllocator>, hkArrayBase<hkpMultiRayConvexAgent.ContactPointInfo>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(9592); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9592); } }
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

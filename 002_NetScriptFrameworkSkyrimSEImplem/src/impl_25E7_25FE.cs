@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type record id is fixed per class; the ids run one apart (9715, 9716, ...),
 				// so two classes never share an id and a copied class must get its own.
-				return Main.GameInfo.GetTypeInstanceInfos(9715u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9715u);
 			}
 		}
 		/// <summary>
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9716u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9716u);
 			}
 		}
 		public override nint Cast<T>()
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9717u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9717u);
 			}
 		}
 		public override nint Cast<T>()
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9718u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9718u);
 			}
 		}
 		public override nint Cast<T>()
@@ -177,7 +177,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9719u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9719u);
 			}
 		}
 		public override nint Cast<T>()
@@ -215,7 +215,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9720u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9720u);
 			}
 		}
 		public override nint Cast<T>()
@@ -252,7 +252,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9721u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9721u);
 			}
 		}
 		public override nint Cast<T>()
@@ -286,7 +286,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9722u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9722u);
 			}
 		}
 		public override nint Cast<T>()
@@ -320,7 +320,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9723u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9723u);
 			}
 		}
 		public override nint Cast<T>()
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9724u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9724u);
 			}
 		}
 		public override nint Cast<T>()
@@ -391,7 +391,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9725u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9725u);
 			}
 		}
 		public override nint Cast<T>()
@@ -429,7 +429,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9726u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9726u);
 			}
 		}
 		public override nint Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9727u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9727u);
 			}
 		}
 		public override nint Cast<T>()
@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9728u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9728u);
 			}
 		}
 		public override nint Cast<T>()
@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9729u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9729u);
 			}
 		}
 		public override nint Cast<T>()
@@ -124,7 +124,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9730u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9730u);
 			}
 		}
 		public override nint Cast<T>()
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9731u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9731u);
 			}
 		}
 		public override nint Cast<T>()
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9732u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9732u);
 			}
 		}
 		public override nint Cast<T>()
@@ -267,7 +267,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9733u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9733u);
 			}
 		}
 		public override nint Cast<T>()
@@ -304,7 +304,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9734u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9734u);
 			}
 		}
 		public override nint Cast<T>()
@@ -341,7 +341,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9735u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9735u);
 			}
 		}
 		public override nint Cast<T>()
@@ -378,7 +378,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(9736u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9736u);
 			}
 		}
 		public override nint Cast<T>()

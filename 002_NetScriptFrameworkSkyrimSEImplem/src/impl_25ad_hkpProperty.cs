@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// This record has no base types listed, so the only type it reports is itself under this
         /// id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9645); // hkpProperty
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9645); // hkpProperty
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

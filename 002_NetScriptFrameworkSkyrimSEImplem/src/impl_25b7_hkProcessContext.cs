@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Unlike the array wrappers, this one derives from VirtualObject, and only its own type is
         /// reported under this id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9655); // hkProcessContext
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9655); // hkProcessContext
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The nested record has no base types listed, so its own type is the only one reported
         /// under this id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9659); // hkProcessFactory::ProcessIdPair
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9659); // hkProcessFactory::ProcessIdPair
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// With no base types listed, this record reports only its own type identity under this id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9663); // hkpRootCdBodyPair
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9663); // hkpRootCdBodyPair
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// This record has no base types listed, so it reports only its own type under this id.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9667); // hkpRootCdPoint
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9667); // hkpRootCdPoint
         public override IntPtr Cast<T>()
         {
             var reqInstanceType = typeof(T);

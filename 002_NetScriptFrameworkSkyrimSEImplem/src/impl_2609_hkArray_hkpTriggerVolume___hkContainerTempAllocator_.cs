@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects this native type's instance info; changing it would make the
 				// wrapper report a different native type.
-				return Main.GameInfo.GetTypeInstanceInfos(9737);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9737);
 			}
 		}
 		#endregion

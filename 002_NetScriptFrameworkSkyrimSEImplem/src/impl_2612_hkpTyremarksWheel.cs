@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id selects the native type info this wrapper reports.
-				return Main.GameInfo.GetTypeInstanceInfos(9746);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9746);
 			}
 		}
 		#endregion

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id ties this wrapper to its native type's instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(9749);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9749);
 			}
 		}
 		#endregion

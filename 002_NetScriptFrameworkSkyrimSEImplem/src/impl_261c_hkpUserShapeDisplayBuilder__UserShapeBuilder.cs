@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id selects the native type info this wrapper reports.
-				return Main.GameInfo.GetTypeInstanceInfos(9756);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9756);
 			}
 		}
 		#endregion

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id ties this wrapper to its native type's instance info; it must stay unique
 				// per wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(9758);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9758);
 			}
 		}
 		#endregion

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_266a_hkArray_hkQemMeshSimplifier__HeapEntry__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkQemMeshSimplifier.HeapEntry, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9834);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9834);
 
 		public override IntPtr Cast<T>()
 		{

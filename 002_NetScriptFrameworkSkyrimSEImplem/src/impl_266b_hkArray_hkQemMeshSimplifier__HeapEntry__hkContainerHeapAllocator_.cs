@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_266b_hkArray_hkQemMeshSimplifier__HeapEntry__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkQemMeshSimplifier.HeapEntry, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9835);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9835);
 
 		public override IntPtr Cast<T>()
 		{

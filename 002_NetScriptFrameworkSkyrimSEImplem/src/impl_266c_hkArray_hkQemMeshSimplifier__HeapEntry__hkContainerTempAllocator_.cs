@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_266c_hkArray_hkQemMeshSimplifier__HeapEntry__hkContainerTempAllocator_ : MemoryObject, hkArray<hkQemMeshSimplifier.HeapEntry, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9836);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9836);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_266f_hkArray_hkQemMutableMesh__Face__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkQemMutableMesh.Face, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9839);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9839);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2670_hkArray_hkQemMutableMesh__Face__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkQemMutableMesh.Face, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9840);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9840);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2671_hkArray_hkQemMutableMesh__Face__hkContainerTempAllocator_ : MemoryObject, hkArray<hkQemMutableMesh.Face, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9841);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9841);
 
 		public override IntPtr Cast<T>()
 		{

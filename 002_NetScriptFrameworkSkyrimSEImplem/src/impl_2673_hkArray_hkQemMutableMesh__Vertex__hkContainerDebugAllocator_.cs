@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2673_hkArray_hkQemMutableMesh__Vertex__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkQemMutableMesh.Vertex, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9843);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9843);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2674_hkArray_hkQemMutableMesh__Vertex__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkQemMutableMesh.Vertex, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9844);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9844);
 
 		public override IntPtr Cast<T>()
 		{

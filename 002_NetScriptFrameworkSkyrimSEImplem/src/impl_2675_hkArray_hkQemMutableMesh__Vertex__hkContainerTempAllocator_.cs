@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2675_hkArray_hkQemMutableMesh__Vertex__hkContainerTempAllocator_ : MemoryObject, hkArray<hkQemMutableMesh.Vertex, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9845);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9845);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_267c_hkArray_hkQemSimplifier__Attribute__hkContainerHeapAllocator_ : MemoryObject, hkArray<hkQemSimplifier.Attribute, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9852);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9852);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_267e_hkArray_hkQemSimplifier__EdgeContraction___hkContainerDebugAllocator_ : MemoryObject, hkArray<hkQemSimplifier.EdgeContraction, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9854);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9854);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_267f_hkArray_hkQemSimplifier__EdgeContraction___hkContainerHeapAllocator_ : MemoryObject, hkArray<hkQemSimplifier.EdgeContraction, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9855);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9855);
 
 		public override IntPtr Cast<T>()
 		{

@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2680_hkArray_hkQemSimplifier__EdgeContraction___hkContainerTempAllocator_ : MemoryObject, hkArray<hkQemSimplifier.EdgeContraction, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(9856);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9856);
 
 		public override IntPtr Cast<T>()
 		{

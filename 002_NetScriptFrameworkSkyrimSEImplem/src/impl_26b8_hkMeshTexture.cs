@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
-				return Main.GameInfo.GetTypeInstanceInfos(9912);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9912);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
-				return Main.GameInfo.GetTypeInstanceInfos(9913);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9913);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
-				return Main.GameInfo.GetTypeInstanceInfos(9916);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9916);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
-				return Main.GameInfo.GetTypeInstanceInfos(9917);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9917);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
-				return Main.GameInfo.GetTypeInstanceInfos(9921);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9921);
             }
         }
 

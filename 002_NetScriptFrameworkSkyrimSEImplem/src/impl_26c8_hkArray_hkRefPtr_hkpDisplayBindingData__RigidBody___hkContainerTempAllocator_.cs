@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
-				return Main.GameInfo.GetTypeInstanceInfos(9928);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(9928);
             }
         }
 

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type id 10079 is the key for this type's registered instance info.
-				return Main.GameInfo.GetTypeInstanceInfos(10079u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10079u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10081u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10081u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10093u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10093u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10097u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10097u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10100u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10100u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10102u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10102u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10104u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10104u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2779_hkArray_hkTrackerSerializableScanSnapshot__Allocation__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkTrackerSerializableScanSnapshot.Allocation, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10105); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10105); } }
 		public override System.IntPtr Cast<T_cast>()
 		{
 			var type_cast = typeof(T_cast);

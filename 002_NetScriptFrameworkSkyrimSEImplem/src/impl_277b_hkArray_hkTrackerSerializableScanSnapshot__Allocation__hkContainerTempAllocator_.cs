@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_277b_hkArray_hkTrackerSerializableScanSnapshot__Allocation__hkContainerTempAllocator_ : MemoryObject, hkArray<hkTrackerSerializableScanSnapshot.Allocation, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10107); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10107); } }
 		public override System.IntPtr Cast<T_cast>()
 		{
 			var type_cast = typeof(T_cast);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_277f_hkArray_hkTrackerSerializableScanSnapshot__Block__hkContainerTempAllocator_ : MemoryObject, hkArray<hkTrackerSerializableScanSnapshot.Block, hkContainerTempAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10111); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10111); } }
 		public override System.IntPtr Cast<T_cast>()
 		{
 			var type_cast = typeof(T_cast);

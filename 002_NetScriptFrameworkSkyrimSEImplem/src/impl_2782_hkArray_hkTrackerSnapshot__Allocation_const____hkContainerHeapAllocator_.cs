@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2782_hkArray_hkTrackerSnapshot__Allocation_const____hkContainerHeapAllocator_ : MemoryObject, hkArray<hkTrackerSnapshot.Allocation, hkContainerHeapAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10114); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10114); } }
 		public override System.IntPtr Cast<T_cast>()
 		{
 			var type_cast = typeof(T_cast);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	sealed class impl_2783_hkArray_hkTrackerSnapshot__Allocation__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkTrackerSnapshot.Allocation, hkContainerDebugAllocator>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10115); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10115); } }
 		public override System.IntPtr Cast<T_cast>()
 		{
 			var type_cast = typeof(T_cast);

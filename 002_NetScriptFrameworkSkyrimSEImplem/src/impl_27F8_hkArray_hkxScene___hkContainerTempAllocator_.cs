@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type info is looked up by the fixed id 10232, so the id must stay matched to
 				// this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10232u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10232u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10234 selects the registered type info for this array.
-				return Main.GameInfo.GetTypeInstanceInfos(10234u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10234u);
 			}
 		}
 

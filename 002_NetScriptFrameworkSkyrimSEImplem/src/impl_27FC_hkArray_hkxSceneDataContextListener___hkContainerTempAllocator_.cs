@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10236 selects the registered type info for this array.
-				return Main.GameInfo.GetTypeInstanceInfos(10236u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10236u);
 			}
 		}
 

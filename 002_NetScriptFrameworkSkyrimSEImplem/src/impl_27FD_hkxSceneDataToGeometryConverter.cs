@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from fixed id 10237.
-				return Main.GameInfo.GetTypeInstanceInfos(10237u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10237u);
 			}
 		}
 

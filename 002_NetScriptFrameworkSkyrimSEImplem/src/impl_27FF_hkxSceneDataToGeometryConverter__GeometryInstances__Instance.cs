@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from fixed id 10239.
-				return Main.GameInfo.GetTypeInstanceInfos(10239u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10239u);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup number is tied to this wrapper type. Changing it makes the wrapper
 				// report another type's metadata.
-				return Main.GameInfo.GetTypeInstanceInfos(10181);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10181);
 			}
 		}
 

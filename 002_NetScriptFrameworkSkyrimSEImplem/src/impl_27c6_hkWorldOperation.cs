@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number identifies this wrapper's type in the game info. Reusing another
 				// wrapper's number would report wrong metadata.
-				return Main.GameInfo.GetTypeInstanceInfos(10182);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10182);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number selects this type's metadata and must stay paired with this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10183);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10183);
 			}
 		}
 

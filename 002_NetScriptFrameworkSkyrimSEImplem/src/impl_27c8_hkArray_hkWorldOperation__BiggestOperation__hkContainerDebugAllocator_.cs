@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number ties this wrapper to its type's metadata and must not be shared with
 				// the heap or temp allocator variants.
-				return Main.GameInfo.GetTypeInstanceInfos(10184);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10184);
 			}
 		}
 

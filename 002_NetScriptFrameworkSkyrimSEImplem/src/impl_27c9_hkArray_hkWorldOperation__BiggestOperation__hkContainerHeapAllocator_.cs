@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number is specific to the heap-allocator variant and is separate from the
 				// debug and temp variants.
-				return Main.GameInfo.GetTypeInstanceInfos(10185);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10185);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number belongs to the temp-allocator variant only.
-				return Main.GameInfo.GetTypeInstanceInfos(10186);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10186);
 			}
 		}
 

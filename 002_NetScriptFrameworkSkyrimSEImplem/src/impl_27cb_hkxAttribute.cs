@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is bound to this attribute type and must stay unique to this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10187);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10187);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number belongs to the debug-allocator attribute array and is distinct from
 				// its heap and temp variants.
-				return Main.GameInfo.GetTypeInstanceInfos(10188);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10188);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number is bound to the attribute group type and must not be reused by
 				// another wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10191);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10191);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number belongs to the debug-allocator group array, separate from the heap
 				// and temp variants.
-				return Main.GameInfo.GetTypeInstanceInfos(10192);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10192);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is specific to the heap-allocator group array.
-				return Main.GameInfo.GetTypeInstanceInfos(10193);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10193);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is specific to the temp-allocator group array.
-				return Main.GameInfo.GetTypeInstanceInfos(10194);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10194);
 			}
 		}
 

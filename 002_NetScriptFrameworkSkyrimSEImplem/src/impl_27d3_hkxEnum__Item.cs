@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number ties this wrapper to the enum item type's metadata.
-				return Main.GameInfo.GetTypeInstanceInfos(10195);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10195);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number belongs to the debug-allocator item array, separate from the heap and
 				// temp variants.
-				return Main.GameInfo.GetTypeInstanceInfos(10196);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10196);
 			}
 		}
 

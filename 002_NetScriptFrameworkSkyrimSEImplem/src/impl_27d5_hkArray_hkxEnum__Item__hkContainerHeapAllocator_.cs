@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is specific to the heap-allocator item array.
-				return Main.GameInfo.GetTypeInstanceInfos(10197);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10197);
 			}
 		}
 

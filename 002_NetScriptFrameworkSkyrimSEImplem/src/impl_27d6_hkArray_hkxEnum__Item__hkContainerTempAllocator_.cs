@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is specific to the temp-allocator item array.
-				return Main.GameInfo.GetTypeInstanceInfos(10198);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10198);
 			}
 		}
 

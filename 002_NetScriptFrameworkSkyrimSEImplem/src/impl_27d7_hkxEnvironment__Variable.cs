@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number is bound to the environment variable type and must stay with this
 				// wrapper only.
-				return Main.GameInfo.GetTypeInstanceInfos(10199);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10199);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number belongs to the debug-allocator variable array, distinct from the heap
 				// and temp variants.
-				return Main.GameInfo.GetTypeInstanceInfos(10200);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10200);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is specific to the heap-allocator variable array.
-				return Main.GameInfo.GetTypeInstanceInfos(10201);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10201);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number ties this wrapper to its material array type's metadata.
-				return Main.GameInfo.GetTypeInstanceInfos(10203);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10203);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number is bound to the material property type and must stay unique to this
 				// wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10204);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10204);
 			}
 		}
 

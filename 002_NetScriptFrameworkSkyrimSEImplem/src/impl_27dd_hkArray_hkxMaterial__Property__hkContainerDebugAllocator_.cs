@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The number belongs to the debug-allocator property array, distinct from the heap
 				// variant.
-				return Main.GameInfo.GetTypeInstanceInfos(10205);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10205);
 			}
 		}
 

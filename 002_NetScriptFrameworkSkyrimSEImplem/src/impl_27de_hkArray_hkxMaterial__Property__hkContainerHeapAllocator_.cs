@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The number is specific to the heap-allocator property array.
-				return Main.GameInfo.GetTypeInstanceInfos(10206);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10206);
 			}
 		}
 

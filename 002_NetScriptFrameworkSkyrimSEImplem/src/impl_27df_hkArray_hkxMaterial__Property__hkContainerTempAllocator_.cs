@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10207); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10207); }
 		}
 		/// <summary>
 		/// Every cast this type supports shares the object's own address, so the result is Address

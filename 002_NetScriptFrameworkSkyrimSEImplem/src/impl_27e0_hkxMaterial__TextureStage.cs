@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10208); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10208); }
 		}
 		/// <summary>
 		/// Casting to any other type gives IntPtr.Zero, so callers must check for zero before

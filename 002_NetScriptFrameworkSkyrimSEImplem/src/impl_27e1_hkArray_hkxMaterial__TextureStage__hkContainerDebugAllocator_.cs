@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10209); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10209); }
 		}
 		/// <summary>
 		/// The array and its element base both start at offset 0, so either cast gives the same

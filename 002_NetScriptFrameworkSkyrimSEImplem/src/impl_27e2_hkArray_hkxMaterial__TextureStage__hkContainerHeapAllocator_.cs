@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10210); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10210); }
 		}
 		/// <summary>
 		/// Both supported casts resolve to offset 0; unrelated types give IntPtr.Zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10211); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10211); }
 		}
 		/// <summary>
 		/// Array and base share offset 0; a cast to anything else returns IntPtr.Zero.

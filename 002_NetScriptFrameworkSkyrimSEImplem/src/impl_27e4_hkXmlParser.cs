@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10212); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10212); }
 		}
 		/// <summary>
 		/// Single inheritance puts both base classes at offset 0, so all three casts give the same

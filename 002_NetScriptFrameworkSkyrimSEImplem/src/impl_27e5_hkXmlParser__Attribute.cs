@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10213); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10213); }
 		}
 		/// <summary>
 		/// Only the attribute interface itself resolves; any other type gives IntPtr.Zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10214); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10214); }
 		}
 		/// <summary>
 		/// The array and its element base share offset 0; other types return IntPtr.Zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10217); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10217); }
 		}
 		/// <summary>
 		/// All bases sit at offset 0 under single inheritance, so the three casts give the same

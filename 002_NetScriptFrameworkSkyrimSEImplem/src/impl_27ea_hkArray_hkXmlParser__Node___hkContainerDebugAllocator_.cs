@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10218); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10218); }
 		}
 		/// <summary>
 		/// The array and its base share offset 0; a cast to anything else returns IntPtr.Zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10219); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10219); }
 		}
 		/// <summary>
 		/// Both supported casts resolve to offset 0; other types give IntPtr.Zero.

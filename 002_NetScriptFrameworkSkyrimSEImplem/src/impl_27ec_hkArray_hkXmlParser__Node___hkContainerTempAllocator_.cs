@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10220); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10220); }
 		}
 		/// <summary>
 		/// The array and its base start at the same address; unrelated types return IntPtr.Zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10221); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10221); }
 		}
 		/// <summary>
 		/// Any type other than the substring interface gives IntPtr.Zero, so callers should test

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10223); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10223); }
 		}
 		/// <summary>
 		/// Both casts resolve to offset 0, and unrelated types give IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10225); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10225); }
 		}
 		/// <summary>
 		/// Both casts give Address + 0; any other type gives IntPtr.Zero.

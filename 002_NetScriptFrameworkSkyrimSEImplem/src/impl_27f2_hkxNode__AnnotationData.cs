@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10226); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10226); }
 		}
 		/// <summary>
 		/// Only its own interface resolves; any other type gives IntPtr.Zero.

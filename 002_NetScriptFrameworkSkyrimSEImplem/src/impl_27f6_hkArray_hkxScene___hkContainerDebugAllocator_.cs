@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10230); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10230); }
 		}
 		/// <summary>
 		/// Both casts give Address + 0; any other type gives IntPtr.Zero.

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
 		{ 
-			get { return Main.GameInfo.GetTypeInstanceInfos(10231); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10231); }
 		}
 		/// <summary>
 		/// The array and its base share offset 0; unrelated types return IntPtr.Zero.

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10240 selects the registered type info for this array.
-				return Main.GameInfo.GetTypeInstanceInfos(10240u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10240u);
 			}
 		}
 

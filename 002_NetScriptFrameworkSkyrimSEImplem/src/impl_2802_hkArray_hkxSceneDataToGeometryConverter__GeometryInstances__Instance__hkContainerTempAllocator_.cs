@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10242 selects the registered type info for this array.
-				return Main.GameInfo.GetTypeInstanceInfos(10242u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10242u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from fixed id 10244.
-				return Main.GameInfo.GetTypeInstanceInfos(10244u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10244u);
 			}
 		}
 

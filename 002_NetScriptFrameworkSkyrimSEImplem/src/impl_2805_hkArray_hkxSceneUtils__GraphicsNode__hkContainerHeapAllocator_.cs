@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10245 selects the registered type info for this array.
-				return Main.GameInfo.GetTypeInstanceInfos(10245u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10245u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from fixed id 10246.
-				return Main.GameInfo.GetTypeInstanceInfos(10246u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10246u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10250 selects the registered type info for this array.
-				return Main.GameInfo.GetTypeInstanceInfos(10250u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10250u);
 			}
 		}
 

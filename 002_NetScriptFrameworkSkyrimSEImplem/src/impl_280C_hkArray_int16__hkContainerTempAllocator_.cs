@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10252 selects the type info.
-				return Main.GameInfo.GetTypeInstanceInfos(10252u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10252u);
 			}
 		}
 

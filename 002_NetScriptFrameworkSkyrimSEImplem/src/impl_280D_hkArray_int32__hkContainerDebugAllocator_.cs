@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10253 selects the type info.
-				return Main.GameInfo.GetTypeInstanceInfos(10253u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10253u);
 			}
 		}
 

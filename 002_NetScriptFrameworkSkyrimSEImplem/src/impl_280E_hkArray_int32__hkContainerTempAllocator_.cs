@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Fixed id 10254 selects the type info.
-				return Main.GameInfo.GetTypeInstanceInfos(10254u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10254u);
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10286);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10286);
             }
         }
     }

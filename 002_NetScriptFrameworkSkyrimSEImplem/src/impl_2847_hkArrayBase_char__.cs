@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(10311);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10311);
             }
         }
     }

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10367);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10367);
 			}
 		}
 

@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type id 10453 is unique to this wrapper; reusing it elsewhere would report the wrong
         /// type instances.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10453); } }
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10453); } }
         /// <summary>
         /// Any other requested type, even a related one, yields IntPtr.Zero rather than an
         /// exception, so callers must check for zero.

@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Id 10454 follows the parent array's 10453; each nested wrapper takes the next number
         /// after its parent.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10454); } }
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10454); } }
         /// <summary>
         /// Only the exact nested interface matches; asking for hkArrayBase&lt;hkLocalFrame&gt;
         /// itself returns IntPtr.Zero here.

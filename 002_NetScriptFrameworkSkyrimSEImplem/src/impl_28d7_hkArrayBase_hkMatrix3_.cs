@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type id 10455 must stay paired with this class so type lookups resolve to
         /// hkArrayBase&lt;hkMatrix3&gt;.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10455); } }
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10455); } }
         /// <summary>
         /// Unmatched types return IntPtr.Zero; a matched one returns Address plus zero, which is
         /// Address itself.

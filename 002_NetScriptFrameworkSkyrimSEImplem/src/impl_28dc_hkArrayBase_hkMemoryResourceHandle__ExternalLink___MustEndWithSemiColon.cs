@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 10460 pairs this wrapper with the ExternalLink array wrapper at 10459.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10460); } }
+        public override System.Collections.Generic.IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10460); } }
         /// <summary>
         /// Only the nested type, with ExternalLink as its element, matches; all other types give
         /// IntPtr.Zero.

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The lookup number picks this wrapper's type-info entry from the game info. Each
 				// wrapper in this group passes a different number, so changing it makes TypeInfos
 				// describe another array type.
-				return Main.GameInfo.GetTypeInstanceInfos(10538U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10538U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos comes from the game info using this wrapper's own lookup number.
 				// Reusing another wrapper's number would give it the wrong type entry.
-				return Main.GameInfo.GetTypeInstanceInfos(10539U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10539U);
 			}
 		}
 

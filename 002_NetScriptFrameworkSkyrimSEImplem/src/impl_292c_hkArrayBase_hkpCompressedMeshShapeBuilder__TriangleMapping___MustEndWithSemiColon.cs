@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This lookup number is the one tied to the MustEndWithSemiColon form of the
 				// TriangleMapping array. The plain form uses the neighbouring number in its own
 				// wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10540U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10540U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos asks the game info for the entries under this wrapper's lookup number,
 				// and returns whatever list that call hands back.
-				return Main.GameInfo.GetTypeInstanceInfos(10541U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10541U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper's lookup number selects the type-info entry for the
 				// MustEndWithSemiColon form of the constraint chain instance array.
-				return Main.GameInfo.GetTypeInstanceInfos(10542U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10542U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup number ties this wrapper to its type-info entry. Each wrapper here
 				// uses its own number, so it must not be shared with another wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(10543U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10543U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos is looked up under the number belonging to the MustEndWithSemiColon
 				// form of the constraint instance array, not the one used by the plain form.
-				return Main.GameInfo.GetTypeInstanceInfos(10544U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10544U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper's lookup number selects the constraint listener array's type-info
 				// entry from the game info.
-				return Main.GameInfo.GetTypeInstanceInfos(10545U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10545U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup number here belongs to the MustEndWithSemiColon form of the
 				// constraint listener array and is distinct from the plain form's number.
-				return Main.GameInfo.GetTypeInstanceInfos(10546U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10546U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos comes from the game info under this wrapper's own lookup number for
 				// the constraint modifier array.
-				return Main.GameInfo.GetTypeInstanceInfos(10547U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10547U);
 			}
 		}
 

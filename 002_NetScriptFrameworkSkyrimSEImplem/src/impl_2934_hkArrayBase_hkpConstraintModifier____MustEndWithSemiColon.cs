@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This number selects the type entry for the MustEndWithSemiColon form of the
 				// constraint modifier array. It differs from the plain form's number.
-				return Main.GameInfo.GetTypeInstanceInfos(10548U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10548U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup number ties TypeInfos to the constraint motor array entry. Each
 				// wrapper in this group uses its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(10549U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10549U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type-info entry used is the one for the MustEndWithSemiColon form of the
 				// constraint motor array, looked up under this wrapper's own number.
-				return Main.GameInfo.GetTypeInstanceInfos(10550U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10550U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This wrapper's lookup number selects the type-info entry for the array of
 				// contact impulse limit breached listeners. Changing it would point TypeInfos at
 				// another array type.
-				return Main.GameInfo.GetTypeInstanceInfos(10551U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10551U);
 			}
 		}
 

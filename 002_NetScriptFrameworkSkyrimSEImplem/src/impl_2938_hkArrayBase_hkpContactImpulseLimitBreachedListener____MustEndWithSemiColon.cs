@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The lookup number picks the entry for the MustEndWithSemiColon form of the
 				// impulse-limit listener array. It is the neighbour of the plain form's number and
 				// must stay distinct from it.
-				return Main.GameInfo.GetTypeInstanceInfos(10552U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10552U);
 			}
 		}
 

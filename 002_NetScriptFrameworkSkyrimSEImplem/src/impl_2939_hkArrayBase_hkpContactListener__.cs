@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos is looked up under the number belonging to the contact listener array.
 				// Each wrapper here has its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(10553U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10553U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper's number selects the MustEndWithSemiColon form of the contact
 				// listener array, not the plain form.
-				return Main.GameInfo.GetTypeInstanceInfos(10554U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10554U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The lookup number ties this wrapper to the type entry for the array of
 				// ConvexPiece items. Reusing another wrapper's number would describe the wrong
 				// type.
-				return Main.GameInfo.GetTypeInstanceInfos(10555U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10555U);
 			}
 		}
 

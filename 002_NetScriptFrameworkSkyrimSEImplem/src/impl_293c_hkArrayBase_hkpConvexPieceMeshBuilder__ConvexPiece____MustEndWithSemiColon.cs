@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This lookup number belongs to the MustEndWithSemiColon form of the ConvexPiece
 				// array and is distinct from the plain form's number.
-				return Main.GameInfo.GetTypeInstanceInfos(10556U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10556U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos uses the lookup number for the TriangleInfo array of the convex piece
 				// mesh builder. Each wrapper here has its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(10557U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10557U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This number selects the type entry for the MustEndWithSemiColon form of the
 				// TriangleInfo array. It differs from the plain form's number.
-				return Main.GameInfo.GetTypeInstanceInfos(10558U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10558U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup number ties TypeInfos to the array of WorldToEntityData items.
 				// Changing it would make TypeInfos describe a different array type.
-				return Main.GameInfo.GetTypeInstanceInfos(10559U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10559U);
 			}
 		}
 

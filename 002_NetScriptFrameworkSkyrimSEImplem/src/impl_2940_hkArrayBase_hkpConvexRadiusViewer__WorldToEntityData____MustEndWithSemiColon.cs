@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper's number selects the MustEndWithSemiColon form of the
 				// WorldToEntityData array, as distinct from the plain form.
-				return Main.GameInfo.GetTypeInstanceInfos(10560U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10560U);
 			}
 		}
 

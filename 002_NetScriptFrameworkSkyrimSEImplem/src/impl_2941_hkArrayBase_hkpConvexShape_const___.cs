@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos uses this wrapper's lookup number for the convex shape array. Each
 				// wrapper here passes its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(10561U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10561U);
 			}
 		}
 

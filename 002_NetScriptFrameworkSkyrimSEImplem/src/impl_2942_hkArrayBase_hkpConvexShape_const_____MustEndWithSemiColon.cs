@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The lookup number selects the type entry for the MustEndWithSemiColon form of
 				// the convex shape array, not the plain form's entry.
-				return Main.GameInfo.GetTypeInstanceInfos(10562U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10562U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This lookup number ties TypeInfos to the array of FourVectors items. Reusing
 				// another wrapper's number would give it the wrong type entry.
-				return Main.GameInfo.GetTypeInstanceInfos(10563U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10563U);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This number picks the type entry for the MustEndWithSemiColon form of the
 				// FourVectors array. It is distinct from the plain form's number.
-				return Main.GameInfo.GetTypeInstanceInfos(10564U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10564U);
 			}
 		}
 

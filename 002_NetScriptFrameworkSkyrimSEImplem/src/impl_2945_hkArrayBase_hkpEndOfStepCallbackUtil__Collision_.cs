@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// TypeInfos uses the lookup number for the array of Collision items of the
 				// end-of-step callback util. Each wrapper here has its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(10565U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10565U);
 			}
 		}
 

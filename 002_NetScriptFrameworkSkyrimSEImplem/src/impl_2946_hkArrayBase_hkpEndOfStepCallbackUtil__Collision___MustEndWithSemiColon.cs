@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// This list is fetched from the game info on every read, not cached. Its id must stay
 		/// paired with this exact wrapped type.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10566u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10566u);
 
 		public override nint Cast<T>()
 		{

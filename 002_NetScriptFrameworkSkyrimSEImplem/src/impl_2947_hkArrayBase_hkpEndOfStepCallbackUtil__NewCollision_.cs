@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// This id is looked up on each access. Changing it would report another type's layout for
 		/// this array view.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10567u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10567u);
 
 		public override nint Cast<T>()
 		{

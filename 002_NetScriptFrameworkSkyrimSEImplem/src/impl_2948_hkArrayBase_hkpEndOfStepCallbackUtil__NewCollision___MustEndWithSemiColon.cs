@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// This id sits directly after the plain view's id. The two wrappers for one element type
 		/// are registered as a pair.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10568u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10568u);
 
 		public override nint Cast<T>()
 		{

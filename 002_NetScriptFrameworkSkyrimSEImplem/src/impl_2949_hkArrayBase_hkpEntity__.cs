@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The type infos come from the running game's registry, so this list can only be as
 		/// complete as that registry is.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10569u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10569u);
 
 		public override nint Cast<T>()
 		{

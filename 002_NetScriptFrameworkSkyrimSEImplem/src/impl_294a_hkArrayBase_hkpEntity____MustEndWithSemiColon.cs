@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_294a_hkArrayBase_hkpEntity____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpEntity>.MustEndWithSemiColon, IMemoryObject
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10570u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10570u);
 
 		public override nint Cast<T>()
 		{

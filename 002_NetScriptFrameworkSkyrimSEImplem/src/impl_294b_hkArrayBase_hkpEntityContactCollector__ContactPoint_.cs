@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// This id selects the registered instance info for this element array. Reusing an id from
 		/// a neighbouring wrapper would mix up their layouts.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10571u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10571u);
 
 		public override nint Cast<T>()
 		{

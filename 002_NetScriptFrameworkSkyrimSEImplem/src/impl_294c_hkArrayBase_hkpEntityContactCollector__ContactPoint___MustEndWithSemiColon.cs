@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_294c_hkArrayBase_hkpEntityContactCollector__ContactPoint___MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpEntityContactCollector.ContactPoint>.MustEndWithSemiColon, IMemoryObject
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10572u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10572u);
 
 		public override nint Cast<T>()
 		{

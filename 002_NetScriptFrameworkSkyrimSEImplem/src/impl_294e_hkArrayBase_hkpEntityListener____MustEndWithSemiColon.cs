@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_294e_hkArrayBase_hkpEntityListener____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpEntityListener>.MustEndWithSemiColon, IMemoryObject
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10574u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10574u);
 
 		public override nint Cast<T>()
 		{

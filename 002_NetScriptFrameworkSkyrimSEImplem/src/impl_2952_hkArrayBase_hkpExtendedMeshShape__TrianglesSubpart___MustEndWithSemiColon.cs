@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_2952_hkArrayBase_hkpExtendedMeshShape__TrianglesSubpart___MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpExtendedMeshShape.TrianglesSubpart>.MustEndWithSemiColon, IMemoryObject
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10578u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10578u);
 
 		public override nint Cast<T>()
 		{

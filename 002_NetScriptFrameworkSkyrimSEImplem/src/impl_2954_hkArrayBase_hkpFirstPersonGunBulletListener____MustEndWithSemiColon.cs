@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	sealed class impl_2954_hkArrayBase_hkpFirstPersonGunBulletListener____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpFirstPersonGunBulletListener>.MustEndWithSemiColon, IMemoryObject
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10580u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10580u);
 
 		public override nint Cast<T>()
 		{

@@ -3,10 +3,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	sealed class impl_2955_hkArrayBase_hkpFullManifoldAgent__ContactPoint_ : MemoryObject, hkArrayBase<hkpFullManifoldAgent.ContactPoint>, IMemoryObject
 	{
 		/// <summary>
-		/// The id is resolved through Main.GameInfo on each read. It pairs with the terminated-view
+		/// The id is resolved through NetScriptFramework.Main.GameInfo on each read. It pairs with the terminated-view
 		/// id directly after it.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10581u);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10581u);
 
 		public override nint Cast<T>()
 		{

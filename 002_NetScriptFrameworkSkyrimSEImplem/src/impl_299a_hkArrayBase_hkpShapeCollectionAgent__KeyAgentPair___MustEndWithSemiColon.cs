@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Queried again on every read; this class caches nothing.
-                return Main.GameInfo.GetTypeInstanceInfos(10650);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10650);
             }
         }
         /// <summary>

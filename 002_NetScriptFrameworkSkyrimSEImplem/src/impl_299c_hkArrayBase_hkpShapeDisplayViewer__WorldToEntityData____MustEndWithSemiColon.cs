@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Fetched on every access, not cached.
-                return Main.GameInfo.GetTypeInstanceInfos(10652);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10652);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Re-read on each access.
-                return Main.GameInfo.GetTypeInstanceInfos(10653);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10653);
             }
         }
         /// <summary>

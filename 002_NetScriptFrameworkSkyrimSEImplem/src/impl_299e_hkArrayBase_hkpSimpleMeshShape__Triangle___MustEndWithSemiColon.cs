@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looked up anew each time the property is read.
-                return Main.GameInfo.GetTypeInstanceInfos(10654);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10654);
             }
         }
         /// <summary>

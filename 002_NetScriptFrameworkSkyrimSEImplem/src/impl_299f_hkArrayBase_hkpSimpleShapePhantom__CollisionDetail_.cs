@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Called on every read; the result is not stored.
-                return Main.GameInfo.GetTypeInstanceInfos(10655);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10655);
             }
         }
         /// <summary>

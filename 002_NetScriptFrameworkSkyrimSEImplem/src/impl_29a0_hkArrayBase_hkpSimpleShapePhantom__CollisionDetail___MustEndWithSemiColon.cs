@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Evaluated on each access rather than cached.
-                return Main.GameInfo.GetTypeInstanceInfos(10656);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10656);
             }
         }
         /// <summary>

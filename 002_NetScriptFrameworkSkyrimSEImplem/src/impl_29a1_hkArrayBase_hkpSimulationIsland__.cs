@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Re-queried each time; nothing is held here.
-                return Main.GameInfo.GetTypeInstanceInfos(10657);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10657);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // No caching; every read calls the lookup.
-                return Main.GameInfo.GetTypeInstanceInfos(10658);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10658);
             }
         }
         /// <summary>

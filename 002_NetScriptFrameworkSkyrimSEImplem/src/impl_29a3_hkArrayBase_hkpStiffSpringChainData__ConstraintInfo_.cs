@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looked up again on each read.
-                return Main.GameInfo.GetTypeInstanceInfos(10659);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10659);
             }
         }
         /// <summary>

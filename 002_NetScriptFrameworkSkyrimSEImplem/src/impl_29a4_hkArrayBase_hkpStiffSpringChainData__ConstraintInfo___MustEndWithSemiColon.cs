@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Fetched on every access; nothing is cached.
-                return Main.GameInfo.GetTypeInstanceInfos(10660);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10660);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Re-evaluated on each read.
-                return Main.GameInfo.GetTypeInstanceInfos(10661);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10661);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Called anew on every property read.
-                return Main.GameInfo.GetTypeInstanceInfos(10662);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10662);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looked up on each access; this class keeps no copy.
-                return Main.GameInfo.GetTypeInstanceInfos(10663);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10663);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Not cached; the lookup runs on every read.
-                return Main.GameInfo.GetTypeInstanceInfos(10664);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10664);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Fetched fresh each time it is read.
-                return Main.GameInfo.GetTypeInstanceInfos(10665);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10665);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Re-queried on every access.
-                return Main.GameInfo.GetTypeInstanceInfos(10666);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10666);
             }
         }
         /// <summary>

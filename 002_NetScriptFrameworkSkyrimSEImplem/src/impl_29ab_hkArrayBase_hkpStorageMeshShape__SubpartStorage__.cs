@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looked up again on every read.
-                return Main.GameInfo.GetTypeInstanceInfos(10667);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10667);
             }
         }
         /// <summary>

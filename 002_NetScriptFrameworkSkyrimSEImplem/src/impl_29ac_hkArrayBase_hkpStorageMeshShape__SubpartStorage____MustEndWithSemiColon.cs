@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Evaluated on each access; nothing is stored.
-                return Main.GameInfo.GetTypeInstanceInfos(10668);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10668);
             }
         }
         /// <summary>

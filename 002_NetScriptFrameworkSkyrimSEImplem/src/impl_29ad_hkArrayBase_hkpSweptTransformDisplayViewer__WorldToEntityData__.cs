@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Re-read each time the property is accessed.
-                return Main.GameInfo.GetTypeInstanceInfos(10669);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10669);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Called on every read, without caching.
-                return Main.GameInfo.GetTypeInstanceInfos(10670);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10670);
             }
         }
         /// <summary>

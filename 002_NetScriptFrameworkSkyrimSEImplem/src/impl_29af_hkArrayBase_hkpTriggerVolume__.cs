@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looked up anew on each read.
-                return Main.GameInfo.GetTypeInstanceInfos(10671);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10671);
             }
         }
         /// <summary>

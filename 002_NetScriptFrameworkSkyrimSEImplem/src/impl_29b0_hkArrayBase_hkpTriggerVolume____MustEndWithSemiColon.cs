@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Fetched every time; not cached.
-                return Main.GameInfo.GetTypeInstanceInfos(10672);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10672);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looked up each time; nothing is held.
-                return Main.GameInfo.GetTypeInstanceInfos(10674);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10674);
             }
         }
         /// <summary>

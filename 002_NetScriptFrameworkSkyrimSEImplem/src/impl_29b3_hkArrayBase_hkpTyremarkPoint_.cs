@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Evaluated on each read.
-                return Main.GameInfo.GetTypeInstanceInfos(10675);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10675);
             }
         }
         /// <summary>

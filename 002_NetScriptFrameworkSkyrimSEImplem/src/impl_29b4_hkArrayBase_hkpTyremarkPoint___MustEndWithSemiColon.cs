@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Called afresh on every access.
-                return Main.GameInfo.GetTypeInstanceInfos(10676);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10676);
             }
         }
         /// <summary>

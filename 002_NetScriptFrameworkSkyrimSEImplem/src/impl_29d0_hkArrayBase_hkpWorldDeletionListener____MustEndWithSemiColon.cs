@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_29d0_hkArrayBase_hkpWorldDeletionListener____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpWorldDeletionListener>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10704); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10704); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_29d2_hkArrayBase_hkpWorldExtension____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpWorldExtension>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10706); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10706); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_29d8_hkArrayBase_hkpWorldPostIntegrateListener____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkpWorldPostIntegrateListener>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10712); } }
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10712); } }
 
 		public override IntPtr Cast<T>()
 		{

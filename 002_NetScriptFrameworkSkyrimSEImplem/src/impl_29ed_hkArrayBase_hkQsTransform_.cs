@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29ed_hkArrayBase_hkQsTransform_ : MemoryObject, hkArrayBase<hkQsTransform>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10733);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10733);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29ee_hkArrayBase_hkQsTransform___MustEndWithSemiColon : MemoryObject, hkArrayBase<hkQsTransform>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10734);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10734);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29ef_hkArrayBase_hkQuaternion_ : MemoryObject, hkArrayBase<hkQuaternion>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10735);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10735);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f0_hkArrayBase_hkQuaternion___MustEndWithSemiColon : MemoryObject, hkArrayBase<hkQuaternion>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10736);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10736);
 
 		public override IntPtr Cast<T>()
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Id 10737 is passed through unchanged; the lookup call runs on every read since this is
 		/// expression-bodied.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10737);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10737);
 
 		public override IntPtr Cast<T>()
 		{

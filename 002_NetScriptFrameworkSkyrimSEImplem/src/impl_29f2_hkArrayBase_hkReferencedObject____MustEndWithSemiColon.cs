@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f2_hkArrayBase_hkReferencedObject____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkReferencedObject>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10738);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10738);
 
 		public override IntPtr Cast<T>()
 		{

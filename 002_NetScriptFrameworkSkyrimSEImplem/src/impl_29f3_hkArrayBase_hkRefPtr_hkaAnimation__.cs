@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f3_hkArrayBase_hkRefPtr_hkaAnimation__ : MemoryObject, hkArrayBase<hkRefPtr<hkaAnimation>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10739);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10739);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f4_hkArrayBase_hkRefPtr_hkaAnimation____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkaAnimation>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10740);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10740);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f5_hkArrayBase_hkRefPtr_hkaAnimationBinding__ : MemoryObject, hkArrayBase<hkRefPtr<hkaAnimationBinding>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10741);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10741);
 
 		public override IntPtr Cast<T>()
 		{

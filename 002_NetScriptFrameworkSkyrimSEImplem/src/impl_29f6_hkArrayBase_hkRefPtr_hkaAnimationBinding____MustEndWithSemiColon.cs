@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f6_hkArrayBase_hkRefPtr_hkaAnimationBinding____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkaAnimationBinding>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10742);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10742);
 
 		public override IntPtr Cast<T>()
 		{

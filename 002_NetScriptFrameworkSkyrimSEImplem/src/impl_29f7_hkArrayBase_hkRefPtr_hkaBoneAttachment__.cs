@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f7_hkArrayBase_hkRefPtr_hkaBoneAttachment__ : MemoryObject, hkArrayBase<hkRefPtr<hkaBoneAttachment>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10743);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10743);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29f8_hkArrayBase_hkRefPtr_hkaBoneAttachment____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkaBoneAttachment>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10744);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10744);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29fa_hkArrayBase_hkRefPtr_hkaFootstepAnalysisInfo____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkaFootstepAnalysisInfo>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10746);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10746);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29fb_hkArrayBase_hkRefPtr_hkaMeshBinding__ : MemoryObject, hkArrayBase<hkRefPtr<hkaMeshBinding>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10747);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10747);
 
 		public override IntPtr Cast<T>()
 		{

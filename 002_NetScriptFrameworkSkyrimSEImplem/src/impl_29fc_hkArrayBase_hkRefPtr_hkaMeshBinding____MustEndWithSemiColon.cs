@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29fc_hkArrayBase_hkRefPtr_hkaMeshBinding____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkaMeshBinding>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10748);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10748);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29fd_hkArrayBase_hkRefPtr_hkaSkeleton__ : MemoryObject, hkArrayBase<hkRefPtr<hkaSkeleton>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10749);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10749);
 
 		public override IntPtr Cast<T>()
 		{

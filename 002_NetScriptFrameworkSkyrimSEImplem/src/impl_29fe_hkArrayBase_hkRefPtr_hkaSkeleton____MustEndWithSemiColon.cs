@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29fe_hkArrayBase_hkRefPtr_hkaSkeleton____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkaSkeleton>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10750);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10750);
 
 		public override IntPtr Cast<T>()
 		{

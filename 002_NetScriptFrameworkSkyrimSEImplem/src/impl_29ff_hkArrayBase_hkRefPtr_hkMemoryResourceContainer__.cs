@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_29ff_hkArrayBase_hkRefPtr_hkMemoryResourceContainer__ : MemoryObject, hkArrayBase<hkRefPtr<hkMemoryResourceContainer>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10751);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10751);
 
 		public override IntPtr Cast<T>()
 		{

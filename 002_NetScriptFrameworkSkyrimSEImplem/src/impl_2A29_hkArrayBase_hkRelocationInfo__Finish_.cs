@@ -9,9 +9,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				// Fetched from Main.GameInfo on every read. The id differs from the one used by
+				// Fetched from NetScriptFramework.Main.GameInfo on every read. The id differs from the one used by
 				// the MustEndWithSemiColon view of the same array.
-				return Main.GameInfo.GetTypeInstanceInfos(10793u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10793u);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is specific to this view. Reusing this code for another array type
 				// without changing it would report the wrong type information.
-				return Main.GameInfo.GetTypeInstanceInfos(10797u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10797u);
 			}
 		}
 

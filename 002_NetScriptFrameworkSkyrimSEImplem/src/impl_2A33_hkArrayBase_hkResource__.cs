@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Looked up on each access. The id must stay paired with the hkArrayBase of
 				// hkResource view, not its nested variant.
-				return Main.GameInfo.GetTypeInstanceInfos(10803u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10803u);
 			}
 		}
 

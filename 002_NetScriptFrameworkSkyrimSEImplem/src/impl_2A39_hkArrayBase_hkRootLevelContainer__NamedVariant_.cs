@@ -9,9 +9,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				// Each access asks Main.GameInfo afresh. The id belongs to the NamedVariant array
+				// Each access asks NetScriptFramework.Main.GameInfo afresh. The id belongs to the NamedVariant array
 				// view and differs from its MustEndWithSemiColon companion.
-				return Main.GameInfo.GetTypeInstanceInfos(10809u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10809u);
 			}
 		}
 

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a00_hkArrayBase_hkRefPtr_hkMemoryResourceContainer____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkMemoryResourceContainer>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10752);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10752);
 
 		public override IntPtr Cast<T>()
 		{

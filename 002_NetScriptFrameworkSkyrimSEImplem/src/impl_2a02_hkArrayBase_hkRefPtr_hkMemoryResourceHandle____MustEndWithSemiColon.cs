@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a02_hkArrayBase_hkRefPtr_hkMemoryResourceHandle____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkMemoryResourceHandle>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10754);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10754);
 
 		public override IntPtr Cast<T>()
 		{

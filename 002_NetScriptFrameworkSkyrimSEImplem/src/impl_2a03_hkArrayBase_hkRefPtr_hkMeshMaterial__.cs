@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a03_hkArrayBase_hkRefPtr_hkMeshMaterial__ : MemoryObject, hkArrayBase<hkRefPtr<hkMeshMaterial>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10755);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10755);
 
 		public override IntPtr Cast<T>()
 		{

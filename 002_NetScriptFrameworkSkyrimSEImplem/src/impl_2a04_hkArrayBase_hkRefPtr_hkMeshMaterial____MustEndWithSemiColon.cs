@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a04_hkArrayBase_hkRefPtr_hkMeshMaterial____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkMeshMaterial>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10756);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10756);
 
 		public override IntPtr Cast<T>()
 		{

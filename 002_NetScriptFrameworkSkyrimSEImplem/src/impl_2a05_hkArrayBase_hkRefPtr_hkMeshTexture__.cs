@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a05_hkArrayBase_hkRefPtr_hkMeshTexture__ : MemoryObject, hkArrayBase<hkRefPtr<hkMeshTexture>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10757);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10757);
 
 		public override IntPtr Cast<T>()
 		{

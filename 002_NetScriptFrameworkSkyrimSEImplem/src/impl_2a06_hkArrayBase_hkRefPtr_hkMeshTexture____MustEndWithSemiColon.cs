@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a06_hkArrayBase_hkRefPtr_hkMeshTexture____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkMeshTexture>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10758);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10758);
 
 		public override IntPtr Cast<T>()
 		{

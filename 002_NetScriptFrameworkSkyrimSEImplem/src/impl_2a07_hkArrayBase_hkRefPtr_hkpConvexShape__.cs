@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a07_hkArrayBase_hkRefPtr_hkpConvexShape__ : MemoryObject, hkArrayBase<hkRefPtr<hkpConvexShape>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10759);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10759);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_2a08_hkArrayBase_hkRefPtr_hkpConvexShape____MustEndWithSemiColon : MemoryObject, hkArrayBase<hkRefPtr<hkpConvexShape>>.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(10760);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10760);
 
 		public override IntPtr Cast<T>()
 		{

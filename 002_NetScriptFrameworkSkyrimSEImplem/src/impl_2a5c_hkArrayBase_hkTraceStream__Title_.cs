@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Typed view of an hkArrayBase of hkTraceStream.Title at this object's address, registered
 	/// under type id 10844.
 	/// </summary>
-	sealed class impl_2a5c_hkArrayBase_hkTraceStream__Title_ : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTraceStream.Title>
+	sealed class impl_2a5c_hkArrayBase_hkTraceStream__Title_ : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTraceStream.Title>
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10844u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			nint? off = null;
 			// Only an exact type match succeeds, and the view starts at offset zero.
-			if (t == typeof(global::hkArrayBase<global::hkTraceStream.Title>))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTraceStream.Title>))
 			{
 				off = (nint)0;
 			}

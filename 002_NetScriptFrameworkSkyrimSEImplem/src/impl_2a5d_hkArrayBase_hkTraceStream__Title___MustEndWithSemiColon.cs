@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Adapter for the MustEndWithSemiColon view of the Title array base, registered under id
 	/// 10845. The id differs from the plain array adapter even though the address is the same.
 	/// </summary>
-	sealed class impl_2a5d_hkArrayBase_hkTraceStream__Title___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTraceStream.Title>.MustEndWithSemiColon
+	sealed class impl_2a5d_hkArrayBase_hkTraceStream__Title___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTraceStream.Title>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10845u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			nint? off = null;
 			// Only the exact nested type matches; the plain hkArrayBase view returns zero here.
-			if (t == typeof(global::hkArrayBase<global::hkTraceStream.Title>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTraceStream.Title>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

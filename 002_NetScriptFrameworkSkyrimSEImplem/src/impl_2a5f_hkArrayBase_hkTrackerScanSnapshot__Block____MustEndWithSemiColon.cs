@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// MustEndWithSemiColon view for the hkTrackerScanSnapshot.Block array base, id 10847.
 	/// </summary>
-	sealed class impl_2a5f_hkArrayBase_hkTrackerScanSnapshot__Block____MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTrackerScanSnapshot.Block>.MustEndWithSemiColon
+	sealed class impl_2a5f_hkArrayBase_hkTrackerScanSnapshot__Block____MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerScanSnapshot.Block>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10847u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// This matches only this nested type; requesting the plain array base returns zero
 			// rather than the address.
-			if (t == typeof(global::hkArrayBase<global::hkTrackerScanSnapshot.Block>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerScanSnapshot.Block>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Typed view of an hkArrayBase of hkTrackerSerializableScanSnapshot.Allocation, id 10848.
 	/// </summary>
-	sealed class impl_2a60_hkArrayBase_hkTrackerSerializableScanSnapshot__Allocation_ : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTrackerSerializableScanSnapshot.Allocation>
+	sealed class impl_2a60_hkArrayBase_hkTrackerSerializableScanSnapshot__Allocation_ : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSerializableScanSnapshot.Allocation>
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10848u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// With an exact match the view begins at offset zero, so the result equals
 			// base.Address. Otherwise zero is returned.
-			if (t == typeof(global::hkArrayBase<global::hkTrackerSerializableScanSnapshot.Allocation>))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSerializableScanSnapshot.Allocation>))
 			{
 				off = (nint)0;
 			}

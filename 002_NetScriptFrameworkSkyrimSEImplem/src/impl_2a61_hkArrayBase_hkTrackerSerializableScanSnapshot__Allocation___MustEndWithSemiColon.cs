@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MustEndWithSemiColon view of the serializable snapshot Allocation array base, registered as
 	/// id 10849.
 	/// </summary>
-	sealed class impl_2a61_hkArrayBase_hkTrackerSerializableScanSnapshot__Allocation___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTrackerSerializableScanSnapshot.Allocation>.MustEndWithSemiColon
+	sealed class impl_2a61_hkArrayBase_hkTrackerSerializableScanSnapshot__Allocation___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSerializableScanSnapshot.Allocation>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10849u); } }
 		public override nint Cast<T>()
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// Only the nested type matches. A caller asking for the plain hkArrayBase gets zero
 			// and must treat it as not applicable.
-			if (t == typeof(global::hkArrayBase<global::hkTrackerSerializableScanSnapshot.Allocation>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSerializableScanSnapshot.Allocation>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

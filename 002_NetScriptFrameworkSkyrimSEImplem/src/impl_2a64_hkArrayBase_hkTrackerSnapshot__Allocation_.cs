@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Typed view of an hkArrayBase of hkTrackerSnapshot.Allocation, id 10852.
 	/// </summary>
-	sealed class impl_2a64_hkArrayBase_hkTrackerSnapshot__Allocation_ : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTrackerSnapshot.Allocation>
+	sealed class impl_2a64_hkArrayBase_hkTrackerSnapshot__Allocation_ : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSnapshot.Allocation>
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10852u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// The match is exact, the offset is zero, and an unmatched type yields zero instead of
 			// throwing.
-			if (t == typeof(global::hkArrayBase<global::hkTrackerSnapshot.Allocation>))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSnapshot.Allocation>))
 			{
 				off = (nint)0;
 			}

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MustEndWithSemiColon view of the hkTrackerSnapshot.Allocation array base, registered under
 	/// id 10853.
 	/// </summary>
-	sealed class impl_2a65_hkArrayBase_hkTrackerSnapshot__Allocation___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTrackerSnapshot.Allocation>.MustEndWithSemiColon
+	sealed class impl_2a65_hkArrayBase_hkTrackerSnapshot__Allocation___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSnapshot.Allocation>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10853u); } }
 		public override nint Cast<T>()
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// Only this exact nested type resolves; the plain array view returns zero from this
 			// adapter.
-			if (t == typeof(global::hkArrayBase<global::hkTrackerSnapshot.Allocation>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerSnapshot.Allocation>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Typed view of an hkArrayBase of hkTrackerTypeLayout.Member, id 10854.
 	/// </summary>
-	sealed class impl_2a66_hkArrayBase_hkTrackerTypeLayout__Member_ : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTrackerTypeLayout.Member>
+	sealed class impl_2a66_hkArrayBase_hkTrackerTypeLayout__Member_ : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerTypeLayout.Member>
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10854u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// Only an exact type match succeeds, at offset zero. Any other type returns zero,
 			// which callers must check.
-			if (t == typeof(global::hkArrayBase<global::hkTrackerTypeLayout.Member>))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTrackerTypeLayout.Member>))
 			{
 				off = (nint)0;
 			}

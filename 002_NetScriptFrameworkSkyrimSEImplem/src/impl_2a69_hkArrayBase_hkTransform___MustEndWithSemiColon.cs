@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MustEndWithSemiColon view of the hkTransform array base, id 10857, distinct from the plain
 	/// adapter's id.
 	/// </summary>
-	sealed class impl_2a69_hkArrayBase_hkTransform___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkTransform>.MustEndWithSemiColon
+	sealed class impl_2a69_hkArrayBase_hkTransform___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTransform>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10857u); } }
 		public override nint Cast<T>()
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// Only this nested type resolves to an address; all others, including the plain view,
 			// yield zero.
-			if (t == typeof(global::hkArrayBase<global::hkTransform>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkTransform>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

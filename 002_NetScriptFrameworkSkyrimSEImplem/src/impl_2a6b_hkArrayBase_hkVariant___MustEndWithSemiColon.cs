@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// MustEndWithSemiColon view of the hkVariant array base, registered as id 10859.
 	/// </summary>
-	sealed class impl_2a6b_hkArrayBase_hkVariant___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkVariant>.MustEndWithSemiColon
+	sealed class impl_2a6b_hkArrayBase_hkVariant___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVariant>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10859u); } }
 		public override nint Cast<T>()
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			nint? off = null;
 			// Only the nested type matches; a request for the plain array base returns zero here.
-			if (t == typeof(global::hkArrayBase<global::hkVariant>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVariant>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MustEndWithSemiColon view of an hkVector4 array base, id 10861. The 2a6f adapter shares this
 	/// interface under id 10863.
 	/// </summary>
-	sealed class impl_2a6d_hkArrayBase_hkVector4____MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkVector4>.MustEndWithSemiColon
+	sealed class impl_2a6d_hkArrayBase_hkVector4____MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVector4>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10861u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			nint? off = null;
 			// Only the exact nested type resolves; everything else returns zero.
-			if (t == typeof(global::hkArrayBase<global::hkVector4>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVector4>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

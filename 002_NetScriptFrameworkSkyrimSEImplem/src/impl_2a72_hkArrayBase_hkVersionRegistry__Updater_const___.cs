@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Typed view of an hkArrayBase of hkVersionRegistry.Updater, id 10866. The generic argument is
 	/// the bare Updater type.
 	/// </summary>
-	sealed class impl_2a72_hkArrayBase_hkVersionRegistry__Updater_const___ : NetScriptFramework.MemoryObject, hkArrayBase<global::hkVersionRegistry.Updater>
+	sealed class impl_2a72_hkArrayBase_hkVersionRegistry__Updater_const___ : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVersionRegistry.Updater>
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10866u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			nint? off = null;
 			// Only an exact type match succeeds, at offset zero; everything else returns zero.
-			if (t == typeof(global::hkArrayBase<global::hkVersionRegistry.Updater>))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVersionRegistry.Updater>))
 			{
 				off = (nint)0;
 			}

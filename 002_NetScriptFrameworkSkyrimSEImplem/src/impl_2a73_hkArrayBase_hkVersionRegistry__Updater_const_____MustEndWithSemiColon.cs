@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// MustEndWithSemiColon view of the hkVersionRegistry.Updater array base, id 10867.
 	/// </summary>
-	sealed class impl_2a73_hkArrayBase_hkVersionRegistry__Updater_const_____MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkVersionRegistry.Updater>.MustEndWithSemiColon
+	sealed class impl_2a73_hkArrayBase_hkVersionRegistry__Updater_const_____MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVersionRegistry.Updater>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10867u); } }
 		public override nint Cast<T>()
@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// Only the nested type matches. The plain array base and all other types return zero,
 			// which callers must check.
-			if (t == typeof(global::hkArrayBase<global::hkVersionRegistry.Updater>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVersionRegistry.Updater>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// MustEndWithSemiColon view of the hkVertexRealConverter.Entry array base, registered as id
 	/// 10869.
 	/// </summary>
-	sealed class impl_2a75_hkArrayBase_hkVertexRealConverter__Entry___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::hkVertexRealConverter.Entry>.MustEndWithSemiColon
+	sealed class impl_2a75_hkArrayBase_hkVertexRealConverter__Entry___MustEndWithSemiColon : NetScriptFramework.MemoryObject, hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVertexRealConverter.Entry>.MustEndWithSemiColon
 	{
 		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10869u); } }
 		public override nint Cast<T>()
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			nint? off = null;
 			// Only this nested type resolves to an address. Requesting the plain array base here
 			// returns zero.
-			if (t == typeof(global::hkArrayBase<global::hkVertexRealConverter.Entry>.MustEndWithSemiColon))
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.hkArrayBase<global::NetScriptFramework.SkyrimSE.hkVertexRealConverter.Entry>.MustEndWithSemiColon))
 			{
 				off = (nint)0;
 			}

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10922u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10922u);
 			}
 		}
 

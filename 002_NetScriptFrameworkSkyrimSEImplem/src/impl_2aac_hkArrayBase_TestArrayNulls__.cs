@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10924u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10924u);
 			}
 		}
 

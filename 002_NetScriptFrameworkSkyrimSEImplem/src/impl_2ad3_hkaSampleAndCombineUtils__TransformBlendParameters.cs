@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Looks up the instance infos registered under type id 10963. The id must stay paired with
         /// this wrapper, or lookups describe a different game type.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10963); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10963); } }
         /// <summary>
         /// Gives the address of this object viewed as T_Cast. The only view known here is
         /// TransformBlendParameters itself, at offset zero.

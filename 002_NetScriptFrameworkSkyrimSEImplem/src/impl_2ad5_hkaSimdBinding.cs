@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type id 10965 identifies this wrapper's registered type; changing it retargets every
         /// type info lookup.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10965); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10965); } }
         /// <summary>
         /// This type lists no base types, so only hkaSimdBinding itself resolves, to Address plus
         /// zero.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Fetches the type instance infos for id 10969. The wrapper derives from VirtualObject,
         /// unlike the flat MemoryObject wrappers.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10969); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10969); } }
         /// <summary>
         /// Maps this type and its base types to their offsets inside the object. Each test
         /// overwrites offset, but the types are distinct, so at most one test matches.

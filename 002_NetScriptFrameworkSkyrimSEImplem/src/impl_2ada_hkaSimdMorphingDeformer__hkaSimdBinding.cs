@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Returns the type instance infos for id 10970. This nested binding type is distinct from
         /// the top-level hkaSimdBinding, which uses id 10965.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(10970); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10970); } }
         /// <summary>
         /// Only the nested type itself matches, at offset zero.
         /// </summary>

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 10995 selects the engine type records this wrapper stands for.
-				return Main.GameInfo.GetTypeInstanceInfos(10995u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10995u);
 			}
 		}
 

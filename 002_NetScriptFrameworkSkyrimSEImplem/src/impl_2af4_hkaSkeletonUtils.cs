@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 10996.
-				return Main.GameInfo.GetTypeInstanceInfos(10996u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10996u);
 			}
 		}
 

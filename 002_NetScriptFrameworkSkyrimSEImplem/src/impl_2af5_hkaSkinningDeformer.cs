@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 10997.
-				return Main.GameInfo.GetTypeInstanceInfos(10997u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10997u);
 			}
 		}
 

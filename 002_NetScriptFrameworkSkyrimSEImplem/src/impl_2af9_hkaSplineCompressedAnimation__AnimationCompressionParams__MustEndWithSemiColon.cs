@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11001, one past DefaultStruct's 11000.
-				return Main.GameInfo.GetTypeInstanceInfos(11001u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11001u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11003.
-				return Main.GameInfo.GetTypeInstanceInfos(11003u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11003u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11007.
-				return Main.GameInfo.GetTypeInstanceInfos(11007u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11007u);
 			}
 		}
 

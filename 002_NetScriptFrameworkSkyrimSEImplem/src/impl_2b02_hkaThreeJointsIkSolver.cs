@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11010.
-				return Main.GameInfo.GetTypeInstanceInfos(11010u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11010u);
 			}
 		}
 

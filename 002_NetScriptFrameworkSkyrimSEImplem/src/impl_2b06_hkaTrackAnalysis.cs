@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11014.
-				return Main.GameInfo.GetTypeInstanceInfos(11014u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11014u);
 			}
 		}
 

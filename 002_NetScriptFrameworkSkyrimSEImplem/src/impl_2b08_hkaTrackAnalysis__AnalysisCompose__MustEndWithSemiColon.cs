@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11016.
-				return Main.GameInfo.GetTypeInstanceInfos(11016u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11016u);
 			}
 		}
 

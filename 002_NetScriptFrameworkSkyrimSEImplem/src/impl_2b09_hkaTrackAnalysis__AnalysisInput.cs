@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11017.
-				return Main.GameInfo.GetTypeInstanceInfos(11017u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11017u);
 			}
 		}
 

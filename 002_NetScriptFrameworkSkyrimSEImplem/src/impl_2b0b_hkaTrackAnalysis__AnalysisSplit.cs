@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11019.
-				return Main.GameInfo.GetTypeInstanceInfos(11019u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11019u);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11020.
-				return Main.GameInfo.GetTypeInstanceInfos(11020u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11020u);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11021.
-				return Main.GameInfo.GetTypeInstanceInfos(11021u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11021u);
 			}
 		}
 

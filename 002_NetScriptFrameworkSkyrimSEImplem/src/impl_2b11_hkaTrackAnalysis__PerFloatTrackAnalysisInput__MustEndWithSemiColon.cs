@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type record lookup uses id 11025.
-				return Main.GameInfo.GetTypeInstanceInfos(11025u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11025u);
 			}
 		}
 

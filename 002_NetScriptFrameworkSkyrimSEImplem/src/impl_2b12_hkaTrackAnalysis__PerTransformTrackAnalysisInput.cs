@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 8
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal sealed class impl_2b12_hkaTrackAnalysis__PerTransformTrackAnalysisInput : MemoryObject, global::hkaTrackAnalysis.PerTransformTrackAnalysisInput
+    internal sealed class impl_2b12_hkaTrackAnalysis__PerTransformTrackAnalysisInput : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaTrackAnalysis.PerTransformTrackAnalysisInput
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B12);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B12);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaTrackAnalysis.PerTransformTrackAnalysisInput)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaTrackAnalysis.PerTransformTrackAnalysisInput)))
             {
                 offset = 0x0;
             }

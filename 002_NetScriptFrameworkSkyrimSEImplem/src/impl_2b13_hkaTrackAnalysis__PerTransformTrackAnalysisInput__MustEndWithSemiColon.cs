@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b13_hkaTrackAnalysis__PerTransformTrackAnalysisInput__MustEndWithSemiColon : MemoryObject, global::hkaTrackAnalysis.PerTransformTrackAnalysisInput.MustEndWithSemiColon
+    internal sealed class impl_2b13_hkaTrackAnalysis__PerTransformTrackAnalysisInput__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaTrackAnalysis.PerTransformTrackAnalysisInput.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B13);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B13);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaTrackAnalysis.PerTransformTrackAnalysisInput.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaTrackAnalysis.PerTransformTrackAnalysisInput.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

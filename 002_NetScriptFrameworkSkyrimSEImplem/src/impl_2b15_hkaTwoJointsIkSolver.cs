@@ -11,28 +11,28 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 16
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 16)]
-    internal sealed class impl_2b15_hkaTwoJointsIkSolver : VirtualObject, global::hkaTwoJointsIkSolver
+    internal sealed class impl_2b15_hkaTwoJointsIkSolver : VirtualObject, global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B15);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B15);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaTwoJointsIkSolver)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver)))
             {
                 offset = 0x0;
             }
-            if(t == (typeof(global::hkReferencedObject)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject)))
             {
                 offset = 0x0;
             }
-            if(t == (typeof(global::hkBaseObject)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject)))
             {
                 offset = 0x0;
             }

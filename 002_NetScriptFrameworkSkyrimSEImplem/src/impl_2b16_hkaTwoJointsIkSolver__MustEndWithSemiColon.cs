@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b16_hkaTwoJointsIkSolver__MustEndWithSemiColon : MemoryObject, global::hkaTwoJointsIkSolver.MustEndWithSemiColon
+    internal sealed class impl_2b16_hkaTwoJointsIkSolver__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B16);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B16);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaTwoJointsIkSolver.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 8
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal sealed class impl_2b17_hkaTwoJointsIkSolver__Setup : MemoryObject, global::hkaTwoJointsIkSolver.Setup
+    internal sealed class impl_2b17_hkaTwoJointsIkSolver__Setup : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver.Setup
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B17);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B17);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaTwoJointsIkSolver.Setup)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver.Setup)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b18_hkaTwoJointsIkSolver__Setup__MustEndWithSemiColon : MemoryObject, global::hkaTwoJointsIkSolver.Setup.MustEndWithSemiColon
+    internal sealed class impl_2b18_hkaTwoJointsIkSolver__Setup__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver.Setup.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B18);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B18);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaTwoJointsIkSolver.Setup.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaTwoJointsIkSolver.Setup.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

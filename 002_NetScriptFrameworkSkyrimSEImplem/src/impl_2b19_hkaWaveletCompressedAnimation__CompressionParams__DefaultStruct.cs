@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 24
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 24)]
-    internal sealed class impl_2b19_hkaWaveletCompressedAnimation__CompressionParams__DefaultStruct : MemoryObject, global::hkaWaveletCompressedAnimation.CompressionParams.DefaultStruct
+    internal sealed class impl_2b19_hkaWaveletCompressedAnimation__CompressionParams__DefaultStruct : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.CompressionParams.DefaultStruct
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B19);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B19);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.CompressionParams.DefaultStruct)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.CompressionParams.DefaultStruct)))
             {
                 offset = 0x0;
             }

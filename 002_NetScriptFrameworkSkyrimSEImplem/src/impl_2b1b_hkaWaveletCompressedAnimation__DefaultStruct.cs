@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 56
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 56)]
-    internal sealed class impl_2b1b_hkaWaveletCompressedAnimation__DefaultStruct : MemoryObject, global::hkaWaveletCompressedAnimation.DefaultStruct
+    internal sealed class impl_2b1b_hkaWaveletCompressedAnimation__DefaultStruct : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.DefaultStruct
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B1B);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B1B);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.DefaultStruct)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.DefaultStruct)))
             {
                 offset = 0x0;
             }

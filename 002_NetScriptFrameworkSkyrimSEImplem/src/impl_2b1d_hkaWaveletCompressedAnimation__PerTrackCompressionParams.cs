@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 8
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal sealed class impl_2b1d_hkaWaveletCompressedAnimation__PerTrackCompressionParams : MemoryObject, global::hkaWaveletCompressedAnimation.PerTrackCompressionParams
+    internal sealed class impl_2b1d_hkaWaveletCompressedAnimation__PerTrackCompressionParams : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.PerTrackCompressionParams
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B1D);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B1D);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.PerTrackCompressionParams)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.PerTrackCompressionParams)))
             {
                 offset = 0x0;
             }

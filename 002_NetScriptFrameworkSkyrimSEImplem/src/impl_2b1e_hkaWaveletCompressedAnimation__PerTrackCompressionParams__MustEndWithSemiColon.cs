@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b1e_hkaWaveletCompressedAnimation__PerTrackCompressionParams__MustEndWithSemiColon : MemoryObject, global::hkaWaveletCompressedAnimation.PerTrackCompressionParams.MustEndWithSemiColon
+    internal sealed class impl_2b1e_hkaWaveletCompressedAnimation__PerTrackCompressionParams__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.PerTrackCompressionParams.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B1E);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B1E);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.PerTrackCompressionParams.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.PerTrackCompressionParams.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 40
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 40)]
-    internal sealed class impl_2b1f_hkaWaveletCompressedAnimation__QuantizationFormat : MemoryObject, global::hkaWaveletCompressedAnimation.QuantizationFormat
+    internal sealed class impl_2b1f_hkaWaveletCompressedAnimation__QuantizationFormat : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.QuantizationFormat
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B1F);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B1F);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.QuantizationFormat)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.QuantizationFormat)))
             {
                 offset = 0x0;
             }

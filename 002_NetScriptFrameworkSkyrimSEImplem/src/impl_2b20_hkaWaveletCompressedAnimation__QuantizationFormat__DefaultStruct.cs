@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 40
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 40)]
-    internal sealed class impl_2b20_hkaWaveletCompressedAnimation__QuantizationFormat__DefaultStruct : MemoryObject, global::hkaWaveletCompressedAnimation.QuantizationFormat.DefaultStruct
+    internal sealed class impl_2b20_hkaWaveletCompressedAnimation__QuantizationFormat__DefaultStruct : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.QuantizationFormat.DefaultStruct
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B20);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B20);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.QuantizationFormat.DefaultStruct)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.QuantizationFormat.DefaultStruct)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b21_hkaWaveletCompressedAnimation__QuantizationFormat__MustEndWithSemiColon : MemoryObject, global::hkaWaveletCompressedAnimation.QuantizationFormat.MustEndWithSemiColon
+    internal sealed class impl_2b21_hkaWaveletCompressedAnimation__QuantizationFormat__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.QuantizationFormat.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B21);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B21);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaWaveletCompressedAnimation.QuantizationFormat.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaWaveletCompressedAnimation.QuantizationFormat.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

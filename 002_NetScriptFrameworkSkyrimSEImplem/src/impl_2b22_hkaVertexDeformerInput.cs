@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 8
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal sealed class impl_2b22_hkaVertexDeformerInput : MemoryObject, global::hkaVertexDeformerInput
+    internal sealed class impl_2b22_hkaVertexDeformerInput : MemoryObject, global::NetScriptFramework.SkyrimSE.hkaVertexDeformerInput
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B22);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B22);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkaVertexDeformerInput)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkaVertexDeformerInput)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 8
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal sealed class impl_2b24_hkBarycentricVertexInterpolator : MemoryObject, global::hkBarycentricVertexInterpolator
+    internal sealed class impl_2b24_hkBarycentricVertexInterpolator : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBarycentricVertexInterpolator
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B24);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B24);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBarycentricVertexInterpolator)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBarycentricVertexInterpolator)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b25_hkBarycentricVertexInterpolator__MustEndWithSemiColon : MemoryObject, global::hkBarycentricVertexInterpolator.MustEndWithSemiColon
+    internal sealed class impl_2b25_hkBarycentricVertexInterpolator__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBarycentricVertexInterpolator.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B25);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B25);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBarycentricVertexInterpolator.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBarycentricVertexInterpolator.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 16
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 16)]
-    internal sealed class impl_2b26_hkBaseObject__DefaultStruct : MemoryObject, global::hkBaseObject.DefaultStruct
+    internal sealed class impl_2b26_hkBaseObject__DefaultStruct : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBaseObject.DefaultStruct
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B26);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B26);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBaseObject.DefaultStruct)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject.DefaultStruct)))
             {
                 offset = 0x0;
             }

@@ -11,36 +11,36 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 8
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal sealed class impl_2b27_hkBinaryPackfileReader__BinaryPackfileData : VirtualObject, global::hkBinaryPackfileReader.BinaryPackfileData
+    internal sealed class impl_2b27_hkBinaryPackfileReader__BinaryPackfileData : VirtualObject, global::NetScriptFramework.SkyrimSE.hkBinaryPackfileReader.BinaryPackfileData
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B27);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B27);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryPackfileReader.BinaryPackfileData)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryPackfileReader.BinaryPackfileData)))
             {
                 offset = 0x0;
             }
-            if(t == (typeof(global::hkPackfileData)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkPackfileData)))
             {
                 offset = 0x0;
             }
-            if(t == (typeof(global::hkResource)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkResource)))
             {
                 offset = 0x8;
             }
-            if(t == (typeof(global::hkReferencedObject)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject)))
             {
                 offset = 0x8;
             }
-            if(t == (typeof(global::hkBaseObject)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject)))
             {
                 offset = 0x8;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b29_hkBinaryPackfileReader__MustEndWithSemiColon : MemoryObject, global::hkBinaryPackfileReader.MustEndWithSemiColon
+    internal sealed class impl_2b29_hkBinaryPackfileReader__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBinaryPackfileReader.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B29);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B29);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryPackfileReader.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryPackfileReader.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

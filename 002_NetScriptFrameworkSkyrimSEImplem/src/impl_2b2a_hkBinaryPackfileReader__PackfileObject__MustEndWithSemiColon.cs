@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b2a_hkBinaryPackfileReader__PackfileObject__MustEndWithSemiColon : MemoryObject, global::hkBinaryPackfileReader.PackfileObject.MustEndWithSemiColon
+    internal sealed class impl_2b2a_hkBinaryPackfileReader__PackfileObject__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBinaryPackfileReader.PackfileObject.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B2A);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B2A);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryPackfileReader.PackfileObject.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryPackfileReader.PackfileObject.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

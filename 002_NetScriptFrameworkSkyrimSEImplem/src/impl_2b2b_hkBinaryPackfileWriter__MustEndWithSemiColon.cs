@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b2b_hkBinaryPackfileWriter__MustEndWithSemiColon : MemoryObject, global::hkBinaryPackfileWriter.MustEndWithSemiColon
+    internal sealed class impl_2b2b_hkBinaryPackfileWriter__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBinaryPackfileWriter.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B2B);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B2B);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryPackfileWriter.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryPackfileWriter.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 236
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 236)]
-    internal sealed class impl_2b2c_hkBinaryPackfileWriter__SaveContext : MemoryObject, global::hkBinaryPackfileWriter.SaveContext
+    internal sealed class impl_2b2c_hkBinaryPackfileWriter__SaveContext : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBinaryPackfileWriter.SaveContext
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B2C);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B2C);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryPackfileWriter.SaveContext)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryPackfileWriter.SaveContext)))
             {
                 offset = 0x0;
             }

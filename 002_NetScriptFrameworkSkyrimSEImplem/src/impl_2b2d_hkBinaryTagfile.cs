@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b2d_hkBinaryTagfile : MemoryObject, global::hkBinaryTagfile
+    internal sealed class impl_2b2d_hkBinaryTagfile : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBinaryTagfile
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B2D);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B2D);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryTagfile)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryTagfile)))
             {
                 offset = 0x0;
             }

@@ -11,20 +11,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     // Size: 1
     [GeneratedCode("NetScriptFramework.Tools.GameSourceFiles", "2.0.0.0")]
     [StructLayout(LayoutKind.Explicit, Size = 1)]
-    internal sealed class impl_2b2f_hkBinaryTagfileReader__MustEndWithSemiColon : MemoryObject, global::hkBinaryTagfileReader.MustEndWithSemiColon
+    internal sealed class impl_2b2f_hkBinaryTagfileReader__MustEndWithSemiColon : MemoryObject, global::NetScriptFramework.SkyrimSE.hkBinaryTagfileReader.MustEndWithSemiColon
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2B2F);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2B2F);
             }
         }
         public override IntPtr Cast<T>()
         {
             Type t = typeof(T);
             int? offset = null;
-            if(t == (typeof(global::hkBinaryTagfileReader.MustEndWithSemiColon)))
+            if(t == (typeof(global::NetScriptFramework.SkyrimSE.hkBinaryTagfileReader.MustEndWithSemiColon)))
             {
                 offset = 0x0;
             }

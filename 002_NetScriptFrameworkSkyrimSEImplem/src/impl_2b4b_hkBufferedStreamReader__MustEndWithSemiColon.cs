@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{		
 		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(11083u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11083u);
 			}
 		}
 		

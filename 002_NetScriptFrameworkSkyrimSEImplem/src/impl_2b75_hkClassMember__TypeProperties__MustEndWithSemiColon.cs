@@ -25,7 +25,7 @@ internal sealed class impl_2b75_hkClassMember__TypeProperties__MustEndWithSemiCo
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMember.TypeProperties.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMember.TypeProperties.MustEndWithSemiColon))
         {
             offset = 0;
         }

@@ -30,7 +30,7 @@ internal sealed class impl_2b76_hkClassMemberAccessor : NetScriptFramework.Memor
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor))
         {
             offset = 0;
         }
@@ -64,7 +64,7 @@ internal sealed class impl_2b77_hkClassMemberAccessor__HomogeneousArray : NetScr
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.HomogeneousArray))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.HomogeneousArray))
         {
             offset = 0;
         }
@@ -93,7 +93,7 @@ internal sealed class impl_2b78_hkClassMemberAccessor__HomogeneousArray__MustEnd
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.HomogeneousArray.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.HomogeneousArray.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -125,7 +125,7 @@ internal sealed class impl_2b79_hkClassMemberAccessor__Matrix3 : NetScriptFramew
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.Matrix3))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.Matrix3))
         {
             offset = 0;
         }
@@ -154,7 +154,7 @@ internal sealed class impl_2b7a_hkClassMemberAccessor__Matrix3__MustEndWithSemiC
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.Matrix3.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.Matrix3.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -183,7 +183,7 @@ internal sealed class impl_2b7b_hkClassMemberAccessor__MustEndWithSemiColon : Ne
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -212,7 +212,7 @@ internal sealed class impl_2b7c_hkClassMemberAccessor__SimpleArray : NetScriptFr
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.SimpleArray))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.SimpleArray))
         {
             offset = 0;
         }
@@ -241,7 +241,7 @@ internal sealed class impl_2b7d_hkClassMemberAccessor__SimpleArray__MustEndWithS
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.SimpleArray.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.SimpleArray.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -273,7 +273,7 @@ internal sealed class impl_2b7e_hkClassMemberAccessor__Transform : NetScriptFram
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.Transform))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.Transform))
         {
             offset = 0;
         }
@@ -302,7 +302,7 @@ internal sealed class impl_2b7f_hkClassMemberAccessor__Transform__MustEndWithSem
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.Transform.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.Transform.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -334,7 +334,7 @@ internal sealed class impl_2b80_hkClassMemberAccessor__Vector4 : NetScriptFramew
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.Vector4))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.Vector4))
         {
             offset = 0;
         }
@@ -363,7 +363,7 @@ internal sealed class impl_2b81_hkClassMemberAccessor__Vector4__MustEndWithSemiC
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassMemberAccessor.Vector4.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassMemberAccessor.Vector4.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -392,7 +392,7 @@ internal sealed class impl_2b82_hkClassNameRegistry__MustEndWithSemiColon : NetS
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassNameRegistry.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassNameRegistry.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -425,7 +425,7 @@ internal sealed class impl_2b83_hkClassPointerVtable : NetScriptFramework.Memory
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassPointerVtable))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassPointerVtable))
         {
             offset = 0;
         }
@@ -458,25 +458,25 @@ internal sealed class impl_2b84_hkClassPointerVtable__TypeInfoRegistry : NetScri
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassPointerVtable.TypeInfoRegistry))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassPointerVtable.TypeInfoRegistry))
         {
             offset = 0;
         }
         // The registry base, reference-counted object and base object all start at the object's
         // address, so each maps to offset 0.
-        if (typeFromHandle == typeof(global::hkTypeInfoRegistry))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkTypeInfoRegistry))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkReferencedObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkBaseObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkSingleton<global::hkTypeInfoRegistry>))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkSingleton<global::NetScriptFramework.SkyrimSE.hkTypeInfoRegistry>))
         {
             // The singleton base sits 16 bytes into the object, so a cast to it returns Address +
             // 16 while the other listed bases share Address.
@@ -513,25 +513,25 @@ internal sealed class impl_2b85_hkClassPointerVtable__VtableRegistry : NetScript
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkClassPointerVtable.VtableRegistry))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkClassPointerVtable.VtableRegistry))
         {
             offset = 0;
         }
         // The vtable class registry, reference-counted object and base object share the object's
         // start address, so each maps to offset 0.
-        if (typeFromHandle == typeof(global::hkVtableClassRegistry))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkVtableClassRegistry))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkReferencedObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkBaseObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkSingleton<global::hkVtableClassRegistry>))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkSingleton<global::NetScriptFramework.SkyrimSE.hkVtableClassRegistry>))
         {
             // As in the type-info registry wrapper, the singleton base is at byte 16, so casting
             // to it returns Address + 16 rather than the object start.
@@ -565,7 +565,7 @@ internal sealed class impl_2b86_hkColor : NetScriptFramework.MemoryObject, hkCol
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkColor))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkColor))
         {
             offset = 0;
         }
@@ -594,7 +594,7 @@ internal sealed class impl_2b87_hkColor__DefaultStruct : NetScriptFramework.Memo
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkColor.DefaultStruct))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkColor.DefaultStruct))
         {
             offset = 0;
         }
@@ -627,15 +627,15 @@ internal sealed class impl_2b89_hkCommandRouter : NetScriptFramework.VirtualObje
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCommandRouter))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCommandRouter))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkReferencedObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkBaseObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
         {
             offset = 0;
         }
@@ -664,7 +664,7 @@ internal sealed class impl_2b8a_hkCommandRouter__MustEndWithSemiColon : NetScrip
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCommandRouter.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCommandRouter.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -693,7 +693,7 @@ internal sealed class impl_2b8b_hkCompileError : NetScriptFramework.MemoryObject
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompileError))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompileError))
         {
             offset = 0;
         }
@@ -726,7 +726,7 @@ internal sealed class impl_2b8c_hkCompileError__COMPILE_ASSERTION_FAILURE_1_ : N
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompileError.COMPILE_ASSERTION_FAILURE<UnknownGenArg_1>))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompileError.COMPILE_ASSERTION_FAILURE<UnknownGenArg_1>))
         {
             offset = 0;
         }
@@ -759,7 +759,7 @@ internal sealed class impl_2b8d_hkCompileError__REFLECTION_PARSER_VTABLE_DETECTI
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompileError.REFLECTION_PARSER_VTABLE_DETECTION_FAILED<UnknownGenArg_1>))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompileError.REFLECTION_PARSER_VTABLE_DETECTION_FAILED<UnknownGenArg_1>))
         {
             offset = 0;
         }
@@ -792,21 +792,21 @@ internal sealed class impl_2b8e_hkCompressedStreamReader : NetScriptFramework.Vi
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompressedStreamReader))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompressedStreamReader))
         {
             offset = 0;
         }
         // Asking for the stream reader base gives the same address as the compressed reader
         // itself.
-        if (typeFromHandle == typeof(global::hkStreamReader))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkStreamReader))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkReferencedObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkBaseObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
         {
             offset = 0;
         }
@@ -835,7 +835,7 @@ internal sealed class impl_2b8f_hkCompressedStreamReader__MustEndWithSemiColon :
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompressedStreamReader.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompressedStreamReader.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -868,21 +868,21 @@ internal sealed class impl_2b90_hkCompressedStreamWriter : NetScriptFramework.Vi
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompressedStreamWriter))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompressedStreamWriter))
         {
             offset = 0;
         }
         // Asking for the stream writer base gives the same address as the compressed writer
         // itself.
-        if (typeFromHandle == typeof(global::hkStreamWriter))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkStreamWriter))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkReferencedObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject))
         {
             offset = 0;
         }
-        if (typeFromHandle == typeof(global::hkBaseObject))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject))
         {
             offset = 0;
         }
@@ -911,7 +911,7 @@ internal sealed class impl_2b91_hkCompressedStreamWriter__MustEndWithSemiColon :
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompressedStreamWriter.MustEndWithSemiColon))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompressedStreamWriter.MustEndWithSemiColon))
         {
             offset = 0;
         }
@@ -943,7 +943,7 @@ internal sealed class impl_2b92_hkCompression : NetScriptFramework.MemoryObject,
     {
         System.Type typeFromHandle = typeof(T);
         int? offset = null;
-        if (typeFromHandle == typeof(global::hkCompression))
+        if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.hkCompression))
         {
             offset = 0;
         }

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The argument is the game's type index for this class. It must stay paired with
                 // this wrapper or the reported metadata will describe a different type.
-                return Main.GameInfo.GetTypeInstanceInfos(11189);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11189);
             }
         }
 

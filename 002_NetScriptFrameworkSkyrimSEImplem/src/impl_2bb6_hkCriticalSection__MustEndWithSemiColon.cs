@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index passed here is fixed per wrapper class and must match the type named
                 // in the summary above.
-                return Main.GameInfo.GetTypeInstanceInfos(11190);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11190);
             }
         }
 

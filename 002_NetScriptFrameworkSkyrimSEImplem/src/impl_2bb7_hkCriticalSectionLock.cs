@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index is tied to this class. Swapping it with a neighbouring
                 // wrapper's index would silently misreport the type.
-                return Main.GameInfo.GetTypeInstanceInfos(11191);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11191);
             }
         }
 

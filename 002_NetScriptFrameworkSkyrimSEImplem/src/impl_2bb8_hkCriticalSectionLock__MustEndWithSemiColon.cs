@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The game metadata lookup uses the index fixed for this wrapper. It follows on
                 // from the previous class's index.
-                return Main.GameInfo.GetTypeInstanceInfos(11192);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11192);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index ties this wrapper to the game's record for its type. Changing
                 // it changes what TypeInfos reports.
-                return Main.GameInfo.GetTypeInstanceInfos(11193);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11193);
             }
         }
 

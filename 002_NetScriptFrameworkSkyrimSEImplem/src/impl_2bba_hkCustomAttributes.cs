@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index passed here must match the game's entry for this class; nothing checks
                 // it at runtime.
-                return Main.GameInfo.GetTypeInstanceInfos(11194);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11194);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This lookup is keyed by a fixed per-class index, so the returned list depends on
                 // that number alone.
-                return Main.GameInfo.GetTypeInstanceInfos(11195);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11195);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index identifies this nested type's metadata. It is distinct from the
                 // indices of its enclosing types.
-                return Main.GameInfo.GetTypeInstanceInfos(11196);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11196);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index is fixed for this wrapper, and TypeInfos always returns the
                 // lookup for that one index.
-                return Main.GameInfo.GetTypeInstanceInfos(11197);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11197);
             }
         }
 

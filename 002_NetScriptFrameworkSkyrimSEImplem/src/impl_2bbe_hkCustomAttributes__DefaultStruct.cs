@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The lookup index belongs to this nested type alone and must not be shared with
                 // the enclosing type's wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(11198);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11198);
             }
         }
 

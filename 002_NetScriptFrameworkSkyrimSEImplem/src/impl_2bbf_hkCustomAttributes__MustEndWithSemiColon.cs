@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index is specific to this wrapper. The game metadata returned for it
                 // describes this nested type.
-                return Main.GameInfo.GetTypeInstanceInfos(11199);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11199);
             }
         }
 

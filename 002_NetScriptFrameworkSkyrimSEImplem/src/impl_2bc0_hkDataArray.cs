@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The fixed index selects this class's metadata entry. It is not derived from the
                 // address or the instance.
-                return Main.GameInfo.GetTypeInstanceInfos(11200);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11200);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index is per class and constant, so every instance of this wrapper
                 // reports the same type info.
-                return Main.GameInfo.GetTypeInstanceInfos(11201);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11201);
             }
         }
 

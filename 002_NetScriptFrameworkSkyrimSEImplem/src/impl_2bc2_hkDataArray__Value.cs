@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The lookup uses this wrapper's own fixed index. Keep it in step with the type
                 // named in the summary.
-                return Main.GameInfo.GetTypeInstanceInfos(11202);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11202);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index passed to the lookup is constant for this class and identifies its
                 // game type entry.
-                return Main.GameInfo.GetTypeInstanceInfos(11203);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11203);
             }
         }
 

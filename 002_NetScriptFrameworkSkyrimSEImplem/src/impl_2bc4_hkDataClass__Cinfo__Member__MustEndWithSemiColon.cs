@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index is fixed for this wrapper, and the list returned comes solely
                 // from that lookup.
-                return Main.GameInfo.GetTypeInstanceInfos(11204);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11204);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The fixed index selects this nested type's metadata, separate from the entry for
                 // its enclosing class.
-                return Main.GameInfo.GetTypeInstanceInfos(11205);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11205);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The lookup index is constant per class and must correspond to the type this
                 // wrapper represents.
-                return Main.GameInfo.GetTypeInstanceInfos(11206);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11206);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index passed here is fixed for this class. TypeInfos does no other work than
                 // this lookup.
-                return Main.GameInfo.GetTypeInstanceInfos(11207);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11207);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index ties this wrapper to its game type. The next wrapper's index
                 // skips one value, so indices are not strictly consecutive.
-                return Main.GameInfo.GetTypeInstanceInfos(11208);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11208);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The lookup index is fixed for this nested type and differs from the index of its
                 // enclosing class.
-                return Main.GameInfo.GetTypeInstanceInfos(11209);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11209);
             }
         }
 

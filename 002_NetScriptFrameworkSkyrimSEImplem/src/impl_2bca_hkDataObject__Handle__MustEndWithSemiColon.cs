@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The fixed index selects the metadata for this wrapper's type. Every instance
                 // returns the same list.
-                return Main.GameInfo.GetTypeInstanceInfos(11210);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11210);
             }
         }
 

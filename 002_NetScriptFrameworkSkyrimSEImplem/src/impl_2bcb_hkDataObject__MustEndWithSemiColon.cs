@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This class's metadata index is constant. The index that follows it is not used
                 // by any wrapper shown here.
-                return Main.GameInfo.GetTypeInstanceInfos(11211);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11211);
             }
         }
 

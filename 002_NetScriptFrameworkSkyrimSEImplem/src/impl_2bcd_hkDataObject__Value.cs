@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The index jumps by two from the previous wrapper's, so indices cannot be
                 // inferred from class order.
-                return Main.GameInfo.GetTypeInstanceInfos(11213);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11213);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The lookup index is fixed for this wrapper and identifies its game type entry.
-                return Main.GameInfo.GetTypeInstanceInfos(11214);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11214);
             }
         }
 

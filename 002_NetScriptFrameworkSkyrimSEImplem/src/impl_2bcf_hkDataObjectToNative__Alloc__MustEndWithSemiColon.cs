@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index is constant for this class and must match the type named in
                 // the summary.
-                return Main.GameInfo.GetTypeInstanceInfos(11215);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11215);
             }
         }
 

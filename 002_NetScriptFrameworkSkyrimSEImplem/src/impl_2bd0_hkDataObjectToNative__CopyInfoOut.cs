@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The fixed index selects this nested type's metadata entry in the game's type
                 // information.
-                return Main.GameInfo.GetTypeInstanceInfos(11216);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11216);
             }
         }
 

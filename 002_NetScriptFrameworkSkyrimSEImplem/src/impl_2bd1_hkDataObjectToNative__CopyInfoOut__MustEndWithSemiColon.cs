@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The lookup index is specific to this wrapper and does not vary between
                 // instances.
-                return Main.GameInfo.GetTypeInstanceInfos(11217);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11217);
             }
         }
 

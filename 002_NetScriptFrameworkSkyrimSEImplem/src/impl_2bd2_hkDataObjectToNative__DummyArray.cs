@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The metadata index is fixed for this nested type and distinct from its enclosing
                 // class's entry.
-                return Main.GameInfo.GetTypeInstanceInfos(11218);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11218);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The lookup index is constant for this class and must stay paired with the type
                 // named above.
-                return Main.GameInfo.GetTypeInstanceInfos(11219);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11219);
             }
         }
 

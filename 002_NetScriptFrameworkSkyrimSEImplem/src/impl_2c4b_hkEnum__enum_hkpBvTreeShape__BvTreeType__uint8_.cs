@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11339u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11339u);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11530);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11530);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11613U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11613U);
 			}
 		}
 

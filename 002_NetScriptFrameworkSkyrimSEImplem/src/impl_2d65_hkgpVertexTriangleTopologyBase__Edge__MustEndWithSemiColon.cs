@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(11621u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11621u);
             }
         }
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects this wrapper's entry in the game's type table. Changing it makes
 				// the wrapper report another type's size and layout.
-				return Main.GameInfo.GetTypeInstanceInfos(11693);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11693);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

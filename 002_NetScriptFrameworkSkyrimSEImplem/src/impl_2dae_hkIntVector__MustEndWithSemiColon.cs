@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id ties this nested wrapper to its own table entry. It is one higher than
 				// the outer hkIntVector wrapper's, and the two must not be swapped.
-				return Main.GameInfo.GetTypeInstanceInfos(11694);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11694);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

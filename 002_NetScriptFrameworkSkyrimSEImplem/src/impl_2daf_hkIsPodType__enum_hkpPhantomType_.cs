@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id picks this instantiation's registered layout. Each hkIsPodType argument
 				// has its own id, so copying a sibling's number would report the wrong size.
-				return Main.GameInfo.GetTypeInstanceInfos(11695);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11695);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id must match the bool instantiation's table entry. Neighbouring wrappers
 				// use consecutive ids for other arguments.
-				return Main.GameInfo.GetTypeInstanceInfos(11696);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11696);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

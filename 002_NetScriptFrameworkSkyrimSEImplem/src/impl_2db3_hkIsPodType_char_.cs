@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects the char instantiation's layout. Here the native char is exposed
 				// through an sbyte argument, as the interface below shows.
-				return Main.GameInfo.GetTypeInstanceInfos(11699);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11699);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

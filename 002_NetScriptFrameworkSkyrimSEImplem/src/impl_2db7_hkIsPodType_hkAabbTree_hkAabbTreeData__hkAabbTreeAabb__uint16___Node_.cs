@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id belongs to the node type of the tree using hkAabbTreeAabb with ushort
 				// indices. The Aabb16 variant has its own id.
-				return Main.GameInfo.GetTypeInstanceInfos(11703);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11703);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This id is for the hkAabbTreeAabb16 node variant. Swapping it with the plain
 				// hkAabbTreeAabb wrapper's id would report the other node layout.
-				return Main.GameInfo.GetTypeInstanceInfos(11704);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11704);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id selects the nested Annotation instantiation. The enclosing
 				// hkaAnnotationTrack has its own wrapper with the next id, and the two must stay
 				// distinct.
-				return Main.GameInfo.GetTypeInstanceInfos(11705);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11705);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects the hkArray of int32 with heap allocator instantiation. The
 				// native int32 appears as int in the managed argument.
-				return Main.GameInfo.GetTypeInstanceInfos(11709);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11709);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

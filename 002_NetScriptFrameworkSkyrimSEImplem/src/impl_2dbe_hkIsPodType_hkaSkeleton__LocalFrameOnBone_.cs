@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Tools;
 
 using NetScriptFramework.SkyrimSE;
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id is tied to the nested LocalFrameOnBone instantiation. Reusing a
 				// neighbour's id would report the wrong layout.
-				return Main.GameInfo.GetTypeInstanceInfos(11710);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11710);
 			}
 		}
 		/// <summary>Cast this IMemoryObject instance to a lower IMemoryObject.</summary>

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_2e2c_hkIsPodType_hkStatisticClassCount__ : MemoryObject, hkIsPodType<hkStatisticClassCount>, hkTraitBool<UnknownGenArg_0>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11820);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11820);
 
         /// <summary>
         /// Only an exact match on one of the two listed interfaces yields this object's address;

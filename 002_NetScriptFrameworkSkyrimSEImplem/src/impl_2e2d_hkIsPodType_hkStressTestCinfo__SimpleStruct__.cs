@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_2e2d_hkIsPodType_hkStressTestCinfo__SimpleStruct__ : MemoryObject, hkIsPodType<hkStressTestCinfo.SimpleStruct>, hkTraitBool<UnknownGenArg_0>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11821);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11821);
 
         /// <summary>
         /// The same two interfaces are implemented by the next class, but TypeInfos here reads id

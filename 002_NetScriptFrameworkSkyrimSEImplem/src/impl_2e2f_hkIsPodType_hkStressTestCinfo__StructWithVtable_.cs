@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_2e2f_hkIsPodType_hkStressTestCinfo__StructWithVtable_ : MemoryObject, hkIsPodType<hkStressTestCinfo.StructWithVtable>, hkTraitBool<UnknownGenArg_0>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11823);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11823);
 
         /// <summary>
         /// Comparison is exact Type equality, so asking for hkStressTestCinfo.StructWithVtable or

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_2e30_hkIsPodType_hkStringPtr_ : MemoryObject, hkIsPodType<hkStringPtr>, hkTraitBool<UnknownGenArg_0>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11824);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11824);
 
         /// <summary>
         /// Success returns the wrapper's own Address unchanged, with no offset; any type other than

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_2e31_hkIsPodType_hkTjunctionDetector__ProximityInfo_ : MemoryObject, hkIsPodType<hkTjunctionDetector.ProximityInfo>, hkTraitBool<UnknownGenArg_0>
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(11825);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11825);
 
         /// <summary>
         /// The hkTraitBool check uses the same UnknownGenArg_0 argument as every sibling, so only

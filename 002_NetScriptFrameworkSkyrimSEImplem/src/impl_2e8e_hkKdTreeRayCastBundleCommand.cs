@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11918);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11918);
 			}
 		}
 		public override IntPtr Cast<T>()

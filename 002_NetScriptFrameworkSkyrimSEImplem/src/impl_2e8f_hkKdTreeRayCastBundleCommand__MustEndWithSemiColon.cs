@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11919);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11919);
 			}
 		}
 		/// <summary>

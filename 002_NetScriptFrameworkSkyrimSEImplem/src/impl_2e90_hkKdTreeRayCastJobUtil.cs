@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11920);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11920);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11925);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11925);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11936);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11936);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11977u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11977u);
 			}
 		}
 

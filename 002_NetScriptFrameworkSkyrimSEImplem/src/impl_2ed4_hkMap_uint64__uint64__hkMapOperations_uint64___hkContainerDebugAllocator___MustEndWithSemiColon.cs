@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11988u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11988u);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This number selects the engine's type record for this wrapper. Unlike most
 				// wrappers here, this one derives from VirtualObject, so the type information
 				// describes an object the engine treats as having a virtual table.
-				return Main.GameInfo.GetTypeInstanceInfos(12139);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12139);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This wrapper derives from MemoryObject, not VirtualObject, and its type
 				// information is found by this number alone. Changing the number changes which
 				// engine records the property reports.
-				return Main.GameInfo.GetTypeInstanceInfos(12143);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12143);
 			}
 		}
 

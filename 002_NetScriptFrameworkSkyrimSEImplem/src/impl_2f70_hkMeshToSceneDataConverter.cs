@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The number selects this converter's engine type records. Each wrapper in this
 				// set uses a distinct value, and sharing one would merge two unrelated types'
 				// instance lists.
-				return Main.GameInfo.GetTypeInstanceInfos(12144);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12144);
 			}
 		}
 

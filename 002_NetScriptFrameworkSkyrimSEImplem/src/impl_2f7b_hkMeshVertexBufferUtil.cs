@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// This number selects the engine records for the utility type. The wrapper derives
 				// from MemoryObject, so it is read as plain memory rather than as a virtual
 				// object.
-				return Main.GameInfo.GetTypeInstanceInfos(12155);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12155);
 			}
 		}
 

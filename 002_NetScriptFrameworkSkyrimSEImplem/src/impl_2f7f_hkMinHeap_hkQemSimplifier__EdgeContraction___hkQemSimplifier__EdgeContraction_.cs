@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This closed generic form has one number for this exact pair of type arguments.
 				// Another argument pair would be a different engine type with a different number.
-				return Main.GameInfo.GetTypeInstanceInfos(12159);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12159);
 			}
 		}
 

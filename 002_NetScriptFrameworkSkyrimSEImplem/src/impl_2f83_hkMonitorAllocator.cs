@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper derives from VirtualObject, and this number selects the allocator's
 				// engine records. The base allocator type is handled in the cast below, not here.
-				return Main.GameInfo.GetTypeInstanceInfos(12163);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12163);
 			}
 		}
 

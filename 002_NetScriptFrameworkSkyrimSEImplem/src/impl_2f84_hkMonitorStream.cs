@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The stream type's engine records are found by this number. It is distinct from
 				// the numbers used by the command types nested inside the stream.
-				return Main.GameInfo.GetTypeInstanceInfos(12164);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12164);
 			}
 		}
 

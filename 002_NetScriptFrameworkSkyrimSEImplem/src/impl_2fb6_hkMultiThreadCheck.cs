@@ -7,7 +7,7 @@ using NetScriptFramework.SkyrimSE;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
-    /// Wrapper for hkMultiThreadCheck, id 0x2FB6; TypeInfos comes from Main.GameInfo on each read.
+    /// Wrapper for hkMultiThreadCheck, id 0x2FB6; TypeInfos comes from NetScriptFramework.Main.GameInfo on each read.
     /// </summary>
     internal sealed class impl_2fb6_hkMultiThreadCheck : MemoryObject, hkMultiThreadCheck
     {
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x2FB6);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2FB6);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type info is looked up on each access by id 12413, which must stay the id
                 // registered for this type or the runtime type check will mismatch.
-                return Main.GameInfo.GetTypeInstanceInfos(12413u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12413u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 12414 ties this wrapper to its registered runtime type; it is fetched fresh
                 // on every read.
-                return Main.GameInfo.GetTypeInstanceInfos(12414u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12414u); ;
             }
         }
         public override IntPtr Cast<T>()

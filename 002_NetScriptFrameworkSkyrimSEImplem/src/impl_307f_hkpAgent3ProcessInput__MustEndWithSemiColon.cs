@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12415 must match the registered type of this nested structure.
-                return Main.GameInfo.GetTypeInstanceInfos(12415u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12415u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12416 links this wrapper to its registered runtime type info.
-                return Main.GameInfo.GetTypeInstanceInfos(12416u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12416u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Id 12419 selects the runtime type info; it is not contiguous with the previous
                 // wrapper's 12417.
-                return Main.GameInfo.GetTypeInstanceInfos(12419u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12419u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12421 ties this wrapper to its registered runtime type.
-                return Main.GameInfo.GetTypeInstanceInfos(12421u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12421u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12422 must match the registered type of this nested structure.
-                return Main.GameInfo.GetTypeInstanceInfos(12422u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12422u); ;
             }
         }
         public override IntPtr Cast<T>()

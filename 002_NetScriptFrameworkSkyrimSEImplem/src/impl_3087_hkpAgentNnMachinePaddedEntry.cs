@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12423 links this wrapper to its registered runtime type.
-                return Main.GameInfo.GetTypeInstanceInfos(12423u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12423u); ;
             }
         }
         public override IntPtr Cast<T>()

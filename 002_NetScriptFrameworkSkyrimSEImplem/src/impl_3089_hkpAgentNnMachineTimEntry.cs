@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12425 links this wrapper to its registered runtime type.
-                return Main.GameInfo.GetTypeInstanceInfos(12425u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12425u); ;
             }
         }
         public override IntPtr Cast<T>()

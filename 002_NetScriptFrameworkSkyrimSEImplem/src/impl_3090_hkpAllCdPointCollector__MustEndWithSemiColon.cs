@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12432 must match the registered type of this nested structure.
-                return Main.GameInfo.GetTypeInstanceInfos(12432u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12432u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12433 must match the registered type of this nested structure.
-                return Main.GameInfo.GetTypeInstanceInfos(12433u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12433u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12434 links this wrapper to its registered runtime type.
-                return Main.GameInfo.GetTypeInstanceInfos(12434u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12434u); ;
             }
         }
         public override IntPtr Cast<T>()

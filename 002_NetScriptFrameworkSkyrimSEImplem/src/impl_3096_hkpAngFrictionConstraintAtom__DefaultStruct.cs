@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12438 must match the registered type of this DefaultStruct.
-                return Main.GameInfo.GetTypeInstanceInfos(12438u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12438u); ;
             }
         }
         public override IntPtr Cast<T>()

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12439 must match the registered type of this nested structure.
-                return Main.GameInfo.GetTypeInstanceInfos(12439u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12439u); ;
             }
         }
         public override IntPtr Cast<T>()

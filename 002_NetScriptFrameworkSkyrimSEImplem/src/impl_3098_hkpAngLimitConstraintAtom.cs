@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12440 links this wrapper to its registered runtime type.
-                return Main.GameInfo.GetTypeInstanceInfos(12440u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12440u); ;
             }
         }
         public override IntPtr Cast<T>()

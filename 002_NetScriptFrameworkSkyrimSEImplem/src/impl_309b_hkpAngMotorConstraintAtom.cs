@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 12443 links this wrapper to its registered runtime type.
-                return Main.GameInfo.GetTypeInstanceInfos(12443u); ;
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12443u); ;
             }
         }
         public override IntPtr Cast<T>()

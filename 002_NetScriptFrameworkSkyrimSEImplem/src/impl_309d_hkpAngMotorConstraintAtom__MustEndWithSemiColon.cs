@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The key 12445 goes to GetTypeInstanceInfos on every read, so the list comes from the
         /// framework each time and is never stored here.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12445); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12445); } }
         /// <summary>
         /// Only MustEndWithSemiColon matches; the offset stays null otherwise, so callers must
         /// check for IntPtr.Zero before reading memory.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_309e_hkpAngularDashpotAction__DefaultStruct : NetScriptFramework.MemoryObject, SkyrimSE.hkpAngularDashpotAction.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12446); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12446); } }
         /// <summary>
         /// Type comparison uses equality, not assignability, so only this DefaultStruct interface
         /// itself resolves, and it maps to Address plus zero bytes.

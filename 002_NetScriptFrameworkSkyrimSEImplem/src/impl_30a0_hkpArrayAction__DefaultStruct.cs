@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The list comes from GetTypeInstanceInfos with key 12448, one higher than the previous
         /// adapter's key, so renumbering one class shifts no other.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12448); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12448); } }
         /// <summary>
         /// A zero offset means a successful cast returns the same address as Address; the null
         /// offset path produces IntPtr.Zero for unsupported types.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a1_hkpArrayAction__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpArrayAction.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12449); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12449); } }
         /// <summary>
         /// Only one interface is listed, so a request for the outer hkpArrayAction type fails and
         /// returns zero even though names look related.

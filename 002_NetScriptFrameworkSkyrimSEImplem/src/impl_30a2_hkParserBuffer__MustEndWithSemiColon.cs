@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a2_hkParserBuffer__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkParserBuffer.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12450); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12450); } }
         /// <summary>
         /// With a single check, the method returns Address for MustEndWithSemiColon and IntPtr.Zero
         /// for anything else; callers should treat zero as failed.

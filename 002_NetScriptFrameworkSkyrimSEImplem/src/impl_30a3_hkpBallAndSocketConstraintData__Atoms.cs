@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a3_hkpBallAndSocketConstraintData__Atoms : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallAndSocketConstraintData.Atoms
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12451); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12451); } }
         /// <summary>
         /// Atoms is checked alone; its nested DefaultStruct and MustEndWithSemiColon interfaces are
         /// separate adapters, so casting to them here returns zero.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a5_hkpBallAndSocketConstraintData__Atoms__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallAndSocketConstraintData.Atoms.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12453); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12453); } }
         /// <summary>
         /// The nested MustEndWithSemiColon is the only accepted type; others leave the offset null
         /// and the method returns IntPtr.Zero instead of an address.

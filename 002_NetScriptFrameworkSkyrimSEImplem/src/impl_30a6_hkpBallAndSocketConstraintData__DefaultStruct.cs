@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a6_hkpBallAndSocketConstraintData__DefaultStruct : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallAndSocketConstraintData.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12454); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12454); } }
         /// <summary>
         /// This DefaultStruct sits directly under the constraint data type, distinct from
         /// Atoms.DefaultStruct; only it resolves, at offset zero from Address.

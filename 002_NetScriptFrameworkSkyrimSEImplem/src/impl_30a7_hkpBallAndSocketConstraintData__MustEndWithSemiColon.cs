@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a7_hkpBallAndSocketConstraintData__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallAndSocketConstraintData.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12455); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12455); } }
         /// <summary>
         /// Only exact equality with this MustEndWithSemiColon succeeds; a match gives Address plus
         /// zero, and every other type returns IntPtr.Zero to callers.

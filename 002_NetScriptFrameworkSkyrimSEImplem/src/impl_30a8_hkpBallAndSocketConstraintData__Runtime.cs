@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30a8_hkpBallAndSocketConstraintData__Runtime : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallAndSocketConstraintData.Runtime
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12456); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12456); } }
         /// <summary>
         /// Runtime alone resolves here; the nested Runtime.MustEndWithSemiColon has its own
         /// adapter, so asking this one for it yields IntPtr.Zero.

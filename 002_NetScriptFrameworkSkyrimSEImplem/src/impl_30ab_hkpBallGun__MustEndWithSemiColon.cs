@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30ab_hkpBallGun__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallGun.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12459); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12459); } }
         /// <summary>
         /// Equality, not inheritance, decides the match, so only this MustEndWithSemiColon returns
         /// Address; callers should check for IntPtr.Zero afterwards.

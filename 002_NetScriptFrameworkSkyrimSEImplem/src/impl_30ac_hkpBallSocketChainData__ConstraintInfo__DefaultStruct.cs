@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30ac_hkpBallSocketChainData__ConstraintInfo__DefaultStruct : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallSocketChainData.ConstraintInfo.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12460); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12460); } }
         /// <summary>
         /// The doubly nested ConstraintInfo.DefaultStruct is the sole match; ConstraintInfo and the
         /// chain data type return IntPtr.Zero, and a match returns Address.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30ad_hkpBallSocketChainData__ConstraintInfo__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallSocketChainData.ConstraintInfo.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12461); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12461); } }
         /// <summary>
         /// Only ConstraintInfo.MustEndWithSemiColon resolves, at offset zero, so the result equals
         /// Address; all other requested types, however related, give IntPtr.Zero.

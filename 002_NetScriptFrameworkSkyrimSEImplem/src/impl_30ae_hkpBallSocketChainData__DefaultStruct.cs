@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30ae_hkpBallSocketChainData__DefaultStruct : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallSocketChainData.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12462); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12462); } }
         /// <summary>
         /// This outer DefaultStruct is distinct from ConstraintInfo.DefaultStruct; only exact
         /// equality with it returns Address, every other type returns zero.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30b1_hkpBallSocketConstraintAtom : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallSocketConstraintAtom, SkyrimSE.hkpConstraintAtom
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12465); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12465); } }
         /// <summary>
         /// Both listed interfaces share offset zero, so either returns the same Address; the checks
         /// do not return early, but equal offsets make order irrelevant.

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30b2_hkpBallSocketConstraintAtom__DefaultStruct : NetScriptFramework.MemoryObject, SkyrimSE.hkpBallSocketConstraintAtom.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12466); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12466); } }
         /// <summary>
         /// Only this DefaultStruct matches exactly; the atom and hkpConstraintAtom interfaces
         /// belong to another adapter, so asking here for them returns zero.

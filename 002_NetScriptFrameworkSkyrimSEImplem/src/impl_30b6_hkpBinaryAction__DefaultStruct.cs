@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30b6_hkpBinaryAction__DefaultStruct : NetScriptFramework.MemoryObject, SkyrimSE.hkpBinaryAction.DefaultStruct
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12470); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12470); } }
         /// <summary>
         /// A single exact check: DefaultStruct gives Address plus zero, every other type, including
         /// hkpBinaryAction itself, leaves the offset null and returns zero.

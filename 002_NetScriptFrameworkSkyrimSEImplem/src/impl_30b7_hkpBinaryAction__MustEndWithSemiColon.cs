@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30b7_hkpBinaryAction__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpBinaryAction.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12471); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12471); } }
         /// <summary>
         /// Only this MustEndWithSemiColon is accepted; its zero offset returns Address unchanged,
         /// and unsupported types fall through to IntPtr.Zero.

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_30b8_hkpBodyOperation : NetScriptFramework.VirtualObject, SkyrimSE.hkpBodyOperation, SkyrimSE.hkReferencedObject, SkyrimSE.hkBaseObject
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12472); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12472); } }
         /// <summary>
         /// All three interfaces use offset zero, so each cast returns Address; the checks run
         /// without early exit, so a later match would overwrite an earlier offset.

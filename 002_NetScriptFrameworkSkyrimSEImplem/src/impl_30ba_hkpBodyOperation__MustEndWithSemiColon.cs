@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_30ba_hkpBodyOperation__MustEndWithSemiColon : NetScriptFramework.MemoryObject, SkyrimSE.hkpBodyOperation.MustEndWithSemiColon
     {
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12474); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12474); } }
         /// <summary>
         /// Only MustEndWithSemiColon matches, at offset zero; hkpBodyOperation and its base
         /// interfaces are handled elsewhere and return IntPtr.Zero here.

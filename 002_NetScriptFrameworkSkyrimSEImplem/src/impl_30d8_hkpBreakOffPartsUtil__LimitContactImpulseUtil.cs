@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_30d8_hkpBreakOffPartsUtil__LimitContactImpulseUtil : VirtualObject, hkpBreakOffPartsUtil.LimitContactImpulseUtil
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12504); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12504); } }
         
         public override IntPtr Cast<T>()
         {

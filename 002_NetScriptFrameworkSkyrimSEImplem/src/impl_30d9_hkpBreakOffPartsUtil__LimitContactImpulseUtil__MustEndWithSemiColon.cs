@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_30d9_hkpBreakOffPartsUtil__LimitContactImpulseUtil__MustEndWithSemiColon : MemoryObject, hkpBreakOffPartsUtil.LimitContactImpulseUtil.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12505); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12505); } }
         
         public override IntPtr Cast<T>()
         {

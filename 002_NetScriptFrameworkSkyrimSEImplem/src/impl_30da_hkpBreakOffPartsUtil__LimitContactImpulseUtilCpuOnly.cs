@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_30da_hkpBreakOffPartsUtil__LimitContactImpulseUtilCpuOnly : VirtualObject, hkpBreakOffPartsUtil.LimitContactImpulseUtilCpuOnly
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12506); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12506); } }
         
         public override IntPtr Cast<T>()
         {

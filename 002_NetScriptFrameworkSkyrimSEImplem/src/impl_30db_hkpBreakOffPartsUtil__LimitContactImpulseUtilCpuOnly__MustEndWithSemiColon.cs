@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_30db_hkpBreakOffPartsUtil__LimitContactImpulseUtilCpuOnly__MustEndWithSemiColon : MemoryObject, hkpBreakOffPartsUtil.LimitContactImpulseUtilCpuOnly.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12507); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12507); } }
         
         public override IntPtr Cast<T>()
         {

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_30dc_hkpBreakOffPartsUtil__LimitContactImpulseUtilDefault : VirtualObject, hkpBreakOffPartsUtil.LimitContactImpulseUtilDefault
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(12508); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12508); } }
         
         public override IntPtr Cast<T>()
         {

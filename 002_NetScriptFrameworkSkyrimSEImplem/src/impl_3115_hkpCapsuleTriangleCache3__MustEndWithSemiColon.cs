@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12565);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12565);
             }
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12576);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12576);
             }
         }
         public override IntPtr Cast<T>()

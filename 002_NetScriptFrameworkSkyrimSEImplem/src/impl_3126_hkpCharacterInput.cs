@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12582);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12582);
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12586);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12586);
             }
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12587);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12587);
             }
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12588);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12588);
             }
         }
         /// <summary>

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// number, so copying this class means changing the number as well.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12596);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12596);
 			}
 		}
 

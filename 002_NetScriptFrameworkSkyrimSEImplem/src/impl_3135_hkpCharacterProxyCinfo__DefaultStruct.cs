@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// result is not cached here.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12597);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12597);
 			}
 		}
 

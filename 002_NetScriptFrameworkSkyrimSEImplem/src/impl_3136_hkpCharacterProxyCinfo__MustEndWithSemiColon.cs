@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// report the same type information.
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12598);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12598);
 			}
 		}
 

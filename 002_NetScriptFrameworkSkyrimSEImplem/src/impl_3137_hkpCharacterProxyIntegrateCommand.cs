@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Passes the fixed identifier for this wrapper. The list comes back from the game
 				// info table on each access.
-				return Main.GameInfo.GetTypeInstanceInfos(12599);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12599);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Uses the identifier belonging to this nested wrapper, not the one of its
 				// enclosing type, which has its own class.
-				return Main.GameInfo.GetTypeInstanceInfos(12600);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12600);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type information is fetched per call using this class's fixed identifier.
-				return Main.GameInfo.GetTypeInstanceInfos(12601);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12601);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Fixed identifier for this nested wrapper. Changing it changes which type
 				// information scripts see.
-				return Main.GameInfo.GetTypeInstanceInfos(12602);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12602);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Fetches the type information for this wrapper by its fixed identifier on each
 				// read.
-				return Main.GameInfo.GetTypeInstanceInfos(12603);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12603);
 			}
 		}
 

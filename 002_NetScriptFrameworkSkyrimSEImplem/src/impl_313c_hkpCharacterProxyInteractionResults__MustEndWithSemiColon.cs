@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The identifier is specific to the nested MustEndWithSemiColon wrapper, separate
 				// from its outer type's.
-				return Main.GameInfo.GetTypeInstanceInfos(12604);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12604);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Uses a fixed identifier. This class implements fewer interfaces than the
 				// integrate job wrapper and has its own number.
-				return Main.GameInfo.GetTypeInstanceInfos(12605);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12605);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Each read looks up type information afresh with this class's fixed identifier.
-				return Main.GameInfo.GetTypeInstanceInfos(12607);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12607);
 			}
 		}
 

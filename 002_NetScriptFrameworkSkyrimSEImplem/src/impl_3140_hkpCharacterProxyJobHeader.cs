@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The identifier ties this wrapper to its game type information. It is queried on
 				// each access.
-				return Main.GameInfo.GetTypeInstanceInfos(12608);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12608);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The nested wrapper carries its own fixed identifier, distinct from the header
 				// wrapper's.
-				return Main.GameInfo.GetTypeInstanceInfos(12609);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12609);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type information for this wrapper is read from the game info table using its
 				// fixed identifier on every access.
-				return Main.GameInfo.GetTypeInstanceInfos(12610);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12610);
 			}
 		}
 

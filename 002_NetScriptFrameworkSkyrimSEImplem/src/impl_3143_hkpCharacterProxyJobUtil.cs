@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Returns the type information list for this wrapper's fixed identifier, looked up
 				// per call.
-				return Main.GameInfo.GetTypeInstanceInfos(12611);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12611);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The nested batch wrapper uses its own identifier, separate from the outer util
 				// type's.
-				return Main.GameInfo.GetTypeInstanceInfos(12612);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12612);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This doubly nested wrapper has a distinct fixed identifier for its type
 				// information lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(12613);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12613);
 			}
 		}
 

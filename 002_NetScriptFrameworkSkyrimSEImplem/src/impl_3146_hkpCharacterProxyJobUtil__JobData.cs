@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Unlike most wrappers here, this one derives from VirtualObject. Its type
 				// information still comes from a fixed identifier.
-				return Main.GameInfo.GetTypeInstanceInfos(12614);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12614);
 			}
 		}
 

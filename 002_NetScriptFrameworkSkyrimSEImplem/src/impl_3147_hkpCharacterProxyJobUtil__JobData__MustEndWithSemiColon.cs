@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The nested wrapper uses its own identifier, separate from the JobData wrapper's.
-				return Main.GameInfo.GetTypeInstanceInfos(12615);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12615);
 			}
 		}
 

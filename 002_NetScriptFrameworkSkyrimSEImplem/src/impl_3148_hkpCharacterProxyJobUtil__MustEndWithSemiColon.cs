@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed identifier selects this nested wrapper's type information on each
 				// read.
-				return Main.GameInfo.GetTypeInstanceInfos(12616);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12616);
 			}
 		}
 

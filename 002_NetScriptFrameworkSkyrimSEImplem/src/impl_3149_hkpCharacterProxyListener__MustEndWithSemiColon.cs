@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Uses a fixed identifier specific to this nested listener wrapper. The lookup
 				// runs on each access.
-				return Main.GameInfo.GetTypeInstanceInfos(12617);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12617);
 			}
 		}
 

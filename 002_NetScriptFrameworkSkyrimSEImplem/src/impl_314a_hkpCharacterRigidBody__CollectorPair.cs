@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The collector pair wrapper has its own fixed identifier for the type information
 				// lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(12618);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12618);
 			}
 		}
 

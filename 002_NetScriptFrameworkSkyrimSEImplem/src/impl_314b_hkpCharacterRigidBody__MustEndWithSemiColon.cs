@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type information is looked up per call with this nested wrapper's fixed
 				// identifier.
-				return Main.GameInfo.GetTypeInstanceInfos(12619);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12619);
 			}
 		}
 

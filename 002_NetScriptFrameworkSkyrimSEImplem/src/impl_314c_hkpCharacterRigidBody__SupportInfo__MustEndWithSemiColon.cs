@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This doubly nested wrapper keeps a distinct identifier from SupportInfo's other
 				// wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(12620);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12620);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The identifier is unique to this doubly nested wrapper and is queried on each
 				// access.
-				return Main.GameInfo.GetTypeInstanceInfos(12621);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12621);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The default struct wrapper uses its own fixed identifier for type information.
-				return Main.GameInfo.GetTypeInstanceInfos(12622);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12622);
 			}
 		}
 

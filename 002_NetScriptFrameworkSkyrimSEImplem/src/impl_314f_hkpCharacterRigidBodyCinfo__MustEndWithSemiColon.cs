@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This nested wrapper has a fixed identifier distinct from the DefaultStruct one
 				// beside it.
-				return Main.GameInfo.GetTypeInstanceInfos(12623);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12623);
 			}
 		}
 

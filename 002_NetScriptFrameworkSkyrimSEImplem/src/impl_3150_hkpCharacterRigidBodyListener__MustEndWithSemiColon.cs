@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The identifier is specific to this nested listener wrapper. Type information is
 				// fetched on every read.
-				return Main.GameInfo.GetTypeInstanceInfos(12624);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12624);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The character state nested wrapper uses its own fixed identifier for the lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(12625);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12625);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12632);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12632);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12636);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12636);
             }
         }
 

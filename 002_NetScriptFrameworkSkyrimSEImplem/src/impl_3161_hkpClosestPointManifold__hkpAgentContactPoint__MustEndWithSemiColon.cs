@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12641);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12641);
             }
         }
 

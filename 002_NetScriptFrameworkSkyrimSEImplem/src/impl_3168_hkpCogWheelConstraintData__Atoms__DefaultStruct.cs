@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(12648);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12648);
             }
         }
 

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The id is the registered type id for this wrapper, and the hex in the class name
 				// is the same number (0x316f is 12655). If the id and the name disagree, TypeInfos
 				// will describe some other native type.
-				return Main.GameInfo.GetTypeInstanceInfos(12655);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12655);
 			}
 		}
 		/// <summary>
@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12656);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12656);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12657);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12657);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -104,7 +104,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12658);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12658);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -128,7 +128,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12659);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12659);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -152,7 +152,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12660);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12660);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -178,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12662);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12662);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12664);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12664);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12665);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12665);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -250,7 +250,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12666);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12666);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12667);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12667);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -298,7 +298,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12668);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12668);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -322,7 +322,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12669);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12669);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12670);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12670);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -371,7 +371,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12671);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12671);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -395,7 +395,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12672);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12672);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -419,7 +419,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12673);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12673);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -443,7 +443,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12674);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12674);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12675);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12675);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -492,7 +492,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12677);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12677);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -516,7 +516,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12678);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12678);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -540,7 +540,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12679);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12679);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -564,7 +564,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12680);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12680);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -588,7 +588,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12681);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12681);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -612,7 +612,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12682);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12682);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -636,7 +636,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12683);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12683);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -660,7 +660,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12684);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12684);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -684,7 +684,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12685);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12685);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -708,7 +708,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12686);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12686);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -732,7 +732,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(12687);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12687);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b2_hkpCollisionQueryJobHeader : MemoryObject, hkpCollisionQueryJobHeader, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12722u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12722u);
 
         /// <summary>
         /// Only T equal to hkpCollisionQueryJobHeader yields an address, at offset 0: Address

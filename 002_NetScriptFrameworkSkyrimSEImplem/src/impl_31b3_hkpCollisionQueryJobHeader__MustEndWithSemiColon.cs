@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b3_hkpCollisionQueryJobHeader__MustEndWithSemiColon : MemoryObject, hkpCollisionQueryJobHeader.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12723u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12723u);
 
         /// <summary>
         /// The type test is exact equality, so only hkpCollisionQueryJobHeader.MustEndWithSemiColon

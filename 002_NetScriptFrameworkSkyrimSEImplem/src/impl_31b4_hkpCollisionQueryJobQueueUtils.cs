@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b4_hkpCollisionQueryJobQueueUtils : MemoryObject, hkpCollisionQueryJobQueueUtils, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12724u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12724u);
 
         /// <summary>
         /// Returns Address itself when T is hkpCollisionQueryJobQueueUtils, since the offset is 0.

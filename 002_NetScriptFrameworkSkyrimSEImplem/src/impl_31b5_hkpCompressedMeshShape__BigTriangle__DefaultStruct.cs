@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b5_hkpCompressedMeshShape__BigTriangle__DefaultStruct : MemoryObject, hkpCompressedMeshShape.BigTriangle.DefaultStruct, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12725u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12725u);
 
         /// <summary>
         /// Offset stays null unless T matches hkpCompressedMeshShape.BigTriangle.DefaultStruct

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b6_hkpCompressedMeshShape__BigTriangle__MustEndWithSemiColon : MemoryObject, hkpCompressedMeshShape.BigTriangle.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12726u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12726u);
 
         /// <summary>
         /// A null offset marks an unsupported interface. Only

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b7_hkpCompressedMeshShape__Chunk__DefaultStruct : MemoryObject, hkpCompressedMeshShape.Chunk.DefaultStruct, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12727u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12727u);
 
         /// <summary>
         /// hkpCompressedMeshShape.Chunk.DefaultStruct is the one supported interface and sits at

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b8_hkpCompressedMeshShape__Chunk__MustEndWithSemiColon : MemoryObject, hkpCompressedMeshShape.Chunk.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12728u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12728u);
 
         /// <summary>
         /// Callers must test the result against IntPtr.Zero. Any T other than

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31b9_hkpCompressedMeshShape__ConvexPiece__DefaultStruct : MemoryObject, hkpCompressedMeshShape.ConvexPiece.DefaultStruct, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12729u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12729u);
 
         /// <summary>
         /// Because the interface lives at offset 0, Address 0x3000 cast to

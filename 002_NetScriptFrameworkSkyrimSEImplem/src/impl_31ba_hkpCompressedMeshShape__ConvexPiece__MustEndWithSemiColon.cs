@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31ba_hkpCompressedMeshShape__ConvexPiece__MustEndWithSemiColon : MemoryObject, hkpCompressedMeshShape.ConvexPiece.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12730u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12730u);
 
         /// <summary>
         /// Matching uses Type equality, not assignability, so only

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31bb_hkpCompressedMeshShape__DefaultStruct : MemoryObject, hkpCompressedMeshShape.DefaultStruct, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12731u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12731u);
 
         /// <summary>
         /// Supports a single interface, hkpCompressedMeshShape.DefaultStruct, at offset 0. An

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31bd_hkpCompressedMeshShapeBuilder__MappingTree : MemoryObject, hkpCompressedMeshShapeBuilder.MappingTree, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12733u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12733u);
 
         /// <summary>
         /// Only hkpCompressedMeshShapeBuilder.MappingTree maps to an address, at offset 0, so the

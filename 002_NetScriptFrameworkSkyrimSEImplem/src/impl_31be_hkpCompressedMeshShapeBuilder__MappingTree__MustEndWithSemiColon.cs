@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31be_hkpCompressedMeshShapeBuilder__MappingTree__MustEndWithSemiColon : MemoryObject, hkpCompressedMeshShapeBuilder.MappingTree.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12734u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12734u);
 
         /// <summary>
         /// The nested hkpCompressedMeshShapeBuilder.MappingTree.MustEndWithSemiColon interface is

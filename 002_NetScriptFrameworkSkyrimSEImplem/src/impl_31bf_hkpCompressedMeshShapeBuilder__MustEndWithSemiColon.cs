@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31bf_hkpCompressedMeshShapeBuilder__MustEndWithSemiColon : MemoryObject, hkpCompressedMeshShapeBuilder.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12735u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12735u);
 
         /// <summary>
         /// For T equal to hkpCompressedMeshShapeBuilder.MustEndWithSemiColon the offset is 0 and

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31c0_hkpCompressedMeshShapeBuilder__Statistics : MemoryObject, hkpCompressedMeshShapeBuilder.Statistics, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12736u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12736u);
 
         /// <summary>
         /// hkpCompressedMeshShapeBuilder.Statistics is matched by exact Type equality at offset 0.

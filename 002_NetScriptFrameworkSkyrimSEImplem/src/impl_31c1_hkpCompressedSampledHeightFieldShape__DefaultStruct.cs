@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31c1_hkpCompressedSampledHeightFieldShape__DefaultStruct : MemoryObject, hkpCompressedSampledHeightFieldShape.DefaultStruct, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12737u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12737u);
 
         /// <summary>
         /// The supported interface hkpCompressedSampledHeightFieldShape.DefaultStruct begins at

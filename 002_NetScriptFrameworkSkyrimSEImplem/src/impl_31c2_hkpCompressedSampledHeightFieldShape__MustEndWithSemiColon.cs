@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31c2_hkpCompressedSampledHeightFieldShape__MustEndWithSemiColon : MemoryObject, hkpCompressedSampledHeightFieldShape.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12738u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12738u);
 
         /// <summary>
         /// Offset 0 means hkpCompressedSampledHeightFieldShape.MustEndWithSemiColon shares this

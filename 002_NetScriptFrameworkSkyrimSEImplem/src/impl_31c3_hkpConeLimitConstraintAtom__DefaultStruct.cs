@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31c3_hkpConeLimitConstraintAtom__DefaultStruct : MemoryObject, hkpConeLimitConstraintAtom.DefaultStruct, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12739u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12739u);
 
         /// <summary>
         /// Returns Address plus 0 only when T is exactly hkpConeLimitConstraintAtom.DefaultStruct.

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_31c4_hkpConeLimitConstraintAtom__MustEndWithSemiColon : MemoryObject, hkpConeLimitConstraintAtom.MustEndWithSemiColon, IMemoryObject, System.IEquatable<IMemoryObject>
     {
-        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12740u);
+        public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12740u);
 
         /// <summary>
         /// Only hkpConeLimitConstraintAtom.MustEndWithSemiColon is accepted, mapped to Address with

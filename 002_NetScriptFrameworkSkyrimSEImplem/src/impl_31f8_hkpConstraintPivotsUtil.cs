@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(12792); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12792); }
 		}
 
 		public override IntPtr Cast<T>()

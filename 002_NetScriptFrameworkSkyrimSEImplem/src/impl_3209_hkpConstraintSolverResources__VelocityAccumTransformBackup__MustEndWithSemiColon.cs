@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(12809); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12809); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id passed here selects this record's type infos; each wrapper in this set
 				// uses its own id.
-				return Main.GameInfo.GetTypeInstanceInfos(12820);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12820);
 			}
 		}
 

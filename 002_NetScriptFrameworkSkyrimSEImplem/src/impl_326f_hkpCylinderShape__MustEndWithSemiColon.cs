@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_326f_hkpCylinderShape__MustEndWithSemiColon : MemoryObject, hkpCylinderShape.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12911u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12911u);
 		/// <summary>
 		/// Returns Address for hkpCylinderShape.MustEndWithSemiColon because its offset is zero;
 		/// any other requested type yields IntPtr.Zero.

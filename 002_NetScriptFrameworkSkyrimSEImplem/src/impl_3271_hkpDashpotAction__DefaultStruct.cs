@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3271_hkpDashpotAction__DefaultStruct : MemoryObject, hkpDashpotAction.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12913u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12913u);
 		/// <summary>
 		/// Only hkpDashpotAction.DefaultStruct matches, at offset zero, so Address is returned
 		/// unchanged; any other type returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3272_hkpDashpotAction__MustEndWithSemiColon : MemoryObject, hkpDashpotAction.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12914u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12914u);
 		/// <summary>
 		/// A match on hkpDashpotAction.MustEndWithSemiColon gives Address plus zero. Unsupported
 		/// types return IntPtr.Zero, not an exception.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3273_hkpDebugInfoOnPendingOperationQueues : MemoryObject, hkpDebugInfoOnPendingOperationQueues
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12915u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12915u);
 		/// <summary>
 		/// If the requested type is not hkpDebugInfoOnPendingOperationQueues, offset stays null and
 		/// the cast returns IntPtr.Zero.

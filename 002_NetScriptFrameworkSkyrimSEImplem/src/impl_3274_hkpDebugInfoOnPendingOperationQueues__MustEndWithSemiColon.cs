@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3274_hkpDebugInfoOnPendingOperationQueues__MustEndWithSemiColon : MemoryObject, hkpDebugInfoOnPendingOperationQueues.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12916u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12916u);
 		/// <summary>
 		/// The nested type is matched exactly, so the outer hkpDebugInfoOnPendingOperationQueues is
 		/// not accepted here and returns IntPtr.Zero.

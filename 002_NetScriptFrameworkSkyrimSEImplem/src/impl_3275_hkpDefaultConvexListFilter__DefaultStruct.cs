@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3275_hkpDefaultConvexListFilter__DefaultStruct : MemoryObject, hkpDefaultConvexListFilter.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12917u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12917u);
 		/// <summary>
 		/// An exact type match is required. A match gives Address plus offset zero, and anything
 		/// else gives IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3276_hkpDefaultConvexListFilter__MustEndWithSemiColon : MemoryObject, hkpDefaultConvexListFilter.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12918u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12918u);
 		/// <summary>
 		/// Casting to the DefaultStruct sibling is not handled here, so it returns IntPtr.Zero.
 		/// </summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3277_hkpDefaultShapeCollectionMaterialMediator : VirtualObject, hkpDefaultShapeCollectionMaterialMediator
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12919u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12919u);
 		/// <summary>
 		/// hkpDefaultShapeCollectionMaterialMediator and its base
 		/// hkpShapeCollectionMaterialMediator both map to Address; any other type gives

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3278_hkpDefaultShapeCollectionMaterialMediator__MustEndWithSemiColon : MemoryObject, hkpDefaultShapeCollectionMaterialMediator.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12920u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12920u);
 		/// <summary>
 		/// Only hkpDefaultShapeCollectionMaterialMediator.MustEndWithSemiColon resolves, to Address
 		/// plus zero; everything else returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3279_hkpDefaultWorldMemoryWatchDog__DefaultStruct : MemoryObject, hkpDefaultWorldMemoryWatchDog.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12921u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12921u);
 		/// <summary>
 		/// If the requested type does not match exactly, offset stays null and the method returns
 		/// IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_327a_hkpDefaultWorldMemoryWatchDog__MustEndWithSemiColon : MemoryObject, hkpDefaultWorldMemoryWatchDog.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12922u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12922u);
 		/// <summary>
 		/// The match returns Address because the offset is zero. Other types, including the
 		/// DefaultStruct sibling, return IntPtr.Zero.

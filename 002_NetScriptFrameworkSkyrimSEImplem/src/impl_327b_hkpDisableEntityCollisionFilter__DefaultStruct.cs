@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_327b_hkpDisableEntityCollisionFilter__DefaultStruct : MemoryObject, hkpDisableEntityCollisionFilter.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12923u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12923u);
 		/// <summary>
 		/// Any type other than hkpDisableEntityCollisionFilter.DefaultStruct yields IntPtr.Zero, so
 		/// callers must check for it.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_327c_hkpDisableEntityCollisionFilter__MustEndWithSemiColon : MemoryObject, hkpDisableEntityCollisionFilter.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12924u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12924u);
 		/// <summary>
 		/// An exact match returns Address plus offset zero. Unmatched types return IntPtr.Zero
 		/// rather than throwing an exception.

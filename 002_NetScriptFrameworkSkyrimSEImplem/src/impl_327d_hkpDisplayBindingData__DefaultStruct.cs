@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_327d_hkpDisplayBindingData__DefaultStruct : MemoryObject, hkpDisplayBindingData.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12925u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12925u);
 		/// <summary>
 		/// Nested PhysicsSystem and RigidBody structs are not accepted here; casting to them
 		/// returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_327e_hkpDisplayBindingData__MustEndWithSemiColon : MemoryObject, hkpDisplayBindingData.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12926u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12926u);
 		/// <summary>
 		/// A match returns Address unchanged because the offset is zero; any other type returns
 		/// IntPtr.Zero.

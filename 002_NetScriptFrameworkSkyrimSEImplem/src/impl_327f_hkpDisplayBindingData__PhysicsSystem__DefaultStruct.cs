@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_327f_hkpDisplayBindingData__PhysicsSystem__DefaultStruct : MemoryObject, hkpDisplayBindingData.PhysicsSystem.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12927u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12927u);
 		/// <summary>
 		/// Only the exact nested type matches. The outer hkpDisplayBindingData types are not
 		/// accepted and return IntPtr.Zero.

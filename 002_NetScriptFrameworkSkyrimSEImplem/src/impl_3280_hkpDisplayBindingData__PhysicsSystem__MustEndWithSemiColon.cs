@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3280_hkpDisplayBindingData__PhysicsSystem__MustEndWithSemiColon : MemoryObject, hkpDisplayBindingData.PhysicsSystem.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12928u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12928u);
 		/// <summary>
 		/// An exact match returns Address plus zero. Other types, including
 		/// PhysicsSystem.DefaultStruct, return IntPtr.Zero.

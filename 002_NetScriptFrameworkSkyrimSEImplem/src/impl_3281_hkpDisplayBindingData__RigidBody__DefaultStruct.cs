@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3281_hkpDisplayBindingData__RigidBody__DefaultStruct : MemoryObject, hkpDisplayBindingData.RigidBody.DefaultStruct
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12929u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12929u);
 		/// <summary>
 		/// If the requested type is anything but RigidBody.DefaultStruct, offset stays null and the
 		/// method returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3282_hkpDisplayBindingData__RigidBody__MustEndWithSemiColon : MemoryObject, hkpDisplayBindingData.RigidBody.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12930u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12930u);
 		/// <summary>
 		/// The match gives Address plus offset zero. Unsupported types, including the DefaultStruct
 		/// sibling, get IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3283_hkpDualObjectPhysicsCommand_0__hkpConstraintInstance___int32_ : MemoryObject, hkpDualObjectPhysicsCommand<UnknownGenArg_0, hkpConstraintInstance, Int32>
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12931u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12931u);
 		/// <summary>
 		/// Casting matches only this exact closed generic type at offset zero. Other argument
 		/// combinations return IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3284_hkpDynamicsContactMgr__MustEndWithSemiColon : MemoryObject, hkpDynamicsContactMgr.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12932u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12932u);
 		/// <summary>
 		/// An exact type match returns Address. Any other type, including hkpDynamicsContactMgr
 		/// itself, returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3285_hkpDynamicsCpIdMgr : MemoryObject, hkpDynamicsCpIdMgr
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12933u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12933u);
 		/// <summary>
 		/// A match on hkpDynamicsCpIdMgr returns Address; the nested MustEndWithSemiColon type and
 		/// other types return IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3286_hkpDynamicsCpIdMgr__MustEndWithSemiColon : MemoryObject, hkpDynamicsCpIdMgr.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12934u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12934u);
 		/// <summary>
 		/// Only the nested type matches, at offset zero. The outer hkpDynamicsCpIdMgr is not
 		/// accepted and returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3287_hkpEaseConstraintsAction__CollectSupportedConstraints__MustEndWithSemiColon : MemoryObject, hkpEaseConstraintsAction.CollectSupportedConstraints.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12935u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12935u);
 		/// <summary>
 		/// An exact match of the doubly nested type returns Address; the outer action types return
 		/// IntPtr.Zero.

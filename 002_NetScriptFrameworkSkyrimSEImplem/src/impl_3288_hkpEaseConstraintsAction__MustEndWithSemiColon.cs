@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3288_hkpEaseConstraintsAction__MustEndWithSemiColon : MemoryObject, hkpEaseConstraintsAction.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12936u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12936u);
 		/// <summary>
 		/// A match returns Address plus zero. The CollectSupportedConstraints nested type is not
 		/// accepted and returns IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3289_hkpEasePenetrationAction__MustEndWithSemiColon : MemoryObject, hkpEasePenetrationAction.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12937u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12937u);
 		/// <summary>
 		/// Any type other than the exact nested interface leaves offset null, so the method returns
 		/// IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_328a_hkpEndOfStepCallbackUtil__Collision__MustEndWithSemiColon : MemoryObject, hkpEndOfStepCallbackUtil.Collision.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12938u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12938u);
 		/// <summary>
 		/// The doubly nested type must match exactly to return Address plus zero; all other types
 		/// get IntPtr.Zero.

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_328b_hkpEndOfStepCallbackUtil__MustEndWithSemiColon : MemoryObject, hkpEndOfStepCallbackUtil.MustEndWithSemiColon
 	{
-		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(12939u);
+		public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12939u);
 		/// <summary>
 		/// A match returns Address. The Collision nested type and all other types return
 		/// IntPtr.Zero.

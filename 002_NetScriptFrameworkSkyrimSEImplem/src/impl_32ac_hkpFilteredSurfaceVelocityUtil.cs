@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id passed here is fixed per wrapper; each wrapper in this set uses its
                 // own id.
-                return Main.GameInfo.GetTypeInstanceInfos(12972u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(12972u);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13046);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13046);
 			}
 		}
 		/// <summary>

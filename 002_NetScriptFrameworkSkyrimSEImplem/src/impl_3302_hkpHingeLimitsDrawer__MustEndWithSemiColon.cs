@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13058);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13058);
 			}
 		}
 		/// <summary>

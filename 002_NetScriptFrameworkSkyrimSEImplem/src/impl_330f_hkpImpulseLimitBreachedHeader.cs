@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13071);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13071);
             }
         }
         #endregion

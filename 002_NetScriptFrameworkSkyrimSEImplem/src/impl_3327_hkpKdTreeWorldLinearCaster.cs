@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13095);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13095);
             }
         }
         #endregion

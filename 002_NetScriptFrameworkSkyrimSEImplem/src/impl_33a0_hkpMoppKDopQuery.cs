@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13216);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13216);
             }
         }
 

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_342a_hkPointerMap_uint32__uint8__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<uint, byte, hkContainerTempAllocator>
 	{
 		// Returns a list of available runtime types (ie. classes) that this instance is of
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13354);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13354);
 
 		public override IntPtr Cast<T>()
 		{

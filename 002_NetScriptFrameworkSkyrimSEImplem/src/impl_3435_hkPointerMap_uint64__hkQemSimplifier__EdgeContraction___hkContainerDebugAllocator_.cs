@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_3435_hkPointerMap_uint64__hkQemSimplifier__EdgeContraction___hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<ulong, hkQemSimplifier.EdgeContraction, hkContainerDebugAllocator>
 	{
 		// Returns a list of available runtime types (ie. classes) that this instance is of
-		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13365);
+		public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13365);
 
 		public override IntPtr Cast<T>()
 		{

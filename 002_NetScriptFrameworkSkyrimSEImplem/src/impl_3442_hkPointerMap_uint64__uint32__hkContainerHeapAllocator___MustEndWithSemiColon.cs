@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,uint32,hkContainerHeapAllocator>::_MustEndWithSemiColon", Version = 13378LU, Address = 0x1c96e80LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, uint, hkContainerHeapAllocator>.MustEndWithSemiColon) })]
 	internal sealed class impl_3442_hkPointerMap_uint64__uint32__hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<ulong, uint, hkContainerHeapAllocator>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13378LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13378LU); } }
 
 		// Only the nested type matches. Asking for the enclosing hkPointerMap type returns
 		// IntPtr.Zero, because Type equality treats nested and outer types as distinct.

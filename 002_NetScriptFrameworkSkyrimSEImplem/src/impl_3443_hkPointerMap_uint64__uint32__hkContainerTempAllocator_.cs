@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,uint32,hkContainerTempAllocator>", Version = 13379LU, Address = 0x1c96ec0LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, uint, hkContainerTempAllocator>) })]
 	internal sealed class impl_3443_hkPointerMap_uint64__uint32__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<ulong, uint, hkContainerTempAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13379LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13379LU); } }
 
 		// The offset is 0, so a successful cast returns Address unchanged. A mismatched T returns
 		// IntPtr.Zero rather than throwing, so zero must be checked.

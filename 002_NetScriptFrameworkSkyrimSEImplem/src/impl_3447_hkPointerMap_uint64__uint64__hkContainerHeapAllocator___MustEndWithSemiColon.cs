@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,uint64,hkContainerHeapAllocator>::_MustEndWithSemiColon", Version = 13383LU, Address = 0x1c97000LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, ulong, hkContainerHeapAllocator>.MustEndWithSemiColon) })]
 	internal sealed class impl_3447_hkPointerMap_uint64__uint64__hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<ulong, ulong, hkContainerHeapAllocator>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13383LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13383LU); } }
 
 		// Only this nested type resolves, at offset 0. The outer map type gives IntPtr.Zero, since
 		// nested and enclosing types never compare equal.

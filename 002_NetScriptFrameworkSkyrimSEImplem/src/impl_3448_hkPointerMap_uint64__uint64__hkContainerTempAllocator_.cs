@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,uint64,hkContainerTempAllocator>", Version = 13384LU, Address = 0x1c97040LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, ulong, hkContainerTempAllocator>) })]
 	internal sealed class impl_3448_hkPointerMap_uint64__uint64__hkContainerTempAllocator_ : MemoryObject, hkPointerMap<ulong, ulong, hkContainerTempAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13384LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13384LU); } }
 
 		// The cast is exact-match only. The own type returns Address plus 0; anything else returns
 		// IntPtr.Zero, which callers must treat as failure.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,void *,hkContainerDebugAllocator>", Version = 13385LU, Address = 0x1c97080LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, IntPtr, hkContainerDebugAllocator>) })]
 	internal sealed class impl_3449_hkPointerMap_uint64__void___hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<ulong, IntPtr, hkContainerDebugAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13385LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13385LU); } }
 
 		// IntPtr in the type arguments must match exactly; a map using another value type is a
 		// different Type and gets IntPtr.Zero.

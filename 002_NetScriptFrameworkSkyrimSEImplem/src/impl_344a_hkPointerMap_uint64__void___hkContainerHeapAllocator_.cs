@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,void *,hkContainerHeapAllocator>", Version = 13386LU, Address = 0x1c970c0LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, IntPtr, hkContainerHeapAllocator>) })]
 	internal sealed class impl_344a_hkPointerMap_uint64__void___hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<ulong, IntPtr, hkContainerHeapAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13386LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13386LU); } }
 
 		// A cast to its own type returns Address, since the offset is 0. Any other requested type
 		// returns IntPtr.Zero without throwing.

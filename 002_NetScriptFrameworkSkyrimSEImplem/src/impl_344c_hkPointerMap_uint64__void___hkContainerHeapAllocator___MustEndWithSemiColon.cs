@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<uint64,void *,hkContainerHeapAllocator>::_MustEndWithSemiColon", Version = 13388LU, Address = 0x1c971c0LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<ulong, IntPtr, hkContainerHeapAllocator>.MustEndWithSemiColon) })]
 	internal sealed class impl_344c_hkPointerMap_uint64__void___hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<ulong, IntPtr, hkContainerHeapAllocator>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13388LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13388LU); } }
 
 		// Only the nested type matches. The enclosing map, or the same nested type under another
 		// allocator, returns IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,char const *,hkContainerDebugAllocator>", Version = 13390LU, Address = 0x1c97240LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, string, hkContainerDebugAllocator>) })]
 	internal sealed class impl_344e_hkPointerMap_void_const____char_const____hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<IntPtr, string, hkContainerDebugAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13390LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13390LU); } }
 
 		// The comparison needs string exactly as the value type argument; any other Type, even one
 		// with similar layout, returns IntPtr.Zero.

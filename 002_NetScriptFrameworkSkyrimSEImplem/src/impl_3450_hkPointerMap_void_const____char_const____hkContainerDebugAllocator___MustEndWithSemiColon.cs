@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,char const *,hkContainerDebugAllocator>::_MustEndWithSemiColon", Version = 13392LU, Address = 0x1c97340LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, string, hkContainerDebugAllocator>.MustEndWithSemiColon) })]
 	internal sealed class impl_3450_hkPointerMap_void_const____char_const____hkContainerDebugAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<IntPtr, string, hkContainerDebugAllocator>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13392LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13392LU); } }
 
 		// The nested type resolves at offset 0. Requesting the outer map type returns IntPtr.Zero,
 		// since nested and enclosing types are distinct.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,char const *,hkContainerHeapAllocator>", Version = 13393LU, Address = 0x1c97380LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, string, hkContainerHeapAllocator>) })]
 	internal sealed class impl_3451_hkPointerMap_void_const____char_const____hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<IntPtr, string, hkContainerHeapAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13393LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13393LU); } }
 
 		// Matching is exact on all three type arguments. Its own type returns Address; every other
 		// T returns IntPtr.Zero, which callers must check.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,char const *,hkContainerHeapAllocator>::_MustEndWithSemiColon", Version = 13395LU, Address = 0x1c97400LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, string, hkContainerHeapAllocator>.MustEndWithSemiColon) })]
 	internal sealed class impl_3453_hkPointerMap_void_const____char_const____hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<IntPtr, string, hkContainerHeapAllocator>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13395LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13395LU); } }
 
 		// Only the nested type matches, at offset 0. The enclosing hkPointerMap or other allocator
 		// variants return IntPtr.Zero instead of throwing.

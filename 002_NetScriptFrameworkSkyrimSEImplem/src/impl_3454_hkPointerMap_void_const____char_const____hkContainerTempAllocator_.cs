@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,char const *,hkContainerTempAllocator>", Version = 13396LU, Address = 0x1c976c0LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, string, hkContainerTempAllocator>) })]
 	internal sealed class impl_3454_hkPointerMap_void_const____char_const____hkContainerTempAllocator_ : MemoryObject, hkPointerMap<IntPtr, string, hkContainerTempAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13396LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13396LU); } }
 
 		// A cast to this exact type returns Address plus 0. Any other T, including the same map
 		// with another allocator, returns IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,hkClass const *,hkContainerHeapAllocator>", Version = 13398LU, Address = 0x1c97540LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, hkClass, hkContainerHeapAllocator>) })]
 	internal sealed class impl_3456_hkPointerMap_void_const____hkClass_const____hkContainerHeapAllocator_ : MemoryObject, hkPointerMap<IntPtr, hkClass, hkContainerHeapAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13398LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13398LU); } }
 
 		// An object at 0x5000 cast to its own type returns 0x5000. Any other requested type,
 		// including other allocator variants, returns IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,hkClass const *,hkContainerHeapAllocator>::_MustEndWithSemiColon", Version = 13400LU, Address = 0x1c97600LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, hkClass, hkContainerHeapAllocator>.MustEndWithSemiColon) })]
 	internal sealed class impl_3458_hkPointerMap_void_const____hkClass_const____hkContainerHeapAllocator___MustEndWithSemiColon : MemoryObject, hkPointerMap<IntPtr, hkClass, hkContainerHeapAllocator>.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13400LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13400LU); } }
 
 		// Only the nested type resolves, at offset 0. The outer map type is a distinct Type and
 		// returns IntPtr.Zero, so callers must check for zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,hkClass const *,hkContainerTempAllocator>", Version = 13401LU, Address = 0x1c97640LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, hkClass, hkContainerTempAllocator>) })]
 	internal sealed class impl_3459_hkPointerMap_void_const____hkClass_const____hkContainerTempAllocator_ : MemoryObject, hkPointerMap<IntPtr, hkClass, hkContainerTempAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13401LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13401LU); } }
 
 		// The match is exact, so only this type returns Address. Every other T gives IntPtr.Zero
 		// rather than an exception, which callers must treat as a failed cast.

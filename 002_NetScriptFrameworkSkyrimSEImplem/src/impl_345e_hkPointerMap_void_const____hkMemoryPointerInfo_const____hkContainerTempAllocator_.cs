@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,hkMemoryPointerInfo const *,hkContainerTempAllocator>", Version = 13406LU, Address = 0x1c97900LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, hkMemoryPointerInfo, hkContainerTempAllocator>) })]
 	internal sealed class impl_345e_hkPointerMap_void_const____hkMemoryPointerInfo_const____hkContainerTempAllocator_ : MemoryObject, hkPointerMap<IntPtr, hkMemoryPointerInfo, hkContainerTempAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13406LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13406LU); } }
 
 		// The cast compares exact Types, not assignability. Its own type returns Address plus 0;
 		// everything else returns IntPtr.Zero, which callers must treat as failure.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	[Implementation(Name = "hkPointerMap<void const *,int32,hkContainerDebugAllocator>", Version = 13407LU, Address = 0x1c97940LU, Length = 0x0LU, TypeNames = new Type[] { typeof(hkPointerMap<IntPtr, int, hkContainerDebugAllocator>) })]
 	internal sealed class impl_345f_hkPointerMap_void_const____int32__hkContainerDebugAllocator_ : MemoryObject, hkPointerMap<IntPtr, int, hkContainerDebugAllocator>, IMemoryObject, IEquatable<IMemoryObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13407LU); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13407LU); } }
 
 		// The comparison needs int exactly as the value type argument. Its own type returns
 		// Address; every other T returns IntPtr.Zero.

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 13627 is the id the game info uses to look up this type's instance records.
-				return Main.GameInfo.GetTypeInstanceInfos(13627u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13627u);
 			}
 		}
 

@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 13637 selects this type's records; 13636 is not used in these wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(13637u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13637u);
 			}
 		}
 

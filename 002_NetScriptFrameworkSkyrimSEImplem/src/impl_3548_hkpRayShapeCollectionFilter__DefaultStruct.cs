@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Id 13640 selects this type's instance records in the game info.
-				return Main.GameInfo.GetTypeInstanceInfos(13640u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13640u);
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13684u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13684u);
 			}
 		}
 		/// <summary>

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13687u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13687u);
 			}
 		}
 		/// <summary>

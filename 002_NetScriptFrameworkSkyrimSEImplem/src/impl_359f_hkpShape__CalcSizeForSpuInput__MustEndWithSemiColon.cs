@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(13727u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13727u);
             }
         }
 

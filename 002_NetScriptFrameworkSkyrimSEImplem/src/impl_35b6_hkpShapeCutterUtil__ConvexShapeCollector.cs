@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35b6_hkpShapeCutterUtil__ConvexShapeCollector : VirtualObject, hkpShapeCutterUtil.ConvexShapeCollector
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13750u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13750u);
 
         public override IntPtr Cast<T>()
         {

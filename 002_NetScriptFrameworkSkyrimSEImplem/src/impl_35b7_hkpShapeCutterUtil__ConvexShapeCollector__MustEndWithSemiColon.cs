@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35b7_hkpShapeCutterUtil__ConvexShapeCollector__MustEndWithSemiColon : MemoryObject, hkpShapeCutterUtil.ConvexShapeCollector.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13751u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13751u);
 
         public override IntPtr Cast<T>()
         {

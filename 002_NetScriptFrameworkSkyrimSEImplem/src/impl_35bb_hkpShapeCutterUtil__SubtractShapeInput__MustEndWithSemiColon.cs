@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35bb_hkpShapeCutterUtil__SubtractShapeInput__MustEndWithSemiColon : MemoryObject, hkpShapeCutterUtil.SubtractShapeInput.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13755u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13755u);
 
         public override IntPtr Cast<T>()
         {

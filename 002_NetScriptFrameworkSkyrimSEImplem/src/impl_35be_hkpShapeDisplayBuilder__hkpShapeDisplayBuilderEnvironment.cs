@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35be_hkpShapeDisplayBuilder__hkpShapeDisplayBuilderEnvironment : MemoryObject, hkpShapeDisplayBuilder.hkpShapeDisplayBuilderEnvironment
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13758u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13758u);
 
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35bf_hkpShapeDisplayBuilder__hkpShapeDisplayBuilderEnvironment__MustEndWithSemiColon : MemoryObject, hkpShapeDisplayBuilder.hkpShapeDisplayBuilderEnvironment.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13759u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13759u);
 
         public override IntPtr Cast<T>()
         {

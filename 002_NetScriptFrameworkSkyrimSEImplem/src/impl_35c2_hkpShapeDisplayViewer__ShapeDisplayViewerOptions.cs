@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35c2_hkpShapeDisplayViewer__ShapeDisplayViewerOptions : VirtualObject, hkpShapeDisplayViewer.ShapeDisplayViewerOptions
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13762u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13762u);
 
         public override IntPtr Cast<T>()
         {

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35c3_hkpShapeDisplayViewer__ShapeDisplayViewerOptions__MustEndWithSemiColon : MemoryObject, hkpShapeDisplayViewer.ShapeDisplayViewerOptions.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13763u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13763u);
 
         public override IntPtr Cast<T>()
         {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35c4_hkpShapeDisplayViewer__WorldToEntityData__MustEndWithSemiColon : MemoryObject, hkpShapeDisplayViewer.WorldToEntityData.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13764u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13764u);
 
         public override IntPtr Cast<T>()
         {

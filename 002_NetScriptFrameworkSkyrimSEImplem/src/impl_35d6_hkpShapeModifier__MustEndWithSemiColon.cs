@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35d6_hkpShapeModifier__MustEndWithSemiColon : MemoryObject, hkpShapeModifier.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13782u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13782u);
 
         /// <summary>
         /// The match is on the exact type. Any other T, including a base or related interface, gets

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35d7_hkpShapePhantom__DefaultStruct : MemoryObject, hkpShapePhantom.DefaultStruct, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13783u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13783u);
 
         /// <summary>
         /// Returns base.Address for the one listed type. Any other type gets IntPtr.Zero, so

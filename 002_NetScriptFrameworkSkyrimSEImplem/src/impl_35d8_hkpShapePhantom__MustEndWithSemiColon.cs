@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35d8_hkpShapePhantom__MustEndWithSemiColon : MemoryObject, hkpShapePhantom.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13784u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13784u);
 
         /// <summary>
         /// Only an exact typeof match sets an offset. Without a match, num stays null and the

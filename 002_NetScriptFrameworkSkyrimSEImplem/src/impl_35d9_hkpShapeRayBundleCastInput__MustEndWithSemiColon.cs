@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35d9_hkpShapeRayBundleCastInput__MustEndWithSemiColon : MemoryObject, hkpShapeRayBundleCastInput.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13785u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13785u);
 
         /// <summary>
         /// A null num means T is not a known view. The zero pointer returned then signals that the

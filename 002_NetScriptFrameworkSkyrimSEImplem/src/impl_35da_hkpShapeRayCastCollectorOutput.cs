@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35da_hkpShapeRayCastCollectorOutput : MemoryObject, hkpShapeRayCastCollectorOutput, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13786u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13786u);
 
         /// <summary>
         /// Returns base.Address plus 0 for the listed type and IntPtr.Zero otherwise. No

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35db_hkpShapeRayCastCollectorOutput__MustEndWithSemiColon : MemoryObject, hkpShapeRayCastCollectorOutput.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13787u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13787u);
 
         /// <summary>
         /// The comparison is exact Type equality, so interfaces this class inherits from

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35dc_hkpShapeRayCastCommand__MustEndWithSemiColon : MemoryObject, hkpShapeRayCastCommand.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13788u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13788u);
 
         /// <summary>
         /// For the listed type the result equals base.Address. Every other T returns IntPtr.Zero,

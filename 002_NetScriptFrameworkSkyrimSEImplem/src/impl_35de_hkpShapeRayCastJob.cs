@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35de_hkpShapeRayCastJob : MemoryObject, hkpShapeRayCastJob, hkpRayCastQueryJob, hkJob, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13790u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13790u);
 
         /// <summary>
         /// The checks are independent ifs, not else-ifs. Because every match writes 0, their order

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35e3_hkpShapeScalingUtility__ShapePair__MustEndWithSemiColon : MemoryObject, hkpShapeScalingUtility.ShapePair.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13795u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13795u);
 
         /// <summary>
         /// Neither ShapePair nor hkpShapeScalingUtility matches here. Only the full nested type

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35e7_hkpShapeSharingUtil__Options__MustEndWithSemiColon : MemoryObject, hkpShapeSharingUtil.Options.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13799u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13799u);
 
         /// <summary>
         /// Only this nested type matches. Options and hkpShapeSharingUtil both return IntPtr.Zero,

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35eb_hkpShapeShrinker__ShapePair__MustEndWithSemiColon : MemoryObject, hkpShapeShrinker.ShapePair.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13803u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13803u);
 
         /// <summary>
         /// Only the full nested type matches. The outer ShapePair and hkpShapeShrinker return

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35ed_hkpShapeSkinningUtil__Input : MemoryObject, hkpShapeSkinningUtil.Input, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13805u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13805u);
 
         /// <summary>
         /// The nested Input type is the only match. hkpShapeSkinningUtil itself yields IntPtr.Zero

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_35ee_hkpShapeSkinningUtil__Input__MustEndWithSemiColon : MemoryObject, hkpShapeSkinningUtil.Input.MustEndWithSemiColon, IMemoryObject, IEquatable<IMemoryObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(13806u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13806u);
 
         /// <summary>
         /// Input and hkpShapeSkinningUtil do not match this wrapper. Only the exact nested type

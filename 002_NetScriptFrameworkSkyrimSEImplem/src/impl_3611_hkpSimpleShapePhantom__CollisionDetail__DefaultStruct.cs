@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id passed here must match the registration for this wrapper, or scripts
                 // get another type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(13841);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13841);
             }
         }
 

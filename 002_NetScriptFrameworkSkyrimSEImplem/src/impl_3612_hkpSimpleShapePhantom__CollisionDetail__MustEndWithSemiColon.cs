@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id must match this wrapper's registration; each wrapper in this set
                 // uses its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(13842);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13842);
             }
         }
 

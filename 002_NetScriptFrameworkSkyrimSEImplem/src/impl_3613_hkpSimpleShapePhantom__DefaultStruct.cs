@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id picks this wrapper's registered type info and must stay in step with the
                 // game info tables.
-                return Main.GameInfo.GetTypeInstanceInfos(13843);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13843);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must remain the one registered for this wrapper, or TypeInfos reports
                 // the wrong type.
-                return Main.GameInfo.GetTypeInstanceInfos(13844);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13844);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id selects this wrapper's registered type info and is unique within this set
                 // of wrappers.
-                return Main.GameInfo.GetTypeInstanceInfos(13845);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13845);
             }
         }
 

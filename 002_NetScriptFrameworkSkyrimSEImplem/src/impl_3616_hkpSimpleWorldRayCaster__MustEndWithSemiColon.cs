@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must match the registration for this wrapper; the ids here rise one per
                 // wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(13846);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13846);
             }
         }
 

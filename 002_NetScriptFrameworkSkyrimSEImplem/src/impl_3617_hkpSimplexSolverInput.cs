@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id for this wrapper; it must agree with the game info registration to
                 // report the right type.
-                return Main.GameInfo.GetTypeInstanceInfos(13847);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13847);
             }
         }
 

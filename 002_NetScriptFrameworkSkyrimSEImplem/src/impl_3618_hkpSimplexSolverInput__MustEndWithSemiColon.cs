@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must match this wrapper's registered entry, or TypeInfos returns another
                 // type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(13848);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13848);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id for this wrapper; keep it aligned with the game info registration when
                 // regenerating.
-                return Main.GameInfo.GetTypeInstanceInfos(13849);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13849);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must stay the registered one for this wrapper so TypeInfos reports the
                 // correct type.
-                return Main.GameInfo.GetTypeInstanceInfos(13850);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13850);
             }
         }
 

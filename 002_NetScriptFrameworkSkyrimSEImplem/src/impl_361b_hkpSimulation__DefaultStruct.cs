@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id is not consecutive with its neighbours, so each id must be kept exactly
                 // as registered.
-                return Main.GameInfo.GetTypeInstanceInfos(13851);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13851);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id skips values between neighbours, so it cannot be inferred from the file
                 // order.
-                return Main.GameInfo.GetTypeInstanceInfos(13853);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13853);
             }
         }
 

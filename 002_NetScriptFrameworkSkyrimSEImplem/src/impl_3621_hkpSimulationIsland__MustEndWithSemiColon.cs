@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Ids here are not consecutive, so this value must match the registration exactly.
-                return Main.GameInfo.GetTypeInstanceInfos(13857);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13857);
             }
         }
 

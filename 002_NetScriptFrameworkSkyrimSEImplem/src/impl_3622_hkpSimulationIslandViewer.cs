@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must match this wrapper's registration, or base offsets and type info
                 // fall out of step.
-                return Main.GameInfo.GetTypeInstanceInfos(13858);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13858);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must stay the one registered for this wrapper so TypeInfos reports the
                 // right type.
-                return Main.GameInfo.GetTypeInstanceInfos(13859);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13859);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must match this wrapper's registration to keep type info and offsets
                 // consistent.
-                return Main.GameInfo.GetTypeInstanceInfos(13860);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13860);
             }
         }
 

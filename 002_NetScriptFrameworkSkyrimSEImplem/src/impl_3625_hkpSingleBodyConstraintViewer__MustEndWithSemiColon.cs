@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must match the registration for this wrapper, or TypeInfos returns
                 // another type's info.
-                return Main.GameInfo.GetTypeInstanceInfos(13861);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13861);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id is tied to this particular closed generic type, not to the open generic
                 // definition.
-                return Main.GameInfo.GetTypeInstanceInfos(13862);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13862);
             }
         }
 

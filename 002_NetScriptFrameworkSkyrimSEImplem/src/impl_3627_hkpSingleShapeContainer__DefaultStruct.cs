@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must agree with the registration for this wrapper in the game info
                 // tables.
-                return Main.GameInfo.GetTypeInstanceInfos(13863);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13863);
             }
         }
 

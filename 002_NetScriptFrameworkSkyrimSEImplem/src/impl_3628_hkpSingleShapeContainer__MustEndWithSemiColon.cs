@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The id must match this wrapper's registration, or the wrong type info is
                 // reported.
-                return Main.GameInfo.GetTypeInstanceInfos(13864);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13864);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must match the registration so TypeInfos reports the right type.
-                return Main.GameInfo.GetTypeInstanceInfos(13865);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13865);
             }
         }
 

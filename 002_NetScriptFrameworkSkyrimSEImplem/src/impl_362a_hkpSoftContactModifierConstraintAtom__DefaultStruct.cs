@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must match this wrapper's registration in the game info tables.
-                return Main.GameInfo.GetTypeInstanceInfos(13866);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13866);
             }
         }
 

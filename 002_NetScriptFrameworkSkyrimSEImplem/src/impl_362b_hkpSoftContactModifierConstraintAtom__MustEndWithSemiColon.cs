@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id must stay the one registered for this wrapper so TypeInfos is correct.
-                return Main.GameInfo.GetTypeInstanceInfos(13867);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13867);
             }
         }
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must match the registration, or type info and offsets disagree.
-                return Main.GameInfo.GetTypeInstanceInfos(13868);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13868);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // This id must match this wrapper's registration so the right type info is
                 // returned.
-                return Main.GameInfo.GetTypeInstanceInfos(13869);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13869);
             }
         }
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The id must agree with the game info registration for this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(13870);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13870);
             }
         }
 

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This id must match the registration for this wrapper in the game info tables.
-                return Main.GameInfo.GetTypeInstanceInfos(13872);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13872);
             }
         }
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3657_hkpStiffSpringConstraintData__Atoms__MustEndWithSemiColon : MemoryObject, hkpStiffSpringConstraintData.Atoms.MustEndWithSemiColon
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13911u); } }
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13911u); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

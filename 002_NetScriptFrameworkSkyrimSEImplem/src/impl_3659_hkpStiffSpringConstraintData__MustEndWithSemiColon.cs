@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3659_hkpStiffSpringConstraintData__MustEndWithSemiColon : MemoryObject, hkpStiffSpringConstraintData.MustEndWithSemiColon
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13913u); } }
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13913u); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

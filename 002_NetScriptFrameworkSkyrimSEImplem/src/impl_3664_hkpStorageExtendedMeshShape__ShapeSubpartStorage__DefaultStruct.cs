@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3664_hkpStorageExtendedMeshShape__ShapeSubpartStorage__DefaultStruct : MemoryObject, hkpStorageExtendedMeshShape.ShapeSubpartStorage.DefaultStruct
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13924u); } }
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13924u); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

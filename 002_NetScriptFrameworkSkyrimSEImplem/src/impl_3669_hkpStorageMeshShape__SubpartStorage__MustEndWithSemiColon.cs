@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_3669_hkpStorageMeshShape__SubpartStorage__MustEndWithSemiColon : MemoryObject, hkpStorageMeshShape.SubpartStorage.MustEndWithSemiColon
 	{
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(13929u); } }
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13929u); } }
 		public override IntPtr Cast<T>()
 		{
 			Type type = typeof(T);

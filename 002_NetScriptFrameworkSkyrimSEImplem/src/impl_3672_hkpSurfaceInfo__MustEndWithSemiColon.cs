@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registry id 13938 picks this type's instance infos from the game info.
-				return Main.GameInfo.GetTypeInstanceInfos(13938);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13938);
 			}
 		}
 

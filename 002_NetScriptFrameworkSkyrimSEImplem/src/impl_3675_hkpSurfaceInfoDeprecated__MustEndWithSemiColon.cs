@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registry id 13941 selects this type's instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(13941);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13941);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13942);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13942);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registry id 13943 selects this type's instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(13943);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13943);
 			}
 		}
 

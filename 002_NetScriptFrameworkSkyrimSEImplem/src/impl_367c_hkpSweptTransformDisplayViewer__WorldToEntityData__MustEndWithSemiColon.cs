@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registry id 13948 selects this type's instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(13948);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13948);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registry id 13950 selects this type's instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(13950);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13950);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Registry id 13952 selects this type's instance infos.
-				return Main.GameInfo.GetTypeInstanceInfos(13952);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13952);
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(13956);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(13956);
 			}
 		}
 

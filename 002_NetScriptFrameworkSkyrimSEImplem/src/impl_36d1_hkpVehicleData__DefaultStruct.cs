@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
 			get {
-				return Main.GameInfo.GetTypeInstanceInfos(14033);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14033);
 			}
         }
 

@@ -7,7 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
     /// <summary>
     /// Wraps this native structure without a virtual table. Only the exact interface it implements
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_36eb_hkpVehicleDefaultTransmission__MustEndWithSemiColon : MemoryObject, hkpVehicleDefaultTransmission.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14059);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14059);
 
         /// <summary>
         /// Exact type match only, so a type derived from the requested one is not recognized unless

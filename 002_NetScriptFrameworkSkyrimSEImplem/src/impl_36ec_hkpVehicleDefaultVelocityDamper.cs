@@ -7,7 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
     /// <summary>
     /// Wraps a native object with a virtual table. The chain it can be viewed as has four types,
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_36ec_hkpVehicleDefaultVelocityDamper : VirtualObject, hkpVehicleDefaultVelocityDamper
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14060);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14060);
 
         public override IntPtr Cast<T>()
         {

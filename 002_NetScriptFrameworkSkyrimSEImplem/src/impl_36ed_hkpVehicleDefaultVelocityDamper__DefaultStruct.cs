@@ -7,7 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
     /// <summary>
     /// Plain memory wrapper for the DefaultStruct nested type. 14061 is the type-info identifier
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_36ed_hkpVehicleDefaultVelocityDamper__DefaultStruct : MemoryObject, hkpVehicleDefaultVelocityDamper.DefaultStruct
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14061);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14061);
 
         public override IntPtr Cast<T>()
         {

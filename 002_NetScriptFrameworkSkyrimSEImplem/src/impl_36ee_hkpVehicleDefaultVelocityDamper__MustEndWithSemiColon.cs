@@ -7,7 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
     /// <summary>
     /// Plain memory wrapper for a nested marker type. It recognizes only its own interface and
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_36ee_hkpVehicleDefaultVelocityDamper__MustEndWithSemiColon : MemoryObject, hkpVehicleDefaultVelocityDamper.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14062);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14062);
 
         public override IntPtr Cast<T>()
         {

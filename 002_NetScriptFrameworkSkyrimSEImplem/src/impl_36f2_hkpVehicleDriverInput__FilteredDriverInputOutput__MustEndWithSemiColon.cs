@@ -7,7 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
     /// <summary>
     /// Wraps the marker nested inside FilteredDriverInputOutput. Its type-info identifier is 14066,
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_36f2_hkpVehicleDriverInput__FilteredDriverInputOutput__MustEndWithSemiColon : MemoryObject, hkpVehicleDriverInput.FilteredDriverInputOutput.MustEndWithSemiColon
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(14066);
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14066);
 
         public override IntPtr Cast<T>()
         {

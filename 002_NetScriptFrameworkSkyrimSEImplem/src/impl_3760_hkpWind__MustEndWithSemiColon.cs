@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info id 14176 ties this wrapper to the matching runtime type records.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14176u); } } // hkpWind::`anonymous-namespace'::MustEndWithSemiColon
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14176u); } } // hkpWind::`anonymous-namespace'::MustEndWithSemiColon
 
         public override IntPtr Cast<T>()
         {

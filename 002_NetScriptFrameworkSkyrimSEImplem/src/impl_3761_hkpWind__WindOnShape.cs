@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info id 14177 selects the runtime type records this wrapper matches.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14177u); } } // hkpWind::`anonymous-namespace'::WindOnShape
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14177u); } } // hkpWind::`anonymous-namespace'::WindOnShape
 
         public override IntPtr Cast<T>()
         {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 14179 picks the runtime type records for this nested type.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14179u); } } // hkpWindAction::`anonymous-namespace'::MustEndWithSemiColon
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14179u); } } // hkpWindAction::`anonymous-namespace'::MustEndWithSemiColon
 
         public override IntPtr Cast<T>()
         {

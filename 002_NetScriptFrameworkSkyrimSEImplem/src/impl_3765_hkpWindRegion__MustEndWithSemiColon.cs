@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 14181 selects the runtime type records that match this wrapper.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14181u); } } // hkpWindRegion::`anonymous-namespace'::MustEndWithSemiColon
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14181u); } } // hkpWindRegion::`anonymous-namespace'::MustEndWithSemiColon
 
         public override IntPtr Cast<T>()
         {

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info id 14182 links the wrapper to its runtime type records.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14182u); } } // hkpViolatedConstraintArray::`anonymous-namespace'::MustEndWithSemiColon
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14182u); } } // hkpViolatedConstraintArray::`anonymous-namespace'::MustEndWithSemiColon
 
         public override IntPtr Cast<T>()
         {

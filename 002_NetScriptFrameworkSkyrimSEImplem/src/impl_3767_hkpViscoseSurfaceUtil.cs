@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3767_hkpViscoseSurfaceUtil : VirtualObject, hkpViscoseSurfaceUtil
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14183u); } } // hkpViscoseSurfaceUtil
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14183u); } } // hkpViscoseSurfaceUtil
 
         public override IntPtr Cast<T>()
         {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 14184 maps the wrapper to its runtime type records.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14184u); } } // hkpViscoseSurfaceUtil::`anonymous-namespace'::MustEndWithSemiColon
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14184u); } } // hkpViscoseSurfaceUtil::`anonymous-namespace'::MustEndWithSemiColon
 
         public override IntPtr Cast<T>()
         {

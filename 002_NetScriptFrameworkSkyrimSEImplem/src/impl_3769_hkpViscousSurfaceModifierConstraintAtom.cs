@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_3769_hkpViscousSurfaceModifierConstraintAtom : MemoryObject, hkpViscousSurfaceModifierConstraintAtom
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14185u); } } // hkpViscousSurfaceModifierConstraintAtom
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14185u); } } // hkpViscousSurfaceModifierConstraintAtom
 
         public override IntPtr Cast<T>()
         {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info id 14186 selects the runtime type records for this struct.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14186u); } } // hkpViscousSurfaceModifierConstraintAtom::`anonymous-namespace'::DefaultStruct
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14186u); } } // hkpViscousSurfaceModifierConstraintAtom::`anonymous-namespace'::DefaultStruct
 
         public override IntPtr Cast<T>()
         {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 14189 selects the runtime type records for this nested struct.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14189u); } } // hkpWorld::`anonymous-namespace'::DefaultStruct
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14189u); } } // hkpWorld::`anonymous-namespace'::DefaultStruct
 
         public override IntPtr Cast<T>()
         {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info id 14190 ties this wrapper to its runtime type records.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14190u); } } // hkpWorld::`anonymous-namespace'::IgnoreForceMultithreadedSimulation
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14190u); } } // hkpWorld::`anonymous-namespace'::IgnoreForceMultithreadedSimulation
 
         public override IntPtr Cast<T>()
         {

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 14191 picks the runtime type records for this doubly nested type.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14191u); } } // hkpWorld::`anonymous-namespace'::IgnoreForceMultithreadedSimulation::MustEndWithSemiColon
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14191u); } } // hkpWorld::`anonymous-namespace'::IgnoreForceMultithreadedSimulation::MustEndWithSemiColon
 
         public override IntPtr Cast<T>()
         {

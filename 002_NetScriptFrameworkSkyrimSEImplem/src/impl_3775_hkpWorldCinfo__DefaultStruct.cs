@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Id 14197 maps the wrapper to its runtime type records.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14197u); } } // hkpWorldCinfo::`anonymous-namespace'::DefaultStruct
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14197u); } } // hkpWorldCinfo::`anonymous-namespace'::DefaultStruct
 
         public override IntPtr Cast<T>()
         {

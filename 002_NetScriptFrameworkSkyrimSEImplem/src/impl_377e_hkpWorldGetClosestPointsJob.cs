@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_377e_hkpWorldGetClosestPointsJob : MemoryObject, hkpWorldGetClosestPointsJob
     {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14206u); } } // hkpWorldGetClosestPointsJob
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14206u); } } // hkpWorldGetClosestPointsJob
 
         public override IntPtr Cast<T>()
         {

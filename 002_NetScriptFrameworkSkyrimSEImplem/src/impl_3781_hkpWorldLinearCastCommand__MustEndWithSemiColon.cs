@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldLinearCastCommand.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14209u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14209u);
 
 		/// <summary>
 		/// Returns IntPtr.Zero for any type not listed below, so callers must check the result

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// the id of the wrapped type.
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14210u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14210u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldLinearCastJob
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14211u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14211u);
 
 		/// <summary>
 		/// The listed types are all distinct, so at most one branch sets num. An unlisted type

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldLinearCastJob.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14212u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14212u);
 
 		/// <summary>
 		/// A null num means the type is unknown, and the method returns IntPtr.Zero rather than

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldMemoryUtil
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14213u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14213u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldMemoryViewer
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14214u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14214u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldMemoryViewer.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14215u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14215u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldObject.DefaultStruct
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14217u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14217u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldObject.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14219u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14219u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldOperationQueue
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14220u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14220u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldOperationQueue.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14221u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14221u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldOperationUtil
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14222u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14222u);
 
 		public override IntPtr Cast<T>()
 		{

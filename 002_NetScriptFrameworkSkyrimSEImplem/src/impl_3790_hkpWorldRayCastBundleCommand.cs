@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastBundleCommand
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14224u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14224u);
 
 		public override IntPtr Cast<T>()
 		{

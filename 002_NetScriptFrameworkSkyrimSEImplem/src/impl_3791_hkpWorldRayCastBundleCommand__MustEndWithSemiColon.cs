@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastBundleCommand.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14225u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14225u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastCommand.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14226u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14226u);
 
 		public override IntPtr Cast<T>()
 		{

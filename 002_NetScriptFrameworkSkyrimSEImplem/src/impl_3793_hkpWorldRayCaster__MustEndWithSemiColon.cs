@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCaster.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14227u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14227u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastInput
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14228u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14228u);
 
 		public override IntPtr Cast<T>()
 		{

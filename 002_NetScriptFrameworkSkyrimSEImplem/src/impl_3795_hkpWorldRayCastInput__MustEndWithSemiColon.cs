@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastInput.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14229u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14229u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastJob
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14230u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14230u);
 
 		/// <summary>
 		/// The types are distinct, so at most one branch matches. An unlisted type returns

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastJob.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14231u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14231u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastJobUtil
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14232u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14232u);
 
 		public override IntPtr Cast<T>()
 		{

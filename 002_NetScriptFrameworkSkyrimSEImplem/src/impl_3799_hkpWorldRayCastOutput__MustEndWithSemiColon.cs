@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastOutput.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14233u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14233u);
 
 		public override IntPtr Cast<T>()
 		{

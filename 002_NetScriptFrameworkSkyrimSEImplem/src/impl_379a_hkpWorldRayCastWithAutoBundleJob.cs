@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastWithAutoBundleJob
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14234u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14234u);
 
 		/// <summary>
 		/// At most one branch matches because the types differ. Unlisted types leave num null and

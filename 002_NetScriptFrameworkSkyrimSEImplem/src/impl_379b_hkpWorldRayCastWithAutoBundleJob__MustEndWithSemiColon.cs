@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldRayCastWithAutoBundleJob.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14235u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14235u);
 
 		public override IntPtr Cast<T>()
 		{

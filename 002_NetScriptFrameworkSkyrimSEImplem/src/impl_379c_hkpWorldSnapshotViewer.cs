@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldSnapshotViewer
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14236u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14236u);
 
 		public override IntPtr Cast<T>()
 		{

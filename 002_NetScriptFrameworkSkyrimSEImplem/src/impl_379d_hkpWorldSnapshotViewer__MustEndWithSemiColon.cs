@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldSnapshotViewer.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14237u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14237u);
 
 		public override IntPtr Cast<T>()
 		{

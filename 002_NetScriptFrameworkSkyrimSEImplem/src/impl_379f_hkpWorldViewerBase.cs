@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldViewerBase
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14239u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14239u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		hkpWorldViewerBase.MustEndWithSemiColon
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos =>
-			Main.GameInfo.GetTypeInstanceInfos(14240u);
+			NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14240u);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 14282 picks the type record; changing it points this wrapper at a
 				// different type's record.
-				return Main.GameInfo.GetTypeInstanceInfos(14282u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14282u);
 			}
 		}
 

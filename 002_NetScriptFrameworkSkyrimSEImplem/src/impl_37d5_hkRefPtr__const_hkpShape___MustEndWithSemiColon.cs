@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 14293 picks the type record; changing it points this wrapper at a
 				// different type's record.
-				return Main.GameInfo.GetTypeInstanceInfos(14293u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14293u);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 14301 picks the type record; changing it points this wrapper at a
 				// different type's record.
-				return Main.GameInfo.GetTypeInstanceInfos(14301u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14301u);
 			}
 		}
 

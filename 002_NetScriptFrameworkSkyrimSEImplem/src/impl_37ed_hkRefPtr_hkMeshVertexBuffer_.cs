@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 				public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(14317); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14317); }
 		}
 
 				/// <summary>

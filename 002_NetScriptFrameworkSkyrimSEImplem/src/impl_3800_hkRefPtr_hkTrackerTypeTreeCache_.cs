@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Type id 14336 is 0x3800, the hex in the class name. Both must change together or
 				// TypeInfos describes a different registered type.
-				return Main.GameInfo.GetTypeInstanceInfos(14336u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14336u);
 			}
 		}
 

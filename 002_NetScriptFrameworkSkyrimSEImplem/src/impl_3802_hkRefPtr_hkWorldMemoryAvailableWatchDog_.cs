@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14338 is 0x3802, matching the class name. The metadata list comes from the game
 				// info registry and is fetched again on every read of this property.
-				return Main.GameInfo.GetTypeInstanceInfos(14338u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14338u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14340 equals 0x3804 from the class name. The id is the only link between this
 				// wrapper and its registered metadata, so it must stay unique.
-				return Main.GameInfo.GetTypeInstanceInfos(14340u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14340u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3805 is 14341. Each wrapper in this block takes the next consecutive id, in
 				// the same order as the hex suffix.
-				return Main.GameInfo.GetTypeInstanceInfos(14341u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14341u);
 			}
 		}
 

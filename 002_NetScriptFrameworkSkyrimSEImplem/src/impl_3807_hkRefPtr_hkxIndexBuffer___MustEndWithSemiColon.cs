@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14343 is 0x3807 from the class name. Changing only one of the two would leave
 				// TypeInfos describing a different registered type than intended.
-				return Main.GameInfo.GetTypeInstanceInfos(14343u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14343u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3808 equals 14344. Ids run consecutively across this block, so inserting a
 				// wrapper means shifting every later pair of numbers together.
-				return Main.GameInfo.GetTypeInstanceInfos(14344u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14344u);
 			}
 		}
 

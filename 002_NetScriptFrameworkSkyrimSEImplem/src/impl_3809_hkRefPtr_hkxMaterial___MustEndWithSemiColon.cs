@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14345 is 0x3809, matching the class name. The registry lookup happens on each
 				// access and nothing is cached in this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14345u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14345u);
 			}
 		}
 

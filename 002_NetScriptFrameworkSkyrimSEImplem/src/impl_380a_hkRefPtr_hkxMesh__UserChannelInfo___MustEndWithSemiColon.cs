@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x380a equals 14346. This wraps the nested UserChannelInfo type of hkxMesh, not
 				// hkxMesh itself, which has its own wrapper with id 14347.
-				return Main.GameInfo.GetTypeInstanceInfos(14346u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14346u);
 			}
 		}
 

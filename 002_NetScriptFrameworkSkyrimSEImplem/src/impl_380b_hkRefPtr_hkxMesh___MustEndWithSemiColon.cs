@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14347 equals 0x380b. It must stay distinct from 14346, which belongs to the
 				// UserChannelInfo wrapper directly before this one.
-				return Main.GameInfo.GetTypeInstanceInfos(14347u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14347u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x380c is 14348, the id below. The hex suffix and the decimal argument are two
 				// spellings of the same number and must change together.
-				return Main.GameInfo.GetTypeInstanceInfos(14348u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14348u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14349 equals 0x380d from the class name. The registry uses this id to return
 				// every instance info recorded for this type.
-				return Main.GameInfo.GetTypeInstanceInfos(14349u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14349u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x380e is 14350. Like every wrapper in this block, it pairs the interface with
 				// exactly one registry id taken from its class name.
-				return Main.GameInfo.GetTypeInstanceInfos(14350u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14350u);
 			}
 		}
 

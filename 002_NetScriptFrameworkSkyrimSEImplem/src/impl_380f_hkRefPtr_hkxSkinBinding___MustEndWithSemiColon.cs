@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14351 equals 0x380f. Keeping the pair consistent is what ties TypeInfos to the
 				// hkxSkinBinding reference type and not to a neighbouring entry.
-				return Main.GameInfo.GetTypeInstanceInfos(14351u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14351u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3810 is 14352, matching the class name. The hexadecimal numbering carries on
 				// past 0x380f without a gap between entries.
-				return Main.GameInfo.GetTypeInstanceInfos(14352u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14352u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14353 equals 0x3811 from the class name. It must stay distinct from 14352, which
 				// is used by the texture-file wrapper just before it.
-				return Main.GameInfo.GetTypeInstanceInfos(14353u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14353u);
 			}
 		}
 

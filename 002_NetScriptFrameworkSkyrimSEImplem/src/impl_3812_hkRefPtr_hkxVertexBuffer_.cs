@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3812 is 14354. This is the non-nested vertex buffer reference type, while the
 				// nested variant uses 14355 in the next wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14354u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14354u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14355 equals 0x3813. It is kept apart from 14354, which belongs to the plain
 				// hkRefPtr<hkxVertexBuffer> wrapper directly above.
-				return Main.GameInfo.GetTypeInstanceInfos(14355u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14355u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3814 is 14356, the id from the class name. This wrapper is non-generic but
 				// follows the same lookup pattern as the others.
-				return Main.GameInfo.GetTypeInstanceInfos(14356u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14356u);
 			}
 		}
 

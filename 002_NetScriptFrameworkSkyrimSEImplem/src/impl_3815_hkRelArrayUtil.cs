@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14357 equals 0x3815. The id is passed as an unsigned literal, and it must match
 				// the class name's hex suffix.
-				return Main.GameInfo.GetTypeInstanceInfos(14357u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14357u);
 			}
 		}
 

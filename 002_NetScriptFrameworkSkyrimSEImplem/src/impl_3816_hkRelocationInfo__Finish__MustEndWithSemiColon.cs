@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3816 is 14358. Each nested type of hkRelocationInfo gets its own wrapper and
 				// its own id, and these must not be shared.
-				return Main.GameInfo.GetTypeInstanceInfos(14358u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14358u);
 			}
 		}
 

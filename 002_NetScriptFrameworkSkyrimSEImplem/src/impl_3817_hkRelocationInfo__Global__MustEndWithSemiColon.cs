@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14359 equals 0x3817 from the class name. It differs from the neighbouring Finish
 				// and Import wrappers by exactly one.
-				return Main.GameInfo.GetTypeInstanceInfos(14359u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14359u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x3818 is 14360. The pair of numbers must stay aligned, or TypeInfos reports
 				// metadata belonging to another relocation type.
-				return Main.GameInfo.GetTypeInstanceInfos(14360u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14360u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14361 equals 0x3819 from the class name. This is the last of the four
 				// hkRelocationInfo nested-type wrappers in this block.
-				return Main.GameInfo.GetTypeInstanceInfos(14361u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14361u);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 0x381a is 14362. This wraps hkRelocationInfo's own nested interface, not those
 				// of its Finish, Global, Import or Local types.
-				return Main.GameInfo.GetTypeInstanceInfos(14362u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14362u);
 			}
 		}
 

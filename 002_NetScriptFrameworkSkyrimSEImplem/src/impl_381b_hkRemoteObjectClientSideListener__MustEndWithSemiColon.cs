@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14363 equals 0x381b, the last id in this block. Any wrapper added after it
 				// should take the next value in both places.
-				return Main.GameInfo.GetTypeInstanceInfos(14363u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14363u);
 			}
 		}
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14387);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14387);
 			}
 		}
 		public override global::System.IntPtr Cast<T>()

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14393);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14393);
 			}
 		}
 		public override global::System.IntPtr Cast<T>()

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Each wrapper asks for its own type id, one higher than the previous class.
-				return Main.GameInfo.GetTypeInstanceInfos(14513U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14513U);
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This id must match the registration for this wrapper, or TypeInfos lists another
 				// type.
-				return Main.GameInfo.GetTypeInstanceInfos(14514U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14514U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id is fixed per class, and sibling wrappers use adjacent ids.
-				return Main.GameInfo.GetTypeInstanceInfos(14515U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14515U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id looked up in GameInfo ties this wrapper to its native type record.
-				return Main.GameInfo.GetTypeInstanceInfos(14516U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14516U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// A changed id would report type info for a different native type.
-				return Main.GameInfo.GetTypeInstanceInfos(14517U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14517U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is unique to this class, and neighbouring wrappers run sequentially.
-				return Main.GameInfo.GetTypeInstanceInfos(14518U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14518U);
 			}
 		}
 

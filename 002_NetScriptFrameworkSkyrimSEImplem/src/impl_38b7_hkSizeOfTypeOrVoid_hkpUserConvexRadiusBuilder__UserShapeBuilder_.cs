@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type info comes from GameInfo by this fixed id, not from the object's memory.
-				return Main.GameInfo.GetTypeInstanceInfos(14519U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14519U);
 			}
 		}
 

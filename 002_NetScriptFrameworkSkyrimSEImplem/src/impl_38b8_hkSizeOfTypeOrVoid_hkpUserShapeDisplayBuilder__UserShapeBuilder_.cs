@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This wrapper's registered type id, kept distinct from the similar convex-radius
 				// builder wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14520U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14520U);
 			}
 		}
 

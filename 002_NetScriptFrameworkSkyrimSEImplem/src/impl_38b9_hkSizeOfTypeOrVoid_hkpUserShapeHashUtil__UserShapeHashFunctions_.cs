@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The GameInfo id for this wrapper must stay unique among the wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(14521U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14521U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This fixed id selects the registered type information for this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14522U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14522U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id is tied to this wrapper class, one above the previous wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14523U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14523U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id passed to GetTypeInstanceInfos identifies this wrapper's native type.
-				return Main.GameInfo.GetTypeInstanceInfos(14524U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14524U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Each wrapper carries a distinct id. Reusing one would merge two types' info.
-				return Main.GameInfo.GetTypeInstanceInfos(14525U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14525U);
 			}
 		}
 

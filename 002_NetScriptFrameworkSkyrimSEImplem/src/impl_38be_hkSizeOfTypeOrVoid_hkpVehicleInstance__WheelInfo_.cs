@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This fixed id picks out this wrapper's entry in GameInfo.
-				return Main.GameInfo.GetTypeInstanceInfos(14526U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14526U);
 			}
 		}
 

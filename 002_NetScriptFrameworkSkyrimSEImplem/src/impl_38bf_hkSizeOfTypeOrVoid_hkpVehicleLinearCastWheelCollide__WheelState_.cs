@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The registered type id for this wrapper, sequential with its neighbours.
-				return Main.GameInfo.GetTypeInstanceInfos(14527U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14527U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id selects the type info for the suspension wheel parameters wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14528U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14528U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This fixed GameInfo id must stay unique to this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14529U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14529U);
 			}
 		}
 

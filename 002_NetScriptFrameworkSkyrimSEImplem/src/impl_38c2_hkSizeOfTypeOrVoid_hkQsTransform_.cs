@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type information is looked up by this class's fixed id.
-				return Main.GameInfo.GetTypeInstanceInfos(14530U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14530U);
 			}
 		}
 

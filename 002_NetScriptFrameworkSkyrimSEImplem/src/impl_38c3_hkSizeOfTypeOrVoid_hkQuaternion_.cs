@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The id is distinct per wrapper, next in sequence after the transform wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14531U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14531U);
 			}
 		}
 

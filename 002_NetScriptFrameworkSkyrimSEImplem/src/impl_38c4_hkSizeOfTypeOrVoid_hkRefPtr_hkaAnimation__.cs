@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This id identifies the hkRefPtr<hkaAnimation> wrapper's type record.
-				return Main.GameInfo.GetTypeInstanceInfos(14532U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14532U);
 			}
 		}
 

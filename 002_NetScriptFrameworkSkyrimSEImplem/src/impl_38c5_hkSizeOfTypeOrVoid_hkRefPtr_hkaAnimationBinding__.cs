@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This fixed id must not collide with the other hkRefPtr wrappers' ids.
-				return Main.GameInfo.GetTypeInstanceInfos(14533U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14533U);
 			}
 		}
 

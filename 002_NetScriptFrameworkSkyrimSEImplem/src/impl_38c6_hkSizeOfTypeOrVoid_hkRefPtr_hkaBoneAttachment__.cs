@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The GameInfo id for this wrapper, adjacent to the other hkRefPtr wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(14534U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14534U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// A unique id per class. Sharing one would return the wrong type info.
-				return Main.GameInfo.GetTypeInstanceInfos(14535U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14535U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This fixed id selects this wrapper's registered type instances.
-				return Main.GameInfo.GetTypeInstanceInfos(14536U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14536U);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The type id is specific to this hkRefPtr<hkaSkeleton> wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14537U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14537U);
 			}
 		}
 

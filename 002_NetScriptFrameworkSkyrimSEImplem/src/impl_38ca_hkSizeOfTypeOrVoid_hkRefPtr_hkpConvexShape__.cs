@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// This fixed id maps this wrapper to its entry in GameInfo.
-				return Main.GameInfo.GetTypeInstanceInfos(14538U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14538U);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14540 selects this wrapper's type info. Each wrapper here passes a
 				// different id, so copying a class means changing it.
-				return Main.GameInfo.GetTypeInstanceInfos(14540);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14540);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14541 picks the type info list. The list is fetched again on every
 				// read, and nothing here caches it.
-				return Main.GameInfo.GetTypeInstanceInfos(14541);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14541);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14542 is the lookup key for this type's info. It must stay distinct
 				// from the ids used by neighbouring wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(14542);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14542);
 			}
 		}
 

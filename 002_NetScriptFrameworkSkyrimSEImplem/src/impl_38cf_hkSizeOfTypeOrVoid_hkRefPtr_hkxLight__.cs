@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14543 is passed to GetTypeInstanceInfos as is, and this wrapper
 				// reports whatever list comes back.
-				return Main.GameInfo.GetTypeInstanceInfos(14543);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14543);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14544 identifies this wrapper's type info. Editing it changes which
 				// runtime type this object claims to be.
-				return Main.GameInfo.GetTypeInstanceInfos(14544);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14544);
 			}
 		}
 

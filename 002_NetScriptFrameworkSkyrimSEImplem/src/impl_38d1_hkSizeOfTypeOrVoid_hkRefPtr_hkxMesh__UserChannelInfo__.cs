@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14545 selects type info for this nested-type wrapper. Each
 				// wrapper's id is one higher than the wrapper before it.
-				return Main.GameInfo.GetTypeInstanceInfos(14545);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14545);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14546 is the key for this wrapper's runtime type info. Nothing here
 				// checks the list that comes back.
-				return Main.GameInfo.GetTypeInstanceInfos(14546);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14546);
 			}
 		}
 

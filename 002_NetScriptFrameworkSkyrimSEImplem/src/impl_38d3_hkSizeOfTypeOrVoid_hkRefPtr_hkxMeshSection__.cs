@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14547 picks this wrapper's type info list. It must stay paired with
 				// the interface named in the class header.
-				return Main.GameInfo.GetTypeInstanceInfos(14547);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14547);
 			}
 		}
 

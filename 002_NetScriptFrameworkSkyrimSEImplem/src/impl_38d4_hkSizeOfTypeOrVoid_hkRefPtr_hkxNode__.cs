@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14548 selects the type info this wrapper reports. Each read of the
 				// property performs a fresh lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(14548);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14548);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14549 identifies this type's info. Keeping it unique per wrapper
 				// keeps runtime type lookups distinct.
-				return Main.GameInfo.GetTypeInstanceInfos(14549);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14549);
 			}
 		}
 

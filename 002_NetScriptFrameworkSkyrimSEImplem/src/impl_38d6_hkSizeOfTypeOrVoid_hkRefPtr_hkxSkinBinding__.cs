@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14550 picks this wrapper's type info. Changing the interface in the
 				// class header means this id must change too.
-				return Main.GameInfo.GetTypeInstanceInfos(14550);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14550);
 			}
 		}
 

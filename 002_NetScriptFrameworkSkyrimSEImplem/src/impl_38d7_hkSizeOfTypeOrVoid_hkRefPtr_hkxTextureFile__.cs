@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14551 is passed unchanged as the lookup key for this wrapper's
 				// runtime type info list.
-				return Main.GameInfo.GetTypeInstanceInfos(14551);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14551);
 			}
 		}
 

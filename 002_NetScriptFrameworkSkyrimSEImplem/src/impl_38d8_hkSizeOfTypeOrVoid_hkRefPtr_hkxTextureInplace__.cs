@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14552 selects this wrapper's type info. Each wrapper here uses one
 				// id, in increasing order.
-				return Main.GameInfo.GetTypeInstanceInfos(14552);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14552);
 			}
 		}
 

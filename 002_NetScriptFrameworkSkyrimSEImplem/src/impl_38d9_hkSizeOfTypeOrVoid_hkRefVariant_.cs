@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14553 keys the type info for this non-pointer wrapper. The list is
 				// looked up on every access.
-				return Main.GameInfo.GetTypeInstanceInfos(14553);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14553);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14554 selects this nested type's info. It must stay distinct from
 				// the ids of neighbouring wrappers.
-				return Main.GameInfo.GetTypeInstanceInfos(14554);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14554);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14555 picks the type info list that this wrapper reports to the
 				// runtime lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(14555);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14555);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14556 identifies this wrapper's runtime type info. The value is
 				// passed as is, with no validation.
-				return Main.GameInfo.GetTypeInstanceInfos(14556);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14556);
 			}
 		}
 

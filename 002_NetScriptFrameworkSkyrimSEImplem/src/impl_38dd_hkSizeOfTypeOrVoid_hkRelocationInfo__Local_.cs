@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14557 selects type info for this wrapper. Each property read
 				// repeats the lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(14557);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14557);
 			}
 		}
 

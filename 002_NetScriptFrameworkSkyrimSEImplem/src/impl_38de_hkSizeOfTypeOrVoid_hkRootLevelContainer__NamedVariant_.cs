@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14558 keys the runtime type info for this nested-type wrapper and
 				// must stay unique.
-				return Main.GameInfo.GetTypeInstanceInfos(14558);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14558);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14559 picks this wrapper's type info list from the game info
 				// lookup.
-				return Main.GameInfo.GetTypeInstanceInfos(14559);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14559);
 			}
 		}
 

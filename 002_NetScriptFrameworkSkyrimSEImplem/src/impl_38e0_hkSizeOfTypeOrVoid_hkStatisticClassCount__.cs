@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14560 is the lookup key for this wrapper's runtime type info,
 				// passed unchanged.
-				return Main.GameInfo.GetTypeInstanceInfos(14560);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14560);
 			}
 		}
 

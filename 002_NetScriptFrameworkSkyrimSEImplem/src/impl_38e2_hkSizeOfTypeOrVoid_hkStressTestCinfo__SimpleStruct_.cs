@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14562 differs from the previous wrapper's id, although both
 				// wrappers accept the same cast target below.
-				return Main.GameInfo.GetTypeInstanceInfos(14562);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14562);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14563 selects type info for this wrapper, one higher than the id
 				// used by the preceding wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14563);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14563);
 			}
 		}
 

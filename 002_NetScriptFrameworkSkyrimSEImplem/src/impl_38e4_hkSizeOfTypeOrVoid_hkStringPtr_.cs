@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14564 keys this wrapper's type info, and the lookup runs on every
 				// access.
-				return Main.GameInfo.GetTypeInstanceInfos(14564);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14564);
 			}
 		}
 

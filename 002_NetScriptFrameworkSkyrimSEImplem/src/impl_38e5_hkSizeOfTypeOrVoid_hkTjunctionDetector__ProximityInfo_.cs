@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The fixed id 14565 picks this wrapper's runtime type info and must not collide
 				// with any other wrapper's id.
-				return Main.GameInfo.GetTypeInstanceInfos(14565);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14565);
 			}
 		}
 

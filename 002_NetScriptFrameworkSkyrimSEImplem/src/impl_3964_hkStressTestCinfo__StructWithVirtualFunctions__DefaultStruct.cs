@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             Type type = typeof(T);
             // hkStressTestCinfo::StructWithVirtualFunctions::DefaultStruct (0x00000000 offset)
-            if (type == typeof(global::hkStressTestCinfo.StructWithVirtualFunctions.DefaultStruct)) { return (IntPtr)Address + 0x00000000; }
+            if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStressTestCinfo.StructWithVirtualFunctions.DefaultStruct)) { return (IntPtr)Address + 0x00000000; }
             // Any other requested type, including unrelated wrappers, yields IntPtr.Zero rather
             // than an exception, so callers must check for zero.
             return IntPtr.Zero;

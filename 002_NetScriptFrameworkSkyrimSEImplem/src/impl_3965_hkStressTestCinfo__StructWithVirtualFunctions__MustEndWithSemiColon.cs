@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStressTestCinfo::StructWithVirtualFunctions::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStressTestCinfo.StructWithVirtualFunctions.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStressTestCinfo.StructWithVirtualFunctions.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Requests for any other type give IntPtr.Zero, never a thrown error.
 			return IntPtr.Zero;
 		}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStressTestCinfo::StructWithVtable::DefaultStruct (0x00000000 offset)
-			if (type == typeof(global::hkStressTestCinfo.StructWithVtable.DefaultStruct)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStressTestCinfo.StructWithVtable.DefaultStruct)) { return (IntPtr)Address + 0x00000000; }
 			// Unmatched types give IntPtr.Zero, so a zero result means the cast is unsupported.
 			return IntPtr.Zero;
 		}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStressTestCinfo::StructWithVtable::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStressTestCinfo.StructWithVtable.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStressTestCinfo.StructWithVtable.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// No other type is accepted; the result is IntPtr.Zero for them.
 			return IntPtr.Zero;
 		}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStridedVertices (0x00000000 offset)
-			if (type == typeof(global::hkStridedVertices)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStridedVertices)) { return (IntPtr)Address + 0x00000000; }
 			// Any type besides hkStridedVertices gives IntPtr.Zero.
 			return IntPtr.Zero;
 		}

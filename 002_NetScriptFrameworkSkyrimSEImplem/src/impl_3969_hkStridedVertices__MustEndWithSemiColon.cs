@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStridedVertices::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStridedVertices.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStridedVertices.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Unmatched types, the outer type included, give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

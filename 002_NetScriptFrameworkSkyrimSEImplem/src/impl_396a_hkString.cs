@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkString (0x00000000 offset)
-			if (type == typeof(global::hkString)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkString)) { return (IntPtr)Address + 0x00000000; }
 			// Other types return IntPtr.Zero.
 			return IntPtr.Zero;
 		}

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringBuf (0x00000000 offset)
-			if (type == typeof(global::hkStringBuf)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringBuf)) { return (IntPtr)Address + 0x00000000; }
 			// Any type other than hkStringBuf gives IntPtr.Zero.
 			return IntPtr.Zero;
 		}

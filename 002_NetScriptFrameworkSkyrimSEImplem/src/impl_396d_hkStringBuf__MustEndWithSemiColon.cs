@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringBuf::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStringBuf.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringBuf.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Unmatched types, the outer hkStringBuf included, give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringDictionary (0x00000000 offset)
-			if (type == typeof(global::hkStringDictionary)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringDictionary)) { return (IntPtr)Address + 0x00000000; }
 			// Other types give IntPtr.Zero rather than failing.
 			return IntPtr.Zero;
 		}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringDictionary::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStringDictionary.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringDictionary.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Requests for hkStringDictionary itself or anything else give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

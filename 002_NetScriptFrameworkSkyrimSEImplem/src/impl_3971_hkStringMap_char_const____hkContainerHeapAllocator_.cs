@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<char const *,hkContainerHeapAllocator> (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<string, global::hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<string, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
 			// The match uses exact generic arguments, so another value type gives IntPtr.Zero.
 			return IntPtr.Zero;
 		}

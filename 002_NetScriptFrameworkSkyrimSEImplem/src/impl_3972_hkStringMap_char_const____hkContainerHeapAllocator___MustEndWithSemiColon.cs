@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<char const *,hkContainerHeapAllocator>::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<string, global::hkContainerHeapAllocator>.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<string, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Other types, including the outer map, give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

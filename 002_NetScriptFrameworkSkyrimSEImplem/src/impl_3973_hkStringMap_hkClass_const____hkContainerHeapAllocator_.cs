@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkClass const *,hkContainerHeapAllocator> (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkClass, global::hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkClass, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
 			// Any type other than this exact generic gives IntPtr.Zero.
 			return IntPtr.Zero;
 		}

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkClass const *,hkContainerHeapAllocator>::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkClass, global::hkContainerHeapAllocator>.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkClass, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Unmatched types, the outer map included, give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkClass *,hkContainerHeapAllocator> (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkClass, global::hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkClass, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
 			// This cast therefore also matches the same interface the const wrapper uses; other
 			// types give IntPtr.Zero.
 			return IntPtr.Zero;

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkClassEnum const *,hkContainerHeapAllocator> (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkClassEnum, global::hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkClassEnum, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
 			// Types other than this exact generic give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

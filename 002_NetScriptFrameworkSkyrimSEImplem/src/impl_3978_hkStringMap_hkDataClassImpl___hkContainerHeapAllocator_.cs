@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkDataClassImpl *,hkContainerHeapAllocator> (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkDataClassImpl, global::hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkDataClassImpl, global::NetScriptFramework.SkyrimSE.hkContainerHeapAllocator>)) { return (IntPtr)Address + 0x00000000; }
 			// Mismatched generic arguments give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkMemoryTracker::TypeDefinition const *,hkDefaultMemoryTrackerAllocator> (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkMemoryTracker.TypeDefinition, global::hkDefaultMemoryTrackerAllocator>)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkMemoryTracker.TypeDefinition, global::NetScriptFramework.SkyrimSE.hkDefaultMemoryTrackerAllocator>)) { return (IntPtr)Address + 0x00000000; }
 			// The same map with a different allocator argument gives IntPtr.Zero.
 			return IntPtr.Zero;
 		}

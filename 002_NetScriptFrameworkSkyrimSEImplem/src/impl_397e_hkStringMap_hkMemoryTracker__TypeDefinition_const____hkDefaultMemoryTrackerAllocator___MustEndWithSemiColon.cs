@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			Type type = typeof(T);
 			// hkStringMap<hkMemoryTracker::TypeDefinition const *,hkDefaultMemoryTrackerAllocator>::MustEndWithSemiColon (0x00000000 offset)
-			if (type == typeof(global::hkStringMap<global::hkMemoryTracker.TypeDefinition, global::hkDefaultMemoryTrackerAllocator>.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
+			if (type == typeof(global::NetScriptFramework.SkyrimSE.hkStringMap<global::NetScriptFramework.SkyrimSE.hkMemoryTracker.TypeDefinition, global::NetScriptFramework.SkyrimSE.hkDefaultMemoryTrackerAllocator>.MustEndWithSemiColon)) { return (IntPtr)Address + 0x00000000; }
 			// Other types, the outer map included, give IntPtr.Zero.
 			return IntPtr.Zero;
 		}

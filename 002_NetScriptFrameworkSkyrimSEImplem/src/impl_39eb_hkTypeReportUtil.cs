@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14827U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14827U);
 			}
 		}
 

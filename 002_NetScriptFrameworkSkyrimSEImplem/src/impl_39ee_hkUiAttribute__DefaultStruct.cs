@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14830U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14830U);
 			}
 		}
 

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14840U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14840U);
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15546);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15546);
             }
         }
         /// <summary>

@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15560);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15560);
             }
         }
         /// <summary>

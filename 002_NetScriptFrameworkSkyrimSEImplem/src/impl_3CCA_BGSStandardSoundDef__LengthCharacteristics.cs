@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15562);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15562);
             }
         }
         /// <summary>

@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15569);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15569);
             }
         }
         public override IntPtr Cast<T>()

@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15573);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15573);
             }
         }
         public override IntPtr Cast<T>()

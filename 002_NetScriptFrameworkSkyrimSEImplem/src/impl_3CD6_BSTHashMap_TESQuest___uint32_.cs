@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15574);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15574);
             }
         }
         public override IntPtr Cast<T>()

@@ -154,7 +154,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15576);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15576);
             }
         }
         public override IntPtr Cast<T>()

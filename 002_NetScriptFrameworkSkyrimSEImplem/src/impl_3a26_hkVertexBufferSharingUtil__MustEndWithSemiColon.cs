@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The number is the key for looking up the engine's type records; each wrapper uses its
         /// own key.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14886); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14886); } }
 
         /// <summary>
         /// Returns this object's address for the one type it stands for, or IntPtr.Zero for any

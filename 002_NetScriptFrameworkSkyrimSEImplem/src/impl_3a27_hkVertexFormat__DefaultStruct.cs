@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type records come from the engine's type table under this wrapper's own key.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14887); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14887); } }
 
         /// <summary>
         /// The struct itself sits at offset 0; asking for any other type gives IntPtr.Zero.

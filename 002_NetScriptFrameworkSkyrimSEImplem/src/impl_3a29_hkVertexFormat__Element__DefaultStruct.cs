@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Each call asks GameInfo for the type records stored under this wrapper's key.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14889); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14889); } }
 
         /// <summary>
         /// Offset 0 for its own type; IntPtr.Zero means the object cannot be viewed as T.

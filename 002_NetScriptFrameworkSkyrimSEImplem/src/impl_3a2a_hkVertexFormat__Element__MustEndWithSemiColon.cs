@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The key passed here has to match this type's entry in the engine type table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14890); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14890); } }
 
         /// <summary>
         /// Only its own type resolves, at offset 0; any other T gives IntPtr.Zero.

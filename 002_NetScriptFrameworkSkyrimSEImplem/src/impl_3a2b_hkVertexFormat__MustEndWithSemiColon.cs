@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type records are looked up under this wrapper's own key, not shared with any other
         /// wrapper.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14891); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14891); } }
 
         /// <summary>
         /// Only its own type resolves, at offset 0; callers must check for IntPtr.Zero.

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Looks up this type's engine records by its own key each time the property is read.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14894); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14894); } }
 
         /// <summary>
         /// Offset 0 for its own type; IntPtr.Zero tells the caller the cast is not possible.

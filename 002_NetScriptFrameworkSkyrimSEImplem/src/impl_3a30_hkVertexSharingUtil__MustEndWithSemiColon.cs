@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// The key selects this type's records from the engine type table.
         /// </summary>
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(14896); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14896); } }
 
         /// <summary>
         /// Only its own type is accepted, at offset 0; every other T gives IntPtr.Zero.

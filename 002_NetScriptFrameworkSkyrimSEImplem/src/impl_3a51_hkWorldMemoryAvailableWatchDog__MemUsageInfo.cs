@@ -9,9 +9,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			// The type info list is fetched from Main.GameInfo on every read of this property. The
+			// The type info list is fetched from NetScriptFramework.Main.GameInfo on every read of this property. The
 			// wrapper itself caches nothing.
-			get { return Main.GameInfo.GetTypeInstanceInfos(14929); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14929); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(14930); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14930); }
 		}
 
 		public override IntPtr Cast<T>()

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(14943); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14943); }
 		}
 
 		public override IntPtr Cast<T>()
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				offset = 0;
 			}
 
-			// The type list comes from Main.GameInfo on each access. The cast result depends only
+			// The type list comes from NetScriptFramework.Main.GameInfo on each access. The cast result depends only
 			// on T and the current Address value.
 			return offset.HasValue ? (IntPtr)(Address + offset.Value) : IntPtr.Zero;
 		}

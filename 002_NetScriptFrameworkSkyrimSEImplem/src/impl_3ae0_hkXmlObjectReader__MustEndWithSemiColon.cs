@@ -16,7 +16,7 @@ internal sealed class impl_3ae0_hkXmlObjectReader__MustEndWithSemiColon : Memory
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15072);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15072);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3ae1_hkXmlObjectWriter : VirtualObject, hkXmlObjectWr
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15073);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15073);
 
     #endregion
 

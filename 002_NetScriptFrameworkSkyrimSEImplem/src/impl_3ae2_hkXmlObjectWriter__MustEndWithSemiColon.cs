@@ -16,7 +16,7 @@ internal sealed class impl_3ae2_hkXmlObjectWriter__MustEndWithSemiColon : Memory
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15074);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15074);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3ae3_hkXmlObjectWriter__NameFromAddress : VirtualObje
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15075);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15075);
 
     #endregion
 

@@ -16,7 +16,7 @@ internal sealed class impl_3ae4_hkXmlObjectWriter__NameFromAddress__MustEndWithS
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15076);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15076);
 
     #endregion
 

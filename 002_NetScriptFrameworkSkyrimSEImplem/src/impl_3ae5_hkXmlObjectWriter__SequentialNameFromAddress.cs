@@ -15,7 +15,7 @@ internal sealed class impl_3ae5_hkXmlObjectWriter__SequentialNameFromAddress : V
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15077);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15077);
 
     #endregion
 

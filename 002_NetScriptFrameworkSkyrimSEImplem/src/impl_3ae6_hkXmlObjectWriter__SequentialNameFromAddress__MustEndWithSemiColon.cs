@@ -17,7 +17,7 @@ internal sealed class impl_3ae6_hkXmlObjectWriter__SequentialNameFromAddress__Mu
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15078);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15078);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3ae7_hkXmlPackfileReader : VirtualObject, hkXmlPackfi
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15079);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15079);
 
     #endregion
 

@@ -16,7 +16,7 @@ internal sealed class impl_3ae8_hkXmlPackfileReader__MustEndWithSemiColon : Memo
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15080);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15080);
 
     #endregion
 

@@ -16,7 +16,7 @@ internal sealed class impl_3ae9_hkXmlPackfileUpdateTracker : MemoryObject, hkXml
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15081);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15081);
 
     #endregion
 

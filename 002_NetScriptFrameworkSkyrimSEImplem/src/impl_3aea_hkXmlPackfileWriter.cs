@@ -15,7 +15,7 @@ internal sealed class impl_3aea_hkXmlPackfileWriter : VirtualObject, hkXmlPackfi
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15082);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15082);
 
     #endregion
 

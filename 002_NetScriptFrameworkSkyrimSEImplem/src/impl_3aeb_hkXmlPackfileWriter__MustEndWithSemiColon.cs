@@ -16,7 +16,7 @@ internal sealed class impl_3aeb_hkXmlPackfileWriter__MustEndWithSemiColon : Memo
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15083);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15083);
 
     #endregion
 

@@ -16,7 +16,7 @@ internal sealed class impl_3aec_hkXmlParser__Attribute__MustEndWithSemiColon : M
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15084);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15084);
 
     #endregion
 

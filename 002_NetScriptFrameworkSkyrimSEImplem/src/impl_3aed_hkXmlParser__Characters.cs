@@ -15,7 +15,7 @@ internal sealed class impl_3aed_hkXmlParser__Characters : VirtualObject, hkXmlPa
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15085);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15085);
 
     #endregion
 

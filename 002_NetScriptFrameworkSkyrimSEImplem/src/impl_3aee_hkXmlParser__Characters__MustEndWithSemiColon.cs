@@ -15,7 +15,7 @@ internal sealed class impl_3aee_hkXmlParser__Characters__MustEndWithSemiColon : 
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15086);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15086);
 
     #endregion
 

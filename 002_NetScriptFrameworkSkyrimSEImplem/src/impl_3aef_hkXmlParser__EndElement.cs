@@ -15,7 +15,7 @@ internal sealed class impl_3aef_hkXmlParser__EndElement : VirtualObject, hkXmlPa
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15087);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15087);
 
     #endregion
 

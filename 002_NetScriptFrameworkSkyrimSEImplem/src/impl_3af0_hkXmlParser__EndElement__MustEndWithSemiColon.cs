@@ -15,7 +15,7 @@ internal sealed class impl_3af0_hkXmlParser__EndElement__MustEndWithSemiColon : 
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15088);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15088);
 
     #endregion
 

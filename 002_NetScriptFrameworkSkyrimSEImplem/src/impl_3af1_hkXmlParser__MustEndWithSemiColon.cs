@@ -15,7 +15,7 @@ internal sealed class impl_3af1_hkXmlParser__MustEndWithSemiColon : MemoryObject
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15089);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15089);
 
     #endregion
 

@@ -16,7 +16,7 @@ internal sealed class impl_3af2_hkXmlParser__Node__MustEndWithSemiColon : Memory
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15090);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15090);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3af4_hkXmlParser__StartElement : VirtualObject, hkXml
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15092);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15092);
 
     #endregion
 

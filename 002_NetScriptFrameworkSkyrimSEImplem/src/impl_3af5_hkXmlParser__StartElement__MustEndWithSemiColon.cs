@@ -16,7 +16,7 @@ internal sealed class impl_3af5_hkXmlParser__StartElement__MustEndWithSemiColon 
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15093);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15093);
 
     #endregion
 

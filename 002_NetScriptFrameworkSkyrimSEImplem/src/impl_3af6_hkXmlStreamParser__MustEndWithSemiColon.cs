@@ -15,7 +15,7 @@ internal sealed class impl_3af6_hkXmlStreamParser__MustEndWithSemiColon : Memory
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15094);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15094);
 
     #endregion
 

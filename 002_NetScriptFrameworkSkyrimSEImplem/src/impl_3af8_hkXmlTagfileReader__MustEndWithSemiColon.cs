@@ -16,7 +16,7 @@ internal sealed class impl_3af8_hkXmlTagfileReader__MustEndWithSemiColon : Memor
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15096);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15096);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3af9_hkXmlTagfileWriter__MustEndWithSemiColon : Memor
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15097);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15097);
 
     #endregion
 

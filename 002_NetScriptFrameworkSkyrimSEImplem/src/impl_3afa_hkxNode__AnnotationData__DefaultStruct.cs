@@ -15,7 +15,7 @@ internal sealed class impl_3afa_hkxNode__AnnotationData__DefaultStruct : MemoryO
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15098);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15098);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3afb_hkxNode__AnnotationData__MustEndWithSemiColon : 
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15099);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15099);
 
     #endregion
 

@@ -15,7 +15,7 @@ internal sealed class impl_3afc_hkxNode__DefaultStruct : MemoryObject, hkxNode.D
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15100);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15100);
 
     #endregion
 

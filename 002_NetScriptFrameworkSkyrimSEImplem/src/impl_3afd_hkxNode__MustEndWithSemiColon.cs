@@ -15,7 +15,7 @@ internal sealed class impl_3afd_hkxNode__MustEndWithSemiColon : MemoryObject, hk
 
     /// <inheritdoc />
     public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
-        => Main.GameInfo.GetTypeInstanceInfos(15101);
+        => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15101);
 
     #endregion
 

@@ -201,7 +201,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15163);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15163);
             }
         }
 

@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15165);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15165);
             }
         }
 

@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15169);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15169);
             }
         }
 

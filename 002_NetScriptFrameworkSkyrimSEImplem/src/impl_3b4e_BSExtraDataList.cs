@@ -157,7 +157,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15182);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15182);
             }
         }
 

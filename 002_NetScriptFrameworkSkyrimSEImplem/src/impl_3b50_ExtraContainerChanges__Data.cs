@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15184);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15184);
             }
         }
 

@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15193);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15193);
             }
         }
 

@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Memory.InterlockedDecrement32(Address + 0x4, false); // _InterlockedDecrement((volatile signed __int32*)(a1 + 4));
         }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15214); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15214); } }
 
         public override IntPtr Cast<T>()
         {

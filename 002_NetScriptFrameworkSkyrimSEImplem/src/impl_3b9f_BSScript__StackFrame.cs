@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15263);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15263);
 			}
 		}
 

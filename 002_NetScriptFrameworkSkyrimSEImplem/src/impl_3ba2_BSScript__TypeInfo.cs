@@ -144,7 +144,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15266);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15266);
 			}
 		}
 

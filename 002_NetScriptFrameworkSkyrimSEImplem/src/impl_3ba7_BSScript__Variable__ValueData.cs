@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15271);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15271);
 			}
 		}
 

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15272);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15272);
 			}
 		}
 

@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15274);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15274);
 			}
 		}
 

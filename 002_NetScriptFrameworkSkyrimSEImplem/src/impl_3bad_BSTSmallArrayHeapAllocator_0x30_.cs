@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15277);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15277);
 			}
 		}
 

@@ -90,7 +90,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15278);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15278);
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15287);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15287);
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15351);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15351);
 			}
 		}
 		public override System.IntPtr Cast<T>()

@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15352);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15352);
 			}
 		}
 		public override System.IntPtr Cast<T>()

@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15358);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15358);
 			}
 		}
 		public override System.IntPtr Cast<T>()

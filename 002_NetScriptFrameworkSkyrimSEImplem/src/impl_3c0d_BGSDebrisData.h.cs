@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15373);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15373);
 			}
 		}
 		public override System.IntPtr Cast<T>()

@@ -88,7 +88,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15374);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15374);
 			}
 		}
 		public override System.IntPtr Cast<T>()

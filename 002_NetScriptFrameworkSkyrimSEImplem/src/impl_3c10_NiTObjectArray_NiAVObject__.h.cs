@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15376);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15376);
 			}
 		}
 		/// <summary>

@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15377);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15377);
 			}
 		}
 		public override System.IntPtr Cast<T>()

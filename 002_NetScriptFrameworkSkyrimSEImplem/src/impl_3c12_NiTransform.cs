@@ -124,7 +124,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15378U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15378U);
             }
         }
         /// <summary>

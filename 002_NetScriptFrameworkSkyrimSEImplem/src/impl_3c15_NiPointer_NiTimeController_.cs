@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15381U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15381U);
             }
         }
         public override IntPtr Cast<T>()

@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15382U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15382U);
             }
         }
         public override IntPtr Cast<T>()

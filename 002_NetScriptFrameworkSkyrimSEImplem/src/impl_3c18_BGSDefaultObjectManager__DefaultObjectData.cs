@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15384U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15384U);
             }
         }
         public override IntPtr Cast<T>()

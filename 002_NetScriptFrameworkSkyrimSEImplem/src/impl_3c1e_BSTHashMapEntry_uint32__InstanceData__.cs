@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15390U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15390U);
             }
         }
         public override IntPtr Cast<T>()

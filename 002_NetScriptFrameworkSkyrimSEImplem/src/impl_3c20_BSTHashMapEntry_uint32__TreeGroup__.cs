@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15392U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15392U);
             }
         }
         public override IntPtr Cast<T>()

@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15393U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15393U);
             }
         }
         public override IntPtr Cast<T>()

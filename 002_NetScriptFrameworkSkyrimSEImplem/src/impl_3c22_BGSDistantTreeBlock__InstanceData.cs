@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15394U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15394U);
             }
         }
         public override IntPtr Cast<T>()

@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15395U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15395U);
             }
         }
         public override IntPtr Cast<T>()

@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15396U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15396U);
             }
         }
         public override IntPtr Cast<T>()

@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15398U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15398U);
             }
         }
         /// <summary>

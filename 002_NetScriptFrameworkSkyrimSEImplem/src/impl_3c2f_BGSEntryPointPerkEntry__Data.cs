@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15407U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15407U);
 			}
 		}
 		

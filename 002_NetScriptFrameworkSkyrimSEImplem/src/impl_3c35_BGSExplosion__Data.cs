@@ -126,7 +126,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15413U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15413U);
 			}
 		}
 		

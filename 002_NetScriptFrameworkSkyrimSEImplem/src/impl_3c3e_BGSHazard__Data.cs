@@ -101,7 +101,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15422U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15422U);
 			}
 		}
 		

@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15432U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15432U);
 			}
 		}
 		

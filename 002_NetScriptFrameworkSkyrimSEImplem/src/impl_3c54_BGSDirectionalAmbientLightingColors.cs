@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15444U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15444U);
 			}
 		}
 		

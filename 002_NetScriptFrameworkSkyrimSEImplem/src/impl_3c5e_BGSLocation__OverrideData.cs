@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// the framework assigned to BGSLocation::OverrideData, or type lookups resolve to another
 		/// class.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15454);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15454);
 
 		public override nint Cast<T>()
 		{

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// NiPointer&lt;QueuedPromoteLocationReferencesTask&gt;; changing it makes the framework
 		/// report a different type for this memory.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15455);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15455);
 
 		public override nint Cast<T>()
 		{

@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id must stay paired with BGSLocation::KeywordData so the framework reports the right
 		/// type for this 16-byte record.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15456);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15456);
 
 		public override nint Cast<T>()
 		{

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id binds this wrapper to BGSLocation::UnloadedRefData; the three fields read from
 		/// this record are all unsigned 32-bit values at offsets 0, 4 and 8.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15460);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15460);
 
 		public override nint Cast<T>()
 		{

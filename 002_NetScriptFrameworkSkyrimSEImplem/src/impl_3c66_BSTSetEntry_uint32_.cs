@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id pairs this wrapper with the 16-byte set entry that the set enumerator steps over
 		/// in 16-byte strides.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15462);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15462);
 
 		public override nint Cast<T>()
 		{

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id ties this wrapper to the unsigned-int set type; Count is derived as capacity
 		/// minus the value at offset 16, so 64 slots with 60 free report 4.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15463);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15463);
 
 		public override nint Cast<T>()
 		{

@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id binds this wrapper to BGSMaterialObject::FileData; the buffer pointer is exposed
 		/// raw, with its length in the int field at offset 8.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15465);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15465);
 
 		public override nint Cast<T>()
 		{

@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id pairs this wrapper with the 52-byte BSMaterialObject::Data record; NiPoint3 at
 		/// offset 16 and NiColor at offset 32 are views into this record, not copies.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15468);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15468);
 
 		public override nint Cast<T>()
 		{

@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// target's count before writing and decrements the old one after, so assigning the same
 		/// object never drops its count to zero midway.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15469);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15469);
 
 		public override nint Cast<T>()
 		{

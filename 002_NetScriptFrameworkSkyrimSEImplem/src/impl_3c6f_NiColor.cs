@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id binds this wrapper to the 12-byte NiColor; the setters write straight into game
 		/// memory at offsets 0, 4 and 8.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15471);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15471);
 
 		public override nint Cast<T>()
 		{

@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id ties this wrapper to the message box button record; Text and Conditions are views
 		/// over this record, not copies.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15476);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15476);
 
 		public override nint Cast<T>()
 		{

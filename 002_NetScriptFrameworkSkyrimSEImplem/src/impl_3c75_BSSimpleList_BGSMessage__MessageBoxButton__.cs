@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id pairs this wrapper with the button list node type, whose head node is stored
 		/// inline and holds the first item.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15477);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15477);
 
 		public override nint Cast<T>()
 		{

@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id binds this wrapper to TESObjectSTAT::Data; offset 8 holds the material pointer
 		/// and offset 16 the flags.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15482);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15482);
 
 		public override nint Cast<T>()
 		{

@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id ties this wrapper to the 64-byte MovementTypeData; SpeedData spans offsets 8 to
 		/// 52, so the three float fields start at 52.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15485);
+		public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15485);
 
 		public override nint Cast<T>()
 		{

@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(15514u); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15514u); }
     }
     
     /// <summary>

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(15515u); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15515u); }
     }
 
     /// <summary>

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(15522u); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15522u); }
     }
 
     /// <summary>

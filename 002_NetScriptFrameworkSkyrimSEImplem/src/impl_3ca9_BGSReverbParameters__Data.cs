@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
     {
-      get { return Main.GameInfo.GetTypeInstanceInfos(15529u); }
+      get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15529u); }
     }
 
     /// <summary>

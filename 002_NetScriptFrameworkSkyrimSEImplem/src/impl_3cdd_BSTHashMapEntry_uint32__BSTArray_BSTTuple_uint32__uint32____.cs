@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15581);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15581);
             }
         }
         /// <summary>

@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15582u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15582u);
 			}
 		}
 		public override nint Cast<T>() where T : class

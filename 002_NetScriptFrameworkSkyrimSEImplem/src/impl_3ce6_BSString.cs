@@ -48,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15590u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15590u);
 			}
 		}
 

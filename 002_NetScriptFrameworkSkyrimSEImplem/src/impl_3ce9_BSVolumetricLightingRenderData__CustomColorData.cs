@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15593u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15593u);
 			}
 		}
 

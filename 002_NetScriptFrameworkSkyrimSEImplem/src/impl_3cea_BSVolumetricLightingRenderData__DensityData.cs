@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15594u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15594u);
 			}
 		}
 

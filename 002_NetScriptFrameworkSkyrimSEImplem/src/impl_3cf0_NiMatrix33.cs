@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15600u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15600u);
 			}
 		}
 

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15632);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15632);
 			}
 		}
 		public override IntPtr Cast<T>()

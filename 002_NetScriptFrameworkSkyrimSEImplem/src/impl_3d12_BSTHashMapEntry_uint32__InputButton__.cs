@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15634);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15634);
 			}
 		}
 		public override IntPtr Cast<T>()

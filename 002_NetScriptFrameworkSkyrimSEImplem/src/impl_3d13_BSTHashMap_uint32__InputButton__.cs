@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15635);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15635);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15638);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15638);
 			}
 		}
 		public override IntPtr Cast<T>()

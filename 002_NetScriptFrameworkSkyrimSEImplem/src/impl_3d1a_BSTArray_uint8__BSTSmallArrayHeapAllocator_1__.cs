@@ -81,7 +81,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15642);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15642);
 			}
 		}
 		public override IntPtr Cast<T>()

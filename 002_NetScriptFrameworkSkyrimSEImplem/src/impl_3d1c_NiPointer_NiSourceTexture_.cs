@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15644);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15644);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15645);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15645);
 			}
 		}
 		public override IntPtr Cast<T>()

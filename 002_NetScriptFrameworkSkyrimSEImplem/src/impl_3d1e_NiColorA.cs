@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(15646);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15646);
 			}
 		}
 		public override IntPtr Cast<T>()

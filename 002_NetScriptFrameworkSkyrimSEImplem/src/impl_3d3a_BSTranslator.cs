@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d3a);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d3a);
             }
         }
 

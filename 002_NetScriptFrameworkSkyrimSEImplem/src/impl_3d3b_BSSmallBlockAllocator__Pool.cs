@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d3b);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d3b);
             }
         }
 

@@ -97,7 +97,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d3c);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d3c);
             }
         }
 

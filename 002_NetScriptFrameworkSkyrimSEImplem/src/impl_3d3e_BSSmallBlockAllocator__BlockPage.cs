@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d3e);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d3e);
             }
         }
 

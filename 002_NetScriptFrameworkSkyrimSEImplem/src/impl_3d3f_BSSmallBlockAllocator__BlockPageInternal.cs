@@ -87,7 +87,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d3f);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d3f);
             }
         }
 

@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d47);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d47);
             }
         }
 

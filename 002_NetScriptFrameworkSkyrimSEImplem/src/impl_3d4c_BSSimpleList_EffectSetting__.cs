@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d4c);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d4c);
             }
         }
 

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d4f);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d4f);
             }
         }
 

@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3d54);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3d54);
             }
         }
 

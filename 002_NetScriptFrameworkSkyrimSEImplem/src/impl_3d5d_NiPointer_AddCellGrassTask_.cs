@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15709);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15709);
 
         public override IntPtr Cast<T>()
         {

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15710);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15710);
 
         public override IntPtr Cast<T>()
         {

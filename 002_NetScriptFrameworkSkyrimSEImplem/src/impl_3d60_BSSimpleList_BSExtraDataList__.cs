@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15712);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15712);
 
         public override IntPtr Cast<T>()
         {

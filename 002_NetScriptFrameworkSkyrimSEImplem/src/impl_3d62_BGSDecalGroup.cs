@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15714);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15714);
 
         public override IntPtr Cast<T>()
         {

@@ -25,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15715);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15715);
 
         public override IntPtr Cast<T>()
         {

@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15717);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15717);
 
         public override IntPtr Cast<T>()
         {

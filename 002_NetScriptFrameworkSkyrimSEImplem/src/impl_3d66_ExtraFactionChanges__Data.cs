@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(15718);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15718);
 
         public override IntPtr Cast<T>()
         {

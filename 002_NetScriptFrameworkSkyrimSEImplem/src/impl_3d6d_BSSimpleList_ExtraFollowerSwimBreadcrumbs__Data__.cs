@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(15725); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15725); }
 		}
 		public override IntPtr Cast<T>()
 		{

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(15733); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15733); }
 		}
 		public override IntPtr Cast<T>()
 		{

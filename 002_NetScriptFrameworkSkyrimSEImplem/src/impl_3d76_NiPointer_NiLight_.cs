@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(15734); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15734); }
 		}
 		public override IntPtr Cast<T>()
 		{

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         TESQuest DialogueItem.Quest { get { return MemoryObject.FromAddress<TESQuest>(Memory.ReadPointer(Address + 48, false)); } }
         Actor DialogueItem.Speaker { get { return MemoryObject.FromAddress<Actor>(Memory.ReadPointer(Address + 56, false)); } }
         ExtraSayToTopicInfo DialogueItem.ExtraData { get { return MemoryObject.FromAddress<ExtraSayToTopicInfo>(Memory.ReadPointer(Address + 64, false)); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15764); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15764); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_3d95_ExtraScriptedAnimDependence__Data : MemoryObject, ExtraScriptedAnimDependence.Data
     {
         uint ExtraScriptedAnimDependence.Data.RefHandle { get { return Memory.ReadUInt32(Address, false); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15765); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15765); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

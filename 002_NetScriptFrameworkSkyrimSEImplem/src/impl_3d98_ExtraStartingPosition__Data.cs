@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         NiPoint3 ExtraStartingPosition.Data.Position { get { return MemoryObject.FromAddress<NiPoint3>(Address + 0); } }
         NiPoint3 ExtraStartingPosition.Data.Rotation { get { return MemoryObject.FromAddress<NiPoint3>(Address + 12); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15768); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15768); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Flags is read as a signed byte, so a set high bit makes it negative.
         /// </summary>
         sbyte ExtraTeleport.Data.Flags { get { return Memory.ReadInt8(Address + 28, false); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15769); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15769); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Next is the link used by the map enumerator, which treats a null Next as an empty slot.
         /// </summary>
         BSTHashMapEntry<unknown, IntPtr> BSTHashMapEntry<unknown, IntPtr>.Next { get { return MemoryObject.FromAddress<BSTHashMapEntry<unknown, IntPtr>>(Memory.ReadPointer(Address + __CVTS.CVT295.Value, false)); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15771); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15771); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

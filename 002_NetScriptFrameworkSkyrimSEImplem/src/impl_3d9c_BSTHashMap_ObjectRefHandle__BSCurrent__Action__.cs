@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             return this.GetEnumerator();
         }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15772); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15772); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         int ExtraWaterData.Data.BufferSize { get { return Memory.ReadInt32(Address + 8, false); } }
         int ExtraWaterData.Data.EffectiveSize { get { return Memory.ReadInt32(Address + 12, false); } }
         int ExtraWaterData.Data.Count { get { return Memory.ReadInt32(Address + 16, false); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15773); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15773); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         TESForm FavoritesMenu.Data.Item { get { return MemoryObject.FromAddress<TESForm>(Memory.ReadPointer(Address + 0, false)); } }
         ExtraContainerChanges.ItemEntry FavoritesMenu.Data.EntryData { get { return MemoryObject.FromAddress<ExtraContainerChanges.ItemEntry>(Memory.ReadPointer(Address + 8, false)); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15774); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15774); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

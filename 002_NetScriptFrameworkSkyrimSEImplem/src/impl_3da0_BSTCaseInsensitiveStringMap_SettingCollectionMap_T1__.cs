@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Only bit 0 of the byte at 40 decides Copy. The other bits are ignored.
         /// </summary>
         bool NiTStringTemplateMap<NiTMap<string, IntPtr>, IntPtr>.Copy { get { return (((Memory.ReadUInt8(Address + 40, false)) & (1 << 0)) != 0); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15776); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15776); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// A new array wrapper is built on each access, so no values are cached.
         /// </summary>
         FixedMemoryArray<float> ImageSpaceModifierInstanceDOF.Data.Values { get { IntPtr address = Address + 0; return new FixedMemoryArray<float>(new NetScriptFramework.ArrayHandlers.MemoryArrayTypeHandler_Float(), address, 18); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15783); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15783); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The raw uint is cast straight to the flags enum, so bits with no enum name are kept.
         /// </summary>
         IngredientItem.IngredientDataFlags IngredientItem.Data.IngredientFlags { get { return (IngredientItem.IngredientDataFlags)Memory.ReadUInt32(Address + 4, false); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15786); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15786); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         ushort IngredientItem.GameData.KnownEffectFlags { get { return Memory.ReadUInt16(Address + 0, false); } }
         ushort IngredientItem.GameData.PlayerUses { get { return Memory.ReadUInt16(Address + 2, false); } }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15787); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15787); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 }
             }
         }
-        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15793); } }
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15793); } }
         public override IntPtr Cast<T>()
         {
             Type o = typeof(T);

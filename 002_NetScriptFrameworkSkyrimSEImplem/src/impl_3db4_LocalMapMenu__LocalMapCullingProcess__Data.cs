@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3db4);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3db4);
             }
         }
 

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3db5);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3db5);
             }
         }
 

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3dcd);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3dcd);
             }
         }
 

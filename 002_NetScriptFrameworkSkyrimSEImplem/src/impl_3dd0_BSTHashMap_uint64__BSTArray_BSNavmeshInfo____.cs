@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3dd0);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3dd0);
             }
         }
 

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3dd5);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3dd5);
             }
         }
 

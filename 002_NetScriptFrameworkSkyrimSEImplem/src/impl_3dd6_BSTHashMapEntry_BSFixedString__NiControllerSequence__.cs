@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(0x3dd6);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3dd6);
             }
         }
 

@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DD7u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DD7u);
 			}
 		}
 		#endregion

@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DDAu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DDAu);
 			}
 		}
 		#endregion

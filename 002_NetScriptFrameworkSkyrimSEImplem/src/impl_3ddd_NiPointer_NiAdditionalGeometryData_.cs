@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DDDu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DDDu);
 			}
 		}
 		#endregion

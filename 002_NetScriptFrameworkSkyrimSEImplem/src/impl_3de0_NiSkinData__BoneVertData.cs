@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DE0u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DE0u);
 			}
 		}
 		#endregion

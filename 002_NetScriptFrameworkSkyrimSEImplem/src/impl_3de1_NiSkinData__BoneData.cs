@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DE1u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DE1u);
 			}
 		}
 		#endregion

@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DE2u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DE2u);
 			}
 		}
 		#endregion

@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DE3u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DE3u);
 			}
 		}
 		#endregion

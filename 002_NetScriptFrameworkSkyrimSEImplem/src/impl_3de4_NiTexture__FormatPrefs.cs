@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DE4u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DE4u);
 			}
 		}
 		#endregion

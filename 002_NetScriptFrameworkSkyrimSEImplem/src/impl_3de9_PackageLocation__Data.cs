@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DE9u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DE9u);
 			}
 		}
 		#endregion

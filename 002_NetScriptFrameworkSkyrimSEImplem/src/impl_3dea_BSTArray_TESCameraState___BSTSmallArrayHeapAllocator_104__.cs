@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DEAu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DEAu);
 			}
 		}
 		#endregion

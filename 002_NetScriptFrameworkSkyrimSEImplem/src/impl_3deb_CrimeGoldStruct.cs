@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			[SecuritySafeCritical]
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x3DEBu);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3DEBu);
 			}
 		}
 		#endregion

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // ScriptVariable
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         ScriptLocal ScriptVariable.Data { get { return MemoryObject.FromAddress<ScriptLocal>(Address); } }
         BSString ScriptVariable.Name { get { return MemoryObject.FromAddress<BSString>(Address + 16); } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15890u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15890u); } }
         public unsafe override IntPtr Cast<T>() {
             Type pType = typeof(T);
             int? offset = null;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // SpellItem.Data
@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// </summary>
         BGSPerk SpellItem.Data.CastingPerk { get{ return MemoryObject.FromAddress<BGSPerk>(Memory.ReadPointer(Address + 32, false)); } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15893u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15893u); } }
         public unsafe override IntPtr Cast<T>() {
             Type pType = typeof(T);
             int? offset = null;

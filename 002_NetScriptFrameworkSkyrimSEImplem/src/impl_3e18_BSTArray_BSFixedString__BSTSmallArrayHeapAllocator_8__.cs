@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // BSTArray<BSFixedString, BSTSmallArrayHeapAllocator<UnknownGenArg_8>>
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
             }
         }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15896u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15896u); } }
         public unsafe override IntPtr Cast<T>() {
             Type pType = typeof(T);
             int? offset = null;

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // BSTArray<NiNode*, BSTArrayHeapAllocator>
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
             }
         }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15902u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15902u); } }
         public unsafe override IntPtr Cast<T>() {
             // Both the array and its allocator views begin at 0. The BSTArrayBase view is shifted
             // to the count field at 16.

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // NiPointer<ReferenceEffect>
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// </summary>
         ReferenceEffect NiPointer<ReferenceEffect>.Value { get { return MemoryObject.FromAddress<ReferenceEffect>(Memory.ReadPointer(Address, false)); }set { NiPointer<ReferenceEffect> pthis = this; var valptr = value != null ? value.Cast<ReferenceEffect>() : IntPtr.Zero; var oldptr = pthis.Value; if(valptr != IntPtr.Zero) { NiRefObject refObject = value as NiRefObject; if(refObject != null) refObject.IncRef(); } Memory.WritePointer(Address, (IntPtr)valptr, false); if(oldptr != null) { NiRefObject refObject = oldptr as NiRefObject; if(refObject != null) refObject.DecRef(); } } }
 
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15905u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15905u); } }
         /// <summary>
         /// Only the NiPointer view itself is recognised, at offset 0.
         /// </summary>

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
-using NetScriptFramework.SkyrimSE.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Sky::SkyStaticRefData
@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         /// <summary>
         /// This view exposes no fields, only its type identifier and a cast.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(15908u); } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15908u); } }
         public unsafe override IntPtr Cast<T>() {
             Type pType = typeof(T);
             int? offset = null;

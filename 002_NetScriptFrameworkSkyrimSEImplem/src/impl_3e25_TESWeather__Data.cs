@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -25,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The number is the type id the framework uses to look up instance info for this
                 // record; it must match the id registered for TESWeather.Data.
-                return Main.GameInfo.GetTypeInstanceInfos(15909u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15909u);
             }
         }
 

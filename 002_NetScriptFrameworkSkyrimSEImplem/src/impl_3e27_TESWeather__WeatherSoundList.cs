@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -24,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(15911u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15911u);
             }
         }
 

@@ -64,7 +64,7 @@ internal sealed class impl_3e6b_BSTHashMapEntry_TESNPC___uint32_ : MemoryObject,
 		{
 			// The type id ties this entry layout to its instance info. The entry size of 24 bytes
 			// is assumed by the map's enumerator.
-			return Main.GameInfo.GetTypeInstanceInfos(15979u);
+			return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15979u);
 		}
 	}
 	/// <summary>

@@ -76,7 +76,7 @@ internal sealed class impl_3e6c_BSTHashMap_TESNPC___uint32_ : MemoryObject, BSTH
 		get
 		{
 			// This type id must stay paired with this map instantiation's layout.
-			return Main.GameInfo.GetTypeInstanceInfos(15980u);
+			return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15980u);
 		}
 	}
 	/// <summary>

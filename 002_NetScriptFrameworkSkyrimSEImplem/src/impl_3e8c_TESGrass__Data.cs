@@ -62,7 +62,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16012u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16012u); }
 		}
 		/// <summary>
 		/// Only the record's own interface type resolves, at offset 0; any other T yields

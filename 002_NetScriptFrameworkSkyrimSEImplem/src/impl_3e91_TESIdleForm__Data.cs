@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16017u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16017u); }
 		}
 		public override IntPtr Cast<T>()
 		{

@@ -18,7 +18,7 @@ NiPointer<NiFloatInterpolator> TESImageSpaceModifier.RadialBlurInstanceData.Down
 		/// The number is the type id this wrapper is registered under; it must match the id used
 		/// for lookup of this type.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16033);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16033);
 
 		public override IntPtr Cast<T>()
 		{

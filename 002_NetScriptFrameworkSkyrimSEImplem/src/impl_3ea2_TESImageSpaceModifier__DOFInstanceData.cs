@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 NiPointer<NiFloatInterpolator> TESImageSpaceModifier.DOFInstanceData.Distance => FromAddress<NiPointer<NiFloatInterpolator>>(Address + 8);
 NiPointer<NiFloatInterpolator> TESImageSpaceModifier.DOFInstanceData.Range => FromAddress<NiPointer<NiFloatInterpolator>>(Address + 16);
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16034);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16034);
 
 		public override IntPtr Cast<T>()
 		{

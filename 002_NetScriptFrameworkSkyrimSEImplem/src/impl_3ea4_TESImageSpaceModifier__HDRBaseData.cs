@@ -25,7 +25,7 @@ IntPtr TESImageSpaceModifier.HDRBaseData.Empty
 			get => Memory.ReadPointer(Address + 64);
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16036);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16036);
 
 		public override IntPtr Cast<T>()
 		{

@@ -17,7 +17,7 @@ float TESImageSpaceModifier.MultAdd<float>.AdditiveValue
 			get => Memory.ReadFloat(Address + 4);
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16037);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16037);
 
 		public override IntPtr Cast<T>()
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESImageSpaceModifier.MultAdd<float> TESImageSpaceModifier.MinMax<float>.Min => FromAddress<TESImageSpaceModifier.MultAdd<float>>(Address);
 TESImageSpaceModifier.MultAdd<float> TESImageSpaceModifier.MinMax<float>.Max => FromAddress<TESImageSpaceModifier.MultAdd<float>>(Address + 8);
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16038);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16038);
 
 		public override IntPtr Cast<T>()
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get => Memory.ReadPointer(Address);
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16039);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16039);
 
 		public override IntPtr Cast<T>()
 		{

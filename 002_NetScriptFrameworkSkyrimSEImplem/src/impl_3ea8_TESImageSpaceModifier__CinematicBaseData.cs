@@ -15,7 +15,7 @@ TESImageSpaceModifier.MultAdd<float> TESImageSpaceModifier.CinematicBaseData.Con
 /// </summary>
 TESImageSpaceModifier.MultAdd<float> TESImageSpaceModifier.CinematicBaseData.Empty => FromAddress<TESImageSpaceModifier.MultAdd<float>>(Address + 24);
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16040);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16040);
 
 		public override IntPtr Cast<T>()
 		{

@@ -30,7 +30,7 @@ ImageSpaceModifierInstanceDOF.DOFMode TESImageSpaceModifier.DOFBaseData.Mode
 			get => (ImageSpaceModifierInstanceDOF.DOFMode)Memory.ReadInt8(Address + 13);
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16041);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16041);
 
 		public override IntPtr Cast<T>()
 		{

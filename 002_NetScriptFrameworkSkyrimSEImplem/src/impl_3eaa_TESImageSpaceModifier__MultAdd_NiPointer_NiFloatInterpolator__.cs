@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiPointer<NiFloatInterpolator> TESImageSpaceModifier.MultAdd<NiPointer<NiFloatInterpolator>>.MultiplierValue => FromAddress<NiPointer<NiFloatInterpolator>>(Address);
 NiPointer<NiFloatInterpolator> TESImageSpaceModifier.MultAdd<NiPointer<NiFloatInterpolator>>.AdditiveValue => FromAddress<NiPointer<NiFloatInterpolator>>(Address + 8);
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16042);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16042);
 
 		public override IntPtr Cast<T>()
 		{

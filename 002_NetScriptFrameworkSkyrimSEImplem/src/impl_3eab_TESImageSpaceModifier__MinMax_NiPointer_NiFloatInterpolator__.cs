@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESImageSpaceModifier.MultAdd<NiPointer<NiFloatInterpolator>> TESImageSpaceModifier.MinMax<NiPointer<NiFloatInterpolator>>.Min => FromAddress<TESImageSpaceModifier.MultAdd<NiPointer<NiFloatInterpolator>>>(Address);
 TESImageSpaceModifier.MultAdd<NiPointer<NiFloatInterpolator>> TESImageSpaceModifier.MinMax<NiPointer<NiFloatInterpolator>>.Max => FromAddress<TESImageSpaceModifier.MultAdd<NiPointer<NiFloatInterpolator>>>(Address + 16);
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16043);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16043);
 
 		public override IntPtr Cast<T>()
 		{

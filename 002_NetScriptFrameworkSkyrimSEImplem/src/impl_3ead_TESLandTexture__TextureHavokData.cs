@@ -16,7 +16,7 @@ int TESLandTexture.TextureHavokData.Restitution
 			get => Memory.ReadInt32(Address + 4);
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16045);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16045);
 
 		public override IntPtr Cast<T>()
 		{

@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return GetEnumerator();
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16046);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16046);
 
 		public override IntPtr Cast<T>()
 		{

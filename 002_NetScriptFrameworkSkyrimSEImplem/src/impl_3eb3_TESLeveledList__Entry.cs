@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			set => Memory.WritePointer(Address + 16, (object)value != null ? value.Cast<TESLeveledList.Entry.Data>() : IntPtr.Zero);
 		}
 
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16051);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16051);
 
 		public override IntPtr Cast<T>()
 		{

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,16 +12,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Both properties dereference the pointer stored at offset 0, so they view the same target
 	/// through two types.
 	/// </summary>
-	internal sealed class impl_3ebc_TESNPC__SoundData : global::NetScriptFramework.MemoryObject, global::TESNPC.SoundData // $3EBC
+	internal sealed class impl_3ebc_TESNPC__SoundData : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESNPC.SoundData // $3EBC
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16060);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16060);
 		
-		global::TESNPC global::TESNPC.SoundData.SoundCreature => MemoryObject.FromAddress<TESNPC>(Memory.ReadPointer(Address));
+		global::NetScriptFramework.SkyrimSE.TESNPC global::NetScriptFramework.SkyrimSE.TESNPC.SoundData.SoundCreature => MemoryObject.FromAddress<TESNPC>(Memory.ReadPointer(Address));
 		
 		/// <summary>
 		/// Shares the pointer read at offset 0 with SoundCreature.
 		/// </summary>
-		global::TESNPC.CreatureSoundData global::TESNPC.SoundData.CreatureSounds => MemoryObject.FromAddress<TESNPC.CreatureSoundData>(Memory.ReadPointer(Address));
+		global::NetScriptFramework.SkyrimSE.TESNPC.CreatureSoundData global::NetScriptFramework.SkyrimSE.TESNPC.SoundData.CreatureSounds => MemoryObject.FromAddress<TESNPC.CreatureSoundData>(Memory.ReadPointer(Address));
 		
 		/// <summary>
 		/// Only this record's own type yields a non-zero address.
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESNPC.SoundData))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESNPC.SoundData))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

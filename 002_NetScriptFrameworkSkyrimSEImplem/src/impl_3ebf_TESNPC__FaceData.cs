@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -11,16 +11,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Nineteen floats of 4 bytes fill bytes 0..75, so the part indices begin at 76.
 	/// </summary>
-	internal sealed class impl_3ebf_TESNPC__FaceData : global::NetScriptFramework.MemoryObject, global::TESNPC.FaceData // $3EBF
+	internal sealed class impl_3ebf_TESNPC__FaceData : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESNPC.FaceData // $3EBF
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16063);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16063);
 		
-		FixedMemoryArray<float> global::TESNPC.FaceData.Morphs => new FixedMemoryArray<float>(new MemoryArrayTypeHandler_Float(), Address, 19);
+		FixedMemoryArray<float> global::NetScriptFramework.SkyrimSE.TESNPC.FaceData.Morphs => new FixedMemoryArray<float>(new MemoryArrayTypeHandler_Float(), Address, 19);
 		
 		/// <summary>
 		/// Four 32-bit entries, ending at byte 92.
 		/// </summary>
-		FixedMemoryArray<int> global::TESNPC.FaceData.Parts => new FixedMemoryArray<int>(new MemoryArrayTypeHandler_Int32(), Address + 76, 4);
+		FixedMemoryArray<int> global::NetScriptFramework.SkyrimSE.TESNPC.FaceData.Parts => new FixedMemoryArray<int>(new MemoryArrayTypeHandler_Int32(), Address + 76, 4);
 		
 		/// <summary>
 		/// Any type other than this record gives zero.
@@ -30,7 +30,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESNPC.FaceData))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESNPC.FaceData))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -11,9 +11,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Exposes no fields; only its type info and the cast to its own type are available.
 	/// </summary>
-	internal sealed class impl_3ec2_TESNPC__CreatureSoundData : global::NetScriptFramework.MemoryObject, global::TESNPC.CreatureSoundData // $3EC2
+	internal sealed class impl_3ec2_TESNPC__CreatureSoundData : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESNPC.CreatureSoundData // $3EC2
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16066);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16066);
 		
 		/// <summary>
 		/// Returns Address for this record's own type and zero otherwise.
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESNPC.CreatureSoundData))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESNPC.CreatureSoundData))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,13 +12,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Two 8-byte pointers at offsets 0 and 8; each property follows the stored pointer to the
 	/// referenced form.
 	/// </summary>
-	internal sealed class impl_3ec5_TESNPC__HeadRelatedData : global::NetScriptFramework.MemoryObject, global::TESNPC.HeadRelatedData // $3EC5
+	internal sealed class impl_3ec5_TESNPC__HeadRelatedData : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESNPC.HeadRelatedData // $3EC5
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16069);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16069);
 		
-		global::BGSColorForm global::TESNPC.HeadRelatedData.HairColor => MemoryObject.FromAddress<BGSColorForm>(Memory.ReadPointer(Address));
+		global::NetScriptFramework.SkyrimSE.BGSColorForm global::NetScriptFramework.SkyrimSE.TESNPC.HeadRelatedData.HairColor => MemoryObject.FromAddress<BGSColorForm>(Memory.ReadPointer(Address));
 		
-		global::BGSTextureSet global::TESNPC.HeadRelatedData.FaceDetails => MemoryObject.FromAddress<BGSTextureSet>(Memory.ReadPointer(Address + 8));
+		global::NetScriptFramework.SkyrimSE.BGSTextureSet global::NetScriptFramework.SkyrimSE.TESNPC.HeadRelatedData.FaceDetails => MemoryObject.FromAddress<BGSTextureSet>(Memory.ReadPointer(Address + 8));
 		
 		/// <summary>
 		/// Only this record's own type maps, at offset 0; any other type gives zero.
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESNPC.HeadRelatedData))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESNPC.HeadRelatedData))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

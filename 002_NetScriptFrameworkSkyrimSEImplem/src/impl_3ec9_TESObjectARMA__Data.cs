@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,20 +12,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Two signed byte pairs occupy bytes 0..3; the detection value is read at 6, leaving bytes 4
 	/// and 5 unread here.
 	/// </summary>
-	internal sealed class impl_3ec9_TESObjectARMA__Data : global::NetScriptFramework.MemoryObject, global::TESObjectARMA.Data // $3EC9
+	internal sealed class impl_3ec9_TESObjectARMA__Data : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESObjectARMA.Data // $3EC9
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16073);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16073);
 		
-		FixedMemoryArray<sbyte> global::TESObjectARMA.Data.Priorities => new FixedMemoryArray<sbyte>(new MemoryArrayTypeHandler_Int8(), Address, 2);
+		FixedMemoryArray<sbyte> global::NetScriptFramework.SkyrimSE.TESObjectARMA.Data.Priorities => new FixedMemoryArray<sbyte>(new MemoryArrayTypeHandler_Int8(), Address, 2);
 		
-		FixedMemoryArray<sbyte> global::TESObjectARMA.Data.ModelRange => new FixedMemoryArray<sbyte>(new MemoryArrayTypeHandler_Int8(), Address + 2, 2);
+		FixedMemoryArray<sbyte> global::NetScriptFramework.SkyrimSE.TESObjectARMA.Data.ModelRange => new FixedMemoryArray<sbyte>(new MemoryArrayTypeHandler_Int8(), Address + 2, 2);
 		
-		sbyte global::TESObjectARMA.Data.DetectionSoundValue => Memory.ReadInt8(Address + 6);
+		sbyte global::NetScriptFramework.SkyrimSE.TESObjectARMA.Data.DetectionSoundValue => Memory.ReadInt8(Address + 6);
 		
 		/// <summary>
 		/// Four-byte aligned float after the byte fields.
 		/// </summary>
-		float global::TESObjectARMA.Data.WeaponAdjust => Memory.ReadFloat(Address + 8);
+		float global::NetScriptFramework.SkyrimSE.TESObjectARMA.Data.WeaponAdjust => Memory.ReadFloat(Address + 8);
 		
 		/// <summary>
 		/// Returns zero for any type other than this record.
@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESObjectARMA.Data))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESObjectARMA.Data))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,28 +12,28 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Flags and type are single bytes; the teach data is embedded at offset 8, not held by
 	/// pointer.
 	/// </summary>
-	internal sealed class impl_3ecd_TESObjectBOOK__Data : global::NetScriptFramework.MemoryObject, global::TESObjectBOOK.Data // $3ECD
+	internal sealed class impl_3ecd_TESObjectBOOK__Data : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESObjectBOOK.Data // $3ECD
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16077);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16077);
 		
 		/// <summary>
 		/// The raw byte is cast without checking it is a defined flag combination.
 		/// </summary>
-		global::TESObjectBOOK.DataFlags global::TESObjectBOOK.Data.BookFlags => (TESObjectBOOK.DataFlags)Memory.ReadUInt8(Address);
+		global::NetScriptFramework.SkyrimSE.TESObjectBOOK.DataFlags global::NetScriptFramework.SkyrimSE.TESObjectBOOK.Data.BookFlags => (TESObjectBOOK.DataFlags)Memory.ReadUInt8(Address);
 		
-		global::TESObjectBOOK.BookTypes global::TESObjectBOOK.Data.BookType => (TESObjectBOOK.BookTypes)Memory.ReadInt8(Address + 1);
+		global::NetScriptFramework.SkyrimSE.TESObjectBOOK.BookTypes global::NetScriptFramework.SkyrimSE.TESObjectBOOK.Data.BookType => (TESObjectBOOK.BookTypes)Memory.ReadInt8(Address + 1);
 		
 		/// <summary>
 		/// Takes Address plus 8 directly, so the teach data lives inside this record.
 		/// </summary>
-		global::TESObjectBOOK.TeachData global::TESObjectBOOK.Data.Teaches => MemoryObject.FromAddress<TESObjectBOOK.TeachData>(Address + 8);
+		global::NetScriptFramework.SkyrimSE.TESObjectBOOK.TeachData global::NetScriptFramework.SkyrimSE.TESObjectBOOK.Data.Teaches => MemoryObject.FromAddress<TESObjectBOOK.TeachData>(Address + 8);
 		
 		public override nint Cast<T>()
 		{
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESObjectBOOK.Data))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESObjectBOOK.Data))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -11,15 +11,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Three signed bytes per normal, so each component ranges from -128 to 127.
 	/// </summary>
-	internal sealed class impl_3eda_TESObjectLAND__NormalData : global::NetScriptFramework.MemoryObject, global::TESObjectLAND.NormalData // $3EDA
+	internal sealed class impl_3eda_TESObjectLAND__NormalData : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESObjectLAND.NormalData // $3EDA
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16090);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16090);
 		
-		sbyte global::TESObjectLAND.NormalData.X => Memory.ReadInt8(Address);
+		sbyte global::NetScriptFramework.SkyrimSE.TESObjectLAND.NormalData.X => Memory.ReadInt8(Address);
 		
-		sbyte global::TESObjectLAND.NormalData.Y => Memory.ReadInt8(Address + 1);
+		sbyte global::NetScriptFramework.SkyrimSE.TESObjectLAND.NormalData.Y => Memory.ReadInt8(Address + 1);
 		
-		sbyte global::TESObjectLAND.NormalData.Z => Memory.ReadInt8(Address + 2);
+		sbyte global::NetScriptFramework.SkyrimSE.TESObjectLAND.NormalData.Z => Memory.ReadInt8(Address + 2);
 		
 		/// <summary>
 		/// Only this record's own type gives a non-zero address.
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESObjectLAND.NormalData))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESObjectLAND.NormalData))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

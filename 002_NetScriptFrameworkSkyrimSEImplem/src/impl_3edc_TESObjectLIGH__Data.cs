@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,34 +12,34 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Fields are fixed-width values at consecutive offsets 0..39; only the flicker period value
 	/// can be written.
 	/// </summary>
-	internal sealed class impl_3edc_TESObjectLIGH__Data : global::NetScriptFramework.MemoryObject, global::TESObjectLIGH.Data // $3EDC
+	internal sealed class impl_3edc_TESObjectLIGH__Data : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data // $3EDC
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16092);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16092);
 		
-		int global::TESObjectLIGH.Data.Time => Memory.ReadInt32(Address);
+		int global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.Time => Memory.ReadInt32(Address);
 		
-		int global::TESObjectLIGH.Data.Radius => Memory.ReadInt32(Address + 4);
+		int global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.Radius => Memory.ReadInt32(Address + 4);
 		
 		/// <summary>
 		/// The colour is embedded and taken to fill bytes 8..11, since the flags follow at 12.
 		/// </summary>
-		global::Color global::TESObjectLIGH.Data.LightColor => MemoryObject.FromAddress<Color>(Address + 8);
+		global::NetScriptFramework.SkyrimSE.Color global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.LightColor => MemoryObject.FromAddress<Color>(Address + 8);
 		
 		/// <summary>
 		/// The 32-bit value is cast without checking it is a defined flag set.
 		/// </summary>
-		global::TESObjectLIGH.DataFlags global::TESObjectLIGH.Data.LightFlags => (TESObjectLIGH.DataFlags)Memory.ReadUInt32(Address + 12);
+		global::NetScriptFramework.SkyrimSE.TESObjectLIGH.DataFlags global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.LightFlags => (TESObjectLIGH.DataFlags)Memory.ReadUInt32(Address + 12);
 		
-		float global::TESObjectLIGH.Data.FallOffExponent => Memory.ReadFloat(Address + 16);
+		float global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.FallOffExponent => Memory.ReadFloat(Address + 16);
 		
-		float global::TESObjectLIGH.Data.Fov => Memory.ReadFloat(Address + 20);
+		float global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.Fov => Memory.ReadFloat(Address + 20);
 		
-		float global::TESObjectLIGH.Data.NearDistance => Memory.ReadFloat(Address + 24);
+		float global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.NearDistance => Memory.ReadFloat(Address + 24);
 		
 		/// <summary>
 		/// Stores a reciprocal, so a period of 0.5 seconds is written as 2.0.
 		/// </summary>
-		float global::TESObjectLIGH.Data.FlickerPeriodRecip
+		float global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.FlickerPeriodRecip
 		{
 			get
 			{
@@ -52,16 +52,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		
-		float global::TESObjectLIGH.Data.FlickerIntensityAmplitude => Memory.ReadFloat(Address + 32);
+		float global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.FlickerIntensityAmplitude => Memory.ReadFloat(Address + 32);
 		
-		float global::TESObjectLIGH.Data.FlickerMovementAmplitude => Memory.ReadFloat(Address + 36);
+		float global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data.FlickerMovementAmplitude => Memory.ReadFloat(Address + 36);
 		
 		public override nint Cast<T>()
 		{
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESObjectLIGH.Data))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESObjectLIGH.Data))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,36 +12,36 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Twelve floats in a row, 4 bytes each, so field n sits at offset 4·n and the block spans 48
 	/// bytes.
 	/// </summary>
-	internal sealed class impl_3edf_TESObjectTREE__Data : global::NetScriptFramework.MemoryObject, global::TESObjectTREE.Data // $3EDF
+	internal sealed class impl_3edf_TESObjectTREE__Data : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data // $3EDF
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16095);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16095);
 		
 		/// <summary>
 		/// Index 0; LeafFrequency at index 11 lands on offset 44.
 		/// </summary>
-		float global::TESObjectTREE.Data.TrunkFlexibility => Memory.ReadFloat(Address);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.TrunkFlexibility => Memory.ReadFloat(Address);
 		
-		float global::TESObjectTREE.Data.BranchFlexibility => Memory.ReadFloat(Address + 4);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.BranchFlexibility => Memory.ReadFloat(Address + 4);
 		
-		float global::TESObjectTREE.Data.TrunkAmplitude => Memory.ReadFloat(Address + 8);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.TrunkAmplitude => Memory.ReadFloat(Address + 8);
 		
-		float global::TESObjectTREE.Data.FrontAmplitude => Memory.ReadFloat(Address + 12);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.FrontAmplitude => Memory.ReadFloat(Address + 12);
 		
-		float global::TESObjectTREE.Data.BackAmplitude => Memory.ReadFloat(Address + 16);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.BackAmplitude => Memory.ReadFloat(Address + 16);
 		
-		float global::TESObjectTREE.Data.SideAmplitude => Memory.ReadFloat(Address + 20);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.SideAmplitude => Memory.ReadFloat(Address + 20);
 		
-		float global::TESObjectTREE.Data.FrontFrequency => Memory.ReadFloat(Address + 24);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.FrontFrequency => Memory.ReadFloat(Address + 24);
 		
-		float global::TESObjectTREE.Data.BackFrequency => Memory.ReadFloat(Address + 28);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.BackFrequency => Memory.ReadFloat(Address + 28);
 		
-		float global::TESObjectTREE.Data.SideFrequency => Memory.ReadFloat(Address + 32);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.SideFrequency => Memory.ReadFloat(Address + 32);
 		
-		float global::TESObjectTREE.Data.LeafFlexibility => Memory.ReadFloat(Address + 36);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.LeafFlexibility => Memory.ReadFloat(Address + 36);
 		
-		float global::TESObjectTREE.Data.LeafAmplitude => Memory.ReadFloat(Address + 40);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.LeafAmplitude => Memory.ReadFloat(Address + 40);
 		
-		float global::TESObjectTREE.Data.LeafFrequency => Memory.ReadFloat(Address + 44);
+		float global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data.LeafFrequency => Memory.ReadFloat(Address + 44);
 		
 		/// <summary>
 		/// Only this record's own type gives a non-zero address.
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESObjectTREE.Data))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESObjectTREE.Data))
 				offset = 0;
 			if(offset.HasValue)
 				return Address + offset.Value;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Internal;
 using NetScriptFramework.ArrayHandlers;
 
@@ -12,24 +12,24 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Offsets 0..7 come before the first array, which starts at 8; the record also casts to
 	/// BSIntrusiveRefCounted.
 	/// </summary>
-	internal sealed class impl_3ee0_TESObjectTREE__BaseTreeData : global::NetScriptFramework.MemoryObject, global::TESObjectTREE.BaseTreeData, global::BSIntrusiveRefCounted // $3EE0
+	internal sealed class impl_3ee0_TESObjectTREE__BaseTreeData : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.TESObjectTREE.BaseTreeData, global::NetScriptFramework.SkyrimSE.BSIntrusiveRefCounted // $3EE0
 	{
-		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16096);
+		public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16096);
 		
 		/// <summary>
 		/// Both arrays are embedded, so addresses are taken directly; the second starts 24 bytes
 		/// after the first.
 		/// </summary>
-		BSTArray<TESObjectTREE.BoneData, BSTArrayHeapAllocator> global::TESObjectTREE.BaseTreeData.BranchBones => MemoryObject.FromAddress<BSTArray<TESObjectTREE.BoneData, BSTArrayHeapAllocator>>(Address + 8);
+		BSTArray<TESObjectTREE.BoneData, BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.TESObjectTREE.BaseTreeData.BranchBones => MemoryObject.FromAddress<BSTArray<TESObjectTREE.BoneData, BSTArrayHeapAllocator>>(Address + 8);
 		
-		BSTArray<NiMatrix33, BSTArrayHeapAllocator> global::TESObjectTREE.BaseTreeData.ParentWorldBoneRotations => MemoryObject.FromAddress<BSTArray<NiMatrix33, BSTArrayHeapAllocator>>(Address + 32);
+		BSTArray<NiMatrix33, BSTArrayHeapAllocator> global::NetScriptFramework.SkyrimSE.TESObjectTREE.BaseTreeData.ParentWorldBoneRotations => MemoryObject.FromAddress<BSTArray<NiMatrix33, BSTArrayHeapAllocator>>(Address + 32);
 		
 		public override nint Cast<T>()
 		{
 			var tt = typeof(T);
 			int? offset = null;
 			
-			if(tt == typeof(global::TESObjectTREE.BaseTreeData))
+			if(tt == typeof(global::NetScriptFramework.SkyrimSE.TESObjectTREE.BaseTreeData))
 				offset = 0;
 			// Both accepted types map to offset 0, so the checks give the same result in either
 			// order.

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(16098u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16098u);
             }
         }
 

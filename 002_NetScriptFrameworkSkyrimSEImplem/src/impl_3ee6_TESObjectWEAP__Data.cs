@@ -140,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(16102u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16102u);
             }
         }
 

@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(16116u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16116u);
             }
         }
 

@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(16118u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16118u);
             }
         }
 

@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(16120u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16120u);
             }
         }
 

@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Every Cast in these views accepts only its own interface at offset zero and
 				// returns a zero address for any other type.
-				return Main.GameInfo.GetTypeInstanceInfos(16124U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16124U);
 			}
 		}
 

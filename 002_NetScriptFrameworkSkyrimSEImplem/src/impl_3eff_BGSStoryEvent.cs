@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16127U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16127U);
 			}
 		}
 

@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16137U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16137U);
 			}
 		}
 

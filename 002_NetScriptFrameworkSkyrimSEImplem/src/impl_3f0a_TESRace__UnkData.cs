@@ -45,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16138U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16138U);
 			}
 		}
 

@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16141U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16141U);
 			}
 		}
 

@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16156U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16156U);
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		int TESRegionPointList.Count { get { return Memory.ReadInt32(this.Address + 0x30, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F1F); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F1F); } }
 
 		/// <summary>
 		/// Returns IntPtr.Zero for any type not listed, so callers must check for zero before using

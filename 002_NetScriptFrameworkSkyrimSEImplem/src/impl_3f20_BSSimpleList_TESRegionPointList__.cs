@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return GetEnumerator();
 		}
 		#endregion
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F20); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F20); } }
 
 		private sealed class enumerator : IEnumerator<TESRegionPointList>
 		{

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		byte TESRegionData.HeaderData.Priority { get { return Memory.ReadUInt8(this.Address + 0x2, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F22); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F22); } }
 
 		public override IntPtr Cast<T>()
 		{

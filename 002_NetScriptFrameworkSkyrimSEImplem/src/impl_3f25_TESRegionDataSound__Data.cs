@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		float TESRegionDataSound.Data.Chance { get { return Memory.ReadFloat(this.Address + 0xC, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F25); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F25); } }
 
 		public override IntPtr Cast<T>()
 		{

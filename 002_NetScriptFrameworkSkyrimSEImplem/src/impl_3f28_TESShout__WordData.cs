@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		float TESShout.WordData.RecoveryTime { get { return Memory.ReadFloat(this.Address + 0x10, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F28); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F28); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		TESTopic.SubTypes TESTopic.Data.SubType { get { return (TESTopic.SubTypes)Memory.ReadInt16(this.Address + 0x2, false); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F2C); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F2C); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BSTHashMapEntry<UInt32, TESObjectCELL> BSTHashMapEntry<UInt32, TESObjectCELL>.Next { get { return MemoryObject.FromAddress<BSTHashMapEntry<UInt32, TESObjectCELL>>(Memory.ReadPointer(this.Address + 0x10, false)); } }
 		#endregion
 
-		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x3F3E); } }
+		public sealed override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x3F3E); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		bool InputManager.IgnoreActivateDisabledEvents => (Memory.ReadUInt8(Address + 290, false) & 1) != 0;
 		PcGamepadTypes InputManager.GamePadMapType => (PcGamepadTypes)Memory.ReadInt32(Address + 292, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16226u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16226u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

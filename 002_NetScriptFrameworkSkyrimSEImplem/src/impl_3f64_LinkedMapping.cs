@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		BSFixedString LinkedMapping.LinkFromName => FromAddress<BSFixedString>(Address + 24);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16228u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16228u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		nint JobList.EventObjectHandle => Memory.ReadPointer(Address + 104, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16233u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16233u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		nint JobListEntry.Func => Memory.ReadPointer(Address, false);
 		nint JobListEntry.Argument => Memory.ReadPointer(Address + 8, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16234u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16234u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

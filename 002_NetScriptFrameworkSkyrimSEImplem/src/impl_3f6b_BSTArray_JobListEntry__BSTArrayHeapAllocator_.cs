@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			return GetEnumerator();
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16235u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16235u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		IMenu GPtr<IMenu>.Target => FromAddress<IMenu>(Memory.ReadPointer(Address, false));
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16238u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16238u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

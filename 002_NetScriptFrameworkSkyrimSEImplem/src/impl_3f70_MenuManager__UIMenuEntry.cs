@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		nint MenuManager.UIMenuEntry.CreateFunc => Memory.ReadPointer(Address + 8, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16240u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16240u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		BSTHashMapEntry<BSFixedString, MenuManager.UIMenuEntry> BSTHashMapEntry<BSFixedString, MenuManager.UIMenuEntry>.Next => FromAddress<BSTHashMapEntry<BSFixedString, MenuManager.UIMenuEntry>>(Memory.ReadPointer(Address + 24, false));
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16241u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16241u);
 		public override nint Cast<T>()
 		{
 			var type = typeof(T);

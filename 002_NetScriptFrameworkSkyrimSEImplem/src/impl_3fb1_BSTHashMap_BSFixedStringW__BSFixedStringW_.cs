@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16305); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16305); }
         }
 
         public override IntPtr Cast<T>()

@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16307); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16307); }
         }
 
         /// <summary>

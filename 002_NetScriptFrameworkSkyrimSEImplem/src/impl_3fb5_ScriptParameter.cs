@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16309); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16309); }
         }
 
         public override IntPtr Cast<T>()

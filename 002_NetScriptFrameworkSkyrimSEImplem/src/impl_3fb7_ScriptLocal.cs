@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16311); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16311); }
         }
 
         public override IntPtr Cast<T>()

@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16312); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16312); }
         }
 
         public override IntPtr Cast<T>()

@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16313); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16313); }
         }
 
         public override IntPtr Cast<T>()

@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16314); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16314); }
         }
 
         public override IntPtr Cast<T>()

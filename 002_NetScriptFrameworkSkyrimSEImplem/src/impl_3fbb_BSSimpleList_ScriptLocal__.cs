@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16315); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16315); }
         }
 
         public override IntPtr Cast<T>()

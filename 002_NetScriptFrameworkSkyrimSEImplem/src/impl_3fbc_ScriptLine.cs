@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16316); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16316); }
         }
 
         public override IntPtr Cast<T>()

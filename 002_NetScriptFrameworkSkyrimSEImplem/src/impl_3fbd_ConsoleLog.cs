@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get { return Main.GameInfo.GetTypeInstanceInfos(16317); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16317); }
         }
 
         /// <summary>

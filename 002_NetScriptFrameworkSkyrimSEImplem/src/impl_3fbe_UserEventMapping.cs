@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type instance id 16318 is the hex 3fbe in the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(16318U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16318U);
 			}
 		}
 	}

@@ -58,7 +58,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16333U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16333U);
 			}
 		}
 

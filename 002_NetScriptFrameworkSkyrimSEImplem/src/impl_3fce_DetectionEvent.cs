@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16334U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16334U);
 			}
 		}
 	}

@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16335U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16335U);
 			}
 		}
 	}

@@ -92,7 +92,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16336U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16336U);
 			}
 		}
 

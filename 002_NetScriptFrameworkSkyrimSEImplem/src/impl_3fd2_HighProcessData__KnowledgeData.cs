@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16338U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16338U);
 			}
 		}
 	}

@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16339U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16339U);
 			}
 		}
 	}

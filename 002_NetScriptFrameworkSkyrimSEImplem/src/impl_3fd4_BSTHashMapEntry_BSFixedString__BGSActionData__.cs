@@ -59,7 +59,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16340U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16340U);
 			}
 		}
 	}

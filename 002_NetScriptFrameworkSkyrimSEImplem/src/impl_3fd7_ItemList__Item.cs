@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		GFxValue ItemList.Item.Obj => FromAddress<GFxValue>(Address + 24);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16343u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16343u);
 
 		/// <summary>
 		/// Only ItemList.Item casts, at offset 0. Other types give IntPtr.Zero.

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		int BSPackedTaskQueue.Semaphore.Capacity => Memory.ReadInt32(Address + 12, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16345u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16345u);
 
 		/// <summary>
 		/// Only the semaphore interface casts, at offset 0. Other types give IntPtr.Zero.

@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		IMemoryHeap MemoryManager.DefaultHeap => FromAddress<IMemoryHeap>(Memory.ReadPointer(Address + 1144, false));
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16346u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16346u);
 
 		/// <summary>
 		/// Only MemoryManager casts, at offset 0. Other types give IntPtr.Zero.

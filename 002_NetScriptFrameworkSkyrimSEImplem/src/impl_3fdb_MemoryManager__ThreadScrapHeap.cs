@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		uint MemoryManager.ThreadScrapHeap.OwningThreadId => Memory.ReadUInt32(Address + 152, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16347u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16347u);
 
 		/// <summary>
 		/// Only the thread scrap heap interface casts. Other types give IntPtr.Zero.

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		ActiveEffect CommandedActorData.Effect => FromAddress<ActiveEffect>(Memory.ReadPointer(Address + 8, false));
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16348u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16348u);
 
 		/// <summary>
 		/// Only CommandedActorData casts, at offset 0. Other types give IntPtr.Zero.

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		bool ObjectEquipParams.ShowMessage => (Memory.ReadUInt8(Address + 34, false) & 1) != 0;
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16350u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16350u);
 
 		/// <summary>
 		/// Only ObjectEquipParams casts, at offset 0. Other types give IntPtr.Zero.

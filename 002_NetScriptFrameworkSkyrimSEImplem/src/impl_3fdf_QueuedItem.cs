@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		bool QueuedItem.Equip => (Memory.ReadUInt8(Address + 64, false) & 1) != 0;
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16351u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16351u);
 
 		/// <summary>
 		/// Only QueuedItem casts, at offset 0. Other types give IntPtr.Zero.

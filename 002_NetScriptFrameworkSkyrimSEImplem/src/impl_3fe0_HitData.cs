@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		uint HitData.DamageLimb => Memory.ReadUInt32(Address + 140, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16352u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16352u);
 
 		/// <summary>
 		/// Only HitData casts, at offset 0. Other types give IntPtr.Zero.

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		bool DeferredHideLimb.Explosion => (Memory.ReadUInt8(Address + 32, false) & 1) != 0;
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16354u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16354u);
 
 		/// <summary>
 		/// Only DeferredHideLimb casts, at offset 0. Other types give IntPtr.Zero.

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	{
 		IntPtr AIPerkData.PerkEntryArrays => Memory.ReadPointer(Address, false);
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16355u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16355u);
 
 		/// <summary>
 		/// Only AIPerkData casts, at offset 0. Other types give IntPtr.Zero.

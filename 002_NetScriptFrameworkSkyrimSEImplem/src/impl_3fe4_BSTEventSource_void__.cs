@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		bool BSTEventSource<IntPtr>.EventSourceNotifying => (Memory.ReadUInt8(Address + 80, false) & 1) != 0;
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16356u);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16356u);
 
 		/// <summary>
 		/// Only the event source interface casts, at offset 0. Other types give IntPtr.Zero.

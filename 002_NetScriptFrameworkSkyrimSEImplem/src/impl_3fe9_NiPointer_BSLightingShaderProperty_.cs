@@ -46,7 +46,7 @@ refObject.DecRef();
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16361);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16361);
 			}
 		}
 

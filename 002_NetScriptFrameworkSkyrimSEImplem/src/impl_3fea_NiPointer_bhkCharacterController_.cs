@@ -45,7 +45,7 @@ refObject.DecRef();
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16362);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16362);
 			}
 		}
 

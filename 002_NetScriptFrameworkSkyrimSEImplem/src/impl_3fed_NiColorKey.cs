@@ -33,7 +33,7 @@ return FromAddress<NiColorA>(this.Address + 0x4);
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16365);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16365);
 			}
 		}
 

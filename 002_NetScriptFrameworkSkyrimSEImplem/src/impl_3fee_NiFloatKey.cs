@@ -32,7 +32,7 @@ return Memory.ReadFloat(this.Address + 0x4);
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16366);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16366);
 			}
 		}
 

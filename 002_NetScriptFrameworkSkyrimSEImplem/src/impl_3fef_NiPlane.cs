@@ -31,7 +31,7 @@ return Memory.ReadFloat(this.Address + 0xC);
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16367);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16367);
 			}
 		}
 

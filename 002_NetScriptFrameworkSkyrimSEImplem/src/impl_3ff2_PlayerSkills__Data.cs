@@ -54,7 +54,7 @@ Memory.WriteInt32(this.Address + 0xE0 + (index * 4), level);
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16370);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16370);
 			}
 		}
 

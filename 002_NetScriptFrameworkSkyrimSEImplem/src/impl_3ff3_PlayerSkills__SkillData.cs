@@ -47,7 +47,7 @@ Memory.WriteFloat(this.Address + 0x8, value);
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16371);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16371);
 			}
 		}
 

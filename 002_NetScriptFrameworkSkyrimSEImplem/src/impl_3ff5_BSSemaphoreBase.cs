@@ -27,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(16373);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16373);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id 16407 is the hex 0x4017 in the class name, so a renamed class must keep
 				// both in step.
-				return Main.GameInfo.GetTypeInstanceInfos(16407U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16407U);
 			}
 		}
 

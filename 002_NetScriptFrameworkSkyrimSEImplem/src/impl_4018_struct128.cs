@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16408 equals 0x4018 from the class name, and this id selects the type info
 				// registered for struct128.
-				return Main.GameInfo.GetTypeInstanceInfos(16408U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16408U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16409 is 0x4018 plus one, matching the 4019 in the class name. Changing either
 				// one alone breaks the mapping.
-				return Main.GameInfo.GetTypeInstanceInfos(16409U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16409U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16410 equals hex 0x401a from the class name, and that is the key for this
 				// structure's registered type info.
-				return Main.GameInfo.GetTypeInstanceInfos(16410U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16410U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16411 is 0x401b, the same id carried in the class name. Both must change
 				// together.
-				return Main.GameInfo.GetTypeInstanceInfos(16411U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16411U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16412 corresponds to 0x401c in the class name, keying the type info registered
 				// for __crt_locale_data_public.
-				return Main.GameInfo.GetTypeInstanceInfos(16412U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16412U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16413 equals 0x401d from the class name, and this id fetches the registered type
 				// info for this wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(16413U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16413U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16414 equals 0x401e in the class name. The two identify the same registered type
 				// and must stay in step.
-				return Main.GameInfo.GetTypeInstanceInfos(16414U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16414U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16415 is 0x401f from the class name, selecting the type info registered for
 				// __m64.
-				return Main.GameInfo.GetTypeInstanceInfos(16415U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16415U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16420 equals 0x4024 in the class name. The numbering skips ids, so keep the name
 				// and id paired.
-				return Main.GameInfo.GetTypeInstanceInfos(16420U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16420U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16422 corresponds to 0x4026 from the class name, and this id keys the registered
 				// type info.
-				return Main.GameInfo.GetTypeInstanceInfos(16422U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16422U);
 			}
 		}
 

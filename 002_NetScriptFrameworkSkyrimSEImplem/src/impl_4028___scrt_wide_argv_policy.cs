@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16424 equals 0x4028 in the class name. Both identify the same registered
 				// structure and must change together.
-				return Main.GameInfo.GetTypeInstanceInfos(16424U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16424U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16425 is 0x4029 from the class name, keying the type info for
 				// __scrt_winmain_policy.
-				return Main.GameInfo.GetTypeInstanceInfos(16425U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16425U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16426 equals 0x402a in the class name, selecting this structure's registered
 				// type info.
-				return Main.GameInfo.GetTypeInstanceInfos(16426U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16426U);
 			}
 		}
 

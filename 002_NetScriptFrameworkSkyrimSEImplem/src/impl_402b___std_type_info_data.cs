@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16427 corresponds to 0x402b from the class name. Keep the id and the name in
 				// step.
-				return Main.GameInfo.GetTypeInstanceInfos(16427U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16427U);
 			}
 		}
 

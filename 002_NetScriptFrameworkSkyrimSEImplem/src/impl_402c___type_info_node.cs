@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16428 equals 0x402c in the class name, and this id fetches the type info for
 				// __type_info_node.
-				return Main.GameInfo.GetTypeInstanceInfos(16428U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16428U);
 			}
 		}
 

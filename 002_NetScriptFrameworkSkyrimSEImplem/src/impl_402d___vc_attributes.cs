@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16429 is 0x402d from the class name, keying the registered type info for
 				// __vc_attributes.
-				return Main.GameInfo.GetTypeInstanceInfos(16429U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16429U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16430 equals 0x402e in the class name, selecting the type info registered for
 				// the nested aggregatableAttribute.
-				return Main.GameInfo.GetTypeInstanceInfos(16430U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16430U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16432 corresponds to 0x4030 from the class name. The ids are not contiguous
 				// here, so keep the pair in step.
-				return Main.GameInfo.GetTypeInstanceInfos(16432U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16432U);
 			}
 		}
 

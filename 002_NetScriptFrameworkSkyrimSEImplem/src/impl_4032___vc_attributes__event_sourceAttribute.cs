@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16434 equals 0x4032 in the class name, and this id keys the registered type info
 				// for event_sourceAttribute.
-				return Main.GameInfo.GetTypeInstanceInfos(16434U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16434U);
 			}
 		}
 

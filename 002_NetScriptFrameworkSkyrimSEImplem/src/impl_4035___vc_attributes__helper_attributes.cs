@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16437 is 0x4035 from the class name, selecting the type info registered for
 				// helper_attributes.
-				return Main.GameInfo.GetTypeInstanceInfos(16437U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16437U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16438 equals 0x4036 in the class name. The nested usageAttribute gets its own
 				// id, separate from helper_attributes.
-				return Main.GameInfo.GetTypeInstanceInfos(16438U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16438U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16440 corresponds to 0x4038 from the class name, keying the type info for
 				// v1_alttypeAttribute.
-				return Main.GameInfo.GetTypeInstanceInfos(16440U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16440U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16442 equals 0x403a in the class name, selecting the registered type info for
 				// moduleAttribute.
-				return Main.GameInfo.GetTypeInstanceInfos(16442U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16442U);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 16444 is 0x403c from the class name. Keep both in step if either changes.
-				return Main.GameInfo.GetTypeInstanceInfos(16444U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16444U);
 			}
 		}
 

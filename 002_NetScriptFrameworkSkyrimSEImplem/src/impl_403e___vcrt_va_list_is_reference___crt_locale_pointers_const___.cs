@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16446 equals 0x403e. Another wrapper, with id 16449, implements the same generic
 				// interface, so the id alone tells the two apart.
-				return Main.GameInfo.GetTypeInstanceInfos(16446U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16446U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16447 corresponds to 0x403f in the class name, keying the type info for this
 				// instantiation with a string argument.
-				return Main.GameInfo.GetTypeInstanceInfos(16447U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16447U);
 			}
 		}
 

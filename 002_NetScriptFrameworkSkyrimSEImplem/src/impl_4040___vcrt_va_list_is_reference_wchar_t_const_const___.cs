@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16448 equals 0x4040. The wrapper with id 16450 exposes the same IntPtr
 				// instantiation, so the ids keep the two distinct.
-				return Main.GameInfo.GetTypeInstanceInfos(16448U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16448U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16449 is 0x4041 from the class name. It shares its interface with the wrapper at
 				// 16446 and differs only by this id.
-				return Main.GameInfo.GetTypeInstanceInfos(16449U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16449U);
 			}
 		}
 

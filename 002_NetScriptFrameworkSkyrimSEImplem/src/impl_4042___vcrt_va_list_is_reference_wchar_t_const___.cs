@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16450 equals 0x4042 in the class name. The interface is shared with the wrapper
 				// at 16448, so only the id separates them.
-				return Main.GameInfo.GetTypeInstanceInfos(16450U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16450U);
 			}
 		}
 

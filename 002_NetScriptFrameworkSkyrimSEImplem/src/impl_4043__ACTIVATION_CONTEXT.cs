@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16451 corresponds to 0x4043 from the class name, keying the type info registered
 				// for _ACTIVATION_CONTEXT.
-				return Main.GameInfo.GetTypeInstanceInfos(16451U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16451U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16452 equals 0x4044 in the class name. The two must stay paired for the type
 				// info lookup to hit this structure.
-				return Main.GameInfo.GetTypeInstanceInfos(16452U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16452U);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 16453 is 0x4045 from the class name, selecting the registered type info for
 				// _Collvec.
-				return Main.GameInfo.GetTypeInstanceInfos(16453U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16453U);
 			}
 		}
 

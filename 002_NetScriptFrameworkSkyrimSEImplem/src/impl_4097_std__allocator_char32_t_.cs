@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The id 0x4097 selects this type's registered info; 0x4098 is also exposed as
 		/// allocator&lt;uint&gt;, so only this id tells the two apart.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4097);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4097);
 
 		public override IntPtr Cast<T>()
 		{

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Shares the allocator&lt;uint&gt; view with 0x4097, so callers must go by TypeInfos
 		/// rather than by the interface to know which native type this is.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4098);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4098);
 
 		public override IntPtr Cast<T>()
 		{

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_4099_std__allocator_wchar_t_ : MemoryObject, allocator<char>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4099);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4099);
 
 		/// <summary>
 		/// Here wchar_t is exposed through allocator&lt;char&gt;; the type test compares exact Type

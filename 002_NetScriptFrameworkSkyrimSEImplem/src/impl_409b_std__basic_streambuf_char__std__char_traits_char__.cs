@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 	internal sealed class impl_409b_std__basic_streambuf_char__std__char_traits_char__ : MemoryObject, basic_streambuf<sbyte,unknown>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x409B);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x409B);
 
 		/// <summary>
 		/// The char element appears here as sbyte, the signed byte; asking for

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_409c_std__basic_streambuf_wchar_t__std__char_traits_wchar_t__ : MemoryObject, basic_streambuf<char, unknown>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x409C);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x409C);
 
 		public override IntPtr Cast<T>()
 		{

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_40a4_tagBSTRBLOB : MemoryObject, tagBSTRBLOB0
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x40A4);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x40A4);
 
 		/// <summary>
 		/// The interface name carries a trailing zero; only typeof(tagBSTRBLOB0) matches, so the

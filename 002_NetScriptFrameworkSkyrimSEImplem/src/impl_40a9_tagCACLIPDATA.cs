@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_40a9_tagCACLIPDATA : MemoryObject, tagCACLIPDATA0
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x40A9);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x40A9);
 
 		/// <summary>
 		/// Any type other than tagCACLIPDATA0 leaves offset null, so the method returns IntPtr.Zero

@@ -8,7 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	internal sealed class impl_40b6_tagCAPROPVARIANT : MemoryObject, tagCAPROPVARIANT0
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x40B6);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x40B6);
 
 		/// <summary>
 		/// For tagCAPROPVARIANT0 the returned pointer is Address itself, since the offset is zero;

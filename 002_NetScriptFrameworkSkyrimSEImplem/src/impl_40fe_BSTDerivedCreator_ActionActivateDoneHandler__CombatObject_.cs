@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_40fe_BSTDerivedCreator_ActionActivateDoneHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<ActionActivateDoneHandler, CombatObject>
     {
         /// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x40FEu);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x40FEu);
         /// <inheritdoc />
         public override unsafe global::System.IntPtr Cast<T>()
         { 

@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4100_BSTDerivedCreator_AddRagdollHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<AddRagdollHandler, CombatObject>
     {
         /// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4100u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4100u);
         /// <inheritdoc />
         public override unsafe global::System.IntPtr Cast<T>()
         { 

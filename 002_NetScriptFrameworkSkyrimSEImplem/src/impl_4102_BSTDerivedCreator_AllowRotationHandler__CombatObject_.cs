@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4102_BSTDerivedCreator_AllowRotationHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<AllowRotationHandler, CombatObject>
     {
         /// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4102u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4102u);
         /// <inheritdoc />
         public override unsafe global::System.IntPtr Cast<T>()
         { 

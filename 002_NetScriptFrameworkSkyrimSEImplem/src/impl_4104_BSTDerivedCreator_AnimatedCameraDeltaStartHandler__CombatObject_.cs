@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4104_BSTDerivedCreator_AnimatedCameraDeltaStartHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<AnimatedCameraDeltaStartHandler, CombatObject>
     {
         /// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4104u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4104u);
         /// <inheritdoc />
         public override unsafe global::System.IntPtr Cast<T>()
         { 

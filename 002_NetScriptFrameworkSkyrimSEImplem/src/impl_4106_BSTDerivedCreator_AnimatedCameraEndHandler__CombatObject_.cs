@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4106_BSTDerivedCreator_AnimatedCameraEndHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<AnimatedCameraEndHandler, CombatObject>
     {
         /// <inheritdoc />
-        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x4106u);
+        public override global::System.Collections.Generic.IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4106u);
         /// <inheritdoc />
         public override unsafe global::System.IntPtr Cast<T>()
         { 

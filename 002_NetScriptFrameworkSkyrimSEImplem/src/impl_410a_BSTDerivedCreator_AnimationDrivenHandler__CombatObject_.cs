@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 16650 selects this creator's runtime type info, and the paired factory
                 // below uses the next id, 16651.
-                return Main.GameInfo.GetTypeInstanceInfos(16650U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16650U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16652 is this creator's type; its factory uses 16653.
-                return Main.GameInfo.GetTypeInstanceInfos(16652U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16652U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16654 belongs to this creator, and its factory takes 16655.
-                return Main.GameInfo.GetTypeInstanceInfos(16654U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16654U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16656 is this creator's type; its factory follows as 16657.
-                return Main.GameInfo.GetTypeInstanceInfos(16656U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16656U);
             }
         }
 

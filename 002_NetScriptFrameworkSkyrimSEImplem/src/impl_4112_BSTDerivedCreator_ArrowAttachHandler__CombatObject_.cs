@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16658 belongs to this creator, and its factory uses 16659.
-                return Main.GameInfo.GetTypeInstanceInfos(16658U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16658U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16660 is this creator's type; its factory follows as 16661.
-                return Main.GameInfo.GetTypeInstanceInfos(16660U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16660U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16662 belongs to this creator, and its factory uses 16663.
-                return Main.GameInfo.GetTypeInstanceInfos(16662U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16662U);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16664 is this creator's type; its factory takes 16665.
-                return Main.GameInfo.GetTypeInstanceInfos(16664U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16664U);
             }
         }
 

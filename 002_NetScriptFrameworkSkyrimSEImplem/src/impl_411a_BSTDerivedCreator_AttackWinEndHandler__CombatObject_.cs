@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Id 16666 is this creator's type, and its factory follows as 16667.
-                return Main.GameInfo.GetTypeInstanceInfos(16666U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16666U);
             }
         }
 

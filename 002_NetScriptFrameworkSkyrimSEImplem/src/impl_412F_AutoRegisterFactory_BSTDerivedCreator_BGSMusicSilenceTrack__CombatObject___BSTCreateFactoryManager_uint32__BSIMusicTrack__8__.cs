@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The type-info id is looked up per access, so the list reflects whatever the game info
 		/// holds at that moment.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16687); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16687); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		VirtualObject,
 		BSTDerivedCreator<BGSMusicSingleTrack, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16688); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16688); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		VirtualObject,
 		AutoRegisterFactory<BSTDerivedCreator<BGSMusicSingleTrack, CombatObject>, BSTCreateFactoryManager<uint, BSIMusicTrack, UnknownGenArg_8>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16689); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16689); } }
 
 		public override IntPtr Cast<T>()
 		{

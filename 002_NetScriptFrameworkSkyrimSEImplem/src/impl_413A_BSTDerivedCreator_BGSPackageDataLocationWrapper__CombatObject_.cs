@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		VirtualObject,
 		BSTDerivedCreator<BGSPackageDataLocationWrapper, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16698); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16698); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		VirtualObject,
 		BSTDerivedCreator<BGSPackageDataRef, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16702); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16702); } }
 
 		public override IntPtr Cast<T>()
 		{

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		VirtualObject,
 		AutoRegisterFactory<BSTDerivedCreator<BGSPackageDataRefOLD, CombatObject>, BSTCreateFactoryManager<BSFixedString, IPackageData, UnknownGenArg_256>>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16705); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16705); } }
 
 		public override IntPtr Cast<T>()
 		{

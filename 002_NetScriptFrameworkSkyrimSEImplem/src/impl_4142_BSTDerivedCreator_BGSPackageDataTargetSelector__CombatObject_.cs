@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Implementation of RTTI class "BSTDerivedCreator__BGSPackageDataTargetSelector__CombatObject_".
 	/// </summary>
-	internal sealed class impl_4142_BSTDerivedCreator_BGSPackageDataTargetSelector__CombatObject_ : global::NetScriptFramework.VirtualObject, global::BSTDerivedCreator<global::BGSPackageDataTargetSelector, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	internal sealed class impl_4142_BSTDerivedCreator_BGSPackageDataTargetSelector__CombatObject_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTargetSelector, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
 	{
 		/// <summary>
 		/// Get all type infos for this virtual object.
@@ -28,11 +28,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? num = null;
 			// Both bases sit at the start of the object, so either cast yields the object's own
 			// address.
-			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSPackageDataTargetSelector, global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTargetSelector, global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 0;
 			}
-			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 0;
 			}

@@ -3,7 +3,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Implementation of RTTI class "BSTDerivedCreator__BGSPackageDataTopic__CombatObject_".
 	/// </summary>
-	internal sealed class impl_4144_BSTDerivedCreator_BGSPackageDataTopic__CombatObject_ : global::NetScriptFramework.VirtualObject, global::BSTDerivedCreator<global::BGSPackageDataTopic, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	internal sealed class impl_4144_BSTDerivedCreator_BGSPackageDataTopic__CombatObject_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTopic, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
 	{
 		/// <summary>
 		/// Get all type infos for this virtual object.
@@ -27,11 +27,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			global::System.Type typeFromHandle = typeof(T);
 			int? num = null;
 			// Both bases start at offset zero, so either cast returns Address itself.
-			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSPackageDataTopic, global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTopic, global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 0;
 			}
-			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 0;
 			}

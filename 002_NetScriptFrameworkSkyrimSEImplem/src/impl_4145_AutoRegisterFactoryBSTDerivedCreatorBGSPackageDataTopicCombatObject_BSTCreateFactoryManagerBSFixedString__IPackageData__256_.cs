@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Implementation of RTTI class "AutoRegisterFactory__BSTDerivedCreator__BGSPackageDataTopic__CombatObject____BSTCreateFactoryManager__BSFixedString___IPackageData__256___".
 	/// </summary>
-	internal sealed class impl_4145_AutoRegisterFactory_BSTDerivedCreator_BGSPackageDataTopic__CombatObject___BSTCreateFactoryManager_BSFixedString__IPackageData__256__ : global::NetScriptFramework.VirtualObject, global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSPackageDataTopic, global::CombatObject>, global::BSTCreateFactoryManager<global::BSFixedString, global::IPackageData, global::UnknownGenArg_256>>, global::BSTDerivedCreator<global::BGSPackageDataTopic, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	internal sealed class impl_4145_AutoRegisterFactory_BSTDerivedCreator_BGSPackageDataTopic__CombatObject___BSTCreateFactoryManager_BSFixedString__IPackageData__256__ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.AutoRegisterFactory<global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTopic, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<global::NetScriptFramework.SkyrimSE.BSFixedString, global::NetScriptFramework.SkyrimSE.IPackageData, global::NetScriptFramework.SkyrimSE.UnknownGenArg_256>>, global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTopic, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
 	{
 		/// <summary>
 		/// Get all type infos for this virtual object.
@@ -29,17 +29,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			global::System.Type typeFromHandle = typeof(T);
 			int? num = null;
 			// The factory base is at offset zero, so this cast returns Address.
-			if (typeFromHandle == typeof(global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSPackageDataTopic, global::CombatObject>, global::BSTCreateFactoryManager<global::BSFixedString, global::IPackageData, global::UnknownGenArg_256>>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.AutoRegisterFactory<global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTopic, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<global::NetScriptFramework.SkyrimSE.BSFixedString, global::NetScriptFramework.SkyrimSE.IPackageData, global::NetScriptFramework.SkyrimSE.UnknownGenArg_256>>))
 			{
 				num = 0;
 			}
 			// The creator base begins 8 bytes in; Address 0x2000 gives 0x2008.
-			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSPackageDataTopic, global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSPackageDataTopic, global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 8;
 			}
 			// The interface shares the creator's offset of 8.
-			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 8;
 			}

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Implementation of RTTI class "AutoRegisterFactory__BSTDerivedCreator__BGSProcedureAcquireExecState__CombatObject____BGSProcedureTreeExecStateFactory___".
 	/// </summary>
-	internal sealed class impl_4149_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureAcquireExecState__CombatObject___BGSProcedureTreeExecStateFactory_ : global::NetScriptFramework.VirtualObject, global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>, global::BGSProcedureTreeExecStateFactory>, global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	internal sealed class impl_4149_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureAcquireExecState__CombatObject___BGSProcedureTreeExecStateFactory_ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.AutoRegisterFactory<global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureAcquireExecState, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.BGSProcedureTreeExecStateFactory>, global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureAcquireExecState, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
 	{
 		/// <summary>
 		/// Get all type infos for this virtual object.
@@ -30,17 +30,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			int? num = null;
 			// The factory base, over the exec state factory, is at offset zero, so this cast
 			// returns Address.
-			if (typeFromHandle == typeof(global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>, global::BGSProcedureTreeExecStateFactory>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.AutoRegisterFactory<global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureAcquireExecState, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.BGSProcedureTreeExecStateFactory>))
 			{
 				num = 0;
 			}
 			// The creator base begins 8 bytes in; Address 0x4000 gives 0x4008.
-			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSProcedureAcquireExecState, global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureAcquireExecState, global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 8;
 			}
 			// The interface shares the creator's offset of 8.
-			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 8;
 			}

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Implementation of RTTI class "AutoRegisterFactory__BSTDerivedCreator__BGSProcedureActivate__CombatObject____BSTCreateFactoryManager__BSFixedString___IProcedure__256___".
 	/// </summary>
-	internal sealed class impl_414b_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureActivate__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : global::NetScriptFramework.VirtualObject, global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureActivate, global::CombatObject>, global::BSTCreateFactoryManager<global::BSFixedString, global::IProcedure, global::UnknownGenArg_256>>, global::BSTDerivedCreator<global::BGSProcedureActivate, global::CombatObject>, global::IBSTCreator<global::CombatObject>
+	internal sealed class impl_414b_AutoRegisterFactory_BSTDerivedCreator_BGSProcedureActivate__CombatObject___BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.AutoRegisterFactory<global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureActivate, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<global::NetScriptFramework.SkyrimSE.BSFixedString, global::NetScriptFramework.SkyrimSE.IProcedure, global::NetScriptFramework.SkyrimSE.UnknownGenArg_256>>, global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureActivate, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>
 	{
 		/// <summary>
 		/// Get all type infos for this virtual object.
@@ -29,17 +29,17 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			global::System.Type typeFromHandle = typeof(T);
 			int? num = null;
 			// The factory base is at offset zero, so this cast returns Address.
-			if (typeFromHandle == typeof(global::AutoRegisterFactory<global::BSTDerivedCreator<global::BGSProcedureActivate, global::CombatObject>, global::BSTCreateFactoryManager<global::BSFixedString, global::IProcedure, global::UnknownGenArg_256>>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.AutoRegisterFactory<global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureActivate, global::NetScriptFramework.SkyrimSE.CombatObject>, global::NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<global::NetScriptFramework.SkyrimSE.BSFixedString, global::NetScriptFramework.SkyrimSE.IProcedure, global::NetScriptFramework.SkyrimSE.UnknownGenArg_256>>))
 			{
 				num = 0;
 			}
 			// The creator base begins 8 bytes in; Address 0x5000 gives 0x5008.
-			if (typeFromHandle == typeof(global::BSTDerivedCreator<global::BGSProcedureActivate, global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.BSTDerivedCreator<global::NetScriptFramework.SkyrimSE.BGSProcedureActivate, global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 8;
 			}
 			// The interface shares the creator's offset of 8.
-			if (typeFromHandle == typeof(global::IBSTCreator<global::CombatObject>))
+			if (typeFromHandle == typeof(global::NetScriptFramework.SkyrimSE.IBSTCreator<global::NetScriptFramework.SkyrimSE.CombatObject>))
 			{
 				num = 8;
 			}

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4156_BSTDerivedCreator_BGSProcedureDone__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureDone, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16726); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16726); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4158_BSTDerivedCreator_BGSProcedureDoneExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureDoneExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16728); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16728); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

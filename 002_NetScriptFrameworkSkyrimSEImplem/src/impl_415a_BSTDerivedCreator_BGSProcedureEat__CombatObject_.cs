@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_415a_BSTDerivedCreator_BGSProcedureEat__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureEat, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16730); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16730); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_415c_BSTDerivedCreator_BGSProcedureEatExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureEatExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16732); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16732); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_415e_BSTDerivedCreator_BGSProcedureEscort__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureEscort, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16734); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16734); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4160_BSTDerivedCreator_BGSProcedureEscortExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureEscortExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16736); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16736); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

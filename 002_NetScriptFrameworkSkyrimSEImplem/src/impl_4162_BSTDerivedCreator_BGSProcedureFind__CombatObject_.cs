@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4162_BSTDerivedCreator_BGSProcedureFind__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureFind, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16738); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16738); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4164_BSTDerivedCreator_BGSProcedureFindExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureFindExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16740); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16740); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

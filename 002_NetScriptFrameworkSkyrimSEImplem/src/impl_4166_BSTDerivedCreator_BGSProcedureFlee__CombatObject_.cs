@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4166_BSTDerivedCreator_BGSProcedureFlee__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureFlee, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16742); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16742); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed unsafe class impl_4168_BSTDerivedCreator_BGSProcedureFleeExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureFleeExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(16744); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16744); } }
         /// <summary>
         /// Returns Address for either listed type and zero for any other T.
         /// </summary>

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41a2_BSTDerivedCreator_BGSProcedureSitSleepExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureSitSleepExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16802);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16802);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41a4_BSTDerivedCreator_BGSProcedureSleep__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureSleep, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16804);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16804);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

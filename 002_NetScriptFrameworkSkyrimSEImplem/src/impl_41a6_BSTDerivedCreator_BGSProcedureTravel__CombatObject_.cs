@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41a6_BSTDerivedCreator_BGSProcedureTravel__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTravel, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16806);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16806);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41a8_BSTDerivedCreator_BGSProcedureTravelExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTravelExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16808);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16808);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

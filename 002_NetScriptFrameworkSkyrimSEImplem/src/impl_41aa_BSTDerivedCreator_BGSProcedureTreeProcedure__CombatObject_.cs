@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41aa_BSTDerivedCreator_BGSProcedureTreeProcedure__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTreeProcedure, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16810);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16810);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41ac_BSTDerivedCreator_BGSProcedureTreeRandom__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTreeRandom, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16812);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16812);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41ae_BSTDerivedCreator_BGSProcedureTreeRandomExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTreeRandomExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16814);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16814);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

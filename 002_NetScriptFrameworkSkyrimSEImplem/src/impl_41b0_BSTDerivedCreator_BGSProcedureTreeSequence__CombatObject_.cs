@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41b0_BSTDerivedCreator_BGSProcedureTreeSequence__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTreeSequence, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16816);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16816);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

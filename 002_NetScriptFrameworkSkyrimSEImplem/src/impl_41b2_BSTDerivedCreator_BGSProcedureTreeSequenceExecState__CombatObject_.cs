@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41b2_BSTDerivedCreator_BGSProcedureTreeSequenceExecState__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTreeSequenceExecState, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16818);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16818);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_41b4_BSTDerivedCreator_BGSProcedureTreeSimultaneous__CombatObject_ : VirtualObject, BSTDerivedCreator<BGSProcedureTreeSimultaneous, CombatObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16820);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16820);
         public override nint Cast<T>()
         {
             Type t = typeof(T);

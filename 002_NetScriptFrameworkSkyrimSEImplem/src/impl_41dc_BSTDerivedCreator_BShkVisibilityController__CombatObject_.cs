@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get {
                 // The id is one higher than the previous wrapper's and picks this type's info
                 // entries.
-                return Main.GameInfo.GetTypeInstanceInfos(16860);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16860);
             }
         }
         public override IntPtr Cast<T>() {

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos {
             get {
-                return Main.GameInfo.GetTypeInstanceInfos(16872);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16872);
             }
         }
         public override IntPtr Cast<T>() {

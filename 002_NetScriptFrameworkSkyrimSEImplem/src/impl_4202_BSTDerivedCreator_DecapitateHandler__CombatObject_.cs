@@ -1,7 +1,7 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using NetScriptFramework;
-    using NetScriptFramework.GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     using NetScriptFramework.SkyrimSE;
     using System;
     using System.Collections.Generic;
@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// <summary>
         /// Type info id 0x4202 selects this type's instance infos and must match the header id.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x4202);  } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4202);  } }
         /// <summary>
         /// Returns the address of the requested interface inside this object, or zero if the type
         /// is not one of its bases.

@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Type id 16933 selects the registered type info for this exact instantiation;
                 // each wrapper uses its own id.
-                return Main.GameInfo.GetTypeInstanceInfos(16933U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16933U);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 16935 selects the registered type info for this factory instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(16935U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16935U);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 16937 selects the registered type info for this factory instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(16937U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16937U);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 16948 selects the registered type info for this creator instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(16948U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16948U);
             }
         }
 

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Type id 16949 selects the registered type info for this factory instantiation.
-                return Main.GameInfo.GetTypeInstanceInfos(16949U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16949U);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_423a_BSTDerivedCreator_IdleDialogueEnterHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<IdleDialogueEnterHandler, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16954);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16954);
 
 		public override IntPtr Cast<T>()
 		{

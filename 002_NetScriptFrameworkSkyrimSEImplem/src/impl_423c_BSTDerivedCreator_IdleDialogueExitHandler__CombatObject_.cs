@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_423c_BSTDerivedCreator_IdleDialogueExitHandler__CombatObject_ : VirtualObject, BSTDerivedCreator<IdleDialogueExitHandler, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(16956);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16956);
 
 		public override IntPtr Cast<T>()
 		{

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 16969 ties this wrapper to its native type entry. Each wrapper here uses
                 // its own key, so a copied class must get a new one.
-                return Main.GameInfo.GetTypeInstanceInfos(16969u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16969u);
             }
         }
 

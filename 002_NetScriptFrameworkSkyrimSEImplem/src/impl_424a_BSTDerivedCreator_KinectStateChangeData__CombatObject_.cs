@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 16970 selects the native type entry for this wrapper. It must stay
                 // distinct from its factory sibling's key, 16971.
-                return Main.GameInfo.GetTypeInstanceInfos(16970u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16970u);
             }
         }
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The key 16971 is this wrapper's type entry and is separate from the bare
                 // creator's 16970.
-                return Main.GameInfo.GetTypeInstanceInfos(16971u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16971u);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16972 must remain unique to this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(16972u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16972u);
             }
         }
 

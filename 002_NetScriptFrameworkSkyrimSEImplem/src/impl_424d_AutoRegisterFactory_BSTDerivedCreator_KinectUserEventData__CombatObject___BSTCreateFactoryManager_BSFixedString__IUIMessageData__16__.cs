@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16973 is the type entry for this factory, distinct from 16972.
-                return Main.GameInfo.GetTypeInstanceInfos(16973u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16973u);
             }
         }
 

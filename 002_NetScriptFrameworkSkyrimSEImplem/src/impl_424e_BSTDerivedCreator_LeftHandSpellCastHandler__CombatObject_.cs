@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16974 identifies this wrapper's native type.
-                return Main.GameInfo.GetTypeInstanceInfos(16974u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16974u);
             }
         }
 

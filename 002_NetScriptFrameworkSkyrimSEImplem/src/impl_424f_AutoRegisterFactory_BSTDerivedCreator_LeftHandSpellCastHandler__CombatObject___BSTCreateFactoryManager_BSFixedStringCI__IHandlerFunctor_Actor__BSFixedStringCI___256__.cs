@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16975 is separate from the bare creator's 16974.
-                return Main.GameInfo.GetTypeInstanceInfos(16975u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16975u);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16976 must not be reused by another wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(16976u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16976u);
             }
         }
 

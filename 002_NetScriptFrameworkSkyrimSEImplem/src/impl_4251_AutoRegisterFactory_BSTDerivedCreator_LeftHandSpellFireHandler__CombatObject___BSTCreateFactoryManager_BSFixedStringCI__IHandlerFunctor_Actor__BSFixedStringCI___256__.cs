@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16977 is distinct from 16976, which belongs to the bare creator.
-                return Main.GameInfo.GetTypeInstanceInfos(16977u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16977u);
             }
         }
 

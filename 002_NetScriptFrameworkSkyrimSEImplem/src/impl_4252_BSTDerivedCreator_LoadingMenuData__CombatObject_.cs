@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16978 is this wrapper's native type entry.
-                return Main.GameInfo.GetTypeInstanceInfos(16978u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16978u);
             }
         }
 

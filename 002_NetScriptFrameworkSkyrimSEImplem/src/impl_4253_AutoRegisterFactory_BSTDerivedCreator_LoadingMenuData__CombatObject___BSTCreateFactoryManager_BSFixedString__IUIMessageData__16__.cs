@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16979 is kept apart from 16978, the bare creator's key.
-                return Main.GameInfo.GetTypeInstanceInfos(16979u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16979u);
             }
         }
 

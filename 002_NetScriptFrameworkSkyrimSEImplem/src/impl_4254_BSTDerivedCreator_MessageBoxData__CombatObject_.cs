@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16980 identifies this wrapper's type.
-                return Main.GameInfo.GetTypeInstanceInfos(16980u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16980u);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16981 is separate from the bare creator's 16980.
-                return Main.GameInfo.GetTypeInstanceInfos(16981u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16981u);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16982 must remain unique to this wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(16982u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16982u);
             }
         }
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16983 is distinct from the bare creator's 16982.
-                return Main.GameInfo.GetTypeInstanceInfos(16983u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16983u);
             }
         }
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16985 is separate from 16984, the bare creator's key.
-                return Main.GameInfo.GetTypeInstanceInfos(16985u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16985u);
             }
         }
 

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The key 16986 must not be shared with another wrapper.
-                return Main.GameInfo.GetTypeInstanceInfos(16986u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16986u);
             }
         }
 

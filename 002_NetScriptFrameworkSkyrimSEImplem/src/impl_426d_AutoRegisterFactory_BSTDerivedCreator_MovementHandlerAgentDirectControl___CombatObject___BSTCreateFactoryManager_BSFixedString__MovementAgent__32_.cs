@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17005u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17005u); }
 		}
 		/// <summary>
 		/// Gives the address at which the object can be read as T, or IntPtr.Zero when T is none of

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17006u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17006u); }
 		}
 		/// <summary>
 		/// Both the creator and its interface start at the object's own address, so a match returns

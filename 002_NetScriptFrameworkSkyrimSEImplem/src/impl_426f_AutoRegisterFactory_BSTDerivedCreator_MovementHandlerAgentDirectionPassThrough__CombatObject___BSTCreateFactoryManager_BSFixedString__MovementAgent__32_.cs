@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17007u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17007u); }
 		}
 		/// <summary>
 		/// The factory lies at offset 0 and its creator part at offset 8, so the result depends on

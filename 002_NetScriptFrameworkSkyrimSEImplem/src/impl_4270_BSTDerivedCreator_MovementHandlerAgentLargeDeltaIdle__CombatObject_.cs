@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17008u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17008u); }
 		}
 		/// <summary>
 		/// The creator and its interface both start at offset 0, so a match yields Address and any

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17014u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17014u); }
 		}
 		/// <summary>
 		/// Both views start at offset 0, so a match yields Address and any other type yields

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17015u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17015u); }
 		}
 		/// <summary>
 		/// The factory is at offset 0 and its creator part at offset 8; an unmatched T returns

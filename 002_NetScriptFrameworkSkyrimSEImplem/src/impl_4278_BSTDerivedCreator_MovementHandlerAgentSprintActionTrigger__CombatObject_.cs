@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// </summary>
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17016u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17016u); }
 		}
 		/// <summary>
 		/// The creator and its interface both start at offset 0, so a match returns Address and any

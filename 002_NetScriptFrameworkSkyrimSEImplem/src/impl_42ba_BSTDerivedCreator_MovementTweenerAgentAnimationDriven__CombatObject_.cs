@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_42ba_BSTDerivedCreator_MovementTweenerAgentAnimationDriven__CombatObject_ : VirtualObject, BSTDerivedCreator<MovementTweenerAgentAnimationDriven, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17082U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17082U);
 
 		public override nint Cast<T>()
 		{

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_42bc_BSTDerivedCreator_MovementTweenerAgentFixedDelta__CombatObject_ : VirtualObject, BSTDerivedCreator<MovementTweenerAgentFixedDelta, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17084U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17084U);
 
 		public override nint Cast<T>()
 		{

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_42be_BSTDerivedCreator_MovementTweenerAgentNodeFollower__CombatObject_ : VirtualObject, BSTDerivedCreator<MovementTweenerAgentNodeFollower, CombatObject>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17086U);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17086U);
 
 		public override nint Cast<T>()
 		{

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		#region Dynamic type information
 		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(17124u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17124u); }
 		}
 		#endregion
 

@@ -137,7 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17238);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17238);
 			}
 		}
 

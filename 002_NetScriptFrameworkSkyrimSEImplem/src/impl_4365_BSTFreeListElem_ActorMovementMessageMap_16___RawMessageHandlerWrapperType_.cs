@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17253);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17253);
 			}
 		}
 

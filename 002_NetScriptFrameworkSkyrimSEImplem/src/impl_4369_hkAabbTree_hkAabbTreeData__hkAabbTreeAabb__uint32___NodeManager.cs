@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17257);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17257);
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17260);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17260);
 			}
 		}
 

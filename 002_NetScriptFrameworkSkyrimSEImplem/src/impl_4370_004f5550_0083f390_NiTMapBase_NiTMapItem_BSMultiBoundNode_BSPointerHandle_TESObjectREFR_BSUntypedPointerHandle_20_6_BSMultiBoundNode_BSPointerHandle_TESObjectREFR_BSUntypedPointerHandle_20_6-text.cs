@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -47,7 +48,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// This id must match the type number of this class, 0x436f. Sharing an id with
 				// another wrapper would report the wrong type details.
-				return Main.GameInfo.GetTypeInstanceInfos((uint)0x436f);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)0x436f);
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4380_hkArrayBase_hkaQuantizedAnimationBuilder__DynamicScalar_ : MemoryObject, hkArrayBase<hkaQuantizedAnimationBuilder.DynamicScalar>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17280);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17280);
 
         public override IntPtr Cast<T>()
         {

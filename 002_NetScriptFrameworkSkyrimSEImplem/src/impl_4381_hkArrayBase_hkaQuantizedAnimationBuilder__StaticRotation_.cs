@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4381_hkArrayBase_hkaQuantizedAnimationBuilder__StaticRotation_ : MemoryObject, hkArrayBase<hkaQuantizedAnimationBuilder.StaticRotation>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17281);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17281);
 
         public override IntPtr Cast<T>()
         {

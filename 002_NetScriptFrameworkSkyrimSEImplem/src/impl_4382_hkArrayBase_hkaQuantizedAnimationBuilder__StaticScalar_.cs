@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4382_hkArrayBase_hkaQuantizedAnimationBuilder__StaticScalar_ : MemoryObject, hkArrayBase<hkaQuantizedAnimationBuilder.StaticScalar>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17282);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17282);
 
         public override IntPtr Cast<T>()
         {

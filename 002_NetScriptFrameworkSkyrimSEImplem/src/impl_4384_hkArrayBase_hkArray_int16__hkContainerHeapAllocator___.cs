@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4384_hkArrayBase_hkArray_int16__hkContainerHeapAllocator___ : MemoryObject, hkArrayBase<hkArray<short, hkContainerHeapAllocator>>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17284);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17284);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4385_hkArrayBase_hkBinaryPackfileReader__PackfileObject_ : MemoryObject, hkArrayBase<hkBinaryPackfileReader.PackfileObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17285);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17285);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4386_hkArrayBase_hkGeometryMatchingUtils__Geometry_ : MemoryObject, hkArrayBase<hkGeometryMatchingUtils.Geometry>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17286);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17286);
 
         public override IntPtr Cast<T>()
         {

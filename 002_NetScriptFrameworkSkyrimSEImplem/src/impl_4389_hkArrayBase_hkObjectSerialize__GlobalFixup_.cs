@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4389_hkArrayBase_hkObjectSerialize__GlobalFixup_ : MemoryObject, hkArrayBase<hkObjectSerialize.GlobalFixup>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17289);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17289);
 
         public override IntPtr Cast<T>()
         {

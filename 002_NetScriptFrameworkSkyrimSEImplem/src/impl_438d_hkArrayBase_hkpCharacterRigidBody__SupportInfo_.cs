@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_438d_hkArrayBase_hkpCharacterRigidBody__SupportInfo_ : MemoryObject, hkArrayBase<hkpCharacterRigidBody.SupportInfo>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17293);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17293);
 
         public override IntPtr Cast<T>()
         {

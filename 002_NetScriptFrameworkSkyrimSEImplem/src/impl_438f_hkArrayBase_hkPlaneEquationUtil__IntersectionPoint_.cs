@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_438f_hkArrayBase_hkPlaneEquationUtil__IntersectionPoint_ : MemoryObject, hkArrayBase<hkPlaneEquationUtil.IntersectionPoint>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17295);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17295);
 
         public override IntPtr Cast<T>()
         {

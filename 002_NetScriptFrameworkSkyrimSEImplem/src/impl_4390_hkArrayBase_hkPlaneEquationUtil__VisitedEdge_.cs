@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4390_hkArrayBase_hkPlaneEquationUtil__VisitedEdge_ : MemoryObject, hkArrayBase<hkPlaneEquationUtil.VisitedEdge>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17296);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17296);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4392_hkArrayBase_hkpMeshWeldingUtility__ShapeInfo_ : MemoryObject, hkArrayBase<hkpMeshWeldingUtility.ShapeInfo>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17298);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17298);
 
         public override IntPtr Cast<T>()
         {

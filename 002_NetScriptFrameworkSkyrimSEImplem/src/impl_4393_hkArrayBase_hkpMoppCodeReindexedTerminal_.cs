@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4393_hkArrayBase_hkpMoppCodeReindexedTerminal_ : MemoryObject, hkArrayBase<hkpMoppCodeReindexedTerminal>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17299);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17299);
 
         public override IntPtr Cast<T>()
         {

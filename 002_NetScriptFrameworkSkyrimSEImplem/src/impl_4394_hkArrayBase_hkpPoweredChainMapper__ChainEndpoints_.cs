@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4394_hkArrayBase_hkpPoweredChainMapper__ChainEndpoints_ : MemoryObject, hkArrayBase<hkpPoweredChainMapper.ChainEndpoints>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17300);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17300);
 
         public override IntPtr Cast<T>()
         {

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4397_hkArrayBase_hkpShapeScalingUtility__ShapePair_ : MemoryObject, hkArrayBase<hkpShapeScalingUtility.ShapePair>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17303);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17303);
 
         public override IntPtr Cast<T>()
         {

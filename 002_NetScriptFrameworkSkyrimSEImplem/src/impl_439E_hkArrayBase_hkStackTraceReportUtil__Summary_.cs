@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x439E keys this wrapper's entry in the game type table, so it must match
             // the one used when this class is registered.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x439E); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x439E); }
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x439F keys this wrapper's entry in the game type table and must match
             // its registration.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x439F); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x439F); }
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43A9 keys this wrapper's entry in the game type table, so it must match
             // the registration of this map class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A9); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A9); }
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43AA keys this wrapper's entry in the game type table, so it must match
             // the registration of this pair class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AA); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AA); }
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43AE keys this wrapper's entry in the game type table, so it must match
             // the registration of this multimap class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AE); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AE); }
         }
 
         /// <summary>

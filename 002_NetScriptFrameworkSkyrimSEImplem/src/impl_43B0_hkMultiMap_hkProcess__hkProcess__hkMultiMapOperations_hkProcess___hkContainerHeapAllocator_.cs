@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43B0 keys this wrapper's entry in the game type table, so it must match
             // the registration of this multimap class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B0); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B0); }
         }
 
         /// <summary>

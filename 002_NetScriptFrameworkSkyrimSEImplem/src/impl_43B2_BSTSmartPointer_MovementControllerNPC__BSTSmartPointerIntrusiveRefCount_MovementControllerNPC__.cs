@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43B2 keys this wrapper's entry in the game type table, so it must match
             // the registration of this smart pointer class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B2); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B2); }
         }
 
         /// <summary>

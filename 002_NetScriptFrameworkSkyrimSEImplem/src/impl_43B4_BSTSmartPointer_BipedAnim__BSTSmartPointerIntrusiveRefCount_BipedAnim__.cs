@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43B4 keys this wrapper's entry in the game type table and must match
             // its registration.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B4); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B4); }
         }
 
         /// <summary>

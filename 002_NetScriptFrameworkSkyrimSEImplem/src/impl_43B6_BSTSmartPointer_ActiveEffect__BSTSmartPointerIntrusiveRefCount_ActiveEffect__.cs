@@ -34,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43B6 keys this wrapper's entry in the game type table, so it must match
             // the registration of this smart pointer class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B6); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43B6); }
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43A4 keys this wrapper's entry in the game type table, so it must match
             // the registration of this class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A4); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A4); }
         }
 
         /// <summary>

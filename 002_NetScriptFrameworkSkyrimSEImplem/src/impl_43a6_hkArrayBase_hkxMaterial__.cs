@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43A6 keys this wrapper's entry in the game type table and must match
             // its registration.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A6); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43A6); }
         }
 
         /// <summary>

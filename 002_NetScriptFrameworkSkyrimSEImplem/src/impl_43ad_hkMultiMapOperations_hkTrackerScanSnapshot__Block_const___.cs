@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             // The number 0x43AD keys this wrapper's entry in the game type table, so it must match
             // the registration of this operations class.
-            get { return Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AD); }
+            get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint) 0x43AD); }
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The number selects this type's instance info from the game info tables.
-                return Main.GameInfo.GetTypeInstanceInfos(17335);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17335);
             }
         }
         #endregion

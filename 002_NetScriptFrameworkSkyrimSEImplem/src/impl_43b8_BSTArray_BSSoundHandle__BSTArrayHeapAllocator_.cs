@@ -108,7 +108,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(17336);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17336);
             }
         }
         #endregion

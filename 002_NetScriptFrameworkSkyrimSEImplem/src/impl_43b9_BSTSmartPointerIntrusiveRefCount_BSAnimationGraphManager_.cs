@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         #region Methods
         #region MemoryObject
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17337); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17337); } }
         #endregion
         #endregion
 

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         #region Methods
         #region MemoryObject
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17340); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17340); } }
         #endregion
         #endregion
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get { return FromAddress<SyncQueueObj>(Memory.ReadPointer(Address, false)); }
         }
         #region MemoryObject
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(17341); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17341); } }
         #endregion
         #endregion
 

@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(17342);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17342);
             }
         }
         #endregion

@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(17343);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17343);
             }
         }
         #endregion

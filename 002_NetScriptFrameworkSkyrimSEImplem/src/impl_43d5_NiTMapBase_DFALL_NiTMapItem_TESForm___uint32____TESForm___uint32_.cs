@@ -39,7 +39,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
             get {
-                return Main.GameInfo.GetTypeInstanceInfos(17365);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17365);
             }
         }
         

@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         
         public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos {
             get {
-                return Main.GameInfo.GetTypeInstanceInfos(17374);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17374);
             }
         }
         

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_43e2_NiTNewInterface_NiAVObject__ : MemoryObject, NiTNewInterface<NiAVObject>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(0x000043E2u);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x000043E2u);
 
         /// <summary>
         /// The only view is the interface at offset 0; any other requested type yields IntPtr.Zero.

@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17388);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17388);
 			}
 		}
 

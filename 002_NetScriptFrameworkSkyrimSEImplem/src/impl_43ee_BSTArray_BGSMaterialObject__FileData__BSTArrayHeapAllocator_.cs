@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17390);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17390);
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17394); // type info that implements impl_43f2_BSTArray_BGSProcedureTreeConditionalItem___BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17394); // type info that implements impl_43f2_BSTArray_BGSProcedureTreeConditionalItem___BSTArrayHeapAllocator_
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17395); // type info that implements impl_43f3_BSTArray_BGSScenePhase___BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17395); // type info that implements impl_43f3_BSTArray_BGSScenePhase___BSTArrayHeapAllocator_
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17396); // type info that implements impl_43f4_BSTArray_BGSScene__SceneActorFlags__BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17396); // type info that implements impl_43f4_BSTArray_BGSScene__SceneActorFlags__BSTArrayHeapAllocator_
 			}
 		}
 

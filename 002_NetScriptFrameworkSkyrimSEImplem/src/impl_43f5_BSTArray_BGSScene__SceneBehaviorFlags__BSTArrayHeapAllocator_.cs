@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17397); // type info that implements impl_43f5_BSTArray_BGSScene__SceneBehaviorFlags__BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17397); // type info that implements impl_43f5_BSTArray_BGSScene__SceneBehaviorFlags__BSTArrayHeapAllocator_
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17398); // type info that implements impl_43f6_BSTArray_BGSSceneAction___BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17398); // type info that implements impl_43f6_BSTArray_BGSSceneAction___BSTArrayHeapAllocator_
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17399); // type info that implements impl_43f7_BSTArray_TESPackage___BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17399); // type info that implements impl_43f7_BSTArray_TESPackage___BSTArrayHeapAllocator_
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17400); // type info that implements impl_43f8_BSTArray_BGSShaderParticleGeometryData__SettingValue__BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17400); // type info that implements impl_43f8_BSTArray_BGSShaderParticleGeometryData__SettingValue__BSTArrayHeapAllocator_
 			}
 		}
 

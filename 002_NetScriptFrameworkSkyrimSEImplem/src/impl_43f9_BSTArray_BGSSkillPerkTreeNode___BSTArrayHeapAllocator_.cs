@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17401); // type info that implements impl_43f9_BSTArray_BGSSkillPerkTreeNode___BSTArrayHeapAllocator_
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17401); // type info that implements impl_43f9_BSTArray_BGSSkillPerkTreeNode___BSTArrayHeapAllocator_
 			}
 		}
 

@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17402u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17402u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -65,7 +65,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17403u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17403u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17404u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17404u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17405u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17405u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17406u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17406u);
 			}
 		}
 		public override IntPtr Cast<T>()

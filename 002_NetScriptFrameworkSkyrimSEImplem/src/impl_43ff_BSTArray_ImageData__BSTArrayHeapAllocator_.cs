@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17407u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17407u);
 			}
 		}
 		public override IntPtr Cast<T>()

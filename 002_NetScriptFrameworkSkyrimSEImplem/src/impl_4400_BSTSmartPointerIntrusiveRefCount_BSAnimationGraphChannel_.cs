@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17408u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17408u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17410u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17410u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17411u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17411u);
 			}
 		}
 		public override IntPtr Cast<T>()

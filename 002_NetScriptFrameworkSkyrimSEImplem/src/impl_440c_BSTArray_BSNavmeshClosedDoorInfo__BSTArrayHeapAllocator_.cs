@@ -10,10 +10,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTArray&lt;BSNavmeshClosedDoorInfo, BSTArrayHeapAllocator&gt;.
 	/// </summary>
-	internal sealed class impl_440c_BSTArray_BSNavmeshClosedDoorInfo__BSTArrayHeapAllocator_ : MemoryObject, global::BSTArray<global::BSNavmeshClosedDoorInfo, global::BSTArrayHeapAllocator>
+	internal sealed class impl_440c_BSTArray_BSNavmeshClosedDoorInfo__BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
 	{
 		/// <inheritdoc />
-		IntPtr global::BSTArrayHeapAllocator.Data
+		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{
 			get
 			{
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayHeapAllocator.Capacity
+		int global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Capacity
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayBase.Count
+		int global::NetScriptFramework.SkyrimSE.BSTArrayBase.Count
 		{
 			get
 			{
@@ -42,26 +42,26 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		/// <inheritdoc />
-		public global::BSNavmeshClosedDoorInfo this[int index]
+		public global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo this[int index]
 		{
 			get
 			{
 				// Count is re-read from game memory on every access, so an index that was valid a
 				// moment ago can fail if the game shrinks the array.
-				if (index < 0 || index >= ((global::BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
+				if (index < 0 || index >= ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
 
-				var data = ((global::BSTArrayHeapAllocator)this).Data;
+				var data = ((global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)this).Data;
 
 				if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 
 				// Elements are stored inline, 16 bytes apart, so index 3 resolves to data + 48.
 				// This returns a view of that address, not a copy.
-				return global::NetScriptFramework.MemoryObject.FromAddress<global::BSNavmeshClosedDoorInfo>(data + 16 * index);
+				return global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo>(data + 16 * index);
 			}
 		}
 
 		/// <inheritdoc />
-		public IEnumerator<global::BSNavmeshClosedDoorInfo> GetEnumerator()
+		public IEnumerator<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo> GetEnumerator()
 						{
 							return new enumerator(this);
 						}
@@ -90,33 +90,33 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			int? baseId = null;
 
-			if (t == typeof(global::BSTArray<global::BSNavmeshClosedDoorInfo, global::BSTArrayHeapAllocator>)) baseId = 0;
-			if (t == typeof(global::BSTArrayHeapAllocator)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)) baseId = 0;
 			// BSTArrayBase is embedded at offset 16, so a cast to it yields Address + 16. Any type
 			// not listed here yields zero.
-			if (t == typeof(global::BSTArrayBase)) baseId = 16;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayBase)) baseId = 16;
 
 			if (baseId != null) return Address + baseId.Value;
 
 			return IntPtr.Zero;
 		}
 
-		private sealed class enumerator : IEnumerator<global::BSNavmeshClosedDoorInfo>
+		private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo>
 		{
-			private readonly global::BSTArray<global::BSNavmeshClosedDoorInfo, global::BSTArrayHeapAllocator> _p;
+			private readonly global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> _p;
 			private int _i;
-			public enumerator(global::BSTArray<global::BSNavmeshClosedDoorInfo, global::BSTArrayHeapAllocator> p)
+			public enumerator(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> p)
 			{
 				_p = p; _i = -1;
 			}
-			public global::BSNavmeshClosedDoorInfo Current { get { return _p[_i]; } }
+			public global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo Current { get { return _p[_i]; } }
 			object IEnumerator.Current { get { return Current; } }
 			public void Dispose() { }
 			/// <summary>
 			/// The first call moves from -1 to 0, and each later call advances by one. With Count 0
 			/// the first call returns false and Current is never valid.
 			/// </summary>
-			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::BSTArrayBase)_p).Count; }
+			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)_p).Count; }
 			public void Reset() { _i = -1; }
 		}
 	}

@@ -10,10 +10,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTArray&lt;BSNavmeshCoverEdge, BSTArrayHeapAllocator&gt;.
 	/// </summary>
-	internal sealed class impl_440d_BSTArray_BSNavmeshCoverEdge__BSTArrayHeapAllocator_ : MemoryObject, global::BSTArray<global::BSNavmeshCoverEdge, global::BSTArrayHeapAllocator>
+	internal sealed class impl_440d_BSTArray_BSNavmeshCoverEdge__BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
 	{
 		/// <inheritdoc />
-		IntPtr global::BSTArrayHeapAllocator.Data
+		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{
 			get
 			{
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayHeapAllocator.Capacity
+		int global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Capacity
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayBase.Count
+		int global::NetScriptFramework.SkyrimSE.BSTArrayBase.Count
 		{
 			get
 			{
@@ -38,26 +38,26 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		/// <inheritdoc />
-		public global::BSNavmeshCoverEdge this[int index]
+		public global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge this[int index]
 		{
 			get
 			{
 				// Index must lie in 0 to Count-1, with Count read live from offset 16; a null data
 				// pointer throws separately below.
-				if (index < 0 || index >= ((global::BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
+				if (index < 0 || index >= ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
 
-				var data = ((global::BSTArrayHeapAllocator)this).Data;
+				var data = ((global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)this).Data;
 
 				if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 
 				// Elements are stored inline 8 bytes apart, so index 2 resolves to data + 16. The
 				// result is a view over game memory.
-				return global::NetScriptFramework.MemoryObject.FromAddress<global::BSNavmeshCoverEdge>(data + 8 * index);
+				return global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge>(data + 8 * index);
 			}
 		}
 
 		/// <inheritdoc />
-		public IEnumerator<global::BSNavmeshCoverEdge> GetEnumerator()
+		public IEnumerator<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge> GetEnumerator()
 								{
 									return new enumerator(this);
 								}
@@ -86,33 +86,33 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			int? baseId = null;
 
-			if (t == typeof(global::BSTArray<global::BSNavmeshCoverEdge, global::BSTArrayHeapAllocator>)) baseId = 0;
-			if (t == typeof(global::BSTArrayHeapAllocator)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)) baseId = 0;
 			// BSTArrayBase begins at offset 16, so a cast to it returns Address + 16. Unmatched
 			// types give zero rather than throwing.
-			if (t == typeof(global::BSTArrayBase)) baseId = 16;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayBase)) baseId = 16;
 
 			if (baseId != null) return Address + baseId.Value;
 
 			return IntPtr.Zero;
 		}
 
-		private sealed class enumerator : IEnumerator<global::BSNavmeshCoverEdge>
+		private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge>
 		{
-			private readonly global::BSTArray<global::BSNavmeshCoverEdge, global::BSTArrayHeapAllocator> _p;
+			private readonly global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> _p;
 			private int _i;
-			public enumerator(global::BSTArray<global::BSNavmeshCoverEdge, global::BSTArrayHeapAllocator> p)
+			public enumerator(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> p)
 			{
 				_p = p; _i = -1;
 			}
-			public global::BSNavmeshCoverEdge Current { get { return _p[_i]; } }
+			public global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge Current { get { return _p[_i]; } }
 			object IEnumerator.Current { get { return Current; } }
 			public void Dispose() { }
 			/// <summary>
 			/// Count is re-read on each step, so if the game resizes the array during enumeration,
 			/// iteration follows the new length.
 			/// </summary>
-			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::BSTArrayBase)_p).Count; }
+			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)_p).Count; }
 			public void Reset() { _i = -1; }
 		}
 	}

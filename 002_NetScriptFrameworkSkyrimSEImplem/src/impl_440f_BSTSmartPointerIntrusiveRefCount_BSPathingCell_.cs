@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTSmartPointerIntrusiveRefCount&lt;BSPathingCell&gt;.
 	/// </summary>
-	internal sealed class impl_440f_BSTSmartPointerIntrusiveRefCount_BSPathingCell_ : MemoryObject, global::BSTSmartPointerIntrusiveRefCount<global::BSPathingCell>
+	internal sealed class impl_440f_BSTSmartPointerIntrusiveRefCount_BSPathingCell_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSPathingCell>
 	{
 		/// <inheritdoc />
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			// Only the exact interface type is recognised, always at offset 0. Every other type,
 			// including the pointee, returns zero.
-			if (t == typeof(global::BSTSmartPointerIntrusiveRefCount<global::BSPathingCell>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSPathingCell>)) baseId = 0;
 
 			if (baseId != null) return Address + baseId.Value;
 

@@ -9,16 +9,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTSmartPointer&lt;BSPathingCell, BSTSmartPointerIntrusiveRefCount&lt;BSPathingCell&gt;&gt;.
 	/// </summary>
-	internal sealed class impl_4410_BSTSmartPointer_BSPathingCell__BSTSmartPointerIntrusiveRefCount_BSPathingCell__ : MemoryObject, global::BSTSmartPointer<global::BSPathingCell, global::BSTSmartPointerIntrusiveRefCount<global::BSPathingCell>>
+	internal sealed class impl_4410_BSTSmartPointer_BSPathingCell__BSTSmartPointerIntrusiveRefCount_BSPathingCell__ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTSmartPointer<global::NetScriptFramework.SkyrimSE.BSPathingCell, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSPathingCell>>
 	{
-		global::BSPathingCell global::BSTSmartPointer<global::BSPathingCell, global::BSTSmartPointerIntrusiveRefCount<global::BSPathingCell>>.Target
+		global::NetScriptFramework.SkyrimSE.BSPathingCell global::NetScriptFramework.SkyrimSE.BSTSmartPointer<global::NetScriptFramework.SkyrimSE.BSPathingCell, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSPathingCell>>.Target
 		{
 			get
 			{
 				// The pointer at offset 0 is dereferenced, so Target is a view of the pointed-to
 				// cell, not of the smart pointer itself. A null stored pointer is passed on to
 				// FromAddress unchanged.
-				return global::NetScriptFramework.MemoryObject.FromAddress<global::BSPathingCell>(global::NetScriptFramework.Memory.ReadPointer(Address, false));
+				return global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSPathingCell>(global::NetScriptFramework.Memory.ReadPointer(Address, false));
 			}
 		}
 		/// <inheritdoc />
@@ -41,7 +41,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			// Only the exact smart-pointer type maps, at offset 0. Asking for the refcount policy
 			// type or the pointee type returns zero.
-			if (t == typeof(global::BSTSmartPointer<global::BSPathingCell, global::BSTSmartPointerIntrusiveRefCount<global::BSPathingCell>>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTSmartPointer<global::NetScriptFramework.SkyrimSE.BSPathingCell, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSPathingCell>>)) baseId = 0;
 
 			if (baseId != null) return Address + baseId.Value;
 

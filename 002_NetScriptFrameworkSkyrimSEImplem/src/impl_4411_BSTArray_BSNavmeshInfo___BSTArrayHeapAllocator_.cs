@@ -10,10 +10,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTArray&lt;BSNavmeshInfo*, BSTArrayHeapAllocator&gt;.
 	/// </summary>
-	internal sealed class impl_4411_BSTArray_BSNavmeshInfo___BSTArrayHeapAllocator_ : MemoryObject, global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>
+	internal sealed class impl_4411_BSTArray_BSNavmeshInfo___BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
 	{
 		/// <inheritdoc />
-		IntPtr global::BSTArrayHeapAllocator.Data
+		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{
 			get
 			{
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayHeapAllocator.Capacity
+		int global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Capacity
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayBase.Count
+		int global::NetScriptFramework.SkyrimSE.BSTArrayBase.Count
 		{
 			get
 			{
@@ -38,25 +38,25 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		/// <inheritdoc />
-		public global::BSNavmeshInfo this[int index]
+		public global::NetScriptFramework.SkyrimSE.BSNavmeshInfo this[int index]
 		{
 			get
 			{
 				// Bounds come from the live Count at offset 16, so they can change between calls.
-				if (index < 0 || index >= ((global::BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
+				if (index < 0 || index >= ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
 
-				var data = ((global::BSTArrayHeapAllocator)this).Data;
+				var data = ((global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)this).Data;
 
 				if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 
 				// Slots hold raw 8-byte pointers, so the slot at data + 8 * index is read and the
 				// view is built at the address it holds. A null slot is passed on to FromAddress.
-				return global::NetScriptFramework.MemoryObject.FromAddress<global::BSNavmeshInfo>(global::NetScriptFramework.Memory.ReadPointer(data + 8 * index, false));
+				return global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo>(global::NetScriptFramework.Memory.ReadPointer(data + 8 * index, false));
 			}
 		}
 
 		/// <inheritdoc />
-		public IEnumerator<global::BSNavmeshInfo> GetEnumerator()
+		public IEnumerator<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo> GetEnumerator()
 						{
 							return new enumerator(this);
 						}
@@ -85,33 +85,33 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			int? baseId = null;
 
-			if (t == typeof(global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>)) baseId = 0;
-			if (t == typeof(global::BSTArrayHeapAllocator)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)) baseId = 0;
 			// Allocator and array views share offset 0, and the BSTArrayBase view begins at offset
 			// 16.
-			if (t == typeof(global::BSTArrayBase)) baseId = 16;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayBase)) baseId = 16;
 
 			if (baseId != null) return Address + baseId.Value;
 
 			return IntPtr.Zero;
 		}
 
-		private sealed class enumerator : IEnumerator<global::BSNavmeshInfo>
+		private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo>
 		{
-			private readonly global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator> _p;
+			private readonly global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> _p;
 			private int _i;
-			public enumerator(global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator> p)
+			public enumerator(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> p)
 			{
 				_p = p; _i = -1;
 			}
-			public global::BSNavmeshInfo Current { get { return _p[_i]; } }
+			public global::NetScriptFramework.SkyrimSE.BSNavmeshInfo Current { get { return _p[_i]; } }
 			object IEnumerator.Current { get { return Current; } }
 			public void Dispose() { }
 			/// <summary>
 			/// Enumeration reads each element lazily through the indexer, so every step performs a
 			/// fresh bounds check and pointer read.
 			/// </summary>
-			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::BSTArrayBase)_p).Count; }
+			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)_p).Count; }
 			public void Reset() { _i = -1; }
 		}
 	}

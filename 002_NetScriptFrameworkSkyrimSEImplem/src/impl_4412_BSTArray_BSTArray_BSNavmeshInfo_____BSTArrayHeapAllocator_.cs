@@ -10,10 +10,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTArray&lt;BSTArray&lt;BSNavmeshInfo*, BSTArrayHeapAllocator&gt;, BSTArrayHeapAllocator&gt;.
 	/// </summary>
-	internal sealed class impl_4412_BSTArray_BSTArray_BSNavmeshInfo_____BSTArrayHeapAllocator_ : MemoryObject, global::BSTArray<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>, global::BSTArrayHeapAllocator>
+	internal sealed class impl_4412_BSTArray_BSTArray_BSNavmeshInfo_____BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
 	{
 		/// <inheritdoc />
-		IntPtr global::BSTArrayHeapAllocator.Data
+		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{
 			get
 			{
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayHeapAllocator.Capacity
+		int global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Capacity
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayBase.Count
+		int global::NetScriptFramework.SkyrimSE.BSTArrayBase.Count
 		{
 			get
 			{
@@ -38,15 +38,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 
 		/// <inheritdoc />
-		public global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator> this[int index]
+		public global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> this[int index]
 		{
 			get
 			{
 				// Only the outer array's Count limits the index. Inner arrays check their own
 				// bounds when they are indexed.
-				if (index < 0 || index >= ((global::BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
+				if (index < 0 || index >= ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
 
-				var data = ((global::BSTArrayHeapAllocator)this).Data;
+				var data = ((global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)this).Data;
 
 				if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 
@@ -54,12 +54,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// built at the address the slot holds, not at the slot itself. The element type is
 				// declared as an inner array while the read follows a pointer per slot, so outer
 				// index 1 reads the pointer at data + 8.
-				return global::NetScriptFramework.MemoryObject.FromAddress<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>>(global::NetScriptFramework.Memory.ReadPointer(data + 8 * index, false));
+				return global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>>(global::NetScriptFramework.Memory.ReadPointer(data + 8 * index, false));
 			}
 		}
 
 		/// <inheritdoc />
-		public IEnumerator<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>> GetEnumerator()
+		public IEnumerator<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>> GetEnumerator()
 						{
 							return new enumerator(this);
 						}
@@ -88,33 +88,33 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			int? baseId = null;
 
-			if (t == typeof(global::BSTArray<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>, global::BSTArrayHeapAllocator>)) baseId = 0;
-			if (t == typeof(global::BSTArrayHeapAllocator)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)) baseId = 0;
 			// The BSTArrayBase part sits at offset 16. Matches are exact type comparisons, so a
 			// derived or related interface returns zero.
-			if (t == typeof(global::BSTArrayBase)) baseId = 16;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayBase)) baseId = 16;
 
 			if (baseId != null) return Address + baseId.Value;
 
 			return IntPtr.Zero;
 		}
 
-		private sealed class enumerator : IEnumerator<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>>
+		private sealed class enumerator : IEnumerator<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>>
 		{
-			private readonly global::BSTArray<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>, global::BSTArrayHeapAllocator> _p;
+			private readonly global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> _p;
 			private int _i;
-			public enumerator(global::BSTArray<global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator>, global::BSTArrayHeapAllocator> p)
+			public enumerator(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> p)
 			{
 				_p = p; _i = -1;
 			}
-			public global::BSTArray<global::BSNavmeshInfo, global::BSTArrayHeapAllocator> Current { get { return _p[_i]; } }
+			public global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> Current { get { return _p[_i]; } }
 			object IEnumerator.Current { get { return Current; } }
 			public void Dispose() { }
 			/// <summary>
 			/// The enumerator yields inner-array views one at a time, each read from memory when
 			/// Current is accessed.
 			/// </summary>
-			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::BSTArrayBase)_p).Count; }
+			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)_p).Count; }
 			public void Reset() { _i = -1; }
 		}
 	}

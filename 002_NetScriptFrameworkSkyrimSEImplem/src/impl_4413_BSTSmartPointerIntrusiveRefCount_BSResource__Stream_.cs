@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTSmartPointerIntrusiveRefCount&lt;BSResource::Stream&gt;.
 	/// </summary>
-	internal sealed class impl_4413_BSTSmartPointerIntrusiveRefCount_BSResource__Stream_ : MemoryObject, global::BSTSmartPointerIntrusiveRefCount<global::BSResource.Stream>
+	internal sealed class impl_4413_BSTSmartPointerIntrusiveRefCount_BSResource__Stream_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSResource.Stream>
 	{
 		/// <inheritdoc />
 		public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -32,7 +32,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			// This matches only the exact refcount interface, at offset 0. Any other type gives
 			// zero.
-			if (t == typeof(global::BSTSmartPointerIntrusiveRefCount<global::BSResource.Stream>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSResource.Stream>)) baseId = 0;
 
 			if (baseId != null) return Address + baseId.Value;
 

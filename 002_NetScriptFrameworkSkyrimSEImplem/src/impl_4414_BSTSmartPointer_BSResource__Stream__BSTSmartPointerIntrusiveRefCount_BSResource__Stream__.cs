@@ -9,15 +9,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTSmartPointer&lt;BSResource::Stream, BSTSmartPointerIntrusiveRefCount&lt;BSResource::Stream&gt;&gt;.
 	/// </summary>
-	internal sealed class impl_4414_BSTSmartPointer_BSResource__Stream__BSTSmartPointerIntrusiveRefCount_BSResource__Stream__ : MemoryObject, global::BSTSmartPointer<global::BSResource.Stream, global::BSTSmartPointerIntrusiveRefCount<global::BSResource.Stream>>
+	internal sealed class impl_4414_BSTSmartPointer_BSResource__Stream__BSTSmartPointerIntrusiveRefCount_BSResource__Stream__ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTSmartPointer<global::NetScriptFramework.SkyrimSE.BSResource.Stream, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSResource.Stream>>
 	{
-		global::BSResource.Stream global::BSTSmartPointer<global::BSResource.Stream, global::BSTSmartPointerIntrusiveRefCount<global::BSResource.Stream>>.Target
+		global::NetScriptFramework.SkyrimSE.BSResource.Stream global::NetScriptFramework.SkyrimSE.BSTSmartPointer<global::NetScriptFramework.SkyrimSE.BSResource.Stream, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSResource.Stream>>.Target
 		{
 			get
 			{
 				// Target dereferences the pointer stored at offset 0 and wraps the stream found
 				// there. A stored null goes straight to FromAddress.
-				return global::NetScriptFramework.MemoryObject.FromAddress<global::BSResource.Stream>(global::NetScriptFramework.Memory.ReadPointer(Address, false));
+				return global::NetScriptFramework.MemoryObject.FromAddress<global::NetScriptFramework.SkyrimSE.BSResource.Stream>(global::NetScriptFramework.Memory.ReadPointer(Address, false));
 			}
 		}
 		/// <inheritdoc />
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			// Only this exact smart-pointer type matches, at offset 0. Casting to the stream type
 			// itself returns zero, not the target's address.
-			if (t == typeof(global::BSTSmartPointer<global::BSResource.Stream, global::BSTSmartPointerIntrusiveRefCount<global::BSResource.Stream>>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTSmartPointer<global::NetScriptFramework.SkyrimSE.BSResource.Stream, global::NetScriptFramework.SkyrimSE.BSTSmartPointerIntrusiveRefCount<global::NetScriptFramework.SkyrimSE.BSResource.Stream>>)) baseId = 0;
 
 			if (baseId != null) return Address + baseId.Value;
 

@@ -10,10 +10,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Automatically generated description for BSTArray&lt;SoundPair, BSTArrayHeapAllocator&gt;.
 	/// </summary>
-	internal sealed class impl_4415_BSTArray_SoundPair__BSTArrayHeapAllocator_ : MemoryObject, global::BSTArray<global::NetScriptFramework.unknown, global::BSTArrayHeapAllocator>
+	internal sealed class impl_4415_BSTArray_SoundPair__BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.unknown, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
 	{
 		/// <inheritdoc />
-		IntPtr global::BSTArrayHeapAllocator.Data
+		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{
 			get
 			{
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayHeapAllocator.Capacity
+		int global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Capacity
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 		/// <inheritdoc />
-		int global::BSTArrayBase.Count
+		int global::NetScriptFramework.SkyrimSE.BSTArrayBase.Count
 		{
 			get
 			{
@@ -43,9 +43,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// The index must lie in 0 to Count-1, with Count read live from offset 16.
-				if (index < 0 || index >= ((global::BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
+				if (index < 0 || index >= ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)this).Count) throw new IndexOutOfRangeException("index");
 
-				var data = ((global::BSTArrayHeapAllocator)this).Data;
+				var data = ((global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)this).Data;
 
 				// A zero data pointer with a nonzero Count throws here rather than reading address
 				// zero.
@@ -87,11 +87,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			Type t = typeof(T);
 			int? baseId = null;
 
-			if (t == typeof(global::BSTArray<global::NetScriptFramework.unknown, global::BSTArrayHeapAllocator>)) baseId = 0;
-			if (t == typeof(global::BSTArrayHeapAllocator)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.unknown, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>)) baseId = 0;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator)) baseId = 0;
 			// The BSTArrayBase part is at offset 16. The element interface type is unknown, so
 			// casts match only on these exact type objects.
-			if (t == typeof(global::BSTArrayBase)) baseId = 16;
+			if (t == typeof(global::NetScriptFramework.SkyrimSE.BSTArrayBase)) baseId = 16;
 
 			if (baseId != null) return Address + baseId.Value;
 
@@ -100,9 +100,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		private sealed class enumerator : IEnumerator<global::NetScriptFramework.unknown>
 		{
-			private readonly global::BSTArray<global::NetScriptFramework.unknown, global::BSTArrayHeapAllocator> _p;
+			private readonly global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.unknown, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> _p;
 			private int _i;
-			public enumerator(global::BSTArray<global::NetScriptFramework.unknown, global::BSTArrayHeapAllocator> p)
+			public enumerator(global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.unknown, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> p)
 			{
 				_p = p; _i = -1;
 			}
@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			/// MoveNext stops once the index reaches the live Count, so a Count of 0 yields no
 			/// elements.
 			/// </summary>
-			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::BSTArrayBase)_p).Count; }
+			public bool MoveNext() { if (_i < 0)_i = 0; else _i++; return _i < ((global::NetScriptFramework.SkyrimSE.BSTArrayBase)_p).Count; }
 			public void Reset() { _i = -1; }
 		}
 	}

@@ -1,6 +1,6 @@
 using System;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// memory rather than a snapshot.
         /// </summary>
         RefrInteraction BSTSmartPointer<RefrInteraction, BSTSmartPointerIntrusiveRefCount<RefrInteraction>>.Target { get { return MemoryObject.FromAddress<NetScriptFramework.SkyrimSE.RefrInteraction>(Memory.ReadPointer((IntPtr)(Address + 0))); } }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x441F); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x441F); } }
         
         public override IntPtr Cast<T>()
         {

@@ -1,6 +1,6 @@
 using System;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// The value is a raw pointer; no type is attached to it here.
         /// </summary>
         IntPtr NiTMapItem<string, IntPtr>.Value { get { return Memory.ReadPointer((IntPtr)(Address + 16)); } }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x4423); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4423); } }
         
         public override IntPtr Cast<T>()
         {

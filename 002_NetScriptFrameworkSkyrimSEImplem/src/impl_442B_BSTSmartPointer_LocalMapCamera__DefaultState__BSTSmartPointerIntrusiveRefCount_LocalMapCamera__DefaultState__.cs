@@ -1,6 +1,6 @@
 using System;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// A zero stored pointer is passed to FromAddress unchanged; no check is made here.
         /// </summary>
         LocalMapCamera.DefaultState BSTSmartPointer<LocalMapCamera.DefaultState, BSTSmartPointerIntrusiveRefCount<LocalMapCamera.DefaultState>>.Target { get { return MemoryObject.FromAddress<NetScriptFramework.SkyrimSE.LocalMapCamera.DefaultState>(Memory.ReadPointer((IntPtr)(Address + 0))); } }
-        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x442B); } }
+        public override System.Collections.Generic.IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x442B); } }
         
         public override IntPtr Cast<T>()
         {

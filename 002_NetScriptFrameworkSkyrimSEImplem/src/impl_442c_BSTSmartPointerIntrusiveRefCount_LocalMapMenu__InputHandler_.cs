@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_442c_BSTSmartPointerIntrusiveRefCount_LocalMapMenu__InputHandler_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<LocalMapMenu.InputHandler>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17452);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17452);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

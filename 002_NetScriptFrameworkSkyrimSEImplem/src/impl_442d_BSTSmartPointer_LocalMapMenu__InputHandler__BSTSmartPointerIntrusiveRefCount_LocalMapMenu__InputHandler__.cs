@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         LocalMapMenu.InputHandler BSTSmartPointer<LocalMapMenu.InputHandler, BSTSmartPointerIntrusiveRefCount<LocalMapMenu.InputHandler>>.Target => MemoryObject.FromAddress<LocalMapMenu.InputHandler>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17453);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17453);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_442e_BSTSmartPointerIntrusiveRefCount_MapCameraStates__World_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<MapCameraStates.World>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17454);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17454);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         MapCameraStates.World BSTSmartPointer<MapCameraStates.World, BSTSmartPointerIntrusiveRefCount<MapCameraStates.World>>.Target => MemoryObject.FromAddress<MapCameraStates.World>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17455);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17455);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

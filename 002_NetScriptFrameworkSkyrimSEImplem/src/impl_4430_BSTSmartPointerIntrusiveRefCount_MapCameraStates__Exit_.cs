@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4430_BSTSmartPointerIntrusiveRefCount_MapCameraStates__Exit_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<MapCameraStates.Exit>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17456);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17456);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

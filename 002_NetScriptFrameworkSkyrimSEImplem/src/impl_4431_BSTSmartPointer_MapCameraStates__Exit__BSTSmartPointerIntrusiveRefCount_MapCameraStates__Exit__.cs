@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         MapCameraStates.Exit BSTSmartPointer<MapCameraStates.Exit, BSTSmartPointerIntrusiveRefCount<MapCameraStates.Exit>>.Target => MemoryObject.FromAddress<MapCameraStates.Exit>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17457);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17457);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

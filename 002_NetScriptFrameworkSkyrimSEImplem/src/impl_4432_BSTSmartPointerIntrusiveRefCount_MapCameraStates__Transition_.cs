@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4432_BSTSmartPointerIntrusiveRefCount_MapCameraStates__Transition_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<MapCameraStates.Transition>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17458);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17458);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

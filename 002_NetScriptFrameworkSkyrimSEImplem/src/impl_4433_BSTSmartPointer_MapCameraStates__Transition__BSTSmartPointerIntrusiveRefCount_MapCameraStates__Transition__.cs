@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         MapCameraStates.Transition BSTSmartPointer<MapCameraStates.Transition, BSTSmartPointerIntrusiveRefCount<MapCameraStates.Transition>>.Target => MemoryObject.FromAddress<MapCameraStates.Transition>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17459);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17459);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4434_BSTSmartPointerIntrusiveRefCount_MapMoveHandler_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<MapMoveHandler>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17460);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17460);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         MapMoveHandler BSTSmartPointer<MapMoveHandler, BSTSmartPointerIntrusiveRefCount<MapMoveHandler>>.Target => MemoryObject.FromAddress<MapMoveHandler>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17461);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17461);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4436_BSTSmartPointerIntrusiveRefCount_MapLookHandler_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<MapLookHandler>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17462);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17462);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         MapLookHandler BSTSmartPointer<MapLookHandler, BSTSmartPointerIntrusiveRefCount<MapLookHandler>>.Target => MemoryObject.FromAddress<MapLookHandler>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17463);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17463);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

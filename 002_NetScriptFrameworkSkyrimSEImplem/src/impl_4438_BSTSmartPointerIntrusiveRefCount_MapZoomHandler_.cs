@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_4438_BSTSmartPointerIntrusiveRefCount_MapZoomHandler_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<MapZoomHandler>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17464);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17464);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         MapZoomHandler BSTSmartPointer<MapZoomHandler, BSTSmartPointerIntrusiveRefCount<MapZoomHandler>>.Target => MemoryObject.FromAddress<MapZoomHandler>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17465);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17465);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

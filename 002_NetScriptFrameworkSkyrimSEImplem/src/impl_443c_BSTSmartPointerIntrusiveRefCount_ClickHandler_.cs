@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_443c_BSTSmartPointerIntrusiveRefCount_ClickHandler_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<ClickHandler>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17468);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17468);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

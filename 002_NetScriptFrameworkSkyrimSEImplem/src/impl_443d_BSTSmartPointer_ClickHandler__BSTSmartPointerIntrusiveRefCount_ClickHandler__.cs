@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
         ClickHandler BSTSmartPointer<ClickHandler, BSTSmartPointerIntrusiveRefCount<ClickHandler>>.Target => MemoryObject.FromAddress<ClickHandler>(Memory.ReadPointer(Address));
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17469);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17469);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     internal sealed class impl_443e_BSTSmartPointerIntrusiveRefCount_DirectionHandler_ : MemoryObject, BSTSmartPointerIntrusiveRefCount<DirectionHandler>
     {
         /// <inheritdoc />
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17470);
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17470);
         /// <inheritdoc />
         public override IntPtr Cast<T>()
         {

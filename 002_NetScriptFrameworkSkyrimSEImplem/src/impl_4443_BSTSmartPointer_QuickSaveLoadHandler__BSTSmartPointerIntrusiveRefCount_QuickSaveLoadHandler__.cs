@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using NetScriptFramework.Tools;
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id passed here must match the one in the class name, or the wrong type
 				// infos come back.
-				return Main.GameInfo.GetTypeInstanceInfos(0x4443);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4443);
 			}
 		}
 		

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using NetScriptFramework.Tools;
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Type infos are keyed by this wrapper's type id.
-				return Main.GameInfo.GetTypeInstanceInfos(0x4444);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4444);
 			}
 		}
 		

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 using NetScriptFramework.Tools;
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Lookup key is this wrapper's type id, matching the class name.
-				return Main.GameInfo.GetTypeInstanceInfos(0x4445);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4445);
 			}
 		}
 		

@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x444F);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x444F);
 			}
 		}
 		public override nint Cast<T>()

@@ -36,7 +36,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4452);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4452);
 			}
 		}
 		public override nint Cast<T>()

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4453);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4453);
 			}
 		}
 		public override nint Cast<T>()

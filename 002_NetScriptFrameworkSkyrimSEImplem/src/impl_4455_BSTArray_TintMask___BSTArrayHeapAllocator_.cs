@@ -79,7 +79,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4455);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4455);
 			}
 		}
 		public override nint Cast<T>()

@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4456);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4456);
 			}
 		}
 		public override nint Cast<T>()

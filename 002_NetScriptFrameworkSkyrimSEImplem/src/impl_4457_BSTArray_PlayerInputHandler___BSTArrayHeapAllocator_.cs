@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4457);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4457);
 			}
 		}
 		public override nint Cast<T>()

@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4458);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4458);
 			}
 		}
 		public override nint Cast<T>()

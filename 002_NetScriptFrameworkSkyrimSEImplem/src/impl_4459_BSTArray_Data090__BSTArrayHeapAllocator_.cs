@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id is fixed per generated view; GameInfo resolves it to the engine type
 				// instances this wrapper matches.
-				var typeInfos = Main.GameInfo.GetTypeInstanceInfos(17497u);
+				var typeInfos = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17497u);
 				return typeInfos;
 			}
 		}

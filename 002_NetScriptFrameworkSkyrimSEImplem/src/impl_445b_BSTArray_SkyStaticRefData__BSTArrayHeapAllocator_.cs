@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				var typeInfos = Main.GameInfo.GetTypeInstanceInfos(17499u);
+				var typeInfos = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17499u);
 				return typeInfos;
 			}
 		}

@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				var typeInfos = Main.GameInfo.GetTypeInstanceInfos(17503u);
+				var typeInfos = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17503u);
 				return typeInfos;
 			}
 		}

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The type id is fixed for this view; GameInfo maps it to the matching engine type
 				// instances.
-				var typeInfos = Main.GameInfo.GetTypeInstanceInfos(17505u);
+				var typeInfos = NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17505u);
 				return typeInfos;
 			}
 		}

@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos((uint)17523);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)17523);
 			}
 		}
 		public override nint Cast<T>()

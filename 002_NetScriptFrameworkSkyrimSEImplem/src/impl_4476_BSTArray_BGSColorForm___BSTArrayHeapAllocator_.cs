@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos((uint)17526);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)17526);
 			}
 		}
 		public override nint Cast<T>()

@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos((uint)17528);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)17528);
 			}
 		}
 		public override nint Cast<T>()

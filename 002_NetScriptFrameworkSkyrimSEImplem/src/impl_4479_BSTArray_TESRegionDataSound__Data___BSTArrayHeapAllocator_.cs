@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos((uint)17529);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)17529);
 			}
 		}
 		public override nint Cast<T>()

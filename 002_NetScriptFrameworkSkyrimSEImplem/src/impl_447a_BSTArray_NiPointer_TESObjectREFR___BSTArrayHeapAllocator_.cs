@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos((uint)17530);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)17530);
 			}
 		}
 		public override nint Cast<T>()

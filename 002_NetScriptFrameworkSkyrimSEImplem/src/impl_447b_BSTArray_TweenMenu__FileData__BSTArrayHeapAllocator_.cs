@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -114,7 +114,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The type id selects this type's instance info from the game info table.
-                return Main.GameInfo.GetTypeInstanceInfos(17531);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17531);
             }
         }
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // The type id selects this type's instance info from the game info table.
-                return Main.GameInfo.GetTypeInstanceInfos(17534);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17534);
             }
         }
         public override nint Cast<T>()

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id selects this type's instance info from the game info table; no
                 // fields are exposed.
-                return Main.GameInfo.GetTypeInstanceInfos(17538);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17538);
             }
         }
         public override nint Cast<T>()

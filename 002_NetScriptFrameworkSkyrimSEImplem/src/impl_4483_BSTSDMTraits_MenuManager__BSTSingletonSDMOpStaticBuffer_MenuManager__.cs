@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The type id selects this type's instance info from the game info table; this
                 // view exposes no fields.
-                return Main.GameInfo.GetTypeInstanceInfos(17539);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17539);
             }
         }
         public override nint Cast<T>()

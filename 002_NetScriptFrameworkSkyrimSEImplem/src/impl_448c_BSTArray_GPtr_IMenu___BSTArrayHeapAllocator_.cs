@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Load dynamic TypeInfo locations from game data
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get => Main.GameInfo.GetTypeInstanceInfos(0x448c);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x448c);
         }
         public override nint Cast<T>()
         {

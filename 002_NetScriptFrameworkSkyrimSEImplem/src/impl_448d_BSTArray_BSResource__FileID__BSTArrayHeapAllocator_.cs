@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Load dynamic TypeInfo locations from game data
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get => Main.GameInfo.GetTypeInstanceInfos(0x448d);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x448d);
         }
         public override nint Cast<T>()
         {

@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Load dynamic TypeInfo locations from game data
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get => Main.GameInfo.GetTypeInstanceInfos(0x448e);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x448e);
         }
         public override nint Cast<T>()
         {

@@ -49,7 +49,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Load dynamic TypeInfo locations from game data
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get => Main.GameInfo.GetTypeInstanceInfos(0x448f);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x448f);
         }
         public override nint Cast<T>()
         {

@@ -55,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Load dynamic TypeInfo locations from game data
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get => Main.GameInfo.GetTypeInstanceInfos(0x4495);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4495);
         }
         public override nint Cast<T>()
         {

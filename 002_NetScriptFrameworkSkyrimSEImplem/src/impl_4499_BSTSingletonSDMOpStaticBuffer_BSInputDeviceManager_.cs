@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         // Load dynamic TypeInfo locations from game data
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {
-            get => Main.GameInfo.GetTypeInstanceInfos(0x4499);
+            get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4499);
         }
         public override nint Cast<T>()
         {

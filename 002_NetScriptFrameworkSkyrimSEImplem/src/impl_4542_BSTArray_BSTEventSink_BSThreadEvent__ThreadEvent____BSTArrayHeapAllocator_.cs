@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4542);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4542);
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x4544);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4544);
 			}
 		}
 

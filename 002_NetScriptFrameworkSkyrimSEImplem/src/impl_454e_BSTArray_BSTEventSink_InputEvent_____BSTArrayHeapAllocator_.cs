@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17742);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17742);
 			}
 		}
 

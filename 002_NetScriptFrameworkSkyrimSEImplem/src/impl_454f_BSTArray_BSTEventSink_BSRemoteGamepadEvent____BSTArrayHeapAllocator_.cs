@@ -113,7 +113,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17743);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17743);
 			}
 		}
 

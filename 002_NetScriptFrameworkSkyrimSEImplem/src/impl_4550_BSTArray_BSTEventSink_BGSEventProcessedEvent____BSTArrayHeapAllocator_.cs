@@ -117,7 +117,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17744);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17744);
 			}
 		}
 

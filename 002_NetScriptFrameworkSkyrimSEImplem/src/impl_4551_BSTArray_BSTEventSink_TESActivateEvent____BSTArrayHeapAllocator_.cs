@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(17745);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17745);
 			}
 		}
 

@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // The argument selects this array type's entry in the game type table; each event
                 // kind uses its own number.
-                return Main.GameInfo.GetTypeInstanceInfos(17754U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17754U);
             }
         }
         

@@ -71,7 +71,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Selects this array type's type table entry; each neighbouring event-kind array
                 // uses the next number.
-                return Main.GameInfo.GetTypeInstanceInfos(17755U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17755U);
             }
         }
         

@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each event-kind array of this shape passes its own number here to find its type
                 // table entries.
-                return Main.GameInfo.GetTypeInstanceInfos(17756U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17756U);
             }
         }
         

@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // This number selects the type table entry for this array type.
-                return Main.GameInfo.GetTypeInstanceInfos(17757U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17757U);
             }
         }
         

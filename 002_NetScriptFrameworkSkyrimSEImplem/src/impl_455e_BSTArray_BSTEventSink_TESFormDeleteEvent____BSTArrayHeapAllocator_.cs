@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // Looks up this array type's type table entries by its number.
-                return Main.GameInfo.GetTypeInstanceInfos(17758U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17758U);
             }
         }
         

@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Each event-kind array of this shape has its own number into the type table; this
                 // one is fixed here.
-                return Main.GameInfo.GetTypeInstanceInfos(17759U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17759U);
             }
         }
         

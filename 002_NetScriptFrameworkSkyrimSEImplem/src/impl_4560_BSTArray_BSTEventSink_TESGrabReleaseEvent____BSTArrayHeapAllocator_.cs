@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // Number of this array type's entry in the game type table, one apart from its
                 // neighbours.
-                return Main.GameInfo.GetTypeInstanceInfos(17760U);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17760U);
             }
         }
         

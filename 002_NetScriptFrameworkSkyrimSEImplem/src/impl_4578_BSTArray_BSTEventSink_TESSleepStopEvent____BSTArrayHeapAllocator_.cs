@@ -80,7 +80,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // entry.
                 const uint id = 17784;
 
-                return Main.GameInfo.GetTypeInstanceInfos(id);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(id);
             }
         }
 

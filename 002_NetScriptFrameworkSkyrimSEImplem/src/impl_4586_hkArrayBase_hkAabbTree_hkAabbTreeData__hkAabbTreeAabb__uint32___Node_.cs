@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_4586_hkArrayBase_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb__uint32___Node_ : MemoryObject, hkArrayBase<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb, uint>.Node>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17798);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17798);
 
 		public override nint Cast<T>()
 		{

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_4587_hkArrayBase_hkAabbTree_hkAabbTreeData__hkAabbTreeAabb16__uint32___Node_ : MemoryObject, hkArrayBase<hkAabbTree<hkAabbTreeData.hkAabbTreeAabb16, uint>.Node>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(17799);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17799);
 
 		public override nint Cast<T>()
 		{

@@ -184,7 +184,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 // 0x1205 is this class's game type index. It must match the number in the class
                 // name, or the wrong type info is returned.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1205);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1205);
             }
         }
 

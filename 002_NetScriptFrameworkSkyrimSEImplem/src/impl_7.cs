@@ -178,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1206 must match this class's type index as shown in its name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1206);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1206);
             }
         }
 

@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1207 must match the type index in this class's name.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1207);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1207);
             }
         }
 

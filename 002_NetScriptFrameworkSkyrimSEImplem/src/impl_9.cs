@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 // 0x1208 must match this class's type index.
-                return Main.GameInfo.GetTypeInstanceInfos(0x1208);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1208);
             }
         }
 

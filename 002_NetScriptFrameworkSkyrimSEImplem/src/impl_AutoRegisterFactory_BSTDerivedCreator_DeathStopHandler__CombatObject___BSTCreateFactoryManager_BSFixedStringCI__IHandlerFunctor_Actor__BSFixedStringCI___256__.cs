@@ -1,7 +1,7 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     using NetScriptFramework;
-    using NetScriptFramework.GameInfo;
+    using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
     using NetScriptFramework.SkyrimSE;
     using System;
     using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         /// Type info id 0x4201 is the key into the game info tables; it must match the id in this
         /// class's header, or the wrong type instance infos come back.
         /// </summary>
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0x4201);  } }
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x4201);  } }
         /// <summary>
         /// Maps a requested interface to its address inside this object, since each base sits at a
         /// fixed byte offset.

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// 2529 is the type index passed to the game info lookup and must stay unique to this
 		/// wrapper, since the returned infos describe this type.
 		/// </summary>
-		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(2529);
+		public override System.Collections.Generic.IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(2529);
 		public override IntPtr Cast<T>()
 		{
 			System.Type _Type = typeof(T);

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// sequence through the file, one per class, so a shifted number would report another
 		/// type's runtime info.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4982);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4982);
 		/// <summary>
 		/// Cast returns the address adjusted for the requested interface. Each view exposes exactly
 		/// one interface at offset 0, so a match returns Address unchanged and any other type gives
@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// that receive them derive from VirtualObject, so the record views treat each record as
 		/// plain laid-out data.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4983);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4983);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -61,7 +61,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESActivateEvent>
 	internal sealed class impl_1378_BSTEventSink_TESActivateEvent_ : VirtualObject, BSTEventSink<TESActivateEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4984);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4984);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -95,7 +95,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// ignored, so a value of 2 reads as not applied.
 		/// </summary>
 		bool TESActiveEffectApplyRemoveEvent.IsApplied => (Memory.ReadUInt8(IntPtr.Add(Address, 0x012)) & 1U) != 0;
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4985);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4985);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -112,7 +112,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESActiveEffectApplyRemoveEvent>
 	internal sealed class impl_137a_BSTEventSink_TESActiveEffectApplyRemoveEvent_ : VirtualObject, BSTEventSink<TESActiveEffectApplyRemoveEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4986);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4986);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -129,7 +129,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESActorLocationChangeEvent
 	internal sealed class impl_137b_TESActorLocationChangeEvent : MemoryObject, TESActorLocationChangeEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4987);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4987);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -146,7 +146,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESActorLocationChangeEvent>
 	internal sealed class impl_137c_BSTEventSink_TESActorLocationChangeEvent_ : VirtualObject, BSTEventSink<TESActorLocationChangeEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4988);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4988);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -163,7 +163,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESBookReadEvent
 	internal sealed class impl_137d_TESBookReadEvent : MemoryObject, TESBookReadEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4989);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4989);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESBookReadEvent>
 	internal sealed class impl_137e_BSTEventSink_TESBookReadEvent_ : VirtualObject, BSTEventSink<TESBookReadEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4990);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4990);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -197,7 +197,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESCellAttachDetachEvent
 	internal sealed class impl_137f_TESCellAttachDetachEvent : MemoryObject, TESCellAttachDetachEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4991);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4991);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESCellAttachDetachEvent>
 	internal sealed class impl_1380_BSTEventSink_TESCellAttachDetachEvent_ : VirtualObject, BSTEventSink<TESCellAttachDetachEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4992);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4992);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -236,7 +236,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// offset 0, so it is read first and the view is built over the address it holds.
 		/// </summary>
 		TESObjectCELL TESCellFullyLoadedEvent.Cell => FromAddress<TESObjectCELL>(Memory.ReadPointer(IntPtr.Add(Address, 0)));
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4993);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4993);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESCellFullyLoadedEvent>
 	internal sealed class impl_1382_BSTEventSink_TESCellFullyLoadedEvent_ : VirtualObject, BSTEventSink<TESCellFullyLoadedEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4994);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4994);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -270,7 +270,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESCellReadyToApplyDecalsEvent
 	internal sealed class impl_1383_TESCellReadyToApplyDecalsEvent : MemoryObject, TESCellReadyToApplyDecalsEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4995);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4995);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -287,7 +287,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESCellReadyToApplyDecalsEvent>
 	internal sealed class impl_1384_BSTEventSink_TESCellReadyToApplyDecalsEvent_ : VirtualObject, BSTEventSink<TESCellReadyToApplyDecalsEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4996);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4996);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -315,7 +315,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// a value with no matching ActorCombatStates member still comes through as that number.
 		/// </summary>
 		ActorCombatStates TESCombatEvent.State => (ActorCombatStates)Memory.ReadInt32(IntPtr.Add(Address, 0x010));
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4997);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4997);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -332,7 +332,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESCombatEvent>
 	internal sealed class impl_1386_BSTEventSink_TESCombatEvent_ : VirtualObject, BSTEventSink<TESCombatEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4998);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4998);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -370,7 +370,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// The 16-bit id sits at 0x14, immediately after the 4-byte handle at 0x10.
 		/// </summary>
 		UInt16 TESContainerChangedEvent.UniqueId => Memory.ReadUInt16(IntPtr.Add(Address, 0x014));
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(4999);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(4999);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -387,7 +387,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESContainerChangedEvent>
 	internal sealed class impl_1388_BSTEventSink_TESContainerChangedEvent_ : VirtualObject, BSTEventSink<TESContainerChangedEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5000);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5000);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -404,7 +404,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESDataHandlerPostBuildFileListEvent
 	internal sealed class impl_1389_TESDataHandlerPostBuildFileListEvent : MemoryObject, TESDataHandlerPostBuildFileListEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5001);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5001);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -421,7 +421,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESDataHandlerPostBuildFileListEvent>
 	internal sealed class impl_138a_BSTEventSink_TESDataHandlerPostBuildFileListEvent_ : VirtualObject, BSTEventSink<TESDataHandlerPostBuildFileListEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5002);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5002);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -448,7 +448,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// As with IsApplied, only bit 0 of the byte at 0x10 decides the result.
 		/// </summary>
 		bool TESDeathEvent.Dead => (Memory.ReadUInt8(IntPtr.Add(Address, 0x010)) & 1U) != 0;
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5003);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5003);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -465,7 +465,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESDeathEvent>
 	internal sealed class impl_138c_BSTEventSink_TESDeathEvent_ : VirtualObject, BSTEventSink<TESDeathEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5004);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5004);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -482,7 +482,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESDestructionStageChangedEvent
 	internal sealed class impl_138d_TESDestructionStageChangedEvent : MemoryObject, TESDestructionStageChangedEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5005);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5005);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -499,7 +499,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESDestructionStageChangedEvent>
 	internal sealed class impl_138e_BSTEventSink_TESDestructionStageChangedEvent_ : VirtualObject, BSTEventSink<TESDestructionStageChangedEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5006);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5006);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -516,7 +516,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// TESEnterBleedoutEvent
 	internal sealed class impl_138f_TESEnterBleedoutEvent : MemoryObject, TESEnterBleedoutEvent
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5007);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5007);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);
@@ -533,7 +533,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	// BSTEventSink<TESEnterBleedoutEvent>
 	internal sealed class impl_1390_BSTEventSink_TESEnterBleedoutEvent_ : VirtualObject, BSTEventSink<TESEnterBleedoutEvent>
 	{
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(5008);
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5008);
 		public override IntPtr Cast<T>()
 		{
 			Type t = typeof(T);

@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// table. Each adapter in this file uses a different id, one higher per class in file
 		/// order, so ids must stay unique if classes are added or reordered.
 		/// </summary>
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5446); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5446); } }
 
 		/// <summary>
 		/// Maps a requested interface type to the address of that base inside the object.
@@ -63,7 +63,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5447); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5447); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5448); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5448); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5449); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5449); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -127,7 +127,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5450); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5450); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -148,7 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5451); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5451); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -169,7 +169,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5452); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5452); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -190,7 +190,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5453); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5453); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -211,7 +211,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5454); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5454); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -232,7 +232,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5455); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5455); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -253,7 +253,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5456); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5456); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -274,7 +274,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5457); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5457); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -295,7 +295,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5458); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5458); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -318,7 +318,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5459); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5459); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -339,7 +339,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5460); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5460); } }
 
 		public override IntPtr Cast<T>()
 		{
@@ -360,7 +360,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 		}
 
-		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(5461); } }
+		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5461); } }
 
 		public override IntPtr Cast<T>()
 		{

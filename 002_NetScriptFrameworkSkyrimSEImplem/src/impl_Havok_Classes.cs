@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The id selects this type's entry in the game's type table; each wrapper class
 				// must use its own id or it reports another type's info.
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d61);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d61);
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d62);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d62);
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d63);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d63);
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d64);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d64);
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d65);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d65);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d66);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d66);
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d67);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d67);
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d68);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d68);
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d69);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d69);
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d6a);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d6a);
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d6b);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d6b);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d6c);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d6c);
 			}
 		}
 
@@ -372,7 +372,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d6d);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d6d);
 			}
 		}
 
@@ -412,7 +412,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d6e);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d6e);
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d6f);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d6f);
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d70);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d70);
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d71);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d71);
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d72);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d72);
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d73);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d73);
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d74);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d74);
 			}
 		}
 
@@ -653,7 +653,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d75);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d75);
 			}
 		}
 
@@ -698,7 +698,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d76);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d76);
 			}
 		}
 
@@ -728,7 +728,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d77);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d77);
 			}
 		}
 
@@ -773,7 +773,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d78);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d78);
 			}
 		}
 
@@ -807,7 +807,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d79);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d79);
 			}
 		}
 
@@ -851,7 +851,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d7a);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d7a);
 			}
 		}
 
@@ -893,7 +893,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(0x1d7b);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1d7b);
 			}
 		}
 

@@ -37,7 +37,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16020u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16020u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -94,7 +94,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16021u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16021u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -123,7 +123,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16022u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16022u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16023u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16023u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -195,7 +195,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16024u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16024u); }
 		}
 		public override IntPtr Cast<T>()
 		{

@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16027u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16027u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -155,7 +155,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16028u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16028u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16029u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16029u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -212,7 +212,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16030u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16030u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -263,7 +263,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16031u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16031u); }
 		}
 		public override IntPtr Cast<T>()
 		{
@@ -307,7 +307,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		}
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{
-			get { return Main.GameInfo.GetTypeInstanceInfos(16032u); }
+			get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16032u); }
 		}
 		public override IntPtr Cast<T>()
 		{

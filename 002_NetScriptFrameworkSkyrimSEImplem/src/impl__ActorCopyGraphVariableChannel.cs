@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(14u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14u);
             }
         }
         
@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(16u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(16u);
             }
         }
         
@@ -72,7 +72,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(18u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(18u);
             }
         }
         

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(34u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(34u);
             }
         }
         
@@ -43,7 +43,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(35u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(35u);
             }
         }
         
@@ -70,7 +70,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(36u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(36u);
             }
         }
         
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(37u);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(37u);
             }
         }
         

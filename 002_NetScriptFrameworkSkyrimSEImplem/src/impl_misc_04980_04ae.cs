@@ -1,5 +1,5 @@
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The number is this wrapper's fixed key into the game type table. Each class in
                 // this file uses a different one, counting up from here, and reusing a key would
                 // report the wrong native type.
-                return Main.GameInfo.GetTypeInstanceInfos(1182);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1182);
             }
         }
 
@@ -73,7 +73,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1183);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1183);
             }
         }
 
@@ -106,7 +106,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1184);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1184);
             }
         }
 
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1185);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1185);
             }
         }
 
@@ -178,7 +178,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1186);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1186);
             }
         }
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1187);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1187);
             }
         }
 
@@ -249,7 +249,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1188);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1188);
             }
         }
 
@@ -282,7 +282,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1189);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1189);
             }
         }
 
@@ -316,7 +316,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1190);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1190);
             }
         }
 
@@ -348,7 +348,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1191);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1191);
             }
         }
 
@@ -382,7 +382,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1192);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1192);
             }
         }
 
@@ -414,7 +414,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1193);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1193);
             }
         }
 
@@ -448,7 +448,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1194);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1194);
             }
         }
 
@@ -480,7 +480,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(1195);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1195);
             }
         }
 

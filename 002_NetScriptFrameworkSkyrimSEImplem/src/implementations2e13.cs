@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// 11795 is 0x2e13. Each class below asks for the next id in turn, ending with
 				// 11819 (0x2e2b) in the last one. Each id has to stay paired with its class,
 				// because a shifted id would report another type's records.
-				return Main.GameInfo.GetTypeInstanceInfos(11795);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11795);
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11796);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11796);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11797);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11797);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11798);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11798);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11799);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11799);
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11800);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11800);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11801);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11801);
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11802);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11802);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11803);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11803);
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11804);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11804);
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11805);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11805);
 			}
 		}
 
@@ -323,7 +323,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11806);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11806);
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11807);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11807);
 			}
 		}
 
@@ -377,7 +377,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11808);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11808);
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11809);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11809);
 			}
 		}
 
@@ -427,7 +427,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11810);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11810);
 			}
 		}
 
@@ -452,7 +452,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11811);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11811);
 			}
 		}
 
@@ -477,7 +477,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11812);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11812);
 			}
 		}
 
@@ -507,7 +507,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11813);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11813);
 			}
 		}
 
@@ -537,7 +537,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11814);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11814);
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11815);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11815);
 			}
 		}
 
@@ -587,7 +587,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11816);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11816);
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11817);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11817);
 			}
 		}
 
@@ -637,7 +637,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11818);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11818);
 			}
 		}
 
@@ -666,7 +666,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(11819);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(11819);
 			}
 		}
 

@@ -35,7 +35,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// The id selects this wrapper's type record. It is tied to the string-array binder
 			// signature shown in the class header.
-			get => Main.GameInfo.GetTypeInstanceInfos(8548);
+			get => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8548);
 		}
 
 		/// <summary>

@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)12482);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)12482);
             }
         }
 

@@ -15,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos((uint)12500);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos((uint)12500);
             }
         }
 

@@ -17,7 +17,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7923);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7923);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7924);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7924);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7925);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7925);
 			}
 		}
 
@@ -357,7 +357,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7926);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7926);
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7927);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7927);
 			}
 		}
 
@@ -497,7 +497,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7928);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7928);
 			}
 		}
 
@@ -534,7 +534,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7929);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7929);
 			}
 		}
 
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7930);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7930);
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7931);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7931);
 			}
 		}
 
@@ -615,7 +615,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(7932);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(7932);
 			}
 		}
 

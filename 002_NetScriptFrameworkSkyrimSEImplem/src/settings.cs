@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     internal sealed class impl_0f2d_BSMap_BSFadeNode_const____uint32_ : VirtualObject, BSMap<BSFadeNode, UInt32>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF2D); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF2D); } }
 
         /// <summary>
         /// Only the map interface and its base are recognised, both at offset zero; any other type
@@ -26,7 +26,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f2e_BSMapBase_BGSImpactData___bool_ : VirtualObject, BSMapBase<BGSImpactData, Boolean>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF2E); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF2E); } }
 
         public override IntPtr Cast<T>()
         {
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f2f_BSMapBase_BGSTextureSet___bool_ : VirtualObject, BSMapBase<BGSTextureSet, Boolean>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF2F); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF2F); } }
 
         public override IntPtr Cast<T>()
         {
@@ -54,7 +54,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f30_BSMapBase_BSFadeNode_const____uint32_ : VirtualObject, BSMapBase<BSFadeNode, UInt32>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF30); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF30); } }
 
         public override IntPtr Cast<T>()
         {
@@ -68,7 +68,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f31_BSMapBase_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____bool_ : VirtualObject, BSMapBase<BSPointerHandle<TESObjectREFR, BSUntypedPointerHandle<UnknownGenArg_20, UnknownGenArg_6>>, Boolean>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF31); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF31); } }
 
         public override IntPtr Cast<T>()
         {
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_0f32_TEX_SWAP : MemoryObject, TEX_SWAP
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF32); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF32); } }
 
         public override IntPtr Cast<T>()
         {
@@ -99,7 +99,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f33_BSMapBase_int32__TEX_SWAP__ : VirtualObject, BSMapBase<Int32, TEX_SWAP>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF33); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF33); } }
 
         public override IntPtr Cast<T>()
         {
@@ -272,7 +272,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF34); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF34); } }
 
         /// <summary>
         /// Builds "base(Name: EditorId `Name`, FormId: XXXXXXXX, File: `a &lt;- b`)"; each part is
@@ -364,7 +364,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f35_BSMapBase_TESGlobal___bool_ : VirtualObject, BSMapBase<TESGlobal, Boolean>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF35); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF35); } }
 
         public override IntPtr Cast<T>()
         {
@@ -378,7 +378,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f36_BSMapBase_TESObjectREFR___bool_ : VirtualObject, BSMapBase<TESObjectREFR, Boolean>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF36); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF36); } }
 
         public override IntPtr Cast<T>()
         {
@@ -392,7 +392,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f37_BSMapBase_uint32__bool_ : VirtualObject, BSMapBase<UInt32, Boolean>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF37); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF37); } }
 
         public override IntPtr Cast<T>()
         {
@@ -406,7 +406,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f38_CombatBehaviorThread : MemoryObject, CombatBehaviorThread
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF38); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF38); } }
 
         public override IntPtr Cast<T>()
         {
@@ -420,7 +420,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f39_BSMapBase_uint32__CombatBehaviorThread__ : VirtualObject, BSMapBase<UInt32, CombatBehaviorThread>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF39); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF39); } }
 
         public override IntPtr Cast<T>()
         {
@@ -434,7 +434,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     }
     internal sealed class impl_0f3a_BSMapBase_uint32__uint32_ : VirtualObject, BSMapBase<UInt32, UInt32>
     {
-        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return Main.GameInfo.GetTypeInstanceInfos(0xF3A); } }
+        public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0xF3A); } }
 
         public override IntPtr Cast<T>()
         {

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The id passed here picks which game type records this wrapper reports. It must
                 // stay paired with this exact generic instantiation, because each wrapper below
                 // uses its own consecutive id.
-                return Main.GameInfo.GetTypeInstanceInfos(5993);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5993);
             }
         }
 
@@ -67,7 +67,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5994);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5994);
             }
         }
 
@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5995);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5995);
             }
         }
 
@@ -130,7 +130,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5996);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5996);
             }
         }
 
@@ -161,7 +161,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5997);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5997);
             }
         }
 
@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5998);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5998);
             }
         }
 
@@ -224,7 +224,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(5999);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(5999);
             }
         }
 
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6000);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6000);
             }
         }
 
@@ -286,7 +286,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6001);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6001);
             }
         }
 
@@ -317,7 +317,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6002);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6002);
             }
         }
 
@@ -349,7 +349,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6003);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6003);
             }
         }
 
@@ -381,7 +381,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6004);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6004);
             }
         }
 
@@ -413,7 +413,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6005);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6005);
             }
         }
 
@@ -447,7 +447,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6006);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6006);
             }
         }
 
@@ -479,7 +479,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6007);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6007);
             }
         }
 
@@ -511,7 +511,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6008);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6008);
             }
         }
 
@@ -543,7 +543,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6009);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6009);
             }
         }
 
@@ -572,7 +572,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6010);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6010);
             }
         }
 
@@ -601,7 +601,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6011);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6011);
             }
         }
 
@@ -631,7 +631,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             get
             {
-                return Main.GameInfo.GetTypeInstanceInfos(6012);
+                return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(6012);
             }
         }
 

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements AutoRegisterFactory.
     internal sealed class impl_07bc_AutoRegisterFactory_BSTDerivedCreator_CombatInventoryItemMelee__CombatObject___BSTCreateFactoryManager_uint32__CombatObject__256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMelee, CombatObject>, BSTCreateFactoryManager<UInt32, CombatObject, UnknownGenArg_256>>, BSTDerivedCreator<CombatInventoryItemMelee, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1980); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMelee,CombatObject>,BSTCreateFactoryManager<uint, CombatObject, 256>>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1980); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemMelee,CombatObject>,BSTCreateFactoryManager<uint, CombatObject, 256>>
         /// <summary>
         /// Cast resolves the factory at offset 0 and both creator views at offset 8. Any other type
         /// yields IntPtr.Zero.

@@ -1,4 +1,4 @@
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.Implementations.Native;
 using NetScriptFramework;
 using System;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace NetScriptFramework.SkyrimSE.Implementations {
     // Implements AutoRegisterFactory.
     internal sealed class impl_07c0_AutoRegisterFactory_BSTDerivedCreator_CombatInventoryItemRanged__CombatObject___BSTCreateFactoryManager_uint32__CombatObject__256__ : VirtualObject, AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemRanged, CombatObject>, BSTCreateFactoryManager<UInt32, CombatObject, UnknownGenArg_256>>, BSTDerivedCreator<CombatInventoryItemRanged, CombatObject>, IBSTCreator<CombatObject> {
-        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => Main.GameInfo.GetTypeInstanceInfos(1984); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemRanged,CombatObject>,BSTCreateFactoryManager<uint, CombatObject, 256>>
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(1984); // AutoRegisterFactory<BSTDerivedCreator<CombatInventoryItemRanged,CombatObject>,BSTCreateFactoryManager<uint, CombatObject, 256>>
         /// <summary>
         /// Cast resolves the factory at offset 0 and both creator views at offset 8. Other types
         /// yield IntPtr.Zero.

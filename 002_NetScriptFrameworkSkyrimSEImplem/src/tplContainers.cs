@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework;
-using NetScriptFramework.GameInfo;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10482);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10482);
 			}
 		}
 		
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10483);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10483);
 			}
 		}
 		
@@ -96,7 +96,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10484);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10484);
 			}
 		}
 		
@@ -122,7 +122,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10485);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10485);
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10486);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10486);
 			}
 		}
 		
@@ -176,7 +176,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10487);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10487);
 			}
 		}
 		
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10488);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10488);
 			}
 		}
 		
@@ -234,7 +234,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10489);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10489);
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10490);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10490);
 			}
 		}
 		
@@ -287,7 +287,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10491);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10491);
 			}
 		}
 		
@@ -312,7 +312,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10492);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10492);
 			}
 		}
 		
@@ -342,7 +342,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10493);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10493);
 			}
 		}
 		
@@ -371,7 +371,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10494);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10494);
 			}
 		}
 		
@@ -399,7 +399,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10495);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10495);
 			}
 		}
 		
@@ -428,7 +428,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10496);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10496);
 			}
 		}
 		
@@ -453,7 +453,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10497);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10497);
 			}
 		}
 		
@@ -478,7 +478,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10498);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10498);
 			}
 		}
 		
@@ -503,7 +503,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10499);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10499);
 			}
 		}
 		
@@ -532,7 +532,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10500);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10500);
 			}
 		}
 		
@@ -561,7 +561,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10501);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10501);
 			}
 		}
 		
@@ -586,7 +586,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10502);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10502);
 			}
 		}
 		
@@ -611,7 +611,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10503);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10503);
 			}
 		}
 		
@@ -636,7 +636,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10504);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10504);
 			}
 		}
 		
@@ -661,7 +661,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10505);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10505);
 			}
 		}
 		
@@ -686,7 +686,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10506);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10506);
 			}
 		}
 		
@@ -711,7 +711,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10507);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10507);
 			}
 		}
 		
@@ -740,7 +740,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10508);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10508);
 			}
 		}
 		
@@ -765,7 +765,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(10509);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(10509);
 			}
 		}
 		

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// The type id 14241 equals hex 0x37a1, the same number in the class name and the
 				// cast region; the three must stay in step or the reported type records will
 				// describe a different game type.
-				return Main.GameInfo.GetTypeInstanceInfos(14241U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14241U);
 			}
 		}
 		/// <summary>
@@ -47,7 +47,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Decimal 14242 is hex 0x37a2, matching the class name prefix and the cast region
 				// below.
-				return Main.GameInfo.GetTypeInstanceInfos(14242U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14242U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -66,7 +66,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14243 is 0x37a3; the id passed here and the hex in the name are the same value
 				// in two bases.
-				return Main.GameInfo.GetTypeInstanceInfos(14243U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14243U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14244 is 0x37a4, keeping this wrapper tied to the type records for the same game
 				// type.
-				return Main.GameInfo.GetTypeInstanceInfos(14244U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14244U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -102,7 +102,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14245U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14245U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14246 is 0x37a6; ids in this file are not contiguous, since 0x37a7 has no
 				// wrapper here and the next one uses 14248.
-				return Main.GameInfo.GetTypeInstanceInfos(14246U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14246U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -139,7 +139,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 14248 is 0x37a8, continuing after the skipped id.
-				return Main.GameInfo.GetTypeInstanceInfos(14248U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14248U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -156,7 +156,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14249U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14249U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -174,7 +174,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 14251 is 0x37ab; 0x37aa is skipped, as is 0x37ac before the next wrapper.
-				return Main.GameInfo.GetTypeInstanceInfos(14251U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14251U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 14253 is 0x37ad, matching the region label of this cast.
-				return Main.GameInfo.GetTypeInstanceInfos(14253U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14253U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -209,7 +209,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14254U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14254U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -226,7 +226,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14255U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14255U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -243,7 +243,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14256U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14256U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -260,7 +260,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14257U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14257U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -277,7 +277,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14258U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14258U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -294,7 +294,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14259U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14259U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -311,7 +311,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14260U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14260U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -328,7 +328,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14261U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14261U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -345,7 +345,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14262U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14262U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -362,7 +362,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14263U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14263U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -379,7 +379,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14264U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14264U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -396,7 +396,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14265U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14265U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -415,7 +415,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The generic argument is part of the matched type, so hkQueue over any other
 				// element type does not match this wrapper; 14266 is 0x37ba.
-				return Main.GameInfo.GetTypeInstanceInfos(14266U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14266U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -436,7 +436,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14267 is 0x37bb; the nested type of the generic queue has its own id, separate
 				// from the queue itself.
-				return Main.GameInfo.GetTypeInstanceInfos(14267U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14267U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -455,7 +455,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14268 is 0x37bc, a different id from the JobQueueEntry queue even though both
 				// are hkQueue.
-				return Main.GameInfo.GetTypeInstanceInfos(14268U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14268U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -474,7 +474,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14269U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14269U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -493,7 +493,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14270 is 0x37be; SortData16 and SortData32 are separate wrappers with
 				// consecutive ids.
-				return Main.GameInfo.GetTypeInstanceInfos(14270U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14270U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -510,7 +510,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14271U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14271U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -529,7 +529,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// 14272 is 0x37c0; the attribute, its DefaultStruct and its MustEndWithSemiColon
 				// nested type take three consecutive ids.
-				return Main.GameInfo.GetTypeInstanceInfos(14272U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14272U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -546,7 +546,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14273U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14273U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -563,7 +563,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(14274U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14274U);
 			}
 		}
 		public override IntPtr Cast<T>()
@@ -581,7 +581,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// 14275 is 0x37c3, the last id in this file.
-				return Main.GameInfo.GetTypeInstanceInfos(14275U);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(14275U);
 			}
 		}
 		public override IntPtr Cast<T>()

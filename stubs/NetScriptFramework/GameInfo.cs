@@ -20,7 +20,7 @@ namespace NetScriptFramework
         /// <summary>
         /// The game's type information for a type id. The stand-in holds no type information.
         /// </summary>
-        public IReadOnlyList<GameTypeInstanceInfo> GetTypeInstanceInfos(int id)
+        public IReadOnlyList<GameTypeInstanceInfo> GetTypeInstanceInfos(uint id)
         {
             return none;
         }

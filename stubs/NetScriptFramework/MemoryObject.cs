@@ -23,6 +23,22 @@ namespace NetScriptFramework
         public virtual IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos { get { return null; } }
 
         /// <summary>
+        /// Two wrappers are equal when they stand for the same native address.
+        /// </summary>
+        public bool Equals(IMemoryObject other)
+        {
+            return other != null && other.Address == this.Address;
+        }
+
+        /// <summary>
+        /// Hands the host the objects worth naming in a crash log; by default this object only.
+        /// </summary>
+        public virtual void GatherObjectsForCrashLog(InterestingCrashLogObjects gatherer)
+        {
+            gatherer.Add(this);
+        }
+
+        /// <summary>
         /// Wraps the native object at the address: null for zero, else a new instance of the wrapper
         /// that the registrations give for it (TypeRegistry.Resolve).
         /// </summary>

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE
                 {
                     // The numeric id picks this wrapper's entry in the game type table, so each
                     // wrapper class must keep its own id.
-                    return Main.GameInfo.GetTypeInstanceInfos(8469u);
+                    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8469u);
                 }
             }
             /// <summary>

@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE
                 {
                     // The numeric id picks this wrapper's entry in the game type table, and it
                     // must match the class.
-                    return Main.GameInfo.GetTypeInstanceInfos(8472u);
+                    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8472u);
                 }
             }
             /// <summary>

@@ -19,7 +19,7 @@ namespace NetScriptFramework.SkyrimSE
                 get
                 {
                     // The numeric id picks this wrapper's entry in the game type table.
-                    return Main.GameInfo.GetTypeInstanceInfos(8473u);
+                    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8473u);
                 }
             }
             /// <summary>

@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3593u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3593u);
 			}
 		}
 		/// <summary>

@@ -77,7 +77,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3594u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3594u);
 			}
 		}
 		/// <summary>

@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3598u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3598u);
 			}
 		}
 		public override IntPtr Cast<T>()

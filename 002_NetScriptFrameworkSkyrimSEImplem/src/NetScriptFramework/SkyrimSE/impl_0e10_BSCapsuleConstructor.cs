@@ -28,7 +28,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3600u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3600u);
 			}
 		}
 		public override IntPtr Cast<T>()

@@ -246,7 +246,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3602u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3602u);
 			}
 		}
 		/// <summary>

@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Main.GameInfo.GetTypeInstanceInfos(3603u);
+				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(3603u);
 			}
 		}
 		public override IntPtr Cast<T>()

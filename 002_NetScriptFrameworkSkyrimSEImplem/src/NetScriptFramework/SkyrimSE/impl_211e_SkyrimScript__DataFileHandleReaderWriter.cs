@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE
                 get
                 {
                     // The numeric id picks this wrapper's entry in the game type table.
-                    return Main.GameInfo.GetTypeInstanceInfos(8478u);
+                    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8478u);
                 }
             }
             public override IntPtr Cast<T>()

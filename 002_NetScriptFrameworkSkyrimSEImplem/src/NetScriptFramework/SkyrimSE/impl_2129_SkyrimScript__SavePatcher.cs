@@ -18,7 +18,7 @@ namespace NetScriptFramework.SkyrimSE
                 get
                 {
                     // The numeric id picks this wrapper's entry in the game type table.
-                    return Main.GameInfo.GetTypeInstanceInfos(8489u);
+                    return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(8489u);
                 }
             }
             /// <summary>

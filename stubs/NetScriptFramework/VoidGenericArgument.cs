@@ -1,0 +1,7 @@
+// Stand-in for the framework's VoidGenericArgument: the type argument that stands for void.
+namespace NetScriptFramework
+{
+    public sealed class VoidGenericArgument
+    {
+    }
+}
