@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface Actor : IMemoryObject
+    public interface Actor : TESObjectREFR, TESForm, BaseFormComponent, BSHandleRefObject, NiRefObject, BSTEventSink<BSAnimationGraphEvent>, IAnimationGraphManagerHolder, MagicTarget, ActorValueOwner, ActorState, IMovementState, IMovementInterface, BSTEventSink<BSTransformDeltaEvent>, BSTEventSink<bhkCharacterMoveFinishEvent>, IPostAnimationChannelUpdateFunctor, IVirtualObject
     {
         int ActionValue { get; }
         ActorFlags1 ActorFlagsValue1 { get; }
@@ -108,6 +108,9 @@ namespace NetScriptFramework.SkyrimSE
         float VoiceTimer { get; }
         float WarmthRating { get; }
         bool WillIntimidateSucceed { get; }
+
+        void ClearLookAtObject();
+        void ClearLookAtPosition();
 
         public interface ForEachSpellVisitor : IVirtualObject
         {

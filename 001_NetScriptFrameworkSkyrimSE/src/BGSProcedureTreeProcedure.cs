@@ -2,7 +2,7 @@ using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface BGSProcedureTreeProcedure : BGSTypedItem<BGSProcedureTreeProcedure, BGSProcedureTreeConditionalItem>, IVirtualObject
+    public interface BGSProcedureTreeProcedure : BGSTypedItem<BGSProcedureTreeProcedure, BGSProcedureTreeConditionalItem>, BGSProcedureTreeConditionalItem, IProcedureTreeItem, IVirtualObject
     {
         /// <summary>
         /// The procedure this tree node runs.

@@ -5,7 +5,6 @@ namespace NetScriptFramework.SkyrimSE
 {
     public interface BSTSmallArrayHeapAllocator<BSTSmallArrayHeapAllocator_T1> : IMemoryObject
     {
-        NetScriptFramework.unknown this[int index] { get; }
         int Capacity { get; }
         IntPtr Data { get; }
         bool IsLocalAllocation { get; }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface ContainerOpenTypes : IMemoryObject
+    public enum ContainerOpenTypes
     {
     }
 }

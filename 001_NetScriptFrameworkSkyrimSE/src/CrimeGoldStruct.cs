@@ -5,5 +5,9 @@ namespace NetScriptFramework.SkyrimSE
 {
     public interface CrimeGoldStruct : IMemoryObject
     {
+        float ViolentCurrent { get; }
+        float NonViolentCurrent { get; }
+        float NonViolentInfamy { get; }
+        float ViolentInfamy { get; }
     }
 }

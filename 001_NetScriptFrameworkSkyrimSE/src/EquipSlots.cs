@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface EquipSlots : IMemoryObject
+    public enum EquipSlots
     {
     }
 }

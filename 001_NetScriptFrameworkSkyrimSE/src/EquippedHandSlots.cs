@@ -3,7 +3,9 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface EquippedHandSlots : IMemoryObject
+    public enum EquippedHandSlots
     {
+        Left,
+        Right,
     }
 }

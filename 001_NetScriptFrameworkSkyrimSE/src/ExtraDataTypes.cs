@@ -3,7 +3,17 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface ExtraDataTypes : IMemoryObject
+    public enum ExtraDataTypes
     {
+        Havok,
+        MovementControllerData,
+        MovementData,
+        PathingTarget,
+        PrecomputeTranslateObject,
+        ScriptedAnimation,
+        TargetStackID,
+        Translate,
+        Translation,
+        WarpData,
     }
 }

@@ -5,6 +5,8 @@ namespace NetScriptFramework.SkyrimSE
 {
     public interface TESFile : IMemoryObject
     {
+        string Name { get; }
+
         public interface FormData : IMemoryObject
         {
             uint Flags { get; }

@@ -5,5 +5,6 @@ namespace NetScriptFramework.SkyrimSE
 {
     public interface TESFileArray : IMemoryObject
     {
+        IEnumerator<TESFile> GetEnumerator();
     }
 }

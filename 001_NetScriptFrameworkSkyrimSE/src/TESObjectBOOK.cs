@@ -29,6 +29,9 @@ namespace NetScriptFramework.SkyrimSE
 
         public enum DataFlags : byte
         {
+            HoldsSpellInsteadOfSkill,
+            IsRead,
+            IsSkillBook,
         }
 
         public interface TeachData : IMemoryObject

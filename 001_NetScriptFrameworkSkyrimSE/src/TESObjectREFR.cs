@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface TESObjectREFR : IMemoryObject
+    public interface TESObjectREFR : TESForm, BaseFormComponent, BSHandleRefObject, NiRefObject, BSTEventSink<BSAnimationGraphEvent>, IAnimationGraphManagerHolder, IVirtualObject
     {
         TESForm BaseForm { get; }
         BGSLocation CurrentLocation { get; }
@@ -17,5 +17,9 @@ namespace NetScriptFramework.SkyrimSE
         bool PreDestroyed { get; }
         ushort RefScale { get; }
         NiPoint3 Rotation { get; }
+
+        BSExtraData GetExtraData(ExtraDataTypes type);
+        MagicCaster GetMagicCaster(EquippedSpellSlots slot);
+        bool SetAnimationVariableBool(string name, bool value);
     }
 }

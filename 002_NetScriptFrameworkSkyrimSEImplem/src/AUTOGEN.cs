@@ -8,7 +8,7 @@ using System.Runtime.Versioning;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Internal;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

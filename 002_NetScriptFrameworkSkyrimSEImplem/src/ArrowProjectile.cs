@@ -508,7 +508,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <param name="rotateSpeed">The rotation speed in degrees per second.</param>
 		public bool TranslateTo(float x, float y, float z, float angleX, float angleY, float angleZ, float moveSpeed, float rotateSpeed)
 		{
-			var self = this;
+			TESObjectREFR self = this;
 			// Translation needs both a loaded cell and a 3D node; without either, nothing is
 			// started and false is returned.
 			var cell = self.ParentCell;
@@ -646,7 +646,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return false;
 			}
 
-			var cell = this.ParentCell;
+			var cell = ((TESObjectREFR)this).ParentCell;
 			if (cell != null)
 			{
 				IntPtr __ptr_cell = cell.Cast<TESObjectCELL>();
@@ -724,7 +724,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				throw new InvalidCastException("effect to TESEffectShader");
 			}
-			var self = this;
+			TESObjectREFR self = this;
 			var cell = self.ParentCell;
 			if (cell == null)
 			{

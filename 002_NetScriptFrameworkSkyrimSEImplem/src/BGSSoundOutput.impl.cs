@@ -74,7 +74,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (TESForm.InGameFormFlags)* (ushort*)(Address + 24);
+				return (TESForm.InGameFormFlags)(* (ushort*)(Address + 24));
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (FormTypes)* (byte*)(Address + 26);
+				return (FormTypes)(* (byte*)(Address + 26));
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				if (thiz == 0)
 					throw new NullReferenceException("this");
 
-				var result = Memory.InvokeCdecl(Implementations.__VIDS.VID55288.Value, 0, 0, thiz);
+				var result = Memory.InvokeCdecl(__VIDS.VID55288.Value, 0, 0, thiz);
 				return result.ToInt32Safe();
 			}
 		}
@@ -134,7 +134,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (kywd == 0)
 				throw new InvalidCastException("keyword to BGSKeyword");
 
-			var result = Memory.InvokeCdecl(Implementations.__VIDS.VID55289.Value, 0, 0, thiz, kywd);
+			var result = Memory.InvokeCdecl(__VIDS.VID55289.Value, 0, 0, thiz, kywd);
 			return result.ToBool();
 		}
 
@@ -190,7 +190,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			get
 			{
 				// Reads the four bytes at 44, which lie inside the Data block that starts at 40.
-				return (BGSSoundOutput.SoundOutputTypes)* (int*)(Address + 44);
+				return (BGSSoundOutput.SoundOutputTypes)(* (int*)(Address + 44));
 			}
 		}
 

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.Runtime;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE;
 
-using AppResourceCaching.anonymous_namespace;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -5,8 +5,8 @@ using System.Reflection.Emit;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 
-using NetScriptFramework.SkyrimSE.Internal;
-using NetScriptFramework.SkyrimSE.Internal.AdvancedApi;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE;
 
 using NetScriptFramework.SkyrimSE.Implementations;
 

@@ -2,13 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
     /// <summary>
     /// Class <see cref="impl_10d4_BSScript__NativeFunction0_BGSBaseAlias__TESQuest__"/> has implementation
     /// for virtual object <see cref="BSScript.NativeFunction0{BGSBaseAlias,TESQuest}"/>.

@@ -85,7 +85,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// factory manager. The creator sub-object sits at offset 8, the same layout as the exec-state
     /// creators.
     /// </summary>
-    internal sealed unsafe class impl_03be_AutoRegisterCreator_BGSProcedureOrbit__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureOrbit, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>
+    internal sealed unsafe class impl_03be_AutoRegisterCreator_BGSProcedureOrbit__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureOrbit, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the creator registering BGSProcedurePatrol with the IProcedure factory manager. The
     /// creator views sit at offset 8.
     /// </summary>
-    internal sealed unsafe class impl_03c2_AutoRegisterCreator_BGSProcedurePatrol__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedurePatrol, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>
+    internal sealed unsafe class impl_03c2_AutoRegisterCreator_BGSProcedurePatrol__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedurePatrol, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -319,7 +319,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the creator registering BGSProcedurePursue with the IProcedure factory manager. The
     /// creator views sit at offset 8.
     /// </summary>
-    internal sealed unsafe class impl_03c6_AutoRegisterCreator_BGSProcedurePursue__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedurePursue, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>
+    internal sealed unsafe class impl_03c6_AutoRegisterCreator_BGSProcedurePursue__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedurePursue, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -376,7 +376,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the creator registering BGSProcedureSandbox with the IProcedure factory manager. The
     /// creator views sit at offset 8.
     /// </summary>
-    internal sealed unsafe class impl_03c8_AutoRegisterCreator_BGSProcedureSandbox__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureSandbox, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>
+    internal sealed unsafe class impl_03c8_AutoRegisterCreator_BGSProcedureSandbox__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureSandbox, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -490,7 +490,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps the creator registering BGSProcedureSay with the IProcedure factory manager. The
     /// creator views sit at offset 8, and its type id is 972.
     /// </summary>
-    internal sealed unsafe class impl_03cc_AutoRegisterCreator_BGSProcedureSay__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureSay, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>
+    internal sealed unsafe class impl_03cc_AutoRegisterCreator_BGSProcedureSay__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : NetScriptFramework.VirtualObject, NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureSay, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>
     {
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {

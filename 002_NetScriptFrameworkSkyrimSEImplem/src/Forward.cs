@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.MemoryInterface;
+using NetScriptFramework;
 
 using NetScriptFramework.SkyrimSE;
 
 using static NetScriptFramework.Memory;
-using static NetScriptFramework.RuntimeAddresses;
+// using static NetScriptFramework.RuntimeAddresses;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

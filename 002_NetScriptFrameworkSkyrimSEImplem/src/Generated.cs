@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.SkyrimSE.Native;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
-using KeyInfo = NetScriptFramework.SkyrimSE.KeyInfo;
+// using KeyInfo = NetScriptFramework.SkyrimSE.KeyInfo;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations

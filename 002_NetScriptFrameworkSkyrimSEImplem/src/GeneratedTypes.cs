@@ -1,10 +1,11 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
     using NetScriptFramework;
     using NetScriptFramework.SkyrimSE;
-    using NetScriptFramework.SkyrimSE.BSScript;
-    using NetScriptFramework.SkyrimSE.BSScript.Internal;
-    using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+    using static NetScriptFramework.SkyrimSE.BSScript;
+    using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+    using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
     /// <summary>
     /// View over a script native function that takes a TESNPC and returns bool; all field reads

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
@@ -12,6 +12,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
     /// <summary>
     /// Wraps a static native script function returning a bool and taking two fixed strings and a
     /// 32-bit unsigned value. Field offsets below are fixed by the native layout and must not be

@@ -7,9 +7,9 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
-	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 	/// <summary>
 	/// Wrapper over a native four-argument script function bound to BGSMessage with no return

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 using NetScriptFramework.Tools;
 using NetScriptFramework;
-using NetScriptFramework.Runtime;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

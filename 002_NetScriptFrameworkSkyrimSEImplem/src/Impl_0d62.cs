@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using NetScriptFramework;
 using NetScriptFramework.Tools;
-using NetScriptFramework.SkyrimSE.Tools;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -56,7 +56,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// Maps a wanted interface to its address inside this object; the result is IntPtr.Zero
 		/// when the type is not listed.
 		/// </summary>
-		public override NetScriptFramework.nint Cast<T>()
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? offset = null;

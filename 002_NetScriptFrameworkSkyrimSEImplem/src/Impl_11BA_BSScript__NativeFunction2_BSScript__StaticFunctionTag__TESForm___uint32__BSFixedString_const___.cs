@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Gives IntPtr.Zero for any type not listed below.
 		/// </summary>
-		public override NetScriptFramework.nint Cast<T>()
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? offset = null;

@@ -52,7 +52,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// A type not listed here returns IntPtr.Zero instead of throwing.
 		/// </summary>
-		public override NetScriptFramework.nint Cast<T>()
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? offset = null;

@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// IntPtr.Zero means the type is not a known view of this object.
 		/// </summary>
-		public override NetScriptFramework.nint Cast<T>()
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? offset = null;

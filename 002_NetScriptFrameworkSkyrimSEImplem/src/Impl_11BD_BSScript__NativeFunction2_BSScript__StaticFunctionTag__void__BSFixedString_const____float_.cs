@@ -50,7 +50,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		/// <summary>
 		/// Any unlisted type yields IntPtr.Zero.
 		/// </summary>
-		public override NetScriptFramework.nint Cast<T>()
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? offset = null;

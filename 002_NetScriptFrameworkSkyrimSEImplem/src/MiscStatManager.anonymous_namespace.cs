@@ -16,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	using Byte = global::System.Byte;
 	using Single = global::System.Single;
 	using Stopwatch = global::System.Diagnostics.Stopwatch;
-	using WritableTypeAttribute = global::NetScriptFramework.WritableTypeAttribute;
+	// using WritableTypeAttribute = global::NetScriptFramework.WritableTypeAttribute;
 
 	/// <summary>
 	/// View for the anonymous-namespace scope of MiscStatManager; a plain MemoryObject with no

@@ -3,13 +3,15 @@ using System.Text;
 using System.Collections.Generic;
 using System.IO;
 
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using NF_util = NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
 	/// <summary>
 	/// Implements the class BSScript::NF_util::NativeFunctionBase
 	/// </summary>

@@ -6,7 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.std0;
+	using static NetScriptFramework.SkyrimSE.std0;
 	using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 	// std::_Func_base<void, BSPlatform::BNetResult, ulong long, BSTArray<BSPlatform::BSUserContent,BSTArrayHeapAllocator> const &>

@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<BGSRefAliasInstanceData, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_4416_BSTArray_BGSRefAliasInstanceData___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSRefAliasInstanceData, BSTArrayHeapAllocator>
+        internal sealed class impl_4416_BSTArray_BGSRefAliasInstanceData___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSRefAliasInstanceData, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             /// <summary>
             /// The id selects this array's type-instance records in the game info; each wrapper
@@ -119,7 +119,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<ExtraAttachedArrows3D_Data, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_4417_BSTArray_ExtraAttachedArrows3D__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraAttachedArrows3D.Data, BSTArrayHeapAllocator>
+        internal sealed class impl_4417_BSTArray_ExtraAttachedArrows3D__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraAttachedArrows3D.Data, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17431);
 
@@ -202,7 +202,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<CellGrassData, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_4418_BSTArray_CellGrassData___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<CellGrassData, BSTArrayHeapAllocator>
+        internal sealed class impl_4418_BSTArray_CellGrassData___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<CellGrassData, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17432);
 
@@ -285,7 +285,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<ExtraDismemberedLimbs_Data_, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_4419_BSTArray_ExtraDismemberedLimbs__Data___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraDismemberedLimbs.Data, BSTArrayHeapAllocator>
+        internal sealed class impl_4419_BSTArray_ExtraDismemberedLimbs__Data___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraDismemberedLimbs.Data, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17433);
 
@@ -368,7 +368,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<ExtraFactionChanges_Data, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_441a_BSTArray_ExtraFactionChanges__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraFactionChanges.Data, BSTArrayHeapAllocator>
+        internal sealed class impl_441a_BSTArray_ExtraFactionChanges__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraFactionChanges.Data, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17434);
 
@@ -452,7 +452,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<ExtraFollower_Data, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_441b_BSTArray_ExtraFollower__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraFollower.Data, BSTArrayHeapAllocator>
+        internal sealed class impl_441b_BSTArray_ExtraFollower__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraFollower.Data, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17435);
 
@@ -536,7 +536,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<AITimeStamp, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_441c_BSTArray_AITimeStamp__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<AITimeStamp, BSTArrayHeapAllocator>
+        internal sealed class impl_441c_BSTArray_AITimeStamp__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<AITimeStamp, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17436);
 
@@ -619,7 +619,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     #region VariableLengthArray<ExtraGuardedRefData_Data, BSTArrayHeapAllocator>
         #region Implementation
-        internal sealed class impl_441d_BSTArray_ExtraGuardedRefData__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraGuardedRefData.Data, BSTArrayHeapAllocator>
+        internal sealed class impl_441d_BSTArray_ExtraGuardedRefData__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraGuardedRefData.Data, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
         {
             public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos => NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(17437);
 

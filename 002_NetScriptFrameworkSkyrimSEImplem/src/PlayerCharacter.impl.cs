@@ -583,7 +583,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			// Health damage takes a separate virtual path when virtual 752 returns true. Every
 			// other case goes through the generic modifier call.
-			if ((id == ActorValueIndices.kActorVal_Health) && base.InvokeVTableThisCall<Actor>(752).ToBool())
+			if ((id == ActorValueIndices.Health) && base.InvokeVTableThisCall<Actor>(752).ToBool())
 			{
 				base.InvokeVTableThisCall<Actor>(2080, (InvokeArgument)0, (InvokeArgument)amount);
 				return;

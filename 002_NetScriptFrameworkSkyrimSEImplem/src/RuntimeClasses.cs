@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// capacity at 8 and count at 16. Every read goes to live memory, so values can change between
 	/// calls while the game mutates the list.
 	/// </summary>
-	internal sealed class impl_456f_BSTArray_BSTEventSink_TESQuestStageItemDoneEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESQuestStageItemDoneEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_456f_BSTArray_BSTEventSink_TESQuestStageItemDoneEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESQuestStageItemDoneEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{
@@ -188,7 +188,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Same layout and rules as the quest stage view above, for quest start and stop sinks: data at
 	/// 0, capacity at 8, count at 16, and 8-byte pointer slots.
 	/// </summary>
-	internal sealed class impl_4570_BSTArray_BSTEventSink_TESQuestStartStopEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESQuestStartStopEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_4570_BSTArray_BSTEventSink_TESQuestStartStopEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESQuestStartStopEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{
@@ -328,7 +328,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout for reset event sinks.
 	/// </summary>
-	internal sealed class impl_4571_BSTArray_BSTEventSink_TESResetEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESResetEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_4571_BSTArray_BSTEventSink_TESResetEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESResetEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{
@@ -467,7 +467,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout for NPC template resolution sinks.
 	/// </summary>
-	internal sealed class impl_4572_BSTArray_BSTEventSink_TESResolveNPCTemplatesEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESResolveNPCTemplatesEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_4572_BSTArray_BSTEventSink_TESResolveNPCTemplatesEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESResolveNPCTemplatesEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{
@@ -606,7 +606,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout for scene event sinks.
 	/// </summary>
-	internal sealed class impl_4573_BSTArray_BSTEventSink_TESSceneEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESSceneEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_4573_BSTArray_BSTEventSink_TESSceneEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESSceneEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{
@@ -745,7 +745,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout for scene action sinks.
 	/// </summary>
-	internal sealed class impl_4574_BSTArray_BSTEventSink_TESSceneActionEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESSceneActionEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_4574_BSTArray_BSTEventSink_TESSceneActionEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESSceneActionEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{
@@ -884,7 +884,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout for scene phase sinks.
 	/// </summary>
-	internal sealed class impl_4575_BSTArray_BSTEventSink_TESScenePhaseEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESScenePhaseEvent>, BSTArrayHeapAllocator>
+	internal sealed class impl_4575_BSTArray_BSTEventSink_TESScenePhaseEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESScenePhaseEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

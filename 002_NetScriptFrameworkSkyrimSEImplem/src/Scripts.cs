@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using NetScriptFramework.SkyrimSE.anonymous_namespace;
+using static NetScriptFramework.SkyrimSE.anonymous_namespace;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 

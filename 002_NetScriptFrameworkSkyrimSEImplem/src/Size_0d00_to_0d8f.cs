@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using NetScriptFramework.SkyrimSE.bnet;
+using static NetScriptFramework.SkyrimSE.bnet;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
-using Translate = NetScriptFramework.Translations;
+// using Translate = NetScriptFramework.Translations;
 using Global = NetScriptFramework.SkyrimSE.Main;
 using SkyrimSE = NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE;

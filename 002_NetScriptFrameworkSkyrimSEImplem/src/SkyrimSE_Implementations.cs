@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.SkyrimSE.bnet;
+using static NetScriptFramework.SkyrimSE.bnet;
+using Notification = NetScriptFramework.SkyrimSE.bnet.Notification;
+using CMS = NetScriptFramework.SkyrimSE.bnet.CMS;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 

@@ -8,7 +8,7 @@ using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	// Auto class creation
-	sealed class impl_43c2_BSTArray_TESObjectARMO___BSScrapArrayAllocator_ : MemoryObject, BSTArray<TESObjectARMO, BSScrapArrayAllocator>
+	sealed class impl_43c2_BSTArray_TESObjectARMO___BSScrapArrayAllocator_ : MemoryObject, BSTArray<TESObjectARMO, BSScrapArrayAllocator>, BSScrapArrayAllocator
 	{
 		/// <summary>
 		/// The scrap allocator keeps its heap pointer first, which shifts Data, Capacity and Count
@@ -411,7 +411,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// A growable array of world references whose buffer is owned through the heap allocator. It
 	/// holds 8-byte pointers, one for each reference.
 	/// </summary>
-	sealed class impl_43d1_BSTArray_TESObjectREFR___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<TESObjectREFR, BSTArrayHeapAllocator>
+	sealed class impl_43d1_BSTArray_TESObjectREFR___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<TESObjectREFR, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data {
 			get {
@@ -508,7 +508,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// A growable array of untyped pointers. It has the same memory layout as the reference array
 	/// above, but it hands the elements back unwrapped.
 	/// </summary>
-	sealed class impl_43d2_BSTArray_void___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<IntPtr, BSTArrayHeapAllocator>
+	sealed class impl_43d2_BSTArray_void___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<IntPtr, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data {
 			get {

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// and a 32-bit count at 16. Every member reads process memory on each call, so values can
 	/// change between two reads.
 	/// </summary>
-	internal sealed unsafe class impl_4534_BSTArray_BSTEventSink_bhkCharacterMoveFinishEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<bhkCharacterMoveFinishEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_4534_BSTArray_BSTEventSink_bhkCharacterMoveFinishEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<bhkCharacterMoveFinishEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<bhkCharacterMoveFinishEvent>>
 	{
 		#region Inheritance members
 		/// <summary>
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout and behaviour as the view above, for gamepad event listeners.
 	/// </summary>
-	internal sealed unsafe class impl_4535_BSTArray_BSTEventSink_BSGamepadEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSGamepadEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_4535_BSTArray_BSTEventSink_BSGamepadEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSGamepadEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<BSGamepadEvent>>
 	{
 		#region Inheritance members
 		nint BSTArrayHeapAllocator.Data
@@ -286,7 +286,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout and behaviour as the views above, for gamer profile event listeners.
 	/// </summary>
-	internal sealed unsafe class impl_4536_BSTArray_BSTEventSink_BSGamerProfileEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSGamerProfileEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_4536_BSTArray_BSTEventSink_BSGamerProfileEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSGamerProfileEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<BSGamerProfileEvent>>
 	{
 		#region Inheritance members
 		nint BSTArrayHeapAllocator.Data
@@ -400,7 +400,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout and behaviour as the views above, for transform delta event listeners.
 	/// </summary>
-	internal sealed unsafe class impl_4537_BSTArray_BSTEventSink_BSTransformDeltaEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSTransformDeltaEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_4537_BSTArray_BSTEventSink_BSTransformDeltaEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSTransformDeltaEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<BSTransformDeltaEvent>>
 	{
 		#region Inheritance members
 		nint BSTArrayHeapAllocator.Data
@@ -514,7 +514,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout and behaviour as the views above, for animation graph event listeners.
 	/// </summary>
-	internal sealed unsafe class impl_4538_BSTArray_BSTEventSink_BSAnimationGraphEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSAnimationGraphEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_4538_BSTArray_BSTEventSink_BSAnimationGraphEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSAnimationGraphEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<BSAnimationGraphEvent>>
 	{
 		#region Inheritance members
 		nint BSTArrayHeapAllocator.Data
@@ -628,7 +628,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout and behaviour as the views above, for path event listeners.
 	/// </summary>
-	internal sealed unsafe class impl_4539_BSTArray_BSTEventSink_BSPathEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSPathEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_4539_BSTArray_BSTEventSink_BSPathEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSPathEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<BSPathEvent>>
 	{
 		#region Inheritance members
 		nint BSTArrayHeapAllocator.Data
@@ -742,7 +742,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// <summary>
 	/// Same layout and behaviour as the views above, for procedural geometry event listeners.
 	/// </summary>
-	internal sealed unsafe class impl_453a_BSTArray_BSTEventSink_BSProceduralGeomEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSProceduralGeomEvent>, BSTArrayHeapAllocator>
+	internal sealed unsafe class impl_453a_BSTArray_BSTEventSink_BSProceduralGeomEvent____BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, BSTArray<BSTEventSink<BSProceduralGeomEvent>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator, IEnumerable<BSTEventSink<BSProceduralGeomEvent>>
 	{
 		#region Inheritance members
 		nint BSTArrayHeapAllocator.Data

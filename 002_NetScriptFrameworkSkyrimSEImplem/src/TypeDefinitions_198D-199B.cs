@@ -2,6 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     using NetScriptFramework;
     using NetScriptFramework.SkyrimSE;
     using NetScriptFramework.Tools;
+    using Main = NetScriptFramework.Main;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

@@ -4,7 +4,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	using System;
 	using System.Collections.Generic;
 	using System.Text;
-	using static NetScriptFramework.Runtime_Internal;
+	// using static NetScriptFramework.Runtime_Internal;
 	internal sealed class impl_1101_TESLevItem : NetScriptFramework.VirtualObject, TESLevItem
 	{
 		#region TESFormBase
@@ -254,7 +254,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				}
 				return null;
 			}
-			var count = leveledList.LeveledListEntriesCount;
+			int count = leveledList.LeveledListEntriesCount;
 			// The starting capacity is capped at 32, so a list of up to 255 entries only grows
 			// when it holds more than 32.
 			var list = new List<TESLeveledList.Entry>(Math.Min(32, count));
@@ -514,7 +514,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	using System;
 	using System.Collections.Generic;
 	using System.Text;
-	using static NetScriptFramework.Runtime_Internal;
+	// using static NetScriptFramework.Runtime_Internal;
 	internal sealed class impl_1102_BSScript__NativeFunction0_TESLevItem__void_ : NetScriptFramework.VirtualObject, BSScript.NativeFunction0<TESLevItem, NetScriptFramework.VoidGenericArgument>
 	{
 		#region IFunction

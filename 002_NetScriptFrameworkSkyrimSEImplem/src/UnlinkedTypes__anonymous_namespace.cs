@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.Tools;

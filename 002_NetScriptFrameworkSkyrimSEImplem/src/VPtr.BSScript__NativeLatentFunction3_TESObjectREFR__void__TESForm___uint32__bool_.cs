@@ -1,12 +1,13 @@
 using System;
 using System.Text;
 using NetScriptFramework;
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
 	/// <summary>
 	/// Same layout as the other native latent function wrappers; only the type arguments and the
 	/// type-info id differ.

@@ -1,12 +1,13 @@
 using System;
 using System.Text;
 using NetScriptFramework;
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
 	/// <summary>
 	/// The latent view's second type argument is int but the plain function view's is bool; both
 	/// still resolve to offset 0.

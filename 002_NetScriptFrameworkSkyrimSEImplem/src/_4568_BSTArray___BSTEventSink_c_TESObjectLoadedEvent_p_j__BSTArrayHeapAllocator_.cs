@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Read-only view over a listener list for object-loaded events, laid out as a pointer to the
 	/// slots at 0x00, capacity at 0x08 and count at 0x10. Nothing here writes to game memory.
 	/// </summary>
-	internal sealed class impl_4568_BSTArray_BSTEventSink_TESObjectLoadedEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESObjectLoadedEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+	internal sealed class impl_4568_BSTArray_BSTEventSink_TESObjectLoadedEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESObjectLoadedEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		nint NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Read-only view over a listener list for open/close events. The slot pointer is at 0x00,
 	/// capacity at 0x08 and count at 0x10.
 	/// </summary>
-	internal sealed class impl_456a_BSTArray_BSTEventSink_TESOpenCloseEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESOpenCloseEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+	internal sealed class impl_456a_BSTArray_BSTEventSink_TESOpenCloseEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESOpenCloseEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		nint NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Read-only view over a listener list for package events, with its fields at offsets 0x00,
 	/// 0x08 and 0x10.
 	/// </summary>
-	internal sealed class impl_456b_BSTArray_BSTEventSink_TESPackageEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESPackageEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+	internal sealed class impl_456b_BSTArray_BSTEventSink_TESPackageEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESPackageEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		nint NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{

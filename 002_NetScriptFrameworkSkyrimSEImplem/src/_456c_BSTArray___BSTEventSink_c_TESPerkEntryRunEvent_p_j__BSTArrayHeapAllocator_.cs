@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Read-only view over a listener list for perk-entry-run events, laid out as slot pointer,
 	/// capacity and count.
 	/// </summary>
-	internal sealed class impl_456c_BSTArray_BSTEventSink_TESPerkEntryRunEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESPerkEntryRunEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+	internal sealed class impl_456c_BSTArray_BSTEventSink_TESPerkEntryRunEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESPerkEntryRunEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		nint NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{

@@ -12,7 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Read-only view over a listener list for quest-stage events, with slot pointer, capacity and
 	/// count at 0x00, 0x08 and 0x10.
 	/// </summary>
-	internal sealed class impl_456e_BSTArray_BSTEventSink_TESQuestStageEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESQuestStageEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+	internal sealed class impl_456e_BSTArray_BSTEventSink_TESQuestStageEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.SkyrimSE.BSTEventSink<NetScriptFramework.SkyrimSE.TESQuestStageEvent>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		nint NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{

@@ -1,5 +1,5 @@
-using NetScriptFramework.SkyrimSE.bnet;
-using NetScriptFramework.SkyrimSE.bnet._impl;
+using static NetScriptFramework.SkyrimSE.bnet;
+using static NetScriptFramework.SkyrimSE.bnet._impl;
 using System;
 
 namespace NetScriptFramework.SkyrimSE.Implementations

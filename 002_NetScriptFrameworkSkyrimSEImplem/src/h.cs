@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.Memory;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std0 = std;
+	using std0 = NetScriptFramework.SkyrimSE.std0;
 
 	/// <summary>
 	/// Same layout as the single-record wrapper, except that the bound call delivers an array of

@@ -5,7 +5,7 @@ using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using apiclass = Main;
+	using apiclass = NetScriptFramework.Main;
 
 	/// <summary>
 	/// Each adapter pairs one registered type id with the list of types it can be cast to. The ids

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Debug-allocator array of the class-pointer multimap values. The array and its base share
     /// offset zero.

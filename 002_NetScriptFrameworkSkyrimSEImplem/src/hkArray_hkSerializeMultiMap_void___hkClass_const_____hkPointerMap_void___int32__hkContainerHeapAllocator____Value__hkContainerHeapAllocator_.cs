@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Heap-allocator array of the same values. Both listed views resolve to Address itself.
     /// </summary>

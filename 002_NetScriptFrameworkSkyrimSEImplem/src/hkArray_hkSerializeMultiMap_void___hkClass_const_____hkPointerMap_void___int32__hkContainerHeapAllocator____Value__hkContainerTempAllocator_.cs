@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Temp-allocator array of the same values. Only the allocator type argument differs from the
     /// two wrappers above.

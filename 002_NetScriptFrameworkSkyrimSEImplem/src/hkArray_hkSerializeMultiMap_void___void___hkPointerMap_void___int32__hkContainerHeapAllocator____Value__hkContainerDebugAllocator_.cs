@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Debug-allocator array of these multimap values. The array and its base share the same
     /// starting address.

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Heap-allocator array of these values. Both views use offset zero.
     /// </summary>

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Wrapper for an hkArray of multimap values using the debug allocator. The allocator appears
     /// only in the type argument, so it never changes an offset here.

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Same layout as the debug-allocator array, differing only in the heap allocator type
     /// argument. Both views sit at offset zero.

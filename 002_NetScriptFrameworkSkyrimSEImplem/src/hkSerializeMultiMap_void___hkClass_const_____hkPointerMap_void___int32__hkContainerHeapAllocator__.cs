@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Multimap wrapper whose interface uses IntPtr for both the key and the class pointer. It
     /// shares that exact interface type with the wrapper for id 10042.

@@ -7,9 +7,9 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
-    using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
-    using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
+    // using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
+    // using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
+    // using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
 
     /// <summary>
     /// Wraps a game object at a fixed address. This type exposes only its own interface, so every

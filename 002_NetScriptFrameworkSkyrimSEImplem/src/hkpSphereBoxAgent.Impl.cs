@@ -7,9 +7,9 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
-    using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
-    using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
+    // using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
+    // using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
+    // using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
 
     /// <summary>
     /// Only the nested MustEndWithSemiColon view is wrapped for this agent, so there is no

@@ -7,9 +7,9 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
-    using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
-    using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
+    // using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
+    // using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
+    // using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
 
     /// <summary>
     /// The impl number jumps from 363b to 363d and the type id from 13883 to 13885. Both sequences

@@ -7,9 +7,9 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
-    using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
-    using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
+    // using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
+    // using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
+    // using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
 
     /// <summary>
     /// The impl number skips from 3644 to 3646 and the type id from 13892 to 13894. Both skip one

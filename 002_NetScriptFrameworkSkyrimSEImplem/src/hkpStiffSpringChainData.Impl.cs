@@ -7,9 +7,9 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
-    using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
-    using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
+    // using MemoryObjectAttribute = NetScriptFramework.MemoryObjectAttribute;
+    // using TargetModuleAttribute = NetScriptFramework.TargetModuleAttribute;
+    // using PluginInfoAttribute = NetScriptFramework.PluginInfoAttribute;
 
     /// <summary>
     /// The impl number skips from 364b to 364d and the type id from 13899 to 13901. Both skip one

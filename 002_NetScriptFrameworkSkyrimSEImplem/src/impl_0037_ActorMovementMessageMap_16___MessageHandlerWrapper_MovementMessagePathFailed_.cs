@@ -1,6 +1,6 @@
 using System;
 using NetScriptFramework;
-using NetScriptFramework.Runtime;
+using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 

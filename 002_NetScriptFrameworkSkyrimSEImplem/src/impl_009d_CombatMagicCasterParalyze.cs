@@ -1,6 +1,6 @@
 using NetScriptFramework.SkyrimSE;
 using System;
-using NetScriptFramework.SkyrimSE.Internal;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework;
 using System.Collections.Generic;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -20,35 +20,35 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Returns a view at Address + 8, not a pointer read from there: the container is
 				// embedded in the record.
-				return MemoryObject.FromAddress<TESFileContainer>((IntPtr)this.Address + 8L);
+				return MemoryObject.FromAddress<TESFileContainer>((IntPtr)this.Address + 8);
 			}
 		}
 		uint TESForm.FormFlags
 		{
 			get
 			{
-				return Memory.ReadUInt32((IntPtr)this.Address + 16L, false);
+				return Memory.ReadUInt32((IntPtr)this.Address + 16, false);
 			}
 		}
 		uint TESForm.FormId
 		{
 			get
 			{
-				return Memory.ReadUInt32((IntPtr)this.Address + 20L, false);
+				return Memory.ReadUInt32((IntPtr)this.Address + 20, false);
 			}
 		}
 		TESForm.InGameFormFlags TESForm.FormGameFlags
 		{
 			get
 			{
-				return (TESForm.InGameFormFlags)Memory.ReadUInt16((IntPtr)this.Address + 24L, false);
+				return (TESForm.InGameFormFlags)Memory.ReadUInt16((IntPtr)this.Address + 24, false);
 			}
 		}
 		FormTypes TESForm.FormType
 		{
 			get
 			{
-				return (FormTypes)Memory.ReadUInt8((IntPtr)this.Address + 26L, false);
+				return (FormTypes)Memory.ReadUInt8((IntPtr)this.Address + 26, false);
 			}
 		}
 		string TESForm.EditorId
@@ -164,21 +164,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESBoundObject.Data>((IntPtr)this.Address + 32L);
+				return MemoryObject.FromAddress<TESBoundObject.Data>((IntPtr)this.Address + 32);
 			}
 		}
 		BSFixedString TESFullName.Text
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 56L);
+				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 56);
 			}
 		}
 		BSFixedString TESModel.ModelName
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 72L);
+				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 72);
 			}
 		}
 		BSResource.ID TESModel.Textures
@@ -187,177 +187,177 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Unlike the embedded fields, this reads a pointer first and wraps its target, so
 				// a null pointer gives whatever FromAddress makes of zero.
-				return MemoryObject.FromAddress<BSResource.ID>(Memory.ReadPointer((IntPtr)this.Address + 80L, false));
+				return MemoryObject.FromAddress<BSResource.ID>(Memory.ReadPointer((IntPtr)this.Address + 80, false));
 			}
 		}
 		IntPtr TESModel.Addons
 		{
 			get
 			{
-				return Memory.ReadPointer((IntPtr)this.Address + 88L, false);
+				return Memory.ReadPointer((IntPtr)this.Address + 88, false);
 			}
 		}
 		ushort TESModel.NumTextures
 		{
 			get
 			{
-				return Memory.ReadUInt16((IntPtr)this.Address + 96L, false);
+				return Memory.ReadUInt16((IntPtr)this.Address + 96, false);
 			}
 		}
 		ushort TESModel.NumAddons
 		{
 			get
 			{
-				return Memory.ReadUInt16((IntPtr)this.Address + 98L, false);
+				return Memory.ReadUInt16((IntPtr)this.Address + 98, false);
 			}
 		}
 		IntPtr TESModelTextureSwap.AlternateTextures
 		{
 			get
 			{
-				return Memory.ReadPointer((IntPtr)this.Address + 104L, false);
+				return Memory.ReadPointer((IntPtr)this.Address + 104, false);
 			}
 		}
 		int TESModelTextureSwap.NumAlternateTextures
 		{
 			get
 			{
-				return Memory.ReadInt32((IntPtr)this.Address + 112L, false);
+				return Memory.ReadInt32((IntPtr)this.Address + 112, false);
 			}
 		}
 		BSFixedString TESTexture.TextureName
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 128L);
+				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 128);
 			}
 		}
 		EnchantmentItem TESEnchantableForm.FormEnchanting
 		{
 			get
 			{
-				return MemoryObject.FromAddress<EnchantmentItem>(Memory.ReadPointer((IntPtr)this.Address + 144L, false));
+				return MemoryObject.FromAddress<EnchantmentItem>(Memory.ReadPointer((IntPtr)this.Address + 144, false));
 			}
 		}
 		EffectSettingCastingTypes16 TESEnchantableForm.CastingType
 		{
 			get
 			{
-				return (EffectSettingCastingTypes16)Memory.ReadUInt16((IntPtr)this.Address + 152L, false);
+				return (EffectSettingCastingTypes16)Memory.ReadUInt16((IntPtr)this.Address + 152, false);
 			}
 		}
 		ushort TESEnchantableForm.AmountOfEnchantment
 		{
 			get
 			{
-				return Memory.ReadUInt16((IntPtr)this.Address + 154L, false);
+				return Memory.ReadUInt16((IntPtr)this.Address + 154, false);
 			}
 		}
 		uint TESValueForm.ValueAmount
 		{
 			get
 			{
-				return Memory.ReadUInt32((IntPtr)this.Address + 168L, false);
+				return Memory.ReadUInt32((IntPtr)this.Address + 168, false);
 			}
 		}
 		float TESWeightForm.WeightValue
 		{
 			get
 			{
-				return Memory.ReadFloat((IntPtr)this.Address + 184L, false);
+				return Memory.ReadFloat((IntPtr)this.Address + 184, false);
 			}
 			set
 			{
 				// Writes straight into the live record; every reference that shares this weapon
 				// form sees the new weight.
-				Memory.WriteFloat((IntPtr)this.Address + 184L, value, false);
+				Memory.WriteFloat((IntPtr)this.Address + 184, value, false);
 			}
 		}
 		ushort TESAttackDamageForm.AttackDamage
 		{
 			get
 			{
-				return Memory.ReadUInt16((IntPtr)this.Address + 200L, false);
+				return Memory.ReadUInt16((IntPtr)this.Address + 200, false);
 			}
 		}
 		BGSDestructibleObjectForm.DestructibleObjectData BGSDestructibleObjectForm.Data
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSDestructibleObjectForm.DestructibleObjectData>(Memory.ReadPointer((IntPtr)this.Address + 216L, false));
+				return MemoryObject.FromAddress<BGSDestructibleObjectForm.DestructibleObjectData>(Memory.ReadPointer((IntPtr)this.Address + 216, false));
 			}
 		}
 		BGSEquipSlot BGSEquipType.EquipSlot
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSEquipSlot>(Memory.ReadPointer((IntPtr)this.Address + 232L, false));
+				return MemoryObject.FromAddress<BGSEquipSlot>(Memory.ReadPointer((IntPtr)this.Address + 232, false));
 			}
 		}
 		TESIcon BGSMessageIcon.Icon
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESIcon>((IntPtr)this.Address + 256L);
+				return MemoryObject.FromAddress<TESIcon>((IntPtr)this.Address + 256);
 			}
 		}
 		BGSSoundDescriptorForm BGSPickupPutdownSounds.PickupSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 280L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 280, false));
 			}
 		}
 		BGSSoundDescriptorForm BGSPickupPutdownSounds.PutdownSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 288L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 288, false));
 			}
 		}
 		BGSImpactDataSet BGSBlockBashData.BlockBashImpactDataSet
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSImpactDataSet>(Memory.ReadPointer((IntPtr)this.Address + 304L, false));
+				return MemoryObject.FromAddress<BGSImpactDataSet>(Memory.ReadPointer((IntPtr)this.Address + 304, false));
 			}
 		}
 		BGSMaterialType BGSBlockBashData.AltBlockMaterialType
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSMaterialType>(Memory.ReadPointer((IntPtr)this.Address + 312L, false));
+				return MemoryObject.FromAddress<BGSMaterialType>(Memory.ReadPointer((IntPtr)this.Address + 312, false));
 			}
 		}
 		IntPtr BGSKeywordForm.Keywords
 		{
 			get
 			{
-				return Memory.ReadPointer((IntPtr)this.Address + 328L, false);
+				return Memory.ReadPointer((IntPtr)this.Address + 328, false);
 			}
 			set
 			{
 				// Keywords and Count are written separately; set the array before raising Count so
 				// the game never walks past the array's end.
-				Memory.WritePointer((IntPtr)this.Address + 328L, value, false);
+				Memory.WritePointer((IntPtr)this.Address + 328, value, false);
 			}
 		}
 		int BGSKeywordForm.Count
 		{
 			get
 			{
-				return Memory.ReadInt32((IntPtr)this.Address + 336L, false);
+				return Memory.ReadInt32((IntPtr)this.Address + 336, false);
 			}
 			set
 			{
-				Memory.WriteInt32((IntPtr)this.Address + 336L, value, false);
+				Memory.WriteInt32((IntPtr)this.Address + 336, value, false);
 			}
 		}
 		uint TESDescription.FileOffset
 		{
 			get
 			{
-				return Memory.ReadUInt32((IntPtr)this.Address + 352L, false);
+				return Memory.ReadUInt32((IntPtr)this.Address + 352, false);
 			}
 		}
 		BGSLocalizedStringDL TESDescription.DescriptionText
@@ -366,105 +366,105 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Offset 356 is four bytes past FileOffset at 352, so this view starts on a 4-byte
 				// boundary inside the description component.
-				return MemoryObject.FromAddress<BGSLocalizedStringDL>((IntPtr)this.Address + 356L);
+				return MemoryObject.FromAddress<BGSLocalizedStringDL>((IntPtr)this.Address + 356);
 			}
 		}
 		TESObjectWEAP.Data TESObjectWEAP.WeaponData
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESObjectWEAP.Data>((IntPtr)this.Address + 360L);
+				return MemoryObject.FromAddress<TESObjectWEAP.Data>((IntPtr)this.Address + 360);
 			}
 		}
 		TESObjectWEAP.CriticalData TESObjectWEAP.WeaponCriticalData
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESObjectWEAP.CriticalData>((IntPtr)this.Address + 416L);
+				return MemoryObject.FromAddress<TESObjectWEAP.CriticalData>((IntPtr)this.Address + 416);
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.AttackSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 448L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 448, false));
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.AttackSound2D
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 456L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 456, false));
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.AttackLoopSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 464L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 464, false));
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.AttackFailSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 472L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 472, false));
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.IdleSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 480L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 480, false));
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.EquipSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 488L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 488, false));
 			}
 		}
 		BGSSoundDescriptorForm TESObjectWEAP.UnequipSound
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 496L, false));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer((IntPtr)this.Address + 496, false));
 			}
 		}
 		BGSImpactDataSet TESObjectWEAP.ImpactDataSet
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSImpactDataSet>(Memory.ReadPointer((IntPtr)this.Address + 504L, false));
+				return MemoryObject.FromAddress<BGSImpactDataSet>(Memory.ReadPointer((IntPtr)this.Address + 504, false));
 			}
 		}
 		TESObjectSTAT TESObjectWEAP.FirstPersonModelObject
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESObjectSTAT>(Memory.ReadPointer((IntPtr)this.Address + 512L, false));
+				return MemoryObject.FromAddress<TESObjectSTAT>(Memory.ReadPointer((IntPtr)this.Address + 512, false));
 			}
 		}
 		TESObjectWEAP TESObjectWEAP.TemplateWeapon
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESObjectWEAP>(Memory.ReadPointer((IntPtr)this.Address + 520L, false));
+				return MemoryObject.FromAddress<TESObjectWEAP>(Memory.ReadPointer((IntPtr)this.Address + 520, false));
 			}
 		}
 		BSFixedString TESObjectWEAP.EmbeddedNode
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 528L);
+				return MemoryObject.FromAddress<BSFixedString>((IntPtr)this.Address + 528);
 			}
 		}
 		SoundLevels TESObjectWEAP.SoundLevel
 		{
 			get
 			{
-				return (SoundLevels)Memory.ReadInt32((IntPtr)this.Address + 536L, false);
+				return (SoundLevels)Memory.ReadInt32((IntPtr)this.Address + 536, false);
 			}
 		}
 		public void Fire(TESObjectREFR source, TESAmmo ammo, MagicItem enchant, MagicItem poison)

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.SkyrimSE.anonymous_namespace;
+using static NetScriptFramework.SkyrimSE.anonymous_namespace;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations

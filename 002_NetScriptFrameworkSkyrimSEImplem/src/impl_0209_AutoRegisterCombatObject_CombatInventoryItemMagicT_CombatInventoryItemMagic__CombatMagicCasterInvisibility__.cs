@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
         }
 
-        public override NetScriptFramework.nint Cast<T>()
+        public override nint Cast<T>()
         {
             var t = typeof(T);
             int? offset = null;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
-using NetScriptFramework.InGame;
+using NetScriptFramework;
 using OpCode = System.Reflection.Emit.OpCodes;
 
 namespace NetScriptFramework.SkyrimSE.Implementations

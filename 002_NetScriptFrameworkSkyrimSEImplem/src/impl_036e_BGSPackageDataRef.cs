@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using System.Windows.Media.Media3D;
+using System;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;

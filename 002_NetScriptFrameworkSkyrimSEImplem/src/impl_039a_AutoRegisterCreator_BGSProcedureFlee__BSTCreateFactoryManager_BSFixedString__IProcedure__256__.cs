@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -18,7 +18,7 @@ AutoRegisterCreator<BGSProcedureFlee, BSTCreateFactoryManager<BSFixedString, IPr
         /// Type info is looked up by a fixed index into the game info table, so the index must stay
         /// paired with the type named in the trailing comment.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(922); } } // "BSTCreatorAutoRegister<BGSProcedureFlee, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(922); } } // "BSTCreatorAutoRegister<BGSProcedureFlee, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     sealed class impl_039b_BGSProcedureFleeExecState : VirtualObject,
 BGSProcedureFleeExecState, IProcedureTreeExecState
     {
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(923); } } // "BGSProcedureFleeExecState"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(923); } } // "BGSProcedureFleeExecState"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

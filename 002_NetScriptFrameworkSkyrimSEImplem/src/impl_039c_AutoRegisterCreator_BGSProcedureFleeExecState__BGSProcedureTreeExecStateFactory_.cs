@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -18,7 +18,7 @@ AutoRegisterCreator<BGSProcedureFleeExecState, BGSProcedureTreeExecStateFactory>
         /// The index 924 has to match the registrar type named in the trailing comment, or the
         /// reported type info is wrong.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(924); } } // "BSTCreatorAutoRegister<BGSProcedureFleeExecState, BGSProcedureTreeExecStateFactory>"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(924); } } // "BSTCreatorAutoRegister<BGSProcedureFleeExecState, BGSProcedureTreeExecStateFactory>"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -18,7 +18,7 @@ AutoRegisterCreator<BGSProcedureFollow, BSTCreateFactoryManager<BSFixedString, I
         /// Index 930 is tied to the registrar type named in the trailing comment and must change
         /// together with it.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(930); } } // "BSTCreatorAutoRegister<BGSProcedureFollow, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(930); } } // "BSTCreatorAutoRegister<BGSProcedureFollow, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

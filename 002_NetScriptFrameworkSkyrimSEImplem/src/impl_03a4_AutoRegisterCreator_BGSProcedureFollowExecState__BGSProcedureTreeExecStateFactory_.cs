@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ AutoRegisterCreator<BGSProcedureFollowExecState, BGSProcedureTreeExecStateFactor
         /// <summary>
         /// Index 932 must stay paired with the registrar type named in the trailing comment.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(932); } } // "BSTCreatorAutoRegister<BGSProcedureFollowExecState, BGSProcedureTreeExecStateFactory>"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(932); } } // "BSTCreatorAutoRegister<BGSProcedureFollowExecState, BGSProcedureTreeExecStateFactory>"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

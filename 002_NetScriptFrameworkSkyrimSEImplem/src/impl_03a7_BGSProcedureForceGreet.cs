@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     sealed class impl_03a7_BGSProcedureForceGreet : VirtualObject,
 BGSProcedureForceGreet, BGSProcedureTyped<BGSProcedureBase, nint>
     {
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(935); } } // "BGSProcedureForceGreet"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(935); } } // "BGSProcedureForceGreet"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.SkyrimSE.Implementations;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
@@ -17,7 +17,7 @@ AutoRegisterCreator<BGSProcedureForceGreet, BSTCreateFactoryManager<BSFixedStrin
         /// <summary>
         /// Index 936 must stay aligned with the registrar type named in the trailing comment.
         /// </summary>
-        public override IReadOnlyList<NetScriptFramework.Main.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(936); } } // "BSTCreatorAutoRegister<BGSProcedureForceGreet, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(936); } } // "BSTCreatorAutoRegister<BGSProcedureForceGreet, BSTCreateFactoryManager<BSFixedString, IProcedure, 256U> >"
         public override IntPtr Cast<T>()
         {
             Type __type = typeof(T);

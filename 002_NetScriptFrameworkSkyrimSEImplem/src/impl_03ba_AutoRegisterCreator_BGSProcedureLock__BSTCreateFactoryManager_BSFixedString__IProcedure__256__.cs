@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Creator wrapper for type id 0x3BA, for a factory manager keyed by BSFixedString. The creator
     /// and factory are at 0, and the derived creator and its interface are at 8.
     /// </summary>
-    internal sealed class impl_03ba_AutoRegisterCreator_BGSProcedureLock__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : VirtualObject, AutoRegisterCreator<BGSProcedureLock, BSTCreateFactoryManager<BSFixedString, IProcedure, Implementations.UnknownGenArg_256>>
+    internal sealed class impl_03ba_AutoRegisterCreator_BGSProcedureLock__BSTCreateFactoryManager_BSFixedString__IProcedure__256__ : VirtualObject, AutoRegisterCreator<BGSProcedureLock, BSTCreateFactoryManager<BSFixedString, IProcedure, UnknownGenArg_256>>
     {
         /// <inheritdoc />
         public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
@@ -25,12 +25,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             Type type = typeof(T);
             int? offset = null;
 
-            if (type == typeof(NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureLock, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>))
+            if (type == typeof(NetScriptFramework.SkyrimSE.AutoRegisterCreator<NetScriptFramework.SkyrimSE.BGSProcedureLock, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>))
             {
                 offset = 0;
             }
 
-            if (type == typeof(NetScriptFramework.SkyrimSE.AutoRegisterFactory<NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.BGSProcedureLock, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.Implementations.UnknownGenArg_256>>))
+            if (type == typeof(NetScriptFramework.SkyrimSE.AutoRegisterFactory<NetScriptFramework.SkyrimSE.BSTDerivedCreator<NetScriptFramework.SkyrimSE.BGSProcedureLock, NetScriptFramework.SkyrimSE.CombatObject>, NetScriptFramework.SkyrimSE.BSTCreateFactoryManager<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.IProcedure, NetScriptFramework.SkyrimSE.UnknownGenArg_256>>))
             {
                 // The factory view shares the start of the object with the creator, so no
                 // adjustment is needed.

@@ -5,7 +5,7 @@ using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
 
-using StaticData = NetScriptFramework.SkyrimSE.Implementations.SkyrimSE_StaticData;
+// using StaticData = NetScriptFramework.SkyrimSE.Implementations.SkyrimSE_StaticData;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

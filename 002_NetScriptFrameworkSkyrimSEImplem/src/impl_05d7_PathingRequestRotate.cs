@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using FORM = NetScriptFramework.SkyrimSE.Name;
-using CALL = NetScriptFramework.SkyrimSE.ObScript;
-using EFFECT = NetScriptFramework.SkyrimSE.Effect;
-using FUNC = NetScriptFramework.SkyrimSE.Function;
+// using FORM = NetScriptFramework.SkyrimSE.Name;
+// using CALL = NetScriptFramework.SkyrimSE.ObScript;
+// using EFFECT = NetScriptFramework.SkyrimSE.Effect;
+// using FUNC = NetScriptFramework.SkyrimSE.Function;
 using SCRIPT = NetScriptFramework.SkyrimSE.Script;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 

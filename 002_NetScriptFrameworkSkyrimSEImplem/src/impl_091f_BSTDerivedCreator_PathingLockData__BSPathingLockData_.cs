@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using std = NetScriptFramework.SkyrimSE.std;
+using std = NetScriptFramework.SkyrimSE.std0;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

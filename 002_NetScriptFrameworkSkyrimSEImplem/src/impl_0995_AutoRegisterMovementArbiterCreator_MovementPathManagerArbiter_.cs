@@ -1,5 +1,5 @@
 using System;
-using NetScriptFramework.MemoryObjects;
+using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System.Collections.Generic;
 

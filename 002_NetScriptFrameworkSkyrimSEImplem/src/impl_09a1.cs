@@ -1,6 +1,6 @@
 using System;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.MemoryObjects;
+using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System.Collections.Generic;
 

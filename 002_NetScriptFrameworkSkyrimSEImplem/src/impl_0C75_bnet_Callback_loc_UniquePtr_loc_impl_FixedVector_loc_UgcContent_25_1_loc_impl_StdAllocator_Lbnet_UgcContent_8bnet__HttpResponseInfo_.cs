@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using NetScriptFramework;
-using NetScriptFramework.Memory.Internal;
+using NetScriptFramework;
 using GameInfo = NetScriptFramework.GameInfo;
 using Tools = NetScriptFramework.Tools;
-using SkyrimSE_Auto_Generated_Code.Skyrim;
+using NetScriptFramework.SkyrimSE;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
-using NetScriptFramework.Runtime;
-using NetScriptFramework.Memory;
+using NetScriptFramework;
+using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Name;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
-using NetScriptFramework.Runtime;
-using NetScriptFramework.Memory;
+using NetScriptFramework;
+using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Name;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -7,7 +7,7 @@ using NetScriptFramework;
 
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using Internal = NetScriptFramework.SkyrimSE.Internal;
+// using Internal = NetScriptFramework.SkyrimSE.Internal;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				if (self == IntPtr.Zero)
 					throw new NullReferenceException("this");
 
-				return Memory.InvokeCdecl(Internal.GetAddress(@"55288"), 0, 0, self).ToInt32Safe();
+				return Memory.InvokeCdecl(__VIDS.VID55288.Value, 0, 0, self).ToInt32Safe();
 			}
 		}
 		/// <summary>
@@ -141,7 +141,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			// The two leading zeros fill the first argument slots of this cdecl call; the form and
 			// keyword pointers follow them.
-			return Memory.InvokeCdecl(Internal.GetAddress(@"55289"), 0, 0, self, kptr).ToBool();
+			return Memory.InvokeCdecl(__VIDS.VID55289.Value, 0, 0, self, kptr).ToBool();
 		}
 
 		/// <summary>
@@ -334,7 +334,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			// Arguments after the activator are passed as fixed values, with only skipEvents
 			// coming from the caller.
-			return Memory.InvokeCdecl(Internal.GetAddress(@"19369"), self, actiptr, 0, 0, 1, (skipEvents ? 1 : 0)).ToBool();
+			return Memory.InvokeCdecl(__VIDS.VID19369.Value, self, actiptr, 0, 0, 1, (skipEvents ? 1 : 0)).ToBool();
 		}
 
 		/// <summary>
@@ -348,7 +348,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				if (self == IntPtr.Zero)
 					throw new NullReferenceException("this");
 
-				return MemoryObject.FromAddress<BGSLocation>(Memory.InvokeCdecl(Internal.GetAddress(@"19385"), self));
+				return MemoryObject.FromAddress<BGSLocation>(Memory.InvokeCdecl(__VIDS.VID19385.Value, self));
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (self == IntPtr.Zero)
 				throw new NullReferenceException("this");
 
-			return MemoryObject.FromAddress<BSExtraData>(Memory.InvokeCdecl(Internal.GetAddress(@"12200"), self, (int)type));
+			return MemoryObject.FromAddress<BSExtraData>(Memory.InvokeCdecl(__VIDS.VID12200.Value, self, (int)type));
 		}
 
 		/// <summary>
@@ -416,7 +416,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				if (self == IntPtr.Zero)
 					throw new NullReferenceException("this");
 
-				return MemoryObject.FromAddress<ExtraContainerChanges.Data>(Memory.InvokeCdecl(Internal.GetAddress(@"15801"), self));
+				return MemoryObject.FromAddress<ExtraContainerChanges.Data>(Memory.InvokeCdecl(__VIDS.VID15801.Value, self));
 			}
 		}
 		/// <summary>
@@ -442,7 +442,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (!(this as TESObjectREFR).HasInventory)
 				return;
 
-			Memory.InvokeCdecl(Internal.GetAddress(@"50211"), self, (int)type);
+			Memory.InvokeCdecl(__VIDS.VID50211.Value, self, (int)type);
 		}
 
 		/// <summary>
@@ -462,7 +462,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			using (var sref = new StringRefHolder(name))
 			{
-				return Memory.InvokeCdecl(Internal.GetAddress(@"32141"), self, sref.AddressOf, (value ? 1 : 0)).ToBool();
+				return Memory.InvokeCdecl(__VIDS.VID32141.Value, self, sref.AddressOf, (value ? 1 : 0)).ToBool();
 			}
 		}
 
@@ -502,16 +502,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				if (xTranslate == null)
 				{
 					// Add translate data.
-					IntPtr map = Memory.InvokeCdecl(Internal.GetAddress(@"66859"), Internal.GetAddress(@"514110"), 104, 0);
+					IntPtr map = Memory.InvokeCdecl(__VIDS.VID66859.Value, __VIDS.VID514110.Value, 104, 0);
 					// When no translation extra data exists, a 104-byte block is allocated and has
 					// its vtable pointer written before being linked into the extra data list at
 					// 0x70.
 					xTranslate = MemoryObject.FromAddress<BSExtraData>(map);
 
 					xTranslate.Next = null;
-					Memory.WritePointer(map, Internal.GetAddress(@"229633"));
+					Memory.WritePointer(map, __VIDS.VID229633.Value);
 					// Add it to list
-					Memory.InvokeCdecl(Internal.GetAddress(@"12176"), Address + 0x70, map);
+					Memory.InvokeCdecl(__VIDS.VID12176.Value, Address + 0x70, map);
 
 					// Update flags.
 					InvokeVTableThisCall<TESObjectREFR>(0x50, 0x80000000u);
@@ -537,13 +537,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 					Memory.WriteFloat(rdata.Address + 0x14, angleY);
 					Memory.WriteFloat(rdata.Address + 0x18, angleZ);
 
-					Memory.InvokeCdecl(Internal.GetAddress(@"12666"), xTranslate.Cast<BSExtraData>(), self.Position.Address, self.Rotation.Address, rdata.Address, rdata.Address + 0x10, moveSpeed, rotateSpeed);
+					Memory.InvokeCdecl(__VIDS.VID12666.Value, xTranslate.Cast<BSExtraData>(), self.Position.Address, self.Rotation.Address, rdata.Address, rdata.Address + 0x10, moveSpeed, rotateSpeed);
 
 					// The handle is written after the extra data is set up, and the cell receives
 					// a pointer to it at 0x20 within the same buffer.
 					Memory.WriteUInt32(rdata.Address + 0x20, pin.Handle);
 
-					bool ret = Memory.InvokeCdecl(Internal.GetAddress(@"19006"), cell.Cast<TESObjectCELL>(), rdata.Address + 0x20).ToBool();
+					bool ret = Memory.InvokeCdecl(__VIDS.VID19006.Value, cell.Cast<TESObjectCELL>(), rdata.Address + 0x20).ToBool();
 					if (!ret)
 						pin.Unpin();
 					return ret;
@@ -599,7 +599,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				var cellid = cell.Cast<TESObjectCELL>();
 				// Both checks (with flag 1, then flag 0) must pass before casting; an unloaded
 				// cell returns false.
-				if (cellid != IntPtr.Zero && Memory.InvokeCdecl(Internal.GetAddress(@"13163"), tesid, cellid, 1).ToBool() && Memory.InvokeCdecl(Internal.GetAddress(@"13163"), tesid, cellid, 0).ToBool())
+				if (cellid != IntPtr.Zero && Memory.InvokeCdecl(__VIDS.VID13163.Value, tesid, cellid, 1).ToBool() && Memory.InvokeCdecl(__VIDS.VID13163.Value, tesid, cellid, 0).ToBool())
 				{
 					// Okay this cell is loaded.
 
@@ -627,7 +627,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (self == IntPtr.Zero)
 				throw new NullReferenceException("this");
 
-			var thelock = FromAddress<ExtraLock>(Memory.InvokeCdecl(Internal.GetAddress(@"19823"), self));
+			var thelock = FromAddress<ExtraLock>(Memory.InvokeCdecl(__VIDS.VID19823.Value, self));
 			if (thelock == null)
 			{
 				// Okay this is checking whether extra teleportation data
@@ -637,7 +637,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 				// This fallback lookup runs only when the reference has no lock of its own and the
 				// caller allows it.
-				return FromAddress<ExtraLock>(Memory.InvokeCdecl(Internal.GetAddress(@"19818"), self));
+				return FromAddress<ExtraLock>(Memory.InvokeCdecl(__VIDS.VID19818.Value, self));
 			}
 
 			return thelock;
@@ -669,13 +669,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 			var tes = TES.Instance;
 			// Here TES.Instance is not checked for null, unlike in CastSpell.
-			if (!Memory.InvokeCdecl(Internal.GetAddress(@"13163"), tes.Cast<TES>(), cell.Cast<TESObjectCELL>(), 0).ToBool())
+			if (!Memory.InvokeCdecl(__VIDS.VID13163.Value, tes.Cast<TES>(), cell.Cast<TESObjectCELL>(), 0).ToBool())
 				return;
 			// Without a loaded 3D node the effect is not started and no error is raised.
 			if (selfv.Node == null)
 				return;
 
-			Memory.InvokeCdecl(Internal.GetAddress(@"19446"), self, effid, duration, 0, 0, 0, 0, 0);
+			Memory.InvokeCdecl(__VIDS.VID19446.Value, self, effid, duration, 0, 0, 0, 0, 0);
 		}
 
 		/// <summary>
@@ -697,7 +697,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (effid == IntPtr.Zero)
 				throw new InvalidCastException("effect to TESEffectShader");
 
-			Memory.InvokeCdecl(Internal.GetAddress(@"55187"), 0, 0, effid, self);
+			Memory.InvokeCdecl(__VIDS.VID55187.Value, 0, 0, effid, self);
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@ using NetScriptFramework;
 
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using Internal = NetScriptFramework.SkyrimSE.Internal;
+// using Internal = NetScriptFramework.SkyrimSE.Internal;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

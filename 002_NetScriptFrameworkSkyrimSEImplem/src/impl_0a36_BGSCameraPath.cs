@@ -76,7 +76,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 {
                     throw new NullReferenceException("this");
                 }
-				return Memory.InvokeCdecl(Addresses.TESForm_GetFormGoldValue, 0, 0, ptr1).ToInt32Safe();
+				return Memory.InvokeCdecl(__VIDS.VID55288.Value, 0, 0, ptr1).ToInt32Safe();
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 throw new InvalidCastException("keyword to BGSKeyword");
             }
-			return Memory.InvokeCdecl(Addresses.TESForm_HasKeyword, 0, 0, ptr1, ptr2).ToBool();
+			return Memory.InvokeCdecl(__VIDS.VID55289.Value, 0, 0, ptr1, ptr2).ToBool();
 		}
 
 		public bool HasKeywordText(string keyword)

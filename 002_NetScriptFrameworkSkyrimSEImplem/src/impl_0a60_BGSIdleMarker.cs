@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESFileContainer>(Address + 0x8L);
+				return MemoryObject.FromAddress<TESFileContainer>(Address + 0x8);
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt32(Address + 0x10L);
+				return Memory.ReadUInt32(Address + 0x10);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt32(Address + 0x14L);
+				return Memory.ReadUInt32(Address + 0x14);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (TESForm.InGameFormFlags)Memory.ReadUInt16(Address + 0x18L);
+				return (TESForm.InGameFormFlags)Memory.ReadUInt16(Address + 0x18);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (FormTypes)Memory.ReadUInt8(Address + 0x1AL);
+				return (FormTypes)Memory.ReadUInt8(Address + 0x1A);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESBoundObject.Data>(Address + 0x20L);
+				return MemoryObject.FromAddress<TESBoundObject.Data>(Address + 0x20);
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSFixedString>(Address + 0x38L);
+				return MemoryObject.FromAddress<BSFixedString>(Address + 0x38);
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Textures holds a pointer, so it is dereferenced before wrapping; ModelName above
 				// is embedded and wrapped at its own address.
-				return MemoryObject.FromAddress<BSResource.ID>(Memory.ReadPointer(Address + 0x40L));
+				return MemoryObject.FromAddress<BSResource.ID>(Memory.ReadPointer(Address + 0x40));
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadPointer(Address + 0x48L);
+				return Memory.ReadPointer(Address + 0x48);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt16(Address + 0x50L);
+				return Memory.ReadUInt16(Address + 0x50);
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt16(Address + 0x52L);
+				return Memory.ReadUInt16(Address + 0x52);
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (BGSIdleCollection.IdleCollectionFlags)Memory.ReadUInt8(Address + 0x60L);
+				return (BGSIdleCollection.IdleCollectionFlags)Memory.ReadUInt8(Address + 0x60);
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadInt8(Address + 0x61L);
+				return Memory.ReadInt8(Address + 0x61);
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadPointer(Address + 0x68L);
+				return Memory.ReadPointer(Address + 0x68);
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadFloat(Address + 0x70L);
+				return Memory.ReadFloat(Address + 0x70);
 			}
 		}
 

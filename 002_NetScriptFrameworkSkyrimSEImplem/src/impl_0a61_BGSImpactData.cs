@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESFileContainer>(Address + 0x8L);
+				return MemoryObject.FromAddress<TESFileContainer>(Address + 0x8);
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt32(Address + 0x10L);
+				return Memory.ReadUInt32(Address + 0x10);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt32(Address + 0x14L);
+				return Memory.ReadUInt32(Address + 0x14);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (TESForm.InGameFormFlags)Memory.ReadUInt16(Address + 0x18L);
+				return (TESForm.InGameFormFlags)Memory.ReadUInt16(Address + 0x18);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (FormTypes)Memory.ReadUInt8(Address + 0x1AL);
+				return (FormTypes)Memory.ReadUInt8(Address + 0x1A);
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BSFixedString>(Address + 0x28L);
+				return MemoryObject.FromAddress<BSFixedString>(Address + 0x28);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// Reads the pointer stored at 0x30 and wraps what it points to; a zero pointer
 				// gives whatever FromAddress returns for zero.
-				return MemoryObject.FromAddress<BSResource.ID>(Memory.ReadPointer(Address + 0x30L));
+				return MemoryObject.FromAddress<BSResource.ID>(Memory.ReadPointer(Address + 0x30));
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadPointer(Address + 0x38L);
+				return Memory.ReadPointer(Address + 0x38);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt16(Address + 0x40L);
+				return Memory.ReadUInt16(Address + 0x40);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt16(Address + 0x42L);
+				return Memory.ReadUInt16(Address + 0x42);
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// ImpactData and Decal are embedded structures wrapped at their own addresses,
 				// unlike the texture sets, sounds and hazard below, which are pointers read first.
-				return MemoryObject.FromAddress<BGSImpactData.Data>(Address + 0x48L);
+				return MemoryObject.FromAddress<BGSImpactData.Data>(Address + 0x48);
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSTextureSet>(Memory.ReadPointer(Address + 0x60L));
+				return MemoryObject.FromAddress<BGSTextureSet>(Memory.ReadPointer(Address + 0x60));
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSTextureSet>(Memory.ReadPointer(Address + 0x68L));
+				return MemoryObject.FromAddress<BGSTextureSet>(Memory.ReadPointer(Address + 0x68));
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer(Address + 0x70L));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer(Address + 0x70));
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer(Address + 0x78L));
+				return MemoryObject.FromAddress<BGSSoundDescriptorForm>(Memory.ReadPointer(Address + 0x78));
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<BGSHazard>(Memory.ReadPointer(Address + 0x80L));
+				return MemoryObject.FromAddress<BGSHazard>(Memory.ReadPointer(Address + 0x80));
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<DecalData>(Address + 0x88L);
+				return MemoryObject.FromAddress<DecalData>(Address + 0x88);
 			}
 		}
 

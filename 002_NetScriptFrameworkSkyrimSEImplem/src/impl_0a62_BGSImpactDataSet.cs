@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return MemoryObject.FromAddress<TESFileContainer>(Address + 0x8L);
+				return MemoryObject.FromAddress<TESFileContainer>(Address + 0x8);
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt32(Address + 0x10L);
+				return Memory.ReadUInt32(Address + 0x10);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return Memory.ReadUInt32(Address + 0x14L);
+				return Memory.ReadUInt32(Address + 0x14);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (TESForm.InGameFormFlags)Memory.ReadUInt16(Address + 0x18L);
+				return (TESForm.InGameFormFlags)Memory.ReadUInt16(Address + 0x18);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				return (FormTypes)Memory.ReadUInt8(Address + 0x1AL);
+				return (FormTypes)Memory.ReadUInt8(Address + 0x1A);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				// The map is embedded in the object, so it is wrapped at Address + 0x28 without
 				// reading a pointer.
-				return MemoryObject.FromAddress<BSTHashMap2<BGSMaterialType, BGSImpactData>>(Address + 0x28L);
+				return MemoryObject.FromAddress<BSTHashMap2<BGSMaterialType, BGSImpactData>>(Address + 0x28);
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				if (obj == IntPtr.Zero)
 					throw new NullReferenceException("this");
 
-				return ((IntPtr)Memory.InvokeCdecl(VID.VID_TESForm__GetGoldValue,
+				return ((IntPtr)Memory.InvokeCdecl(__VIDS.VID55288.Value,
 					0, 0, obj)).ToInt32Safe();
 			}
 		}
@@ -100,7 +100,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (i_keyword == IntPtr.Zero)
 				throw new InvalidCastException("keyword to BGSKeyword");
 
-			return ((IntPtr)Memory.InvokeCdecl(VID.VID_TESForm__HasKeyword,
+			return ((IntPtr)Memory.InvokeCdecl(__VIDS.VID55289.Value,
 				0, 0, obj, i_keyword)).ToBool();
 		}
 

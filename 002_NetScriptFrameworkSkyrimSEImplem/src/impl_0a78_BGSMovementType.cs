@@ -86,7 +86,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				}
 				// The native routine takes two leading zero arguments before the form pointer. Its
 				// result is narrowed to an int.
-				return Memory.InvokeCdecl(impl_0a78_BGSMovementType.__VIDS.VID55288.Value, new InvokeArgument[]
+				return Memory.InvokeCdecl(__VIDS.VID55288.Value, new InvokeArgument[]
 				{
 					0,
 					0,
@@ -121,7 +121,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				throw new InvalidCastException("keyword to BGSKeyword");
 			}
-			return Memory.InvokeCdecl(impl_0a78_BGSMovementType.__VIDS.VID55289.Value, new InvokeArgument[]
+			return Memory.InvokeCdecl(__VIDS.VID55289.Value, new InvokeArgument[]
 			{
 				0,
 				0,

@@ -84,7 +84,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				}
 				// The native routine takes two zero arguments followed by the form pointer, and
 				// its result is narrowed to an int.
-				return Memory.InvokeCdecl(impl_0a7f_BGSMusicTrackFormWrapper.__VIDS.VID55288.Value, new InvokeArgument[]
+				return Memory.InvokeCdecl(__VIDS.VID55288.Value, new InvokeArgument[]
 				{
 					0,
 					0,
@@ -119,7 +119,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				throw new InvalidCastException("keyword to BGSKeyword");
 			}
-			return Memory.InvokeCdecl(impl_0a7f_BGSMusicTrackFormWrapper.__VIDS.VID55289.Value, new InvokeArgument[]
+			return Memory.InvokeCdecl(__VIDS.VID55289.Value, new InvokeArgument[]
 			{
 				0,
 				0,

@@ -2,7 +2,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
 	using System.Collections.Generic;
-	using NetScriptFramework.SkyrimSE.bnet;
+	using static NetScriptFramework.SkyrimSE.bnet;
+	using _impl = NetScriptFramework.SkyrimSE.bnet._impl;
+	using _detail = NetScriptFramework.SkyrimSE.bnet._detail;
+	using ta = NetScriptFramework.SkyrimSE.bnet.ta;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework.Tools;

@@ -2,7 +2,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
 	using System.Collections.Generic;
-	using NetScriptFramework.SkyrimSE.bnet;
+	using static NetScriptFramework.SkyrimSE.bnet;
+	using _impl = NetScriptFramework.SkyrimSE.bnet._impl;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework.Tools;

@@ -2,7 +2,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
 	using System.Collections.Generic;
-	using NetScriptFramework.SkyrimSE.bnet;
+	using static NetScriptFramework.SkyrimSE.bnet;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework.Tools;

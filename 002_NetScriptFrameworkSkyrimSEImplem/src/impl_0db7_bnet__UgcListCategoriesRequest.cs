@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
-using _Size = NetScriptFramework.Memory<System.Byte>;
+// using _Size = NetScriptFramework.Memory<System.Byte>;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

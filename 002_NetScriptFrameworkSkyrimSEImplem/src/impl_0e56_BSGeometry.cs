@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using NetScriptFramework.Tools;
 using mem = NetScriptFramework.Memory;
+using NetScriptFramework.ArrayHandlers;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

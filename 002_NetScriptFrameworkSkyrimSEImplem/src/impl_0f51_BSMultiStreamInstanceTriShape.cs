@@ -4,7 +4,7 @@ using System.Text;
 using System.Xml.Serialization;
 using NetScriptFramework;
 using NetScriptFramework.ArrayHandlers;
-using NetScriptFramework.SkyrimSE.Internal;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using NetScriptFramework;
 using NetScriptFramework.ArrayHandlers;
-using NetScriptFramework.SkyrimSE.Internal;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a heap-allocated dynamic array of user content. The layout is the data pointer at 0x0,
     /// the capacity at 0x8 and the count at 0x10.
     /// </summary>
-    internal sealed class impl_0fb6_BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSPlatform.BSUserContent, BSTArrayHeapAllocator>
+    internal sealed class impl_0fb6_BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSPlatform.BSUserContent, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {

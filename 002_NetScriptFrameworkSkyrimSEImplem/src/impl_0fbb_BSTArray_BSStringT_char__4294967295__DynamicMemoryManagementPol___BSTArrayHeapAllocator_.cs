@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a heap-allocated dynamic array of one-byte strings. The layout is the data pointer at
     /// 0x0, the capacity at 0x8 and the count at 0x10.
     /// </summary>
-    internal sealed class impl_0fbb_BSTArray_BSStringT_char__4294967295__DynamicMemoryManagementPol___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSStringT<sbyte/*Integer type of size 1 (0x1)*/, UnknownGenArg_4294967295, DynamicMemoryManagementPol>, BSTArrayHeapAllocator>
+    internal sealed class impl_0fbb_BSTArray_BSStringT_char__4294967295__DynamicMemoryManagementPol___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSStringT<sbyte/*Integer type of size 1 (0x1)*/, UnknownGenArg_4294967295, DynamicMemoryManagementPol>, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {

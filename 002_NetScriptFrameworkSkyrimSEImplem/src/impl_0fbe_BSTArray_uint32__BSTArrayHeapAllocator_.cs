@@ -9,7 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps a heap array of 4-byte unsigned integers. The layout is the data pointer at 0x0, the
     /// capacity at 0x8 and the count at 0x10.
     /// </summary>
-    internal sealed class impl_0fbe_BSTArray_uint32__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<uint/*Integer type of size 4 (0x4)*/, BSTArrayHeapAllocator>
+    internal sealed class impl_0fbe_BSTArray_uint32__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<uint/*Integer type of size 4 (0x4)*/, BSTArrayHeapAllocator>, BSTArrayHeapAllocator
     {
         public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
         {

@@ -1,4 +1,4 @@
-using NetScriptFramework.SkyrimSE.BSPlatform;
+using static NetScriptFramework.SkyrimSE.BSPlatform;
 using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;

@@ -1,5 +1,5 @@
-using NetScriptFramework.SkyrimSE.BSPlatform;
-using NetScriptFramework.SkyrimSE.bnet;
+using static NetScriptFramework.SkyrimSE.BSPlatform;
+using static NetScriptFramework.SkyrimSE.bnet;
 using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using System;

@@ -2,7 +2,7 @@ using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using __VIDS = NetScriptFramework.SkyrimSE.Offsets.Offsets_VID;
+using __VIDS = NetScriptFramework.SkyrimSE.__VIDS;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -1,7 +1,7 @@
 using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
-using __VIDS = NetScriptFramework.SkyrimSE.Offsets.Offsets_VID;
+using __VIDS = NetScriptFramework.SkyrimSE.__VIDS;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -1,7 +1,8 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
 	using System.Text;
 
 	using NetScriptFramework.SkyrimSE;

@@ -6,9 +6,9 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using NetScriptFramework.SkyrimSE.BSScript;
-    using NetScriptFramework.SkyrimSE.BSScript.Internal;
-    using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+    using static NetScriptFramework.SkyrimSE.BSScript;
+    using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+    using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
     using impl = impl_10c5_BSScript__NativeFunction0_Actor__TESFaction__;
     using original = BSScript.NativeFunction0<Actor, TESFaction>;

@@ -8,7 +8,9 @@ using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using _IntPtrExtensions = global::NetScriptFramework._IntPtrExtensions;
+#if false // aliases of types that nothing declares and nothing here uses
 	using _ObjectExtensions = global::NetScriptFramework._ObjectExtensions;
+#endif
 
 	/// <summary>
 	/// Typed view of a native script function object whose signature takes an Actor and an armour

@@ -2,6 +2,7 @@
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
     using System;
     using System.Collections.Generic;
     using System.Text;
@@ -9,9 +10,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     using NetScriptFramework;
     using NetScriptFramework.SkyrimSE;
 
-    using NetScriptFramework.SkyrimSE.BSScript;
-    using NetScriptFramework.SkyrimSE.BSScript.Internal;
-    using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+    using static NetScriptFramework.SkyrimSE.BSScript;
+    using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+    using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
     /// <summary>
     /// View over a native script function bound to Actor and TESPackage. The name and flag fields

@@ -6,9 +6,9 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
-	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 	/// <summary>
 	/// Wraps a script-engine native function with no arguments that is bound to a leveled spell and

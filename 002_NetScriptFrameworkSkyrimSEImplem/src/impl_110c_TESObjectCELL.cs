@@ -3,9 +3,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Text;
 
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;

@@ -8,8 +8,8 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
 
 	/// <summary>
 	/// View of a script-engine native function for a key on an object reference. The base fields

@@ -549,7 +549,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             if (t == typeof(TESModel)) offset = 0x30;
             if (offset != null)
             {
-                return this.Address.Add(offset.Value);
+                return IntPtr.Add(this.Address, offset.Value);
             }
             return IntPtr.Zero;
         }

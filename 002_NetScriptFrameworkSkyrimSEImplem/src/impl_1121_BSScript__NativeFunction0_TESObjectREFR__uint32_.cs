@@ -151,7 +151,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			if (t == typeof(BSIntrusiveRefCounted)) offset = 0x8;
 			if (offset != null)
 			{
-				return this.Address.Add(offset.Value);
+				return IntPtr.Add(this.Address, offset.Value);
 			}
 			return IntPtr.Zero;
 		}

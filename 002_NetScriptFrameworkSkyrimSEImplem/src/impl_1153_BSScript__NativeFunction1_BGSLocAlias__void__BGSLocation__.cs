@@ -1,4 +1,6 @@
+#if false // aliases of types that nothing declares and nothing here uses
 using Common = NetScriptFramework.Tools.Common;
+#endif
 using NetScriptFramework;
 using System;
 using System.Collections.Generic;

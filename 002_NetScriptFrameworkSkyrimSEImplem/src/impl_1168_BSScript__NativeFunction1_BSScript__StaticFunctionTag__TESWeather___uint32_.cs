@@ -6,7 +6,8 @@ using System.Text;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using NF_util = NetScriptFramework.SkyrimSE.BSScript.NF_util;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

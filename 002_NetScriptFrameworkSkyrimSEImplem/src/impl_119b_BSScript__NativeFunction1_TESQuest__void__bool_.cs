@@ -1,6 +1,6 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript;
 	using NetScriptFramework;
 	using System.Collections.Generic;
 	using Main = NetScriptFramework.Main;

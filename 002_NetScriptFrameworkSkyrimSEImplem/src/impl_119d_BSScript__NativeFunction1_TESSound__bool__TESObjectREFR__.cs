@@ -2,19 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
-using NetScriptFramework.MemoryFields;
-using NetScriptFramework.Runtime;
+using NetScriptFramework;
+using NetScriptFramework;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using AddrInfo = NetScriptFramework.InvokeArgument;
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using NetScriptFramework;
+#if false // aliases of types that nothing declares and nothing here uses
 	using VirtualMethodInfos = Impls.VirtualMethodInfo;
 	using GameAllocHeapInfos = Impls.GameAllocHeapInfo;
 	using FunctionDelegatesInfos = Impls.FunctionDelegatesInfo;
 	using GameInfosInfos = Impls.GameInfosInfo;
+#endif
 #pragma warning disable 0169
 	/// <summary>
 	/// Wraps a native script function object taking a TESSound and a TESObjectREFR and returning a

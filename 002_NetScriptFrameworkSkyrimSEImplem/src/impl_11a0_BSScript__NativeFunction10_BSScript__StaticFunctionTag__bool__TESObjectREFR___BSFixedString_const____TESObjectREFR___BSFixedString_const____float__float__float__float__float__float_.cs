@@ -1,17 +1,17 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
-	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
-	using BSScript.NV;
-	using BSScript.Serialization;
-	using Clib;
-	using ClibUtil;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE;
+	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
-	using Scaleform.GFx;
-	using Unaligned;
+	using NetScriptFramework.SkyrimSE;
+	using NetScriptFramework.SkyrimSE;
 	
 	/// <summary>Holds an implementation for BSScript::NativeFunction10&lt;BSScript::StaticFunctionTag,bool,TESObjectREFR *,BSFixedString const &,TESObjectREFR *,BSFixedString const &,float,float,float,float,float,float&gt;</summary>
 	internal sealed class impl_11a0_BSScript__NativeFunction10_BSScript__StaticFunctionTag__bool__TESObjectREFR___BSFixedString_const____TESObjectREFR___BSFixedString_const____float__float__float__float__float__float_ : VirtualObject, NativeFunction10<StaticFunctionTag, bool, TESObjectREFR, BSFixedString, TESObjectREFR, BSFixedString, float, float, float, float, float, float>

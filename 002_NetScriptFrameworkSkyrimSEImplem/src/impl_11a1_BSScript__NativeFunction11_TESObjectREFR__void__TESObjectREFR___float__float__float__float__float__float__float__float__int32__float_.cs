@@ -1,17 +1,17 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
-	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
-	using BSScript.NV;
-	using BSScript.Serialization;
-	using Clib;
-	using ClibUtil;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE;
+	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
-	using Scaleform.GFx;
-	using Unaligned;
+	using NetScriptFramework.SkyrimSE;
+	using NetScriptFramework.SkyrimSE;
 	
 	/// <summary>Holds an implementation for BSScript::NativeFunction11&lt;TESObjectREFR,NetScriptFramework::VoidGenericArgument,TESObjectREFR *,float,float,float,float,float,float,float,float,int,float&gt;</summary>
 	internal sealed class impl_11a1_BSScript__NativeFunction11_TESObjectREFR__void__TESObjectREFR___float__float__float__float__float__float__float__float__int32__float_ : VirtualObject, NativeFunction11<TESObjectREFR, VoidGenericArgument, TESObjectREFR, float, float, float, float, float, float, float, float, int, float>

@@ -1,17 +1,17 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using System;
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
-	using NetScriptFramework.SkyrimSE.BSScript.NF_util;
-	using BSScript.NV;
-	using BSScript.Serialization;
-	using Clib;
-	using ClibUtil;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using NetScriptFramework.SkyrimSE;
+	using NetScriptFramework.SkyrimSE;
 	using NetScriptFramework;
 	using NetScriptFramework.SkyrimSE;
-	using Scaleform.GFx;
-	using Unaligned;
+	using NetScriptFramework.SkyrimSE;
+	using NetScriptFramework.SkyrimSE;
 	
 	/// <summary>Holds an implementation for BSScript::NativeFunction2&lt;ActiveEffect,NetScriptFramework::VoidGenericArgument,Actor *,TESObjectREFR *&gt;</summary>
 	internal sealed class impl_11a3_BSScript__NativeFunction2_ActiveEffect__void__Actor___TESObjectREFR__ : VirtualObject, NativeFunction2<ActiveEffect, VoidGenericArgument, Actor, TESObjectREFR>

@@ -5,8 +5,8 @@ using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using NetScriptFramework.SkyrimSE.BSScript;
-	using NetScriptFramework.SkyrimSE.BSScript.Internal;
+	using static NetScriptFramework.SkyrimSE.BSScript;
+	using static NetScriptFramework.SkyrimSE.BSScript.Internal;
 	
 	/// <summary>
 	/// Implementation of 'BSScript::NativeFunction2&lt;class Actor,bool,class SpellItem *,bool&gt;' with ID 4518.

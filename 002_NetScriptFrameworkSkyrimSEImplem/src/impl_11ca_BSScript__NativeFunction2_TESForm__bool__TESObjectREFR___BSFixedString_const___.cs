@@ -3,13 +3,14 @@ using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
 	/// <summary>
 	/// Wraps a native script function object at Address; every member reads game memory directly,
 	/// so the offsets below must match the native layout exactly.

@@ -3,13 +3,14 @@ using NetScriptFramework.SkyrimSE;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NetScriptFramework.SkyrimSE.BSScript;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
-using NetScriptFramework.SkyrimSE.BSScript.NF_util;
+using static NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.NF_util;
 using System.Text;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
 	/// <summary>
 	/// Same layout as the other wrappers; only the generic arguments and type id differ.
 	/// </summary>

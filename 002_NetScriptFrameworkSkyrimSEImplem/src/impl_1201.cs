@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using NetScriptFramework;
 
-using NetScriptFramework.VirtualImplementations;
+using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
 #pragma warning disable

@@ -1,7 +1,7 @@
 using System;
 using NetScriptFramework;
 
-using NetScriptFramework.VirtualImplementations;
+using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
 #pragma warning disable

@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             System.Type typeofT = typeof(T);
             int? offset = null;
-            if (typeofT == typeof(BSTAnimationGraphDataChannel<NetScriptFramework.SkyrimSE.Actor, int, NetScriptFramework.SkyrimSE.Implementations.ActorCopyGraphVariableChannel0>))
+            if (typeofT == typeof(BSTAnimationGraphDataChannel<NetScriptFramework.SkyrimSE.Actor, int, NetScriptFramework.SkyrimSE.ActorCopyGraphVariableChannel0>))
             {
                 offset = 0;
             }

@@ -38,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         {
             System.Type typeofT = typeof(T);
             int? offset = null;
-            if (typeofT == typeof(BSTAnimationGraphDataChannel<NetScriptFramework.SkyrimSE.Actor, int, NetScriptFramework.SkyrimSE.Implementations.ActorWantBlockChannel0>))
+            if (typeofT == typeof(BSTAnimationGraphDataChannel<NetScriptFramework.SkyrimSE.Actor, int, NetScriptFramework.SkyrimSE.ActorWantBlockChannel0>))
             {
                 offset = 0;
             }

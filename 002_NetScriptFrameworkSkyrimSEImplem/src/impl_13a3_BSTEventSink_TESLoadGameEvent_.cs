@@ -6,7 +6,9 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+#if false // aliases of types that nothing declares and nothing here uses
     using PluginAPI = NetScriptFramework.SkyrimSE.API.Natives;
+#endif
 
     /// <summary>Implementation for BSTEventSink&lt;TESLoadGameEvent&gt;, on Skyrim 1.5.97 - 1.6.353</summary>
     internal sealed class impl_13a3_BSTEventSink_TESLoadGameEvent_ : VirtualObject, BSTEventSink<TESLoadGameEvent>

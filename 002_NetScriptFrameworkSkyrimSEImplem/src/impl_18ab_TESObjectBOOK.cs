@@ -351,7 +351,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 TESObjectBOOK.Data data = ((TESObjectBOOK)this).BookData;
                 // Each call rereads BookData from memory, so the result follows the live flags.
-                return (data.BookFlags & TESObjectBOOK.Data.Flags.IsRead) != 0;
+                return (data.BookFlags & TESObjectBOOK.DataFlags.IsRead) != 0;
             }
         }
 
@@ -361,7 +361,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             {
                 TESObjectBOOK.Data data = ((TESObjectBOOK)this).BookData;
                 // Spell books are identified by a set HoldsSpellInsteadOfSkill bit.
-                return (data.BookFlags & TESObjectBOOK.Data.Flags.HoldsSpellInsteadOfSkill) != 0;
+                return (data.BookFlags & TESObjectBOOK.DataFlags.HoldsSpellInsteadOfSkill) != 0;
             }
         }
 
@@ -372,7 +372,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 TESObjectBOOK.Data data = ((TESObjectBOOK)this).BookData;
                 // A book counts as a skill book only when IsSkillBook is set and
                 // HoldsSpellInsteadOfSkill is clear. With both bits set, this returns false.
-                return (data.BookFlags & (TESObjectBOOK.Data.Flags.HoldsSpellInsteadOfSkill | TESObjectBOOK.Data.Flags.IsSkillBook)) == TESObjectBOOK.Data.Flags.IsSkillBook;
+                return (data.BookFlags & (TESObjectBOOK.DataFlags.HoldsSpellInsteadOfSkill | TESObjectBOOK.DataFlags.IsSkillBook)) == TESObjectBOOK.DataFlags.IsSkillBook;
             }
         }
 

@@ -4,7 +4,7 @@ using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 using System.Collections.Generic;
-using NetScriptFramework.SkyrimSE.Internal;
+using NetScriptFramework.SkyrimSE;
 
 #pragma warning disable 1591
 

@@ -8,8 +8,10 @@ using NetScriptFramework.Tools;
 using TESObjectREFR = NetScriptFramework.SkyrimSE.TESObjectREFR;
 using BGSOpenCloseForm = NetScriptFramework.SkyrimSE.BGSOpenCloseForm;
 using Actor = NetScriptFramework.SkyrimSE.Actor;
+#if false // aliases of types that nothing declares and nothing here uses
 using BGSQuestObjectiveNavMesh = NetScriptFramework.SkyrimSE.BGSQuestObjectiveNavMesh;
 using BGSQuestReference = NetScriptFramework.SkyrimSE.BGSQuestReference;
+#endif
 using BGSInstancedQuestObjective = NetScriptFramework.SkyrimSE.BGSInstancedQuestObjective;
 
 

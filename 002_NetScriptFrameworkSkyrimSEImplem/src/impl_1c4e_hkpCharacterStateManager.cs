@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE.Implementations;
-using NetScriptFramework.SkyrimSE.Implementations.Base;
-using NetScriptFramework.SkyrimSE.Implementations.Object;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -5,7 +5,9 @@ using NetScriptFramework;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using IVirtualObject = global::NetScriptFramework.IVirtualObject;
+#if false // aliases of types that nothing declares and nothing here uses
 	using WritableTypeAttribute = global::NetScriptFramework.WritableTypeAttribute;
+#endif
 
 	/// <summary>
 	/// View onto a live game object at Address; implements MenuEventHandler by reading fields at

@@ -16,7 +16,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	using Byte = global::System.Byte;
 	using Single = global::System.Single;
 	using Stopwatch = global::System.Diagnostics.Stopwatch;
+#if false // aliases of types that nothing declares and nothing here uses
 	using WritableTypeAttribute = global::NetScriptFramework.WritableTypeAttribute;
+#endif
 
 	/// <summary>
 	/// FindStatByCRC view; its IMiscStatVisitor part begins 8 bytes after the object address.

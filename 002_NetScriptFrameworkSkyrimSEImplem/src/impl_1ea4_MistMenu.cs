@@ -5,8 +5,8 @@ using NetScriptFramework;
 using NetScriptFramework.ArrayHandlers;
 
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Handlers;
-using NetScriptFramework.SkyrimSE.ArrayHandlers;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.ArrayHandlers;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// <summary>

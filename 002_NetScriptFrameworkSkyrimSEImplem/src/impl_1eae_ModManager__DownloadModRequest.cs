@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using NetScriptFramework;
 
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Handlers;
-using NetScriptFramework.SkyrimSE.ArrayHandlers;
+using NetScriptFramework.SkyrimSE;
+using NetScriptFramework.ArrayHandlers;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
 	/// <summary>

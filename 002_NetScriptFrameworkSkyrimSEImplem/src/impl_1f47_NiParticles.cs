@@ -5,6 +5,7 @@ using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.ArrayHandlers;
 using NetScriptFramework.SkyrimSE;
+#if false // aliases of types that nothing declares and nothing here uses
 using ID_Objects = NetScriptFramework.SkyrimSE.SkyrimSE_ObjectID;
 using ID_Variables = NetScriptFramework.SkyrimSE.SkyrimSE_VariableID;
 using ID_DMObjects = NetScriptFramework.SkyrimSE.SkyrimSE_DMObjectID;
@@ -12,7 +13,8 @@ using ID_Types = NetScriptFramework.SkyrimSE.SkyrimSE_TypeID;
 using ID_RTTI = NetScriptFramework.SkyrimSE.SkyrimSE_RTTI;
 using ID_TOs = NetScriptFramework.SkyrimSE.SkyrimSE_TrampolineID;
 using ID_VTABLEs = NetScriptFramework.SkyrimSE.SkyrimSE_VTABLE;
-using ID_VIDs = __VIDS;
+#endif
+using ID_VIDs = NetScriptFramework.SkyrimSE.__VIDS;
 namespace NetScriptFramework.SkyrimSE.Implementations {sealed class impl_1f47_NiParticles :
 NetScriptFramework.VirtualObject,
 NiParticles

@@ -5,6 +5,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Wrapper over a pointer array: the data pointer sits at offset 8, followed by four 16-bit
     /// counts at 16, 18, 20 and 22, so each slot is 8 bytes holding one element pointer.

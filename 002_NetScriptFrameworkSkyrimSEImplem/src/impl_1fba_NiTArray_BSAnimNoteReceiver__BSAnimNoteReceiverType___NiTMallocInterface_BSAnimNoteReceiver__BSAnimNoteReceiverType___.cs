@@ -5,6 +5,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Same layout as the other pointer arrays: data at 8, Capacity at 16, SparseCount at 18,
     /// ActualCount at 20, GrowCount at 22, with 8-byte pointer slots.

@@ -5,6 +5,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Unlike the pointer arrays, elements here are stored inline, so the stride comes from the
     /// element size rather than being 8.

@@ -5,6 +5,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// String array: data pointer at 8, four 16-bit counts at 16 through 22, with 8-byte slots.
     /// </summary>

@@ -5,6 +5,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Combat group pointer array using the shared header layout: data at 8, then 16-bit counts at
     /// 16, 18, 20 and 22.

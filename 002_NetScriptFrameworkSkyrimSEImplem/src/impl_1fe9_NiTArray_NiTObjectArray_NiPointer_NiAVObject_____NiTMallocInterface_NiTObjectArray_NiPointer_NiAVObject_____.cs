@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Read-only view over a native array whose header starts with a vtable pointer, so the fields
     /// begin at offset 8: data pointer at 8, then four 16-bit counts at 16, 18, 20 and 22.

@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// View over a native set that has no vtable: data pointer at 0, capacity at 8 and count at 12,
     /// each count a 32-bit integer.

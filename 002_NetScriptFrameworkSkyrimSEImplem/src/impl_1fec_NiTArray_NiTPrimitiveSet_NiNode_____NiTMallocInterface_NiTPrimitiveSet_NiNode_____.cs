@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Same layout as the other arrays: vtable first, data pointer at 8, 16-bit counts from 16 to
     /// 22.

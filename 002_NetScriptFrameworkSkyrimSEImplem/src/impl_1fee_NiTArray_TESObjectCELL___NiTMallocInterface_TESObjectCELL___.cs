@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Array of cell pointers with the shared layout: vtable, data at 8, counts at 16 to 22.
     /// </summary>

@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// Array of 32-bit values stored inline, with the same header as the other arrays.
     /// </summary>

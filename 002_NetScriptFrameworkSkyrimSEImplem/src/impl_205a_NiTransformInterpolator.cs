@@ -5,7 +5,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
     using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 
-    using __VIDS = SkyrimSEVariableIDs;
+    using __VIDS = NetScriptFramework.SkyrimSE.__VIDS;
 
     /// <summary>
     /// NiTransformInterpolator

@@ -5,7 +5,7 @@ using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
 
-using jum = NetScriptFramework.Main.GameInfo.UsageMap;
+// using jum = NetScriptFramework.Main.GameInfo.UsageMap;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

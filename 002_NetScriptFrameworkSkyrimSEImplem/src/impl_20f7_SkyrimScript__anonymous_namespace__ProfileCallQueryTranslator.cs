@@ -1,8 +1,8 @@
 using System;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.SkyrimScript;
-using SkyrimScript.Internal;
+using static NetScriptFramework.SkyrimSE.SkyrimScript;
+using static NetScriptFramework.SkyrimSE.SkyrimScript;
 
 // Original C++ class typeinfo identifier: 20f7
 

@@ -7,6 +7,7 @@ using static NetScriptFramework.SkyrimSE.TESForm;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using InGameFormFlags = TESForm.InGameFormFlags;
     /// <summary>
     /// SpectatorPackage implementation.
     /// </summary>

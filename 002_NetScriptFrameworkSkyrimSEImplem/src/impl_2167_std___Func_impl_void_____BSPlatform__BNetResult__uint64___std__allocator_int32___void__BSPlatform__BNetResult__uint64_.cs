@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.Memory;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using std0 = std;
+    using std0 = NetScriptFramework.SkyrimSE.std0;
 
     /// <summary>
     /// Wraps a plain function pointer callback taking only a result and a 64-bit value, with no

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.Memory;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std0 = std;
+	using std0 = NetScriptFramework.SkyrimSE.std0;
 
 	/// <summary>
 	/// A plain function pointer callback that receives a result, a 64-bit value and one creation

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaBatchBlenderUtilities.WeightUnweightedFunctor. The only
     /// related type it reports is itself.
     /// </summary>
-    internal sealed class impl_228a_hkaBatchBlenderUtilities__WeightUnweightedFunctor : global::NetScriptFramework.MemoryObject, global::Havok.hkaBatchBlenderUtilities.WeightUnweightedFunctor
+    internal sealed class impl_228a_hkaBatchBlenderUtilities__WeightUnweightedFunctor : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBatchBlenderUtilities.WeightUnweightedFunctor
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // ReferenceEquals compares the exact Type object. A base or derived interface does not
             // match and yields IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBatchBlenderUtilities.WeightUnweightedFunctor)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBatchBlenderUtilities.WeightUnweightedFunctor)))
             {
                 o = 0;
             }

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps memory at Address as hkaBlender. Cast answers only for that exact interface.
     /// </summary>
-    internal sealed class impl_228b_hkaBlender : global::NetScriptFramework.MemoryObject, global::Havok.hkaBlender
+    internal sealed class impl_228b_hkaBlender : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBlender
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Offset 0 means the hkaBlender view starts at Address itself. Any other requested
             // type returns zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBlender)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBlender)))
             {
                 o = 0;
             }

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps memory at Address as hkaBlockDesc. Cast recognises only that exact type.
     /// </summary>
-    internal sealed class impl_228e_hkaBlockDesc : global::NetScriptFramework.MemoryObject, global::Havok.hkaBlockDesc
+    internal sealed class impl_228e_hkaBlockDesc : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBlockDesc
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // An exact match gives Address + 0. Everything else, including object, gives
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBlockDesc)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBlockDesc)))
             {
                 o = 0;
             }

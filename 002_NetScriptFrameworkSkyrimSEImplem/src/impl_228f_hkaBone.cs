@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps memory at Address as hkaBone. Cast has a single exact-type branch.
     /// </summary>
-    internal sealed class impl_228f_hkaBone : global::NetScriptFramework.MemoryObject, global::Havok.hkaBone
+    internal sealed class impl_228f_hkaBone : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBone
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only typeof(hkaBone) itself matches. A caller gets zero rather than an exception for
             // any other type.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBone)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBone)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaBone.DefaultStruct. It shares no cast path with the hkaBone
     /// wrapper.
     /// </summary>
-    internal sealed class impl_2290_hkaBone__DefaultStruct : global::NetScriptFramework.MemoryObject, global::Havok.hkaBone.DefaultStruct
+    internal sealed class impl_2290_hkaBone__DefaultStruct : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBone.DefaultStruct
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // This matches the nested type only. Asking for hkaBone here returns IntPtr.Zero, not
             // Address.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBone.DefaultStruct)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBone.DefaultStruct)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaBone.MustEndWithSemiColon, a type distinct from hkaBone for
     /// casting.
     /// </summary>
-    internal sealed class impl_2291_hkaBone__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaBone.MustEndWithSemiColon
+    internal sealed class impl_2291_hkaBone__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBone.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only this exact nested type yields Address + 0. Callers must treat a zero return as
             // "does not apply".
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBone.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBone.MustEndWithSemiColon)))
             {
                 o = 0;
             }

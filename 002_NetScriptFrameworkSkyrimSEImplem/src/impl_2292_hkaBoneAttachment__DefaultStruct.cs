@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaBoneAttachment.DefaultStruct. It is a separate type from the
     /// attachment itself.
     /// </summary>
-    internal sealed class impl_2292_hkaBoneAttachment__DefaultStruct : global::NetScriptFramework.MemoryObject, global::Havok.hkaBoneAttachment.DefaultStruct
+    internal sealed class impl_2292_hkaBoneAttachment__DefaultStruct : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBoneAttachment.DefaultStruct
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only an exact Type reference match counts. Unrelated or parent types fall through to
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBoneAttachment.DefaultStruct)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBoneAttachment.DefaultStruct)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaBoneAttachment.MustEndWithSemiColon. Cast recognises just that
     /// one type.
     /// </summary>
-    internal sealed class impl_2293_hkaBoneAttachment__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaBoneAttachment.MustEndWithSemiColon
+    internal sealed class impl_2293_hkaBoneAttachment__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaBoneAttachment.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // A match gives offset 0, so the result equals Address. With no match, o stays null
             // and zero is returned.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaBoneAttachment.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaBoneAttachment.MustEndWithSemiColon)))
             {
                 o = 0;
             }

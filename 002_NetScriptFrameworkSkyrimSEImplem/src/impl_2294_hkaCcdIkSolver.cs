@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Derives from VirtualObject, unlike the plain MemoryObject wrappers. Cast accepts the solver
     /// and its two base types.
     /// </summary>
-    internal sealed class impl_2294_hkaCcdIkSolver : global::NetScriptFramework.VirtualObject, global::Havok.hkaCcdIkSolver
+    internal sealed class impl_2294_hkaCcdIkSolver : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,15 +23,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // All three branches give offset 0. The bases share the solver's start address, so no
             // pointer adjustment is made.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaCcdIkSolver)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkReferencedObject)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkBaseObject)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject)))
             {
                 o = 0;
             }

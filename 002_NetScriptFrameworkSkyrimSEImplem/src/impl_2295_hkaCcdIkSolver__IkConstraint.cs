@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaCcdIkSolver.IkConstraint. Unlike the solver, it has no base
     /// types in Cast.
     /// </summary>
-    internal sealed class impl_2295_hkaCcdIkSolver__IkConstraint : global::NetScriptFramework.MemoryObject, global::Havok.hkaCcdIkSolver.IkConstraint
+    internal sealed class impl_2295_hkaCcdIkSolver__IkConstraint : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver.IkConstraint
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only IkConstraint matches. Requesting hkaCcdIkSolver from this wrapper returns
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaCcdIkSolver.IkConstraint)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver.IkConstraint)))
             {
                 o = 0;
             }

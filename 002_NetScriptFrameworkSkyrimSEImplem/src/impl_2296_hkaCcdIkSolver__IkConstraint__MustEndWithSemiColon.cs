@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaCcdIkSolver.IkConstraint.MustEndWithSemiColon, a type distinct
     /// from IkConstraint.
     /// </summary>
-    internal sealed class impl_2296_hkaCcdIkSolver__IkConstraint__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaCcdIkSolver.IkConstraint.MustEndWithSemiColon
+    internal sealed class impl_2296_hkaCcdIkSolver__IkConstraint__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver.IkConstraint.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // The full nested type must match exactly. The enclosing IkConstraint or solver types
             // return zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaCcdIkSolver.IkConstraint.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver.IkConstraint.MustEndWithSemiColon)))
             {
                 o = 0;
             }

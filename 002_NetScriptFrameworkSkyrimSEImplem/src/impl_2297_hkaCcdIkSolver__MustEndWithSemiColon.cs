@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaCcdIkSolver.MustEndWithSemiColon. Casting to the solver is not
     /// offered here.
     /// </summary>
-    internal sealed class impl_2297_hkaCcdIkSolver__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaCcdIkSolver.MustEndWithSemiColon
+    internal sealed class impl_2297_hkaCcdIkSolver__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only this exact type yields Address + 0. Any other request, including the solver,
             // yields IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaCcdIkSolver.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaCcdIkSolver.MustEndWithSemiColon)))
             {
                 o = 0;
             }

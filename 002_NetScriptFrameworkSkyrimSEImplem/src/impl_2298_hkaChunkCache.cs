@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Derives from VirtualObject. Cast covers hkaChunkCache and its two base types, all at offset
     /// 0.
     /// </summary>
-    internal sealed class impl_2298_hkaChunkCache : global::NetScriptFramework.VirtualObject, global::Havok.hkaChunkCache
+    internal sealed class impl_2298_hkaChunkCache : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.hkaChunkCache
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,15 +23,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Every match returns Address unchanged, because the base types start at the same
             // address as the cache.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaChunkCache)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaChunkCache)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkReferencedObject)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkBaseObject)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaChunkCache.MustEndWithSemiColon. There are no base-type
     /// branches here.
     /// </summary>
-    internal sealed class impl_229a_hkaChunkCache__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaChunkCache.MustEndWithSemiColon
+    internal sealed class impl_229a_hkaChunkCache__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaChunkCache.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
             int? o = null;
             // Only this nested type matches. Asking for hkaChunkCache returns IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaChunkCache.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaChunkCache.MustEndWithSemiColon)))
             {
                 o = 0;
             }

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps memory at Address as hkaChunkPoolCinfo. Cast recognises only that exact type.
     /// </summary>
-    internal sealed class impl_229b_hkaChunkPoolCinfo : global::NetScriptFramework.MemoryObject, global::Havok.hkaChunkPoolCinfo
+    internal sealed class impl_229b_hkaChunkPoolCinfo : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaChunkPoolCinfo
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
             int? o = null;
             // An exact match gives Address + 0. Any other type gives IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaChunkPoolCinfo)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaChunkPoolCinfo)))
             {
                 o = 0;
             }

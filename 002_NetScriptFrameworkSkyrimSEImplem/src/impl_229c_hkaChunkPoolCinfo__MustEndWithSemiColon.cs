@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaChunkPoolCinfo.MustEndWithSemiColon, a type distinct from the
     /// Cinfo for casting.
     /// </summary>
-    internal sealed class impl_229c_hkaChunkPoolCinfo__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaChunkPoolCinfo.MustEndWithSemiColon
+    internal sealed class impl_229c_hkaChunkPoolCinfo__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaChunkPoolCinfo.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only the nested type matches. The enclosing hkaChunkPoolCinfo gets zero from this
             // wrapper.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaChunkPoolCinfo.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaChunkPoolCinfo.MustEndWithSemiColon)))
             {
                 o = 0;
             }

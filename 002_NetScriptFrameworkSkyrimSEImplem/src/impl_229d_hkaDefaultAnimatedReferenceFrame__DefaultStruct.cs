@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultAnimatedReferenceFrame.DefaultStruct. It has a single
     /// exact-type cast.
     /// </summary>
-    internal sealed class impl_229d_hkaDefaultAnimatedReferenceFrame__DefaultStruct : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultAnimatedReferenceFrame.DefaultStruct
+    internal sealed class impl_229d_hkaDefaultAnimatedReferenceFrame__DefaultStruct : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.DefaultStruct
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only this nested type yields Address. The enclosing reference-frame type yields
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimatedReferenceFrame.DefaultStruct)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.DefaultStruct)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions. It has
     /// no base-type branches.
     /// </summary>
-    internal sealed class impl_229e_hkaDefaultAnimatedReferenceFrame__MotionExtractionOptions : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions
+    internal sealed class impl_229e_hkaDefaultAnimatedReferenceFrame__MotionExtractionOptions : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // An exact Type match is required. Parent or sibling nested types fall through to
             // zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as MotionExtractionOptions.MustEndWithSemiColon. This is its own
     /// type, separate from MotionExtractionOptions.
     /// </summary>
-    internal sealed class impl_229f_hkaDefaultAnimatedReferenceFrame__MotionExtractionOptions__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions.MustEndWithSemiColon
+    internal sealed class impl_229f_hkaDefaultAnimatedReferenceFrame__MotionExtractionOptions__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only this doubly nested type matches. Requesting MotionExtractionOptions here
             // returns IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.MotionExtractionOptions.MustEndWithSemiColon)))
             {
                 o = 0;
             }

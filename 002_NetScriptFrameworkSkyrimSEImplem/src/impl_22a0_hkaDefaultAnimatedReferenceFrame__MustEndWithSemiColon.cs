@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultAnimatedReferenceFrame.MustEndWithSemiColon. Cast
     /// recognises that type alone.
     /// </summary>
-    internal sealed class impl_22a0_hkaDefaultAnimatedReferenceFrame__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultAnimatedReferenceFrame.MustEndWithSemiColon
+    internal sealed class impl_22a0_hkaDefaultAnimatedReferenceFrame__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
             int? o = null;
             // A match gives offset 0, so the result is Address. Any other type gives zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimatedReferenceFrame.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimatedReferenceFrame.MustEndWithSemiColon)))
             {
                 o = 0;
             }

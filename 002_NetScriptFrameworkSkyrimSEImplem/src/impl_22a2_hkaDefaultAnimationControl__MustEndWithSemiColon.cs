@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultAnimationControl.MustEndWithSemiColon. It has a single
     /// exact-type cast.
     /// </summary>
-    internal sealed class impl_22a2_hkaDefaultAnimationControl__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultAnimationControl.MustEndWithSemiColon
+    internal sealed class impl_22a2_hkaDefaultAnimationControl__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimationControl.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only this nested type matches. hkaDefaultAnimationControl itself returns
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimationControl.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimationControl.MustEndWithSemiColon)))
             {
                 o = 0;
             }

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Derives from VirtualObject, yet Cast lists only the listener itself and no base types.
     /// </summary>
-    internal sealed class impl_22a3_hkaDefaultAnimationControlListener : global::NetScriptFramework.VirtualObject, global::Havok.hkaDefaultAnimationControlListener
+    internal sealed class impl_22a3_hkaDefaultAnimationControlListener : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimationControlListener
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only the exact listener type yields Address + 0. Every other type yields
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimationControlListener)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimationControlListener)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultAnimationControlMapperData.MustEndWithSemiColon. Cast
     /// recognises only that type.
     /// </summary>
-    internal sealed class impl_22a4_hkaDefaultAnimationControlMapperData__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultAnimationControlMapperData.MustEndWithSemiColon
+    internal sealed class impl_22a4_hkaDefaultAnimationControlMapperData__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultAnimationControlMapperData.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // An exact nested-type match is required. The mapper data type itself returns zero
             // here.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultAnimationControlMapperData.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultAnimationControlMapperData.MustEndWithSemiColon)))
             {
                 o = 0;
             }

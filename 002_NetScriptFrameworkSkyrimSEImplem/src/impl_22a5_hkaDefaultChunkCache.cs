@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Derives from VirtualObject. Cast accepts the default cache, hkaChunkCache and the two Havok
     /// base types, all at offset 0.
     /// </summary>
-    internal sealed class impl_22a5_hkaDefaultChunkCache : global::NetScriptFramework.VirtualObject, global::Havok.hkaDefaultChunkCache
+    internal sealed class impl_22a5_hkaDefaultChunkCache : global::NetScriptFramework.VirtualObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,19 +23,19 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // With every offset at 0, a cast to any listed parent returns Address unchanged. No
             // pointer adjustment is made.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCache)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaChunkCache)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaChunkCache)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkReferencedObject)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkReferencedObject)))
             {
                 o = 0;
             }
-            else if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkBaseObject)))
+            else if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkBaseObject)))
             {
                 o = 0;
             }

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps memory at Address as hkaDefaultChunkCache.hashKeyInfo. It offers no cast to the cache.
     /// </summary>
-    internal sealed class impl_22a6_hkaDefaultChunkCache__hashKeyInfo : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultChunkCache.hashKeyInfo
+    internal sealed class impl_22a6_hkaDefaultChunkCache__hashKeyInfo : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.hashKeyInfo
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only hashKeyInfo matches. Asking for hkaDefaultChunkCache from this wrapper returns
             // IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCache.hashKeyInfo)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.hashKeyInfo)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hashKeyInfo.MustEndWithSemiColon, a type distinct from
     /// hashKeyInfo.
     /// </summary>
-    internal sealed class impl_22a7_hkaDefaultChunkCache__hashKeyInfo__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultChunkCache.hashKeyInfo.MustEndWithSemiColon
+    internal sealed class impl_22a7_hkaDefaultChunkCache__hashKeyInfo__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.hashKeyInfo.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -23,7 +23,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // The full nested type must match exactly. The enclosing hashKeyInfo and cache types
             // return zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCache.hashKeyInfo.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.hashKeyInfo.MustEndWithSemiColon)))
             {
                 o = 0;
             }

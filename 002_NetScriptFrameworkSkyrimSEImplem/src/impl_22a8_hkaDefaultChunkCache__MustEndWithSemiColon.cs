@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultChunkCache.MustEndWithSemiColon. There are no base-type
     /// branches.
     /// </summary>
-    internal sealed class impl_22a8_hkaDefaultChunkCache__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultChunkCache.MustEndWithSemiColon
+    internal sealed class impl_22a8_hkaDefaultChunkCache__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
             int? o = null;
             // Only this nested type yields Address. hkaDefaultChunkCache yields IntPtr.Zero here.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCache.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.MustEndWithSemiColon)))
             {
                 o = 0;
             }

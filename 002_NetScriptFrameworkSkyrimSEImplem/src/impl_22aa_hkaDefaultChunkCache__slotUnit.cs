@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as hkaDefaultChunkCache.slotUnit. Cast recognises only that exact
     /// type.
     /// </summary>
-    internal sealed class impl_22aa_hkaDefaultChunkCache__slotUnit : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultChunkCache.slotUnit
+    internal sealed class impl_22aa_hkaDefaultChunkCache__slotUnit : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.slotUnit
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
             int? o = null;
             // An exact match gives Address + 0. The enclosing cache type gives zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCache.slotUnit)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.slotUnit)))
             {
                 o = 0;
             }

@@ -7,7 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Wraps memory at Address as slotUnit.MustEndWithSemiColon, separate from slotUnit for
     /// casting.
     /// </summary>
-    internal sealed class impl_22ab_hkaDefaultChunkCache__slotUnit__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultChunkCache.slotUnit.MustEndWithSemiColon
+    internal sealed class impl_22ab_hkaDefaultChunkCache__slotUnit__MustEndWithSemiColon : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.slotUnit.MustEndWithSemiColon
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             var t = typeof(T);
             int? o = null;
             // Only this doubly nested type matches. slotUnit or the cache returns IntPtr.Zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCache.slotUnit.MustEndWithSemiColon)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCache.slotUnit.MustEndWithSemiColon)))
             {
                 o = 0;
             }

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// <summary>
     /// Wraps memory at Address as hkaDefaultChunkCacheCinfo. It has a single exact-type cast.
     /// </summary>
-    internal sealed class impl_22ac_hkaDefaultChunkCacheCinfo : global::NetScriptFramework.MemoryObject, global::Havok.hkaDefaultChunkCacheCinfo
+    internal sealed class impl_22ac_hkaDefaultChunkCacheCinfo : global::NetScriptFramework.MemoryObject, global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCacheCinfo
     {
         public override IReadOnlyList<global::NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos
         {
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             int? o = null;
             // Only this exact type returns Address. Unrelated Cinfo types, such as
             // hkaChunkPoolCinfo, return zero.
-            if (System.Object.ReferenceEquals(t, typeof(global::Havok.hkaDefaultChunkCacheCinfo)))
+            if (System.Object.ReferenceEquals(t, typeof(global::NetScriptFramework.SkyrimSE.hkaDefaultChunkCacheCinfo)))
             {
                 o = 0;
             }

@@ -1,11 +1,11 @@
-using hk;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework;
 using System;
 using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using hk;
+	using NetScriptFramework.SkyrimSE;
 	
 	/// <summary>
 	/// Debug-allocator array of hkpActionListener, type id 9381.

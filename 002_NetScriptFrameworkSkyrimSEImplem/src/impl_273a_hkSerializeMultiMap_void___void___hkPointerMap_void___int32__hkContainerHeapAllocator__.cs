@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Generic multimap wrapper whose interface matches the id 10037 wrapper exactly. Only the
     /// runtime type id distinguishes them.

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-    using static RelocationTool;
+    // using static RelocationTool;
     /// <summary>
     /// Virtual object with several bases. Some lie at a non-zero offset inside the object, so Cast
     /// is the only correct way to obtain them.

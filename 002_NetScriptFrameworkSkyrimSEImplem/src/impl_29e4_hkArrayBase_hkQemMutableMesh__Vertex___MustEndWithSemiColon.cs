@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using static NetScriptFramework.Tools;
+using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

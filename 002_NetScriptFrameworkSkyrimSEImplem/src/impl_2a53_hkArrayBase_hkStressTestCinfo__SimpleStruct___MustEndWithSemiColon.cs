@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NetScriptFramework;
-using NetScriptFramework.SkyrimSE.Resources;
+using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

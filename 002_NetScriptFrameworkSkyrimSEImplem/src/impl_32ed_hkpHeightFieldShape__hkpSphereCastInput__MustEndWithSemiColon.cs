@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SkyrimSE;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework;
 using NetScriptFramework.Tools;
 using NetScriptFramework.SkyrimSE;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Forms;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations

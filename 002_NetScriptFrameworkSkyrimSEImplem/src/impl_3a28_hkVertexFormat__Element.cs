@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVertexFormat.Element.Ver1;
 using offs2 = hkVertexFormat.Offsets.Element;
 using c = hkVertexFormat.Element.Constructors;
 using m = hkVertexFormat.Element.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

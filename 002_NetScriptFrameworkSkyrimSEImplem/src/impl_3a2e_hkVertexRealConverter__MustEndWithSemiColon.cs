@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVertexRealConverter.MustEndWithSemiColon.Ver1;
 using offs2 = hkVertexRealConverter.Offsets;
 using c = hkVertexRealConverter.Constructors;
 using m = hkVertexRealConverter.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

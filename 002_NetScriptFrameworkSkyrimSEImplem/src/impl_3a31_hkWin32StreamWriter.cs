@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkWin32StreamWriter.Ver1;
 using offs2 = hkWin32StreamWriter.Offsets;
 using c = hkWin32StreamWriter.Constructors;
 using m = hkWin32StreamWriter.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

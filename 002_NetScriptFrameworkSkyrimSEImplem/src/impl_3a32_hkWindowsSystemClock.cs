@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkWindowsSystemClock.Ver1;
 using offs2 = hkWindowsSystemClock.Offsets;
 using c = hkWindowsSystemClock.Constructors;
 using m = hkWindowsSystemClock.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVirtualFramebuffer.MustEndWithSemiColon.Ver1;
 using offs2 = hkVirtualFramebuffer.Offsets;
 using c = hkVirtualFramebuffer.Constructors;
 using m = hkVirtualFramebuffer.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVirtualFramebufferServerClient.MustEndWithSemiColon.Ver1;
 using offs2 = hkVirtualFramebufferServerClient.Offsets;
 using c = hkVirtualFramebufferServerClient.Constructors;
 using m = hkVirtualFramebufferServerClient.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

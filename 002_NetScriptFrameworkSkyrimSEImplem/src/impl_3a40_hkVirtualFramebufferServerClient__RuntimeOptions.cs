@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVirtualFramebufferServerClient.RuntimeOptions.Ver1;
 using offs2 = hkVirtualFramebufferServerClient.Offsets.RuntimeOptions;
 using c = hkVirtualFramebufferServerClient.RuntimeOptions.Constructors;
 using m = hkVirtualFramebufferServerClient.RuntimeOptions.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVirtualGamepad.Stick.Ver1;
 using offs2 = hkVirtualGamepad.Offsets.Stick;
 using c = hkVirtualGamepad.Stick.Constructors;
 using m = hkVirtualGamepad.Stick.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

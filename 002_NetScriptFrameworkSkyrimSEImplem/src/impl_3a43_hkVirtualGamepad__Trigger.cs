@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVirtualGamepad.Trigger.Ver1;
 using offs2 = hkVirtualGamepad.Offsets.Trigger;
 using c = hkVirtualGamepad.Trigger.Constructors;
 using m = hkVirtualGamepad.Trigger.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
 
-using static NetScriptFramework.SkyrimSE.Core;
+using NetScriptFramework.SkyrimSE;
 
+#if false // aliases of classes that nothing declares and nothing here uses
 using offs = hkVisualDebuggerProtocol.Ver1;
 using offs2 = hkVisualDebuggerProtocol.Offsets;
 using c = hkVisualDebuggerProtocol.Constructors;
 using m = hkVisualDebuggerProtocol.Methods;
+#endif
 
 using NetScriptFramework.Tools;
 

@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// the first word.
     /// </summary>
     sealed class impl_3b3d_BSTArray_SpellItem___BSTSmallArrayHeapAllocator_8__ : MemoryObject, BSTArray<SpellItem, BSTSmallArrayHeapAllocator<UnknownGenArg_8>>
+        , BSTSmallArrayHeapAllocator<UnknownGenArg_8>
     {
         int BSTSmallArrayHeapAllocator<UnknownGenArg_8>.Capacity
         {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// One list node: an item pointer at 0 and a next-node pointer at 8. Enumerating starts at this
 	/// node.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Same node layout and enumeration rules as the camera shot list: the item pointer is at 0,
 	/// next is at 8, and nodes with no item are skipped.

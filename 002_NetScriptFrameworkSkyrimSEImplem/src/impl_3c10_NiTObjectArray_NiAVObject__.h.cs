@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// The element buffer pointer is at offset 8, after the vtable; the four 16-bit counters sit at
 	/// 16, 18, 20 and 22.

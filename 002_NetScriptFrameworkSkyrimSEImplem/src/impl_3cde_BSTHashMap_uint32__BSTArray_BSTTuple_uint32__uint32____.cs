@@ -57,7 +57,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(15582u);
 			}
 		}
-		public override nint Cast<T>() where T : class
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? num = null;

@@ -29,7 +29,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		public override nint Cast<T>() where T : class
+		public override nint Cast<T>()
 		{
 			Type type = typeof(T);
 			int? num = null;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 
 using NetScriptFramework.Tools;
-using NetScriptFramework.SkyrimSE.Tools;
+using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 
 using NetScriptFramework.Tools;
-using NetScriptFramework.SkyrimSE.Tools;
+using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// the top bit of the first word.
 	/// </summary>
 	internal sealed class impl_3d18_BSTArray_void___BSTSmallArrayHeapAllocator_8__ : MemoryObject, BSTArray<IntPtr, BSTSmallArrayHeapAllocator<UnknownGenArg_8>>
+		, BSTSmallArrayHeapAllocator<UnknownGenArg_8>
 	{
 		int BSTSmallArrayHeapAllocator<UnknownGenArg_8>.Capacity
 		{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 
 using NetScriptFramework.Tools;
-using NetScriptFramework.SkyrimSE.Tools;
+using NetScriptFramework.Tools;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// 0, data at 8, count at 16.
 	/// </summary>
 	internal sealed class impl_3d1a_BSTArray_uint8__BSTSmallArrayHeapAllocator_1__ : MemoryObject, BSTArray<byte, BSTSmallArrayHeapAllocator<UnknownGenArg_1>>
+		, BSTSmallArrayHeapAllocator<UnknownGenArg_1>
 	{
 		int BSTSmallArrayHeapAllocator<UnknownGenArg_1>.Capacity
 		{

@@ -13,6 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Allocator header at 0x0 followed by the array count at 0x18; each element is 16 bytes.
 	/// </summary>
 	internal sealed class impl_3d7a_BSTArray_ExtraLinkedRef__Data__BSTSmallArrayHeapAllocator_0x10__ : MemoryObject, BSTArray<ExtraLinkedRef.Data, BSTSmallArrayHeapAllocator<UnknownGenArg_0x10>>
+		, BSTSmallArrayHeapAllocator<UnknownGenArg_0x10>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{

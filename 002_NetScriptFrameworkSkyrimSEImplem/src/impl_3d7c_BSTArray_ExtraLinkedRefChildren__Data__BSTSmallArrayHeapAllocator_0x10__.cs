@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// elements.
 	/// </summary>
 	internal sealed class impl_3d7c_BSTArray_ExtraLinkedRefChildren__Data__BSTSmallArrayHeapAllocator_0x10__ : MemoryObject, BSTArray<ExtraLinkedRefChildren.Data, BSTSmallArrayHeapAllocator<UnknownGenArg_0x10>>
+		, BSTSmallArrayHeapAllocator<UnknownGenArg_0x10>
 	{
 		public override IReadOnlyList<GameInfo.GameTypeInstanceInfo> TypeInfos
 		{

@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// View over a native hash map whose entry array holds Capacity entries of 0x18 bytes each.
     /// </summary>

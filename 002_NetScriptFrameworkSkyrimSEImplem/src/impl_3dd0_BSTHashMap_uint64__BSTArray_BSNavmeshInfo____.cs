@@ -6,6 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+    using Object = System.Object;
     /// <summary>
     /// View over a native hash map keyed by 64-bit values; entries are 0x18 bytes, capacity at 0xC,
     /// entry array pointer at 0x28.

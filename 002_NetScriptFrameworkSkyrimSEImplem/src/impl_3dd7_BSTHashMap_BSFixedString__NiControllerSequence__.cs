@@ -5,6 +5,7 @@ using System.Security;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Wraps a hash map in game memory. Each entry is 0x18 bytes (0x08 + 0x10), and the entry array
 	/// pointer is read from offset 0x28.
@@ -14,7 +15,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		BSTHashMap2<BSFixedString, NiControllerSequence>
 	{
 		#region Properties (3)
-		Int32 NetScriptFramework.SkyrimSE.Implementations.BSTHashMap2<NetScriptFramework.SkyrimSE.Implementations.BSFixedString, NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>.Capacity
+		Int32 NetScriptFramework.SkyrimSE.BSTHashMap2<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.NiControllerSequence>.Capacity
 		{
 			[SecuritySafeCritical]
 			get
@@ -23,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Int32 NetScriptFramework.SkyrimSE.Implementations.BSTHashMap2<NetScriptFramework.SkyrimSE.Implementations.BSFixedString, NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>.Count
+		Int32 NetScriptFramework.SkyrimSE.BSTHashMap2<NetScriptFramework.SkyrimSE.BSFixedString, NetScriptFramework.SkyrimSE.NiControllerSequence>.Count
 		{
 			[SecuritySafeCritical]
 			get

@@ -6,6 +6,7 @@ using System.Security;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Wraps a set that stores a pointer to its data at 0x00, an Int32 capacity at 0x08 and an
 	/// Int32 count at 0x0C.
@@ -15,7 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiTObjectSet<NiPointer<NiControllerSequence>>
 	{
 		#region Properties (4)
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiTSet<NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>, NiTNewInterface<NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>>>.Data
+		IntPtr NetScriptFramework.SkyrimSE.NiTSet<NiPointer<NetScriptFramework.SkyrimSE.NiControllerSequence>, NiTNewInterface<NiPointer<NetScriptFramework.SkyrimSE.NiControllerSequence>>>.Data
 		{
 			[SecuritySafeCritical]
 			get
@@ -24,7 +25,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Int32 NetScriptFramework.SkyrimSE.Implementations.NiTSet<NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>, NiTNewInterface<NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>>>.Capacity
+		Int32 NetScriptFramework.SkyrimSE.NiTSet<NiPointer<NetScriptFramework.SkyrimSE.NiControllerSequence>, NiTNewInterface<NiPointer<NetScriptFramework.SkyrimSE.NiControllerSequence>>>.Capacity
 		{
 			[SecuritySafeCritical]
 			get
@@ -33,7 +34,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Int32 NetScriptFramework.SkyrimSE.Implementations.NiTSet<NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>, NiTNewInterface<NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiControllerSequence>>>.Count
+		Int32 NetScriptFramework.SkyrimSE.NiTSet<NiPointer<NetScriptFramework.SkyrimSE.NiControllerSequence>, NiTNewInterface<NiPointer<NetScriptFramework.SkyrimSE.NiControllerSequence>>>.Count
 		{
 			[SecuritySafeCritical]
 			get

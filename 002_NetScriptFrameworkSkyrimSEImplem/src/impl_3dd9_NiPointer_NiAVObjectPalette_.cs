@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiPointer<NiAVObjectPalette>
 	{
 		#region Properties (2)
-		NiAVObjectPalette NetScriptFramework.SkyrimSE.Implementations.NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiAVObjectPalette>.Value
+		NiAVObjectPalette NetScriptFramework.SkyrimSE.NiPointer<NetScriptFramework.SkyrimSE.NiAVObjectPalette>.Value
 		{
 			[SecuritySafeCritical]
 			get

@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiPointer<NiFloatData>
 	{
 		#region Properties (2)
-		NiFloatData NetScriptFramework.SkyrimSE.Implementations.NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiFloatData>.Value
+		NiFloatData NetScriptFramework.SkyrimSE.NiPointer<NetScriptFramework.SkyrimSE.NiFloatData>.Value
 		{
 			[SecuritySafeCritical]
 			get

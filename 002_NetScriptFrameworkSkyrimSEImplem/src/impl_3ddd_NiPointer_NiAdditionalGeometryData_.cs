@@ -14,7 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiPointer<NiAdditionalGeometryData>
 	{
 		#region Properties (2)
-		NiAdditionalGeometryData NetScriptFramework.SkyrimSE.Implementations.NiPointer<NetScriptFramework.SkyrimSE.Implementations.NiAdditionalGeometryData>.Value
+		NiAdditionalGeometryData NetScriptFramework.SkyrimSE.NiPointer<NetScriptFramework.SkyrimSE.NiAdditionalGeometryData>.Value
 		{
 			[SecuritySafeCritical]
 			get

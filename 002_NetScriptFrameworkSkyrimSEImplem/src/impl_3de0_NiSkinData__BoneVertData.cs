@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiSkinData.BoneVertData
 	{
 		#region Properties (3)
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinData.BoneVertData.Vert
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinData.BoneVertData.Vert
 		{
 			[SecuritySafeCritical]
 			get
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Single NetScriptFramework.SkyrimSE.Implementations.NiSkinData.BoneVertData.Weight
+		Single NetScriptFramework.SkyrimSE.NiSkinData.BoneVertData.Weight
 		{
 			[SecuritySafeCritical]
 			get

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiSkinData.BoneData
 	{
 		#region Properties (5)
-		NiTransform NetScriptFramework.SkyrimSE.Implementations.NiSkinData.BoneData.SkinToBone
+		NiTransform NetScriptFramework.SkyrimSE.NiSkinData.BoneData.SkinToBone
 		{
 			[SecuritySafeCritical]
 			get
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiBound NetScriptFramework.SkyrimSE.Implementations.NiSkinData.BoneData.Bound
+		NiBound NetScriptFramework.SkyrimSE.NiSkinData.BoneData.Bound
 		{
 			[SecuritySafeCritical]
 			get
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiSkinData.BoneVertData NetScriptFramework.SkyrimSE.Implementations.NiSkinData.BoneData.BoneVertData
+		NiSkinData.BoneVertData NetScriptFramework.SkyrimSE.NiSkinData.BoneData.BoneVertData
 		{
 			[SecuritySafeCritical]
 			get
@@ -44,7 +44,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinData.BoneData.Verts
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinData.BoneData.Verts
 		{
 			[SecuritySafeCritical]
 			get

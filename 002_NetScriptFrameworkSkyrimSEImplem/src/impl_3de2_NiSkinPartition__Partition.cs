@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiSkinPartition.Partition
 	{
 		#region Properties (14)
-		UInt64 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.VertexDesc
+		UInt64 NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.VertexDesc
 		{
 			[SecuritySafeCritical]
 			get
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.Bones
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.Bones
 		{
 			[SecuritySafeCritical]
 			get
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.Weights
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.Weights
 		{
 			[SecuritySafeCritical]
 			get
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.VertexMap
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.VertexMap
 		{
 			[SecuritySafeCritical]
 			get
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.BonePalette
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.BonePalette
 		{
 			[SecuritySafeCritical]
 			get
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.TriList
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.TriList
 		{
 			[SecuritySafeCritical]
 			get
@@ -69,7 +69,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.StripLengths
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.StripLengths
 		{
 			[SecuritySafeCritical]
 			get
@@ -78,7 +78,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.Vertices
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.Vertices
 		{
 			[SecuritySafeCritical]
 			get
@@ -89,7 +89,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.Triangles
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.Triangles
 		{
 			[SecuritySafeCritical]
 			get
@@ -98,7 +98,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.NumBones
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.NumBones
 		{
 			[SecuritySafeCritical]
 			get
@@ -107,7 +107,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.Strips
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.Strips
 		{
 			[SecuritySafeCritical]
 			get
@@ -116,7 +116,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt16 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.BonesPerVertex
+		UInt16 NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.BonesPerVertex
 		{
 			[SecuritySafeCritical]
 			get
@@ -125,7 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiSkinPartition.TriShape NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.Partition.BuffData
+		NiSkinPartition.TriShape NetScriptFramework.SkyrimSE.NiSkinPartition.Partition.BuffData
 		{
 			[SecuritySafeCritical]
 			get

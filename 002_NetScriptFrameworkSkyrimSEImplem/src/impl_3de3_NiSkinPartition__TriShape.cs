@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiSkinPartition.TriShape
 	{
 		#region Properties (7)
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.TriShape.VertexBuffer
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.TriShape.VertexBuffer
 		{
 			[SecuritySafeCritical]
 			get
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.TriShape.IndexBuffer
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.TriShape.IndexBuffer
 		{
 			[SecuritySafeCritical]
 			get
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt64 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.TriShape.VertexDesc
+		UInt64 NetScriptFramework.SkyrimSE.NiSkinPartition.TriShape.VertexDesc
 		{
 			[SecuritySafeCritical]
 			get
@@ -40,7 +40,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Int32 NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.TriShape.RefCount
+		Int32 NetScriptFramework.SkyrimSE.NiSkinPartition.TriShape.RefCount
 		{
 			[SecuritySafeCritical]
 			get
@@ -51,7 +51,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.TriShape.RawVertexData
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.TriShape.RawVertexData
 		{
 			[SecuritySafeCritical]
 			get
@@ -60,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.NiSkinPartition.TriShape.RawIndexData
+		IntPtr NetScriptFramework.SkyrimSE.NiSkinPartition.TriShape.RawIndexData
 		{
 			[SecuritySafeCritical]
 			get

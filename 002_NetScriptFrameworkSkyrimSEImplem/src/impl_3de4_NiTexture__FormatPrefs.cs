@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		NiTexture.FormatPrefs
 	{
 		#region Properties (4)
-		NiTexture.PixelLayouts NetScriptFramework.SkyrimSE.Implementations.NiTexture.FormatPrefs.PixelLayout
+		NiTexture.PixelLayouts NetScriptFramework.SkyrimSE.NiTexture.FormatPrefs.PixelLayout
 		{
 			[SecuritySafeCritical]
 			get
@@ -24,7 +24,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiTexture.AlphaFormats NetScriptFramework.SkyrimSE.Implementations.NiTexture.FormatPrefs.AlphaFormat
+		NiTexture.AlphaFormats NetScriptFramework.SkyrimSE.NiTexture.FormatPrefs.AlphaFormat
 		{
 			[SecuritySafeCritical]
 			get
@@ -33,7 +33,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		NiTexture.MipFlags NetScriptFramework.SkyrimSE.Implementations.NiTexture.FormatPrefs.MipMapped
+		NiTexture.MipFlags NetScriptFramework.SkyrimSE.NiTexture.FormatPrefs.MipMapped
 		{
 			[SecuritySafeCritical]
 			get

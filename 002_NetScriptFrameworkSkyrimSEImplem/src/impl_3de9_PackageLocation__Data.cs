@@ -11,7 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed unsafe class impl_3de9_PackageLocation__Data : MemoryObject, PackageLocation.Data
 	{
 		#region Properties (3)
-		TESForm NetScriptFramework.SkyrimSE.Implementations.PackageLocation.Data.Object
+		TESForm NetScriptFramework.SkyrimSE.PackageLocation.Data.Object
 		{
 			[SecuritySafeCritical]
 			get
@@ -20,7 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		UInt32 NetScriptFramework.SkyrimSE.Implementations.PackageLocation.Data.RefHandle
+		UInt32 NetScriptFramework.SkyrimSE.PackageLocation.Data.RefHandle
 		{
 			[SecuritySafeCritical]
 			get

@@ -6,6 +6,7 @@ using System.Security;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Small array with a header word at 0x00, inline or heap storage at 0x08, and an Int32 count
 	/// at 0x70.
@@ -13,9 +14,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	internal sealed unsafe class
 		impl_3dea_BSTArray_TESCameraState___BSTSmallArrayHeapAllocator_104__ : MemoryObject,
 		BSTArray<TESCameraState, BSTSmallArrayHeapAllocator<UnknownGenArg_104>>
+		, NetScriptFramework.SkyrimSE.BSTSmallArrayHeapAllocator<UnknownGenArg_104>
 	{
 		#region Properties (5)
-		Int32 NetScriptFramework.SkyrimSE.Implementations.BSTSmallArrayHeapAllocator<UnknownGenArg_104>.Capacity
+		Int32 NetScriptFramework.SkyrimSE.BSTSmallArrayHeapAllocator<UnknownGenArg_104>.Capacity
 		{
 			[SecuritySafeCritical]
 			get
@@ -25,7 +27,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Boolean NetScriptFramework.SkyrimSE.Implementations.BSTSmallArrayHeapAllocator<UnknownGenArg_104>.IsLocalAllocation
+		Boolean NetScriptFramework.SkyrimSE.BSTSmallArrayHeapAllocator<UnknownGenArg_104>.IsLocalAllocation
 		{
 			[SecuritySafeCritical]
 			get
@@ -36,7 +38,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		IntPtr NetScriptFramework.SkyrimSE.Implementations.BSTSmallArrayHeapAllocator<SkyrimSE.Implementations.UnknownGenArg_104>.Data
+		IntPtr NetScriptFramework.SkyrimSE.BSTSmallArrayHeapAllocator<SkyrimSE.UnknownGenArg_104>.Data
 		{
 			[SecuritySafeCritical]
 			get
@@ -53,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Int32 NetScriptFramework.SkyrimSE.Implementations.BSTArrayBase.Count
+		Int32 NetScriptFramework.SkyrimSE.BSTArrayBase.Count
 		{
 			[SecuritySafeCritical]
 			get

@@ -13,7 +13,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		CrimeGoldStruct
 	{
 		#region Properties (5)
-		Single NetScriptFramework.SkyrimSE.Implementations.CrimeGoldStruct.ViolentCurrent
+		Single NetScriptFramework.SkyrimSE.CrimeGoldStruct.ViolentCurrent
 		{
 			[SecuritySafeCritical]
 			get
@@ -22,7 +22,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Single NetScriptFramework.SkyrimSE.Implementations.CrimeGoldStruct.NonViolentCurrent
+		Single NetScriptFramework.SkyrimSE.CrimeGoldStruct.NonViolentCurrent
 		{
 			[SecuritySafeCritical]
 			get
@@ -31,7 +31,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Single NetScriptFramework.SkyrimSE.Implementations.CrimeGoldStruct.NonViolentInfamy
+		Single NetScriptFramework.SkyrimSE.CrimeGoldStruct.NonViolentInfamy
 		{
 			[SecuritySafeCritical]
 			get
@@ -42,7 +42,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 		}
 
-		Single NetScriptFramework.SkyrimSE.Implementations.CrimeGoldStruct.ViolentInfamy
+		Single NetScriptFramework.SkyrimSE.CrimeGoldStruct.ViolentInfamy
 		{
 			[SecuritySafeCritical]
 			get

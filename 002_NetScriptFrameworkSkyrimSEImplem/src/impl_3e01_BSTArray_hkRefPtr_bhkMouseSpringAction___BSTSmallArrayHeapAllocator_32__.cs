@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     // Auto generated ApexTypeInfoObjectAttribute 0x3e01 08/02/2020 00:56:57
     internal sealed class impl_3e01_BSTArray_hkRefPtr_bhkMouseSpringAction___BSTSmallArrayHeapAllocator_32__ : MemoryObject, BSTArray<hkRefPtr<bhkMouseSpringAction>, BSTSmallArrayHeapAllocator<UnknownGenArg_32>>
+        , BSTSmallArrayHeapAllocator<UnknownGenArg_32>
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "long", Justification = "Like in game")]
         global::System.Int32 BSTSmallArrayHeapAllocator<UnknownGenArg_32>.Capacity

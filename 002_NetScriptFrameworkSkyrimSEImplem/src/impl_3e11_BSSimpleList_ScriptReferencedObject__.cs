@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSSimpleList<ScriptReferencedObject>
     internal sealed class impl_3e11_BSSimpleList_ScriptReferencedObject__ : MemoryObject, BSSimpleList<ScriptReferencedObject> {
         /// <summary>

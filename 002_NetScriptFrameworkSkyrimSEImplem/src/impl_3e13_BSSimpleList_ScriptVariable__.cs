@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSSimpleList<ScriptVariable>
     internal sealed class impl_3e13_BSSimpleList_ScriptVariable__ : MemoryObject, BSSimpleList<ScriptVariable> {
         ScriptVariable BSSimpleList<ScriptVariable>.Item { get { return MemoryObject.FromAddress<ScriptVariable>(Memory.ReadPointer(Address, false)); } }

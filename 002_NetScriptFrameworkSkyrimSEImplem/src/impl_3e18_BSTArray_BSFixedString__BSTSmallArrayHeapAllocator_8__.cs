@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSTArray<BSFixedString, BSTSmallArrayHeapAllocator<UnknownGenArg_8>>
     internal sealed class impl_3e18_BSTArray_BSFixedString__BSTSmallArrayHeapAllocator_8__ : MemoryObject, BSTArray<BSFixedString, BSTSmallArrayHeapAllocator<UnknownGenArg_8>>, BSTSmallArrayHeapAllocator<UnknownGenArg_8> {
         /// <summary>

@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSTArray<BSLight*, BSTArrayHeapAllocator>
     internal sealed class impl_3e1c_BSTArray_BSLight___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSLight, BSTArrayHeapAllocator>, BSTArrayHeapAllocator {
         /// <summary>

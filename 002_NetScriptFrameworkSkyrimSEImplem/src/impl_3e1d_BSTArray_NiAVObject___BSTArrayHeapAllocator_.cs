@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSTArray<NiAVObject*, BSTArrayHeapAllocator>
     internal sealed class impl_3e1d_BSTArray_NiAVObject___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NiAVObject, BSTArrayHeapAllocator>, BSTArrayHeapAllocator {
         /// <summary>

@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSTArray<NiNode*, BSTArrayHeapAllocator>
     internal sealed class impl_3e1e_BSTArray_NiNode___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NiNode, BSTArrayHeapAllocator>, BSTArrayHeapAllocator {
         /// <summary>

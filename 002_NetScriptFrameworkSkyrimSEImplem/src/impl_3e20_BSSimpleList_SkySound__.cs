@@ -6,6 +6,7 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations {
+    using Object = System.Object;
     // BSSimpleList<SkySound*>
     internal sealed class impl_3e20_BSSimpleList_SkySound__ : MemoryObject, BSSimpleList<IntPtr> {
         /// <summary>

@@ -8,7 +8,9 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 #pragma warning disable CS0626
+#if false // alias of a class that nothing declares and nothing here uses
     using __x = Addresses;
+#endif
 
 
     /// <summary>

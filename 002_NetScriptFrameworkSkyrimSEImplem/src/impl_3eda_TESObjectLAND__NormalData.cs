@@ -3,7 +3,7 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
-using NetScriptFramework.Internal;
+using NetScriptFramework;
 using NetScriptFramework.ArrayHandlers;
 
 namespace NetScriptFramework.SkyrimSE.Implementations

@@ -7,6 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Read-only view over game memory; one object serves as both the region point list and the
 	/// head node of its singly linked list, so both views share address 0.

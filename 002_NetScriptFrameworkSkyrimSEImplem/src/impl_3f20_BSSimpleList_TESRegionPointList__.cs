@@ -7,6 +7,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Node view of a linked list of point lists; the item pointer is at 0 and the next pointer at
 	/// 0x8, the same layout as the point list's own node.

@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Heap-backed array header: data pointer at 0, capacity at 8, count at 16, 24 bytes in all.
 	/// </summary>
 	internal sealed class impl_3f56_BSTArray_TESForm___BSTArrayHeapAllocator_ : NetScriptFramework.MemoryObject, NetScriptFramework.SkyrimSE.BSTArray<NetScriptFramework.SkyrimSE.TESForm, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+		, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		IntPtr NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data
 		{

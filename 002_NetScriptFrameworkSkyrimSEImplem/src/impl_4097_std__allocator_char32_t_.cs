@@ -6,7 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std;
+	using static NetScriptFramework.SkyrimSE.std0;
 
 	internal sealed class impl_4097_std__allocator_char32_t_ : MemoryObject, allocator<uint>
 	{

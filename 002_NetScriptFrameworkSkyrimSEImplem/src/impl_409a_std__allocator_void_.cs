@@ -6,7 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std;
+	using static NetScriptFramework.SkyrimSE.std0;
 
 	/// <summary>
 	/// The void element type is carried by VoidGenericArgument, so casting works only when callers

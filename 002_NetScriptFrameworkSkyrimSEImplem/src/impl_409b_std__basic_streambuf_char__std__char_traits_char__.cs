@@ -6,7 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std;
+	using static NetScriptFramework.SkyrimSE.std0;
 
 	internal sealed class impl_409b_std__basic_streambuf_char__std__char_traits_char__ : MemoryObject, basic_streambuf<sbyte,unknown>
 	{

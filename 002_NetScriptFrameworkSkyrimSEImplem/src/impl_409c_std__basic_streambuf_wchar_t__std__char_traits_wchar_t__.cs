@@ -6,7 +6,7 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std;
+	using static NetScriptFramework.SkyrimSE.std0;
 
 	/// <summary>
 	/// The wchar_t element appears here as char, so this view differs from 0x409B only in its first

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Name; namespace NetScriptFramework.SkyrimSE.Implementations
+using NetScriptFramework.SkyrimSE; namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
     /// Wraps a factory whose creator base for FlightActionEndHandler sits 8 bytes past the start of

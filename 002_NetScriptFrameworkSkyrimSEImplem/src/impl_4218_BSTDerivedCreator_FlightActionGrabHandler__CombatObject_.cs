@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.Name; namespace NetScriptFramework.SkyrimSE.Implementations
+using NetScriptFramework.SkyrimSE; namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
     /// Wraps a creator for FlightActionGrabHandler. Both base views start at the object's own

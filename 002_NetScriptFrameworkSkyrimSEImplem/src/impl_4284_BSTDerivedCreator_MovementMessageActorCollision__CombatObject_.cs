@@ -1,7 +1,7 @@
 using NetScriptFramework;
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.Runtime.Internal;
+using NetScriptFramework;
 using System;
 using System.Collections.Generic;
 

@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// are stored inline, 8 bytes each.
     /// </summary>
     internal sealed class impl_43b7_BSTArray_NiPointer_DetectionListener___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NiPointer<DetectionListener>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         // Size: 0x18
         #region Methods
@@ -45,7 +46,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 if (index < 0 || index >= _this.Count)
                     throw new IndexOutOfRangeException("index");
 
-                var data = _this.Data;
+                var data = ((BSTArrayHeapAllocator)this).Data;
                 // A zero data pointer with a nonzero count throws here rather than reading address
                 // zero.
                 if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");

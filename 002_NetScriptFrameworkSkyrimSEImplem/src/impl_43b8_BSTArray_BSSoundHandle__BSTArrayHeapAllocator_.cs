@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// BSSoundHandle elements are stored inline with a 12-byte stride.
     /// </summary>
     internal sealed class impl_43b8_BSTArray_BSSoundHandle__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSSoundHandle, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         // Size: 0x18
         #region Methods
@@ -44,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 if (index < 0 || index >= _this.Count)
                     throw new IndexOutOfRangeException("index");
 
-                var data = _this.Data;
+                var data = ((BSTArrayHeapAllocator)this).Data;
                 // Throws when the data pointer is zero instead of reading from address zero.
                 if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 

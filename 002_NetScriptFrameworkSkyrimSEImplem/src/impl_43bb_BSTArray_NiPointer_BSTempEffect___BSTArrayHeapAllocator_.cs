@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// take 8 bytes each, stored inline.
     /// </summary>
     internal sealed class impl_43bb_BSTArray_NiPointer_BSTempEffect___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NiPointer<BSTempEffect>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         // Size: 0x18
         #region Methods
@@ -44,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 if (index < 0 || index >= _this.Count)
                     throw new IndexOutOfRangeException("index");
 
-                var data = _this.Data;
+                var data = ((BSTArrayHeapAllocator)this).Data;
                 // A zero data pointer throws before any element address is formed.
                 if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 

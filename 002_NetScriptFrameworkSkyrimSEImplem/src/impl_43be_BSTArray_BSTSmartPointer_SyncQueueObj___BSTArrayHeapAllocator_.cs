@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// 8-byte smart pointer stored inline.
     /// </summary>
     internal sealed class impl_43be_BSTArray_BSTSmartPointer_SyncQueueObj___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTSmartPointer<SyncQueueObj, BSTSmartPointerIntrusiveRefCount<SyncQueueObj>>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         // Size: 0x18
         #region Methods
@@ -44,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 if (index < 0 || index >= _this.Count)
                     throw new IndexOutOfRangeException("index");
 
-                var data = _this.Data;
+                var data = ((BSTArrayHeapAllocator)this).Data;
                 // Throws when the data pointer is zero rather than reading from address zero.
                 if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 

@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// arrays, each 8-byte slot holds a pointer to an EffectItem.
     /// </summary>
     internal sealed class impl_43bf_BSTArray_ActiveEffect__EffectItem___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ActiveEffect.EffectItem, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         // Size: 0x18
         #region Methods
@@ -44,7 +45,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 if (index < 0 || index >= _this.Count)
                     throw new IndexOutOfRangeException("index");
 
-                var data = _this.Data;
+                var data = ((BSTArrayHeapAllocator)this).Data;
                 // A zero data pointer throws before any slot is read.
                 if (data == IntPtr.Zero) throw new NullReferenceException("BSTArray.Data");
 

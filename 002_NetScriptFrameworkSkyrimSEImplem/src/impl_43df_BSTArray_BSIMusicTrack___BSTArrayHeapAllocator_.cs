@@ -12,6 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     unsafe sealed class impl_43df_BSTArray_BSIMusicTrack___BSTArrayHeapAllocator_ :
         MemoryObject,
         BSTArray<BSIMusicTrack, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         unsafe nint BSTArrayHeapAllocator.Data {
             get {

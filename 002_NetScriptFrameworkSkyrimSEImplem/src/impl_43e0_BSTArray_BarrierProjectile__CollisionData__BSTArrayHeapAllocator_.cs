@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     unsafe sealed class impl_43e0_BSTArray_BarrierProjectile__CollisionData__BSTArrayHeapAllocator_ :
         MemoryObject,
         BSTArray<BarrierProjectile.CollisionData, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         unsafe nint BSTArrayHeapAllocator.Data {
             get {

@@ -12,6 +12,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     unsafe sealed class impl_43e1_BSTArray_BGSCollisionLayer___BSTArrayHeapAllocator_ :
         MemoryObject,
         BSTArray<BGSCollisionLayer, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         unsafe nint BSTArrayHeapAllocator.Data {
             get {

@@ -6,11 +6,13 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Read-only view of a native array whose header holds the data pointer at offset 0, the
 	/// capacity at 8 and the element count at 16.
 	/// </summary>
 	internal sealed class impl_43ea_BSTArray_BGSLocation__SpecialRefData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSLocation.SpecialRefData, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

@@ -6,11 +6,13 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Same header layout as the other heap-allocated views: data pointer at 0, capacity at 8,
 	/// count at 16.
 	/// </summary>
 	internal sealed class impl_43eb_BSTArray_BGSLocation__UniqueNPCData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSLocation.UniqueNPCData, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

@@ -6,10 +6,12 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// View over a native array with data pointer at 0, capacity at 8 and count at 16.
 	/// </summary>
 	internal sealed class impl_43ec_BSTArray_BGSLocation__KeywordData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSLocation.KeywordData, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

@@ -6,11 +6,13 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// The element type has no typed view here, so elements come back as untyped objects sized by
 	/// name.
 	/// </summary>
 	internal sealed class impl_43ed_BSTArray_UnloadedRefData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NetScriptFramework.unknown, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

@@ -6,10 +6,12 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Native array view laid out as data pointer at 0, capacity at 8, count at 16.
 	/// </summary>
 	internal sealed class impl_43ee_BSTArray_BGSMaterialObject__FileData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSMaterialObject.FileData, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

@@ -6,10 +6,12 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Array of smart pointers laid out as data pointer at 0, capacity at 8, count at 16.
 	/// </summary>
 	internal sealed class impl_43ef_BSTArray_NiPointer_NiProperty___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NiPointer<NiProperty>, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

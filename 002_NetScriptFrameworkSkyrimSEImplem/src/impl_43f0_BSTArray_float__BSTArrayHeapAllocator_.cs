@@ -6,11 +6,13 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Array of 4-byte floats; the header holds the data pointer at 0, capacity at 8 and count at
 	/// 16.
 	/// </summary>
 	internal sealed class impl_43f0_BSTArray_float__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<Single, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

@@ -6,11 +6,13 @@ using NetScriptFramework.SkyrimSE;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Array of pointers to perk entries; the header holds the data pointer at 0, capacity at 8 and
 	/// count at 16.
 	/// </summary>
 	internal sealed class impl_43f1_BSTArray_BGSPerkEntry___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSPerkEntry, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		IntPtr BSTArrayHeapAllocator.Data
 		{

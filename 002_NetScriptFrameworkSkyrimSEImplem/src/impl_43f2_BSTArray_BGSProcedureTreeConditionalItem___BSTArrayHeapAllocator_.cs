@@ -8,7 +8,7 @@ using System.Linq;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using GameInfo = NetScriptFramework.GameInfo;
-	using Math = NetScriptFramework.Tools.Math;
+	using Math = System.Math;
 
 	internal sealed class impl_43f2_BSTArray_BGSProcedureTreeConditionalItem___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSProcedureTreeConditionalItem, BSTArrayHeapAllocator>, BSTArrayBase, BSTArrayHeapAllocator
 	{

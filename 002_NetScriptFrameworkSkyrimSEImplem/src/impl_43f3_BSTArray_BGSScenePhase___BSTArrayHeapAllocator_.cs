@@ -8,7 +8,7 @@ using System.Linq;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using GameInfo = NetScriptFramework.GameInfo;
-	using Math = NetScriptFramework.Tools.Math;
+	using Math = System.Math;
 
 	internal sealed class impl_43f3_BSTArray_BGSScenePhase___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSScenePhase, BSTArrayHeapAllocator>, BSTArrayBase, BSTArrayHeapAllocator
 	{

@@ -8,7 +8,7 @@ using System.Linq;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using GameInfo = NetScriptFramework.GameInfo;
-	using Math = NetScriptFramework.Tools.Math;
+	using Math = System.Math;
 
 	internal sealed class impl_43f5_BSTArray_BGSScene__SceneBehaviorFlags__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSScene.SceneBehaviorFlags, BSTArrayHeapAllocator>, BSTArrayBase, BSTArrayHeapAllocator
 	{

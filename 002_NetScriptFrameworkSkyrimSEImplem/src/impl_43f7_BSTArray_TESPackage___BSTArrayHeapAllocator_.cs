@@ -8,7 +8,7 @@ using System.Linq;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using GameInfo = NetScriptFramework.GameInfo;
-	using Math = NetScriptFramework.Tools.Math;
+	using Math = System.Math;
 
 	internal sealed class impl_43f7_BSTArray_TESPackage___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<TESPackage, BSTArrayHeapAllocator>, BSTArrayBase, BSTArrayHeapAllocator
 	{

@@ -8,7 +8,7 @@ using System.Linq;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
 	using GameInfo = NetScriptFramework.GameInfo;
-	using Math = NetScriptFramework.Tools.Math;
+	using Math = System.Math;
 
 	internal sealed class impl_43f8_BSTArray_BGSShaderParticleGeometryData__SettingValue__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSShaderParticleGeometryData.SettingValue, BSTArrayHeapAllocator>, BSTArrayBase, BSTArrayHeapAllocator
 	{

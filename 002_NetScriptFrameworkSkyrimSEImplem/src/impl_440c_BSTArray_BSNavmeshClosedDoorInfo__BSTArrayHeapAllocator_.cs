@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Automatically generated description for BSTArray&lt;BSNavmeshClosedDoorInfo, BSTArrayHeapAllocator&gt;.
 	/// </summary>
 	internal sealed class impl_440c_BSTArray_BSNavmeshClosedDoorInfo__BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshClosedDoorInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+		, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		/// <inheritdoc />
 		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data

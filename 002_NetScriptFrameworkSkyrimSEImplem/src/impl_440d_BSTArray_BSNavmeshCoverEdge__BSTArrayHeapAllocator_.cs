@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Automatically generated description for BSTArray&lt;BSNavmeshCoverEdge, BSTArrayHeapAllocator&gt;.
 	/// </summary>
 	internal sealed class impl_440d_BSTArray_BSNavmeshCoverEdge__BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshCoverEdge, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+		, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		/// <inheritdoc />
 		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data

@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Automatically generated description for BSTArray&lt;NiPointer&lt;BSNavmeshObstacleUndoData&gt;, BSTArrayHeapAllocator&gt;.
 	/// </summary>
 	internal sealed class impl_440e_BSTArray_NiPointer_BSNavmeshObstacleUndoData___BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.NiPointer<global::NetScriptFramework.SkyrimSE.BSNavmeshObstacleUndoData>, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+		, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		/// <inheritdoc />
 		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data

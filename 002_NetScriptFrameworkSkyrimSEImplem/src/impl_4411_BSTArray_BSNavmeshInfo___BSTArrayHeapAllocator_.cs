@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Automatically generated description for BSTArray&lt;BSNavmeshInfo*, BSTArrayHeapAllocator&gt;.
 	/// </summary>
 	internal sealed class impl_4411_BSTArray_BSNavmeshInfo___BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+		, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		/// <inheritdoc />
 		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data

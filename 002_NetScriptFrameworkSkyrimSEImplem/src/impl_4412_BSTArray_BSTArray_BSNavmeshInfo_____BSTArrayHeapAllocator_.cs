@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Automatically generated description for BSTArray&lt;BSTArray&lt;BSNavmeshInfo*, BSTArrayHeapAllocator&gt;, BSTArrayHeapAllocator&gt;.
 	/// </summary>
 	internal sealed class impl_4412_BSTArray_BSTArray_BSNavmeshInfo_____BSTArrayHeapAllocator_ : MemoryObject, global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSTArray<global::NetScriptFramework.SkyrimSE.BSNavmeshInfo, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator>
+		, global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator
 	{
 		/// <inheritdoc />
 		IntPtr global::NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator.Data

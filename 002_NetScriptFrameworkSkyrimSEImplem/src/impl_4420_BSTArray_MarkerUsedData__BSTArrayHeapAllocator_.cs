@@ -9,6 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// View of a growable array laid out as data pointer at 0, capacity at 8 and count at 16.
     /// </summary>
     sealed class impl_4420_BSTArray_MarkerUsedData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<MarkerUsedData, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         IntPtr BSTArrayHeapAllocator.Data { get { return Memory.ReadPointer((IntPtr)(Address + 0)); } }
         int BSTArrayHeapAllocator.Capacity { get { return Memory.ReadInt32((IntPtr)(Address + 8)); } }

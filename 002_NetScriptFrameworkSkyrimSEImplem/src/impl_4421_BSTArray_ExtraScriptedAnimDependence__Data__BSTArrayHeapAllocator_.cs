@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// apart.
     /// </summary>
     sealed class impl_4421_BSTArray_ExtraScriptedAnimDependence__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ExtraScriptedAnimDependence.Data, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         IntPtr BSTArrayHeapAllocator.Data { get { return Memory.ReadPointer((IntPtr)(Address + 0)); } }
         int BSTArrayHeapAllocator.Capacity { get { return Memory.ReadInt32((IntPtr)(Address + 8)); } }

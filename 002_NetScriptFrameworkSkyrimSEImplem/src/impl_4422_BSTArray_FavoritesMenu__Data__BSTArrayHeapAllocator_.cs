@@ -9,6 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Array view whose elements are stored inline with a 0x10 byte stride.
     /// </summary>
     sealed class impl_4422_BSTArray_FavoritesMenu__Data__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<FavoritesMenu.Data, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         IntPtr BSTArrayHeapAllocator.Data { get { return Memory.ReadPointer((IntPtr)(Address + 0)); } }
         int BSTArrayHeapAllocator.Capacity { get { return Memory.ReadInt32((IntPtr)(Address + 8)); } }

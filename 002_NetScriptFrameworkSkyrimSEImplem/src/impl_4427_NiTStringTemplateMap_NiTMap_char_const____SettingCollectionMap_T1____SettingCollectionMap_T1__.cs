@@ -9,6 +9,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Extends the map layout with a copy flag in the byte at offset 32.
     /// </summary>
     sealed class impl_4427_NiTStringTemplateMap_NiTMap_char_const____SettingCollectionMap_T1____SettingCollectionMap_T1__ : VirtualObject, NiTStringTemplateMap<NiTMap<string, IntPtr>, IntPtr>
+        , NiTMapBase<DFALL<NiTMapItem<string, IntPtr>>, string, IntPtr>
     {
         int NiTMapBase<DFALL<NiTMapItem<string, IntPtr>>, string, IntPtr>.Capacity { get { return Memory.ReadInt32((IntPtr)(Address + 8)); } }
         IntPtr NiTMapBase<DFALL<NiTMapItem<string, IntPtr>>, string, IntPtr>.Data { get { return Memory.ReadPointer((IntPtr)(Address + 16)); } }

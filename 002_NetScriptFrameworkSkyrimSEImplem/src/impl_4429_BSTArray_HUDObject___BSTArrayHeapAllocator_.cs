@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// arrays.
     /// </summary>
     sealed class impl_4429_BSTArray_HUDObject___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<HUDObject, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         IntPtr BSTArrayHeapAllocator.Data { get { return Memory.ReadPointer((IntPtr)(Address + 0)); } }
         int BSTArrayHeapAllocator.Capacity { get { return Memory.ReadInt32((IntPtr)(Address + 8)); } }

@@ -20,6 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     [GameReferenceInfo(0)] // BSTArray<MenuEventHandler *, BSTArrayHeapAllocator >
 #endif
     internal sealed class impl_443a_BSTArray_MenuEventHandler___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<MenuEventHandler, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8);

@@ -20,6 +20,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     [GameReferenceInfo(0)] // BSTArray<QueuedReg, BSTArrayHeapAllocator >
 #endif
     internal sealed class impl_443b_BSTArray_QueuedReg__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<unknown, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8);

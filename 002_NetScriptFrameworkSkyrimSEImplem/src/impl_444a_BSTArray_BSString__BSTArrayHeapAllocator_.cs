@@ -16,6 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_444a_BSTArray_BSString__BSTArrayHeapAllocator_ : MemoryObject
 		, BSTArray<BSString, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// Layout: element buffer pointer at 0x0, capacity at 0x8, count at 0x10.
@@ -59,7 +60,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// a count of 0, every index throws.
 				if(index < 0 || index >= _this.Count)
 					throw new IndexOutOfRangeException("index");
-				var data = _this.Data;
+				var data = ((BSTArrayHeapAllocator)this).Data;
 				if(data == IntPtr.Zero)
 					throw new NullReferenceException("BSTArray.Data");
 				// Elements are stored in place, 16 bytes each, so element 3 starts at data + 48.

@@ -16,6 +16,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_444e_BSTArray_PerkRankData___BSTArrayHeapAllocator_ : MemoryObject
 		, BSTArray<IntPtr, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// Layout: pointer-array buffer at 0x0, capacity at 0x8, count at 0x10.
@@ -54,7 +55,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				// An index is valid only below Count; an empty array rejects every index.
 				if(index < 0 || index >= _this.Count)
 					throw new IndexOutOfRangeException("index");
-				var data = _this.Data;
+				var data = ((BSTArrayHeapAllocator)this).Data;
 				if(data == IntPtr.Zero)
 					throw new NullReferenceException("BSTArray.Data");
 				// Slots are 8-byte pointers, so index 5 is at data + 40.

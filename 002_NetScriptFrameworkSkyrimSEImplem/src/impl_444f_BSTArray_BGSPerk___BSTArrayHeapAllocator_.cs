@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// count at 0x10.
 	/// </summary>
 	internal sealed class impl_444f_BSTArray_BGSPerk___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSPerk , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

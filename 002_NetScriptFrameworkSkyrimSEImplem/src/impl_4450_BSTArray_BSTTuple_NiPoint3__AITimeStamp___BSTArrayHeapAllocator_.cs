@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// matches the other arrays.
 	/// </summary>
 	internal sealed class impl_4450_BSTArray_BSTTuple_NiPoint3__AITimeStamp___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTTuple<NiPoint3, AITimeStamp> , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// View over an array of quest objective pointers, 8 bytes per slot, with the count at 0x10.
 	/// </summary>
 	internal sealed class impl_4451_BSTArray_BGSInstancedQuestObjective___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSInstancedQuestObjective , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Array of tint-mask pointers returned as raw addresses instead of wrapped objects.
 	/// </summary>
 	internal sealed class impl_4455_BSTArray_TintMask___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<nint , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Array of 64-bit values stored inline, 8 bytes each.
 	/// </summary>
 	internal sealed class impl_4456_BSTArray_uint64__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ulong , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

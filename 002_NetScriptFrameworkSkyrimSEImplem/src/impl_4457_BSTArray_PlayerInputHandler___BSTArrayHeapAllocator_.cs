@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Array of input-handler pointers, with the same header layout as the other heap arrays.
 	/// </summary>
 	internal sealed class impl_4457_BSTArray_PlayerInputHandler___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<PlayerInputHandler , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Array of Data048 entries stored inline and exposed through the unknown wrapper.
 	/// </summary>
 	internal sealed class impl_4458_BSTArray_Data048__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<unknown , BSTArrayHeapAllocator >
+		, BSTArrayHeapAllocator
 	{
 		
 		// generic BSTArray implementation

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// 
 	/// </summary>
 	internal sealed class impl_4459_BSTArray_Data090__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<unknown, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// 

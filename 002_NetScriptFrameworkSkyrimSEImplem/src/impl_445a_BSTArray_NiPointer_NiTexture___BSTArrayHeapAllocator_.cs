@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// 
 	/// </summary>
 	internal sealed class impl_445a_BSTArray_NiPointer_NiTexture___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<NiPointer<NiTexture>, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// 

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// 
 	/// </summary>
 	internal sealed class impl_445b_BSTArray_SkyStaticRefData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<unknown, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// 

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// 
 	/// </summary>
 	internal sealed class impl_445d_BSTArray_TESObjectSTAT___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<TESObjectSTAT, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// 

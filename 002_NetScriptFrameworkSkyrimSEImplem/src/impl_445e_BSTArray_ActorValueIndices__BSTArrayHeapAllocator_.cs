@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// 
 	/// </summary>
 	internal sealed class impl_445e_BSTArray_ActorValueIndices__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ActorValueIndices, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// 

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     // Original type name: BSTArray<TweenMenu::FileData,BSTArrayHeapAllocator >
     internal sealed class impl_447b_BSTArray_TweenMenu__FileData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<TweenMenu.FileData, BSTArrayHeapAllocator>, BSTArrayBase, IMemoryObject, IEquatable<IMemoryObject>, IEnumerable<TweenMenu.FileData>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// The array header is a data pointer at 0, an Int32 capacity at 8 and an Int32 count at

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     // Original type name: BSTArray<LinkedMapping,BSTArrayHeapAllocator >
     internal sealed class impl_4480_BSTArray_LinkedMapping__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<LinkedMapping, BSTArrayHeapAllocator>, BSTArrayBase, IMemoryObject, IEquatable<IMemoryObject>, IEnumerable<LinkedMapping>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// The array header is a data pointer at 0, an Int32 capacity at 8 and an Int32 count at

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 {
     // Original type name: BSTArray<InputContextIds,BSTArrayHeapAllocator >
     internal sealed class impl_4481_BSTArray_InputContextIds__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<InputContextIds, BSTArrayHeapAllocator>, BSTArrayBase, IMemoryObject, IEquatable<IMemoryObject>, IEnumerable<InputContextIds>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// The array header is a data pointer at 0, an Int32 capacity at 8 and an Int32 count at

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// and a 32-bit count at 0x10. Elements are stored inline, 0x8 bytes apart.
     /// </summary>
     internal sealed class impl_448c_BSTArray_GPtr_IMenu___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<GPtr<IMenu>, BSTArrayHeapAllocator> // BSTArray<GPtr<IMenu>, BSTArrayHeapAllocator> // 0x1
+        , BSTArrayHeapAllocator
     {
         #region Fields
 

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// 0x0, capacity at 0x8 and count at 0x10.
     /// </summary>
     internal sealed class impl_448d_BSTArray_BSResource__FileID__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSResource.FileID, BSTArrayHeapAllocator> // BSTArray<BSResource::FileID, BSTArrayHeapAllocator> // 0x1
+        , BSTArrayHeapAllocator
     {
         #region Fields
 

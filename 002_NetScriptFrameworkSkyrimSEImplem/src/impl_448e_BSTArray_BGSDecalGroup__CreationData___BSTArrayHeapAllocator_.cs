@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// data itself.
     /// </summary>
     internal sealed class impl_448e_BSTArray_BGSDecalGroup__CreationData___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSDecalGroup.CreationData, BSTArrayHeapAllocator> // BSTArray<BGSDecalGroup::CreationData *, BSTArrayHeapAllocator> // 0x1
+        , BSTArrayHeapAllocator
     {
         #region Fields
 

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// 0x8 and count at 0x10.
     /// </summary>
     internal sealed class impl_4495_BSTArray_BGSStoryEventMember__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BGSStoryEventMember, BSTArrayHeapAllocator> // BSTArray<BGSStoryEventMember *, BSTArrayHeapAllocator> // 0x1
+        , BSTArrayHeapAllocator
     {
         #region Fields
 

@@ -8,6 +8,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// capacity at 0x8 and count at 0x10.
     /// </summary>
     internal sealed class impl_4496_BSTArray_BSAnimationGraphManager__AnimationVariable__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSAnimationGraphManager.AnimationVariable, BSTArrayHeapAllocator> // BSTArray<BSAnimationGraphManager::AnimationVariable, BSTArrayHeapAllocator> // 0x1
+        , BSTArrayHeapAllocator
     {
         #region Fields
 

@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_4542_BSTArray_BSTEventSink_BSThreadEvent__ThreadEvent____BSTArrayHeapAllocator_ 
 		: MemoryObject, BSTArray_BSTEventSink_BSThreadEvent__ThreadEvent___BSTArrayHeapAllocator_
+		, BSTArrayHeapAllocator
 	{
 		nint BSTArrayHeapAllocator.Data
 		{

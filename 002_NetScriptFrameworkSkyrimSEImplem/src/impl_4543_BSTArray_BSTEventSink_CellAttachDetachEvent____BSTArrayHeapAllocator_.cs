@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_4543_BSTArray_BSTEventSink_CellAttachDetachEvent____BSTArrayHeapAllocator_ 
 		: MemoryObject, BSTArray_BSTEventSink_CellAttachDetachEvent___BSTArrayHeapAllocator_
+		, BSTArrayHeapAllocator
 	{
 		nint BSTArrayHeapAllocator.Data
 		{

@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_4544_BSTArray_BSTEventSink_PositionPlayerEvent____BSTArrayHeapAllocator_ 
 		: MemoryObject, BSTArray_BSTEventSink_PositionPlayerEvent___BSTArrayHeapAllocator_
+		, BSTArrayHeapAllocator
 	{
 		nint BSTArrayHeapAllocator.Data
 		{

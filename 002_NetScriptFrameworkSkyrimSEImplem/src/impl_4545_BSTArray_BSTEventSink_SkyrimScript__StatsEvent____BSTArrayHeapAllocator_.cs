@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_4545_BSTArray_BSTEventSink_SkyrimScript__StatsEvent____BSTArrayHeapAllocator_ 
 		: MemoryObject, BSTArray_BSTEventSink_StatsEvent___BSTArrayHeapAllocator_
+		, BSTArrayHeapAllocator
 	{
 		nint BSTArrayHeapAllocator.Data
 		{

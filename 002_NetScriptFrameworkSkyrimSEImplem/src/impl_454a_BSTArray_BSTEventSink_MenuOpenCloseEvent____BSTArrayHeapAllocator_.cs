@@ -14,6 +14,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// </summary>
 	internal sealed class impl_454a_BSTArray_BSTEventSink_MenuOpenCloseEvent____BSTArrayHeapAllocator_ 
 		: MemoryObject, BSTArray_BSTEventSink_MenuOpenCloseEvent___BSTArrayHeapAllocator_
+		, BSTArrayHeapAllocator
 	{
 		nint BSTArrayHeapAllocator.Data
 		{

@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<IntPtr>>
 	/// </summary>
 	sealed class impl_454c_BSTArray_BSTEventSink_void_____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<IntPtr>, BSTArrayHeapAllocator> // BSTArray<BSTEventSink<IntPtr>>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// Offsets used here: data pointer 0, capacity 8, count 16.

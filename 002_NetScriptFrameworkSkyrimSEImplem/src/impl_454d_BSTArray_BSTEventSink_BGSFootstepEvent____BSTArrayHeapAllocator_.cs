@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<BGSFootstepEvent>>
 	/// </summary>
 	sealed class impl_454d_BSTArray_BSTEventSink_BGSFootstepEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<BGSFootstepEvent>, BSTArrayHeapAllocator> // BSTArray<BSTEventSink<BGSFootstepEvent>>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// Data pointer sits at 0, capacity at 8 and count at 16 from this object's address.

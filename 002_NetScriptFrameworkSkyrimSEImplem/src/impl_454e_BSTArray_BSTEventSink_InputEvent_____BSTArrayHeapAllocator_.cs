@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<InputEvent>>
 	/// </summary>
 	sealed class impl_454e_BSTArray_BSTEventSink_InputEvent_____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<InputEvent>, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{ // BSTArray<BSTEventSink<InputEvent>>
 		/// <summary>
 		/// Fields are read live from game memory each time: pointer at 0, capacity at 8, count at

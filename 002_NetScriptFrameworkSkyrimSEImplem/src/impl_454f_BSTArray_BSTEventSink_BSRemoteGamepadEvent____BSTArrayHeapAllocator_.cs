@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<BSRemoteGamepadEvent>>
 	/// </summary>
 	sealed class impl_454f_BSTArray_BSTEventSink_BSRemoteGamepadEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<BSRemoteGamepadEvent>, BSTArrayHeapAllocator> // BSTArray<BSTEventSink<BSRemoteGamepadEvent>>
+		, BSTArrayHeapAllocator
 	{
 		/// <summary>
 		/// Memory layout: data pointer at 0, capacity at 8, count at 16, all read fresh on every

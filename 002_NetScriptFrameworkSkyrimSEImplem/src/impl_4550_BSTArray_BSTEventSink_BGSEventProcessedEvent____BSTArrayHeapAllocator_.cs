@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<BGSEventProcessedEvent>>
 	/// </summary>
 	sealed class impl_4550_BSTArray_BSTEventSink_BGSEventProcessedEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<BGSEventProcessedEvent>, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{ // BSTArray<BSTEventSink<BGSEventProcessedEvent>>
 		/// <summary>
 		/// Layout read here: data pointer at offset 0, capacity at 8, count at 16, all relative to

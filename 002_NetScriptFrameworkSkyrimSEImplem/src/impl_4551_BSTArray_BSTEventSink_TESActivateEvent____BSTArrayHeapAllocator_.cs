@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<TESActivateEvent>>
 	/// </summary>
 	sealed class impl_4551_BSTArray_BSTEventSink_TESActivateEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESActivateEvent>, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{ // BSTArray<BSTEventSink<TESActivateEvent>>
 		/// <summary>
 		/// Data pointer at offset 0, capacity at 8, count at 16.

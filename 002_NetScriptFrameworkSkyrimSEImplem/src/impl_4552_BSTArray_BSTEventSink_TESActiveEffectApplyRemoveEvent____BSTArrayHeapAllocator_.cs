@@ -4,10 +4,12 @@ using System.Linq;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Class: BSTArray<BSTEventSink<TESActiveEffectApplyRemoveEvent>>
 	/// </summary>
 	sealed class impl_4552_BSTArray_BSTEventSink_TESActiveEffectApplyRemoveEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESActiveEffectApplyRemoveEvent>, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{ // BSTArray<BSTEventSink<TESActiveEffectApplyRemoveEvent>>
 		/// <summary>
 		/// The header is read straight from game memory: data pointer at 0, capacity at 8, count at

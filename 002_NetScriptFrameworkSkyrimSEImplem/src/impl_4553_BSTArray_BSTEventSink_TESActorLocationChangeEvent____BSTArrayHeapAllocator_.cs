@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESActorLocationChangeEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESActorLocationChangeEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4553_BSTArray_BSTEventSink_TESActorLocationChangeEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESActorLocationChangeEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// Layout of this 24-byte object: the element buffer pointer at 0x0, the capacity at 0x8

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESBookReadEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESBookReadEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4554_BSTArray_BSTEventSink_TESBookReadEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESBookReadEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// Layout of this 24-byte object: the buffer pointer at 0x0, the capacity at 0x8 and the

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESCellAttachDetachEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESCellAttachDetachEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4555_BSTArray_BSTEventSink_TESCellAttachDetachEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESCellAttachDetachEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// The fields are the buffer pointer at 0x0, the capacity at 0x8 and the count at 0x10, 24

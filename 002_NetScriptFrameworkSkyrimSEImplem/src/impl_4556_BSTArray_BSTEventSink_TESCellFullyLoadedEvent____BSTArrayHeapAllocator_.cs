@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESCellFullyLoadedEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESCellFullyLoadedEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4556_BSTArray_BSTEventSink_TESCellFullyLoadedEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESCellFullyLoadedEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// Memory layout: the buffer pointer at 0x0, the capacity at 0x8, the count at 0x10, and a

@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESCellReadyToApplyDecalsEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESCellReadyToApplyDecalsEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4557_BSTArray_BSTEventSink_TESCellReadyToApplyDecalsEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESCellReadyToApplyDecalsEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// This 24-byte object holds the buffer pointer at 0x0, the capacity at 0x8 and the count

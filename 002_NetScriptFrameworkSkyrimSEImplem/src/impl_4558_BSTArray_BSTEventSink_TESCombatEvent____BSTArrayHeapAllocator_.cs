@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESCombatEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESCombatEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4558_BSTArray_BSTEventSink_TESCombatEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESCombatEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// Field offsets: the buffer pointer at 0x0, the capacity at 0x8 and the count at 0x10, 24

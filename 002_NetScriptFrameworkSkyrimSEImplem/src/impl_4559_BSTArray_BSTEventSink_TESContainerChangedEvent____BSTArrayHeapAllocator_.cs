@@ -7,6 +7,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// [RTTI type: class BSTArray<BSTEventSink<TESContainerChangedEvent>,BSTArrayHeapAllocator>, size: 24, VFT name: RTTI_BSTArray_BSTEventSink_TESContainerChangedEvent____BSTArrayHeapAllocator_]
     /// </summary>
     internal sealed class impl_4559_BSTArray_BSTEventSink_TESContainerChangedEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESContainerChangedEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         /// <summary>
         /// This 24-byte object stores the buffer pointer at 0x0, the capacity at 0x8 and the count

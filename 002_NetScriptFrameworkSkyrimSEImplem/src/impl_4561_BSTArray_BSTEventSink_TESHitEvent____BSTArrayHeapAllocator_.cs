@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. Every member reads live memory, so results follow whatever the game holds now.
     /// </summary>
     sealed class impl_4561_BSTArray_BSTEventSink_TESHitEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESHitEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

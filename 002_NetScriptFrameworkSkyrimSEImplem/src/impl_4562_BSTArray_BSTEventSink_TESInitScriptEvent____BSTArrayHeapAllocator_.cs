@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. No value is cached; every member reads memory again.
     /// </summary>
     sealed class impl_4562_BSTArray_BSTEventSink_TESInitScriptEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESInitScriptEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. All reads are live, with nothing cached.
     /// </summary>
     sealed class impl_4563_BSTArray_BSTEventSink_TESLoadGameEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESLoadGameEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. Each member reads current memory rather than a snapshot.
     /// </summary>
     sealed class impl_4564_BSTArray_BSTEventSink_TESLockChangedEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESLockChangedEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. Values are read from memory on each access and never stored.
     /// </summary>
     sealed class impl_4565_BSTArray_BSTEventSink_TESMagicEffectApplyEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESMagicEffectApplyEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. Every property re-reads memory, so nothing here goes stale.
     /// </summary>
     sealed class impl_4566_BSTArray_BSTEventSink_TESMagicWardHitEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESMagicWardHitEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

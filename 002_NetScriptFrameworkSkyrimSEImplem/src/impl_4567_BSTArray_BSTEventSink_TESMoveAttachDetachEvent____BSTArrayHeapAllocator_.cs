@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// count at 16. Each access reads memory again instead of keeping a copy.
     /// </summary>
     sealed class impl_4567_BSTArray_BSTEventSink_TESMoveAttachDetachEvent____BSTArrayHeapAllocator_ : MemoryObject, BSTArray<BSTEventSink<TESMoveAttachDetachEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         nint BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address, false);
         int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + 8, false);

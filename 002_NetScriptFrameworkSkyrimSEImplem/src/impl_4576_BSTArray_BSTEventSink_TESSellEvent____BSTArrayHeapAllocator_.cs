@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4576_BSTArray_BSTEventSink_TESSellEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESSellEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_4576_BSTArray_BSTEventSink_TESSellEvent____BSTArrayHeapAllocator_() { }
 

@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4577_BSTArray_BSTEventSink_TESSleepStartEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESSleepStartEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_4577_BSTArray_BSTEventSink_TESSleepStartEvent____BSTArrayHeapAllocator_() { }
 

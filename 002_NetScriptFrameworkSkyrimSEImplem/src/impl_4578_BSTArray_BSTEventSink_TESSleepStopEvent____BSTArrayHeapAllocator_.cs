@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4578_BSTArray_BSTEventSink_TESSleepStopEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESSleepStopEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_4578_BSTArray_BSTEventSink_TESSleepStopEvent____BSTArrayHeapAllocator_() { }
 

@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_4579_BSTArray_BSTEventSink_TESSpellCastEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESSpellCastEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_4579_BSTArray_BSTEventSink_TESSpellCastEvent____BSTArrayHeapAllocator_() { }
 

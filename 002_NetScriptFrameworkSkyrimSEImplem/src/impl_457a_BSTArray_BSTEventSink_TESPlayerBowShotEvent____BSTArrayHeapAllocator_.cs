@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_457a_BSTArray_BSTEventSink_TESPlayerBowShotEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESPlayerBowShotEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_457a_BSTArray_BSTEventSink_TESPlayerBowShotEvent____BSTArrayHeapAllocator_() { }
 

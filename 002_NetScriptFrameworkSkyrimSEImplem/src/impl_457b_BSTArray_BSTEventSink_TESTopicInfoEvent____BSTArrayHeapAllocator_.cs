@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_457b_BSTArray_BSTEventSink_TESTopicInfoEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESTopicInfoEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_457b_BSTArray_BSTEventSink_TESTopicInfoEvent____BSTArrayHeapAllocator_() { }
 

@@ -11,6 +11,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// </summary>
     internal sealed class impl_457c_BSTArray_BSTEventSink_TESTrackedStatsEvent____BSTArrayHeapAllocator_ :
         MemoryObject, BSTArray<BSTEventSink<TESTrackedStatsEvent>, BSTArrayHeapAllocator>
+        , BSTArrayHeapAllocator
     {
         public impl_457c_BSTArray_BSTEventSink_TESTrackedStatsEvent____BSTArrayHeapAllocator_() { }
 

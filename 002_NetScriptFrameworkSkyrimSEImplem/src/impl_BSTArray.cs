@@ -10,6 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// count at +16; KnowledgeData elements are returned by address, not copied.
 	/// </summary>
 	sealed class impl_44ad_BSTArray_KnowledgeData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<unknown, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{/* BEGIN BSTArrayHeapAllocator BODY */
 		IntPtr BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address + (8 * 0), false);
 		int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + (8 * 1), false);/* END BSTArrayHeapAllocator BODY */
@@ -117,6 +118,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Elements are pointer-sized values returned as raw IntPtr, with no wrapper object.
 	/// </summary>
 	sealed class impl_44ae_BSTArray_QueuedDialogueType___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<IntPtr, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{/* BEGIN BSTArrayHeapAllocator BODY */
 		IntPtr BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address + (8 * 0), false);
 		int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + (8 * 1), false);/* END BSTArrayHeapAllocator BODY */
@@ -212,6 +214,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// target.
 	/// </summary>
 	sealed class impl_44b3_BSTArray_ItemList__Item___BSTArrayHeapAllocator_ : MemoryObject, BSTArray<ItemList.Item, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{/* BEGIN BSTArrayHeapAllocator BODY */
 		IntPtr BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address + (8 * 0), false);
 		int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + (8 * 1), false);/* END BSTArrayHeapAllocator BODY */
@@ -306,6 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// CommandedActorData is stored inline with a fixed 16-byte stride.
 	/// </summary>
 	sealed class impl_44b6_BSTArray_CommandedActorData__BSTArrayHeapAllocator_ : MemoryObject, BSTArray<CommandedActorData, BSTArrayHeapAllocator>
+		, BSTArrayHeapAllocator
 	{/* BEGIN BSTArrayHeapAllocator BODY */
 		IntPtr BSTArrayHeapAllocator.Data => Memory.ReadPointer(Address + (8 * 0), false);
 		int BSTArrayHeapAllocator.Capacity => Memory.ReadInt32(Address + (8 * 1), false);/* END BSTArrayHeapAllocator BODY */

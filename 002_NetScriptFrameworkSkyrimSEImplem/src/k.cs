@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using NetScriptFramework.Memory;
+using NetScriptFramework;
 
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	using std0 = std;
+	using std0 = NetScriptFramework.SkyrimSE.std0;
 
 	/// <summary>
 	/// This wrapper's bound call delivers an array of engine strings. Both base views start at the

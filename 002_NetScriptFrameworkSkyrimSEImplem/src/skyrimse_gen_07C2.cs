@@ -1,5 +1,5 @@
 using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
-using NetScriptFramework.Implementations.Native;
+using NetScriptFramework.SkyrimSE;
 using NetScriptFramework;
 using System;
 using System.Collections.Generic;

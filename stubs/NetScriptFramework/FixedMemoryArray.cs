@@ -19,6 +19,14 @@ namespace NetScriptFramework
             this.Count = count;
         }
 
+        /// <summary>
+        /// As above, for a count that the caller computes as an unsigned number.
+        /// </summary>
+        public FixedMemoryArray(MemoryArrayTypeHandler<T> handler, IntPtr address, uint count)
+            : this(handler, address, checked((int)count))
+        {
+        }
+
         public int Count { get; private set; }
 
         public T this[int index]

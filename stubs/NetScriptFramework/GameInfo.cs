@@ -25,6 +25,14 @@ namespace NetScriptFramework
             return none;
         }
 
+        /// <summary>
+        /// As above, for an id that the caller writes as a 64-bit number.
+        /// </summary>
+        public IReadOnlyList<GameTypeInstanceInfo> GetTypeInstanceInfos(ulong id)
+        {
+            return this.GetTypeInstanceInfos(checked((uint)id));
+        }
+
         public sealed class GameTypeInstanceInfo
         {
         }

@@ -21,6 +21,10 @@ namespace NetScriptFramework
 
         public static implicit operator InvokeArgument(IntPtr value) { return new InvokeArgument(value); }
         public static implicit operator InvokeArgument(int value) { return new InvokeArgument(value); }
+        // byte and ushort convert to both int and uint (and IntPtr), so without their own operators
+        // a byte or ushort argument would be ambiguous; they travel zero-extended.
+        public static implicit operator InvokeArgument(byte value) { return new InvokeArgument((uint)value); }
+        public static implicit operator InvokeArgument(ushort value) { return new InvokeArgument((uint)value); }
         public static implicit operator InvokeArgument(uint value) { return new InvokeArgument(value); }
         public static implicit operator InvokeArgument(long value) { return new InvokeArgument(value); }
         public static implicit operator InvokeArgument(ulong value) { return new InvokeArgument(value); }

@@ -36,31 +36,84 @@ namespace NetScriptFramework
         public static void WriteFloat(IntPtr address, float value, bool inEngine = false) { *(float*)address = value; }
         public static void WriteZero(IntPtr address, int size, bool inEngine = false) { new Span<byte>((void*)address, size).Clear(); }
 
-        public static void Copy(IntPtr source, IntPtr destination, int size)
+        // The same reads and writes for an address that a caller computed as a 64-bit integer
+        // (an IntPtr plus a long offset is a long in C#).
+        public static IntPtr ReadPointer(long address, bool inEngine = false) { return ReadPointer((IntPtr)address); }
+        public static byte ReadUInt8(long address, bool inEngine = false) { return ReadUInt8((IntPtr)address); }
+        public static sbyte ReadInt8(long address, bool inEngine = false) { return ReadInt8((IntPtr)address); }
+        public static ushort ReadUInt16(long address, bool inEngine = false) { return ReadUInt16((IntPtr)address); }
+        public static uint ReadUInt32(long address, bool inEngine = false) { return ReadUInt32((IntPtr)address); }
+        public static int ReadInt32(long address, bool inEngine = false) { return ReadInt32((IntPtr)address); }
+        public static float ReadFloat(long address, bool inEngine = false) { return ReadFloat((IntPtr)address); }
+        public static void WritePointer(long address, IntPtr value, bool inEngine = false) { WritePointer((IntPtr)address, value); }
+        public static void WriteInt32(long address, int value, bool inEngine = false) { WriteInt32((IntPtr)address, value); }
+        public static void WriteFloat(long address, float value, bool inEngine = false) { WriteFloat((IntPtr)address, value); }
+
+        /// <summary>
+        /// Copies size bytes. The two flags that a caller may pass, like inEngine on the reads and
+        /// writes, are accepted and have no effect here.
+        /// </summary>
+        public static void Copy(IntPtr source, IntPtr destination, int size, bool sourceInEngine = false, bool destinationInEngine = false)
         {
             Buffer.MemoryCopy((void*)source, (void*)destination, size, size);
         }
 
         /// <summary>
-        /// Adds one to the 32-bit value at the address and returns the new value. With atomic
-        /// false the increment is a plain read and write.
+        /// Adds one to the 32-bit value at the address and returns the new value. The change is
+        /// always made atomically: the atomic flag that the callers pass (mostly false) is accepted
+        /// and does not make the stand-in drop the interlocking, which is never wrong.
         /// </summary>
         public static int InterlockedIncrement32(IntPtr address, bool atomic = true)
         {
-            if (atomic) return Interlocked.Increment(ref *(int*)address);
-            return ++*(int*)address;
+            return Interlocked.Increment(ref *(int*)address);
         }
 
         public static int InterlockedDecrement32(IntPtr address, bool atomic = true)
         {
-            if (atomic) return Interlocked.Decrement(ref *(int*)address);
-            return --*(int*)address;
+            return Interlocked.Decrement(ref *(int*)address);
         }
 
         /// <summary>
-        /// Reads a zero-terminated string: UTF-16 when wide, else single bytes as UTF-8.
+        /// Reads the 32-bit value at the address with a full fence; as above, the flag is accepted.
         /// </summary>
-        public static string ReadString(IntPtr address, bool wide, bool inEngine = false)
+        public static int ReadInterlockedInt32(IntPtr address, bool atomic = true)
+        {
+            return Interlocked.CompareExchange(ref *(int*)address, 0, 0);
+        }
+
+        /// <summary>
+        /// Writes the 32-bit value at the address atomically; as above, the flag is accepted.
+        /// </summary>
+        public static void WriteInterlockedInt32(IntPtr address, int value, bool atomic = true)
+        {
+            Interlocked.Exchange(ref *(int*)address, value);
+        }
+
+        /// <summary>
+        /// The operating system's id of the calling thread, the id that native code stores (e.g.
+        /// as a lock's owner).
+        /// </summary>
+        public static int GetCurrentNativeThreadId()
+        {
+            if (OperatingSystem.IsWindows()) return (int)NativeThreads.GetCurrentThreadId();
+            if (OperatingSystem.IsLinux()) return NativeThreads.gettid();
+            throw new PlatformNotSupportedException("The native thread id is read on Windows and Linux only.");
+        }
+
+        private static class NativeThreads
+        {
+            [DllImport("kernel32")]
+            internal static extern uint GetCurrentThreadId();
+
+            [DllImport("libc")]
+            internal static extern int gettid();
+        }
+
+        /// <summary>
+        /// Reads a zero-terminated string: UTF-16 when wide, else (and by default) single bytes as
+        /// UTF-8.
+        /// </summary>
+        public static string ReadString(IntPtr address, bool wide = false, bool inEngine = false)
         {
             return wide ? Marshal.PtrToStringUni(address) : Marshal.PtrToStringUTF8(address);
         }
@@ -72,6 +125,14 @@ namespace NetScriptFramework
         public static MemoryAllocation Allocate(int size, int align = 0, bool zero = false)
         {
             return new MemoryAllocation(size, align, zero);
+        }
+
+        /// <summary>
+        /// As above, for a size that the caller holds as a long or uint.
+        /// </summary>
+        public static MemoryAllocation Allocate(long size, int align = 0, bool zero = false)
+        {
+            return Allocate(checked((int)size), align, zero);
         }
 
         /// <summary>

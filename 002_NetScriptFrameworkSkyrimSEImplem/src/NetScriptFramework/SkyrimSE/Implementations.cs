@@ -3,15 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-using NetScriptFramework.SkyrimSE.BSScript;
+using static NetScriptFramework.SkyrimSE.BSScript;
 
 using NetScriptFramework;
 using NetScriptFramework.SkyrimSE;
-using NetScriptFramework.SkyrimSE.BSScript.Internal;
+using static NetScriptFramework.SkyrimSE.BSScript.Internal;
 namespace NetScriptFramework.SkyrimSE
 {
 namespace Implementations
 {
+    using TypeInfo = NetScriptFramework.SkyrimSE.BSScript.TypeInfo;
     /// <summary>
     /// Wraps a native one-parameter game-script function that takes a bool. It uses the shared
     /// field layout and cast offsets that the four wrappers below repeat; only the parameter type

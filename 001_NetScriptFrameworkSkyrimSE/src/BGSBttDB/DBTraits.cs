@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.BGSBttDB
-{
-    public interface DBTraits : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.BSPlatform
-{
-    public interface BSDownloadRequest : BSPlatform.BSAsyncRequest<std0.function<System.IntPtr>>, BSPlatform.BSAsyncRequestBase, IVirtualObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.BSPlatform
-{
-    public interface BSTerminatedCallback : bnet.Callback<bnet.BNetError, bnet.HttpResponseInfo>, bnet.BaseCallback, IVirtualObject
-    {
-    }
-}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace NetScriptFramework.SkyrimSE
+{
+    public enum GameId
+    {
+        SkyrimSE,
+    }
+}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.SkyrimScript.anonymous_namespace
-{
-    public interface FindExactObjectFunctor : BSScript.IForEachScriptObjectFunctor, IVirtualObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.anonymous_namespace
-{
-    public interface SceneResultsCallBack : REFREventCallbacks.IEventCallback, BSIntrusiveRefCounted, IVirtualObject
-    {
-    }
-}

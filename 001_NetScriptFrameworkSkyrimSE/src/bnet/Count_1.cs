@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.bnet
-{
-    public interface Count<Count_T1> : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.bnet
-{
-    public interface SessionExternalAuthRequest : bnet.SessionTokenRequest, bnet.HttpRequest<bnet.Callback<bnet.SessionToken, bnet.HttpResponseInfo>>, bnet.BaseHttpRequest, IVirtualObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.bnet
-{
-    public interface UgcChunkedUploadInitiationRequest : bnet.HttpRequest<bnet.Callback<System.UInt64, bnet.HttpResponseInfo>>, bnet.BaseHttpRequest, IVirtualObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.bnet._impl
-{
-    public interface SharedMutex : bnet._impl.RefCount, IVirtualObject
-    {
-    }
-}

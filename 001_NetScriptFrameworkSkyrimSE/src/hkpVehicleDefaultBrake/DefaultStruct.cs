@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.hkpVehicleDefaultBrake
-{
-    public interface DefaultStruct : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE.std0
-{
-    public interface basic_streambuf<basic_streambuf_T1, basic_streambuf_T2> : IMemoryObject
-    {
-    }
-}
