@@ -8,16 +8,14 @@ namespace Tests
 {
     /// <summary>
     /// The start: the host loads the game library, creates its Game and runs RegisterTypes.
-    /// Each test starts it anew, so they run one after another.
     /// </summary>
-    [Collection("start")]
+    [Collection("game")]
     public class StartTests
     {
         [Fact]
         public void StartsTheGameLibraryFromTheFrameworkFolder()
         {
-            Main.FrameworkPath = AppContext.BaseDirectory;
-            Game game = Main.Start();
+            Game game = GameFixture.Start();
 
             Assert.Equal("SkyrimSE", game.ShortName);
             Assert.Equal("SkyrimSE.exe", game.ExecutableName);
@@ -42,6 +40,7 @@ namespace Tests
             finally
             {
                 Directory.Delete(folder, true);
+                GameFixture.Start();
             }
         }
     }

@@ -181,7 +181,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(7782, typeof(impl_0e01_BSAwardsSystemUtility), 813725UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7784, typeof(impl_0e02_BSBatchRenderer), 813726UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7786, typeof(impl_0e03_BSBehaviorGraphExtraData), 813727UL));
+#if false // impl_0e04_BSBlastNode stays out: declared in impl_0E04_BSBlastNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7788, typeof(impl_0e04_BSBlastNode), 813728UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(7792, typeof(impl_0e05_BSBlendTreadTransfInterpolator), 813729UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7796, typeof(impl_0e06_BSBloodSplatterShader), 813730UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7801, typeof(impl_0e07_BSBloodSplatterShaderProperty), 813731UL));
@@ -195,7 +197,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(7820, typeof(impl_0e0f_BSCacheDriveSystemUtility), 813739UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7822, typeof(impl_0e10_BSCapsuleConstructor), 813740UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7824, typeof(impl_0e11_BSCircleConstructor), 813741UL));
+#if false // impl_0e12_BSClearZNode stays out: declared in impl_0e12_BSClearZNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7826, typeof(impl_0e12_BSClearZNode), 813742UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(7828, typeof(impl_0e13_BSComputeAddBoneAnimModifier), 813743UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7831, typeof(impl_0e14_BSComputeShader), 813744UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7833, typeof(impl_0e15_BSCoreMessage), 813745UL));
@@ -204,8 +208,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(7841, typeof(impl_0e18_BSCullingProcess), 813748UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7844, typeof(impl_0e19_BSCyclicBlendTransitionGenerator), 813749UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7846, typeof(impl_0e1a_BSCylinderConstructor), 813750UL));
+#if false // impl_0e1b_BSDamageStage stays out: declared in impl_0e1b_BSDamageStage.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7848, typeof(impl_0e1b_BSDamageStage), 813751UL));
+#endif
+#if false // impl_0e1c_BSDebrisNode stays out: declared in impl_0e1c_BSDebrisNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7850, typeof(impl_0e1c_BSDebrisNode), 813752UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(7852, typeof(impl_0e1d_BSDecalPlacementVectorExtraData), 813753UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7855, typeof(impl_0e1e_BSDecomposeVectorModifier), 813754UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7857, typeof(impl_0e1f_BSDirectAtModifier), 813755UL));
@@ -248,12 +256,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(7944, typeof(impl_0e44_BSFaceGenMorphData), 813792UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7946, typeof(impl_0e45_BSFaceGenMorphDataHair), 813793UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7948, typeof(impl_0e46_BSFaceGenMorphDataHead), 813794UL));
+#if false // impl_0e47_BSFaceGenNiNode stays out: declared in impl_0e47_BSFaceGenNiNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7950, typeof(impl_0e47_BSFaceGenNiNode), 813795UL));
+#endif
+#if false // impl_0e48_BSFadeNode stays out: declared in impl_0e48_BSFadeNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7952, typeof(impl_0e48_BSFadeNode), 813796UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(7954, typeof(impl_0e49_BSFadeNodeCuller), 813797UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7956, typeof(impl_0e4a_BSFile), 813798UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7957, typeof(impl_0e4b_BSFlatQuadConstructor), 813799UL));
+#if false // impl_0e4c_BSFlattenedBoneTree stays out: declared in impl_0e4c_BSFlattenedBoneTree.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(7959, typeof(impl_0e4c_BSFlattenedBoneTree), 813800UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(7961, typeof(impl_0e4d_BSFogProperty), 813801UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7964, typeof(impl_0e4e_BSFrustumFOVController), 813802UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(7966, typeof(impl_0e4f_BSFurnitureMarkerNode), 813803UL));
@@ -290,20 +304,48 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8031, typeof(impl_0e6e_BSImagespaceShaderAlphaBlend), 813834UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8033, typeof(impl_0e6f_BSImagespaceShaderApplyReflections), 813835UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8035, typeof(impl_0e70_BSImagespaceShaderBlur11), 813836UL));
+#if false // impl_0e71_BSImagespaceShaderBlur13 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8037, typeof(impl_0e71_BSImagespaceShaderBlur13), 813837UL));
+#endif
+#if false // impl_0e72_BSImagespaceShaderBlur15 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8039, typeof(impl_0e72_BSImagespaceShaderBlur15), 813838UL));
+#endif
+#if false // impl_0e73_BSImagespaceShaderBlur3 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8041, typeof(impl_0e73_BSImagespaceShaderBlur3), 813839UL));
+#endif
+#if false // impl_0e74_BSImagespaceShaderBlur5 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8043, typeof(impl_0e74_BSImagespaceShaderBlur5), 813840UL));
+#endif
+#if false // impl_0e75_BSImagespaceShaderBlur7 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8045, typeof(impl_0e75_BSImagespaceShaderBlur7), 813841UL));
+#endif
+#if false // impl_0e76_BSImagespaceShaderBlur9 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8047, typeof(impl_0e76_BSImagespaceShaderBlur9), 813842UL));
+#endif
+#if false // impl_0e77_BSImagespaceShaderBrightPassBlur11 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8049, typeof(impl_0e77_BSImagespaceShaderBrightPassBlur11), 813843UL));
+#endif
+#if false // impl_0e78_BSImagespaceShaderBrightPassBlur13 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8051, typeof(impl_0e78_BSImagespaceShaderBrightPassBlur13), 813844UL));
+#endif
+#if false // impl_0e79_BSImagespaceShaderBrightPassBlur15 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8053, typeof(impl_0e79_BSImagespaceShaderBrightPassBlur15), 813845UL));
+#endif
+#if false // impl_0e7a_BSImagespaceShaderBrightPassBlur3 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8055, typeof(impl_0e7a_BSImagespaceShaderBrightPassBlur3), 813846UL));
+#endif
+#if false // impl_0e7b_BSImagespaceShaderBrightPassBlur5 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8057, typeof(impl_0e7b_BSImagespaceShaderBrightPassBlur5), 813847UL));
+#endif
+#if false // impl_0e7c_BSImagespaceShaderBrightPassBlur7 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8059, typeof(impl_0e7c_BSImagespaceShaderBrightPassBlur7), 813848UL));
+#endif
+#if false // impl_0e7d_BSImagespaceShaderBrightPassBlur9 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8061, typeof(impl_0e7d_BSImagespaceShaderBrightPassBlur9), 813849UL));
+#endif
+#if false // impl_0e7e_BSImagespaceShaderCopy stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8063, typeof(impl_0e7e_BSImagespaceShaderCopy), 813850UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8065, typeof(impl_0e7f_BSImagespaceShaderCopyCustomViewport), 813851UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8067, typeof(impl_0e80_BSImagespaceShaderCopyDynamicFetchDisabled), 813852UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8069, typeof(impl_0e81_BSImagespaceShaderCopyScaleBias), 813853UL));
@@ -332,76 +374,216 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8115, typeof(impl_0e98_BSImagespaceShaderISCompositeLensFlare), 813876UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8117, typeof(impl_0e99_BSImagespaceShaderISCompositeLensFlareVolumetricLighting), 813877UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8119, typeof(impl_0e9a_BSImagespaceShaderISCompositeVolumetricLighting), 813878UL));
+#if false // impl_0e9b_BSImagespaceShaderISCopySubRegionCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8121, typeof(impl_0e9b_BSImagespaceShaderISCopySubRegionCS), 813879UL));
+#endif
+#if false // impl_0e9c_BSImagespaceShaderISDebugSnow stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8123, typeof(impl_0e9c_BSImagespaceShaderISDebugSnow), 813880UL));
+#endif
+#if false // impl_0e9d_BSImagespaceShaderISDepthOfFieldBlurHCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8125, typeof(impl_0e9d_BSImagespaceShaderISDepthOfFieldBlurHCS), 813881UL));
+#endif
+#if false // impl_0e9e_BSImagespaceShaderISDepthOfFieldBlurVCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8127, typeof(impl_0e9e_BSImagespaceShaderISDepthOfFieldBlurVCS), 813882UL));
+#endif
+#if false // impl_0e9f_BSImagespaceShaderISDisplayDepth stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8129, typeof(impl_0e9f_BSImagespaceShaderISDisplayDepth), 813883UL));
+#endif
+#if false // impl_0ea0_BSImagespaceShaderISDownsample stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8131, typeof(impl_0ea0_BSImagespaceShaderISDownsample), 813884UL));
+#endif
+#if false // impl_0ea1_BSImagespaceShaderISDownsampleCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8133, typeof(impl_0ea1_BSImagespaceShaderISDownsampleCS), 813885UL));
+#endif
+#if false // impl_0ea2_BSImagespaceShaderISDownsampleIgnoreBrightest stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8135, typeof(impl_0ea2_BSImagespaceShaderISDownsampleIgnoreBrightest), 813886UL));
+#endif
+#if false // impl_0ea3_BSImagespaceShaderISDownsampleIgnoreBrightestCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8137, typeof(impl_0ea3_BSImagespaceShaderISDownsampleIgnoreBrightestCS), 813887UL));
+#endif
+#if false // impl_0ea4_BSImagespaceShaderISExp stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8139, typeof(impl_0ea4_BSImagespaceShaderISExp), 813888UL));
+#endif
+#if false // impl_0ea5_BSImagespaceShaderISIBLensFlares stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8141, typeof(impl_0ea5_BSImagespaceShaderISIBLensFlares), 813889UL));
+#endif
+#if false // impl_0ea6_BSImagespaceShaderISLightingComposite stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8143, typeof(impl_0ea6_BSImagespaceShaderISLightingComposite), 813890UL));
+#endif
+#if false // impl_0ea7_BSImagespaceShaderISLightingCompositeMenu stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8145, typeof(impl_0ea7_BSImagespaceShaderISLightingCompositeMenu), 813891UL));
+#endif
+#if false // impl_0ea8_BSImagespaceShaderISLightingCompositeNoDirectionalLight stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8147, typeof(impl_0ea8_BSImagespaceShaderISLightingCompositeNoDirectionalLight), 813892UL));
+#endif
+#if false // impl_0ea9_BSImagespaceShaderISMinify stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8149, typeof(impl_0ea9_BSImagespaceShaderISMinify), 813893UL));
+#endif
+#if false // impl_0eaa_BSImagespaceShaderISMinifyContrast stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8151, typeof(impl_0eaa_BSImagespaceShaderISMinifyContrast), 813894UL));
+#endif
+#if false // impl_0eab_BSImagespaceShaderISParallaxMaskBlurHCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8153, typeof(impl_0eab_BSImagespaceShaderISParallaxMaskBlurHCS), 813895UL));
+#endif
+#if false // impl_0eac_BSImagespaceShaderISParallaxMaskBlurVCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8155, typeof(impl_0eac_BSImagespaceShaderISParallaxMaskBlurVCS), 813896UL));
+#endif
+#if false // impl_0ead_BSImagespaceShaderISPerlinNoise2DCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8157, typeof(impl_0ead_BSImagespaceShaderISPerlinNoise2DCS), 813897UL));
+#endif
+#if false // impl_0eae_BSImagespaceShaderISPerlinNoiseCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8159, typeof(impl_0eae_BSImagespaceShaderISPerlinNoiseCS), 813898UL));
+#endif
+#if false // impl_0eaf_BSImagespaceShaderISSAOBlurH stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8161, typeof(impl_0eaf_BSImagespaceShaderISSAOBlurH), 813899UL));
+#endif
+#if false // impl_0eb0_BSImagespaceShaderISSAOBlurHCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8163, typeof(impl_0eb0_BSImagespaceShaderISSAOBlurHCS), 813900UL));
+#endif
+#if false // impl_0eb1_BSImagespaceShaderISSAOBlurV stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8165, typeof(impl_0eb1_BSImagespaceShaderISSAOBlurV), 813901UL));
+#endif
+#if false // impl_0eb2_BSImagespaceShaderISSAOBlurVCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8167, typeof(impl_0eb2_BSImagespaceShaderISSAOBlurVCS), 813902UL));
+#endif
+#if false // impl_0eb3_BSImagespaceShaderISSAOCameraZ stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8169, typeof(impl_0eb3_BSImagespaceShaderISSAOCameraZ), 813903UL));
+#endif
+#if false // impl_0eb4_BSImagespaceShaderISSAOCameraZAndMipsCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8171, typeof(impl_0eb4_BSImagespaceShaderISSAOCameraZAndMipsCS), 813904UL));
+#endif
+#if false // impl_0eb5_BSImagespaceShaderISSAOCompositeFog stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8173, typeof(impl_0eb5_BSImagespaceShaderISSAOCompositeFog), 813905UL));
+#endif
+#if false // impl_0eb6_BSImagespaceShaderISSAOCompositeSAO stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8175, typeof(impl_0eb6_BSImagespaceShaderISSAOCompositeSAO), 813906UL));
+#endif
+#if false // impl_0eb7_BSImagespaceShaderISSAOCompositeSAOFog stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8177, typeof(impl_0eb7_BSImagespaceShaderISSAOCompositeSAOFog), 813907UL));
+#endif
+#if false // impl_0eb8_BSImagespaceShaderISSAORawAO stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8179, typeof(impl_0eb8_BSImagespaceShaderISSAORawAO), 813908UL));
+#endif
+#if false // impl_0eb9_BSImagespaceShaderISSAORawAOCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8181, typeof(impl_0eb9_BSImagespaceShaderISSAORawAOCS), 813909UL));
+#endif
+#if false // impl_0eba_BSImagespaceShaderISSAORawAONoTemporal stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8183, typeof(impl_0eba_BSImagespaceShaderISSAORawAONoTemporal), 813910UL));
+#endif
+#if false // impl_0ebb_BSImagespaceShaderISSILComposite stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8185, typeof(impl_0ebb_BSImagespaceShaderISSILComposite), 813911UL));
+#endif
+#if false // impl_0ebc_BSImagespaceShaderISSILRawInd stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8187, typeof(impl_0ebc_BSImagespaceShaderISSILRawInd), 813912UL));
+#endif
+#if false // impl_0ebd_BSImagespaceShaderISSimpleColor stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8189, typeof(impl_0ebd_BSImagespaceShaderISSimpleColor), 813913UL));
+#endif
+#if false // impl_0ebe_BSImagespaceShaderISSnowSSS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8191, typeof(impl_0ebe_BSImagespaceShaderISSnowSSS), 813914UL));
+#endif
+#if false // impl_0ebf_BSImagespaceShaderISTemporalAA stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8193, typeof(impl_0ebf_BSImagespaceShaderISTemporalAA), 813915UL));
+#endif
+#if false // impl_0ec0_BSImagespaceShaderISTemporalAA_UI stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8195, typeof(impl_0ec0_BSImagespaceShaderISTemporalAA_UI), 813916UL));
+#endif
+#if false // impl_0ec1_BSImagespaceShaderISTemporalAA_Water stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8197, typeof(impl_0ec1_BSImagespaceShaderISTemporalAA_Water), 813917UL));
+#endif
+#if false // impl_0ec2_BSImagespaceShaderISUnderwaterMask stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8199, typeof(impl_0ec2_BSImagespaceShaderISUnderwaterMask), 813918UL));
+#endif
+#if false // impl_0ec3_BSImagespaceShaderISUpsampleDynamicResolution stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8201, typeof(impl_0ec3_BSImagespaceShaderISUpsampleDynamicResolution), 813919UL));
+#endif
+#if false // impl_0ec4_BSImagespaceShaderISWaterBlend stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8203, typeof(impl_0ec4_BSImagespaceShaderISWaterBlend), 813920UL));
+#endif
+#if false // impl_0ec5_BSImagespaceShaderISVolumetricLightingBlurHCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8205, typeof(impl_0ec5_BSImagespaceShaderISVolumetricLightingBlurHCS), 813921UL));
+#endif
+#if false // impl_0ec6_BSImagespaceShaderISVolumetricLightingBlurVCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8207, typeof(impl_0ec6_BSImagespaceShaderISVolumetricLightingBlurVCS), 813922UL));
+#endif
+#if false // impl_0ec7_BSImagespaceShaderLensFlare stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8209, typeof(impl_0ec7_BSImagespaceShaderLensFlare), 813923UL));
+#endif
+#if false // impl_0ec8_BSImagespaceShaderLensFlareVisibility stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8211, typeof(impl_0ec8_BSImagespaceShaderLensFlareVisibility), 813924UL));
+#endif
+#if false // impl_0ec9_BSImagespaceShaderLocalMap stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8213, typeof(impl_0ec9_BSImagespaceShaderLocalMap), 813925UL));
+#endif
+#if false // impl_0eca_BSImagespaceShaderMap stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8215, typeof(impl_0eca_BSImagespaceShaderMap), 813926UL));
+#endif
+#if false // impl_0ecb_BSImagespaceShaderNoiseNormalmap stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8217, typeof(impl_0ecb_BSImagespaceShaderNoiseNormalmap), 813927UL));
+#endif
+#if false // impl_0ecc_BSImagespaceShaderNoiseScrollAndBlend stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8219, typeof(impl_0ecc_BSImagespaceShaderNoiseScrollAndBlend), 813928UL));
+#endif
+#if false // impl_0ecd_BSImagespaceShaderNonHDRBlur11 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8221, typeof(impl_0ecd_BSImagespaceShaderNonHDRBlur11), 813929UL));
+#endif
+#if false // impl_0ece_BSImagespaceShaderNonHDRBlur13 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8223, typeof(impl_0ece_BSImagespaceShaderNonHDRBlur13), 813930UL));
+#endif
+#if false // impl_0ecf_BSImagespaceShaderNonHDRBlur15 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8225, typeof(impl_0ecf_BSImagespaceShaderNonHDRBlur15), 813931UL));
+#endif
+#if false // impl_0ed0_BSImagespaceShaderNonHDRBlur3 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8227, typeof(impl_0ed0_BSImagespaceShaderNonHDRBlur3), 813932UL));
+#endif
+#if false // impl_0ed1_BSImagespaceShaderNonHDRBlur5 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8229, typeof(impl_0ed1_BSImagespaceShaderNonHDRBlur5), 813933UL));
+#endif
+#if false // impl_0ed2_BSImagespaceShaderNonHDRBlur7 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8231, typeof(impl_0ed2_BSImagespaceShaderNonHDRBlur7), 813934UL));
+#endif
+#if false // impl_0ed3_BSImagespaceShaderNonHDRBlur9 stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8233, typeof(impl_0ed3_BSImagespaceShaderNonHDRBlur9), 813935UL));
+#endif
+#if false // impl_0ed4_BSImagespaceShaderRadialBlur stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8235, typeof(impl_0ed4_BSImagespaceShaderRadialBlur), 813936UL));
+#endif
+#if false // impl_0ed5_BSImagespaceShaderRadialBlurHigh stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8237, typeof(impl_0ed5_BSImagespaceShaderRadialBlurHigh), 813937UL));
+#endif
+#if false // impl_0ed6_BSImagespaceShaderRadialBlurMedium stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8239, typeof(impl_0ed6_BSImagespaceShaderRadialBlurMedium), 813938UL));
+#endif
+#if false // impl_0ed7_BSImagespaceShaderReflectionBlurHCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8241, typeof(impl_0ed7_BSImagespaceShaderReflectionBlurHCS), 813939UL));
+#endif
+#if false // impl_0ed8_BSImagespaceShaderReflectionBlurVCS stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8243, typeof(impl_0ed8_BSImagespaceShaderReflectionBlurVCS), 813940UL));
+#endif
+#if false // impl_0ed9_BSImagespaceShaderReflectionsDebugSpecMask stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8245, typeof(impl_0ed9_BSImagespaceShaderReflectionsDebugSpecMask), 813941UL));
+#endif
+#if false // impl_0eda_BSImagespaceShaderReflectionsRayTracing stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8247, typeof(impl_0eda_BSImagespaceShaderReflectionsRayTracing), 813942UL));
+#endif
+#if false // impl_0edb_BSImagespaceShaderRefraction stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8249, typeof(impl_0edb_BSImagespaceShaderRefraction), 813943UL));
+#endif
+#if false // impl_0edc_BSImagespaceShaderTextureMask stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8251, typeof(impl_0edc_BSImagespaceShaderTextureMask), 813944UL));
+#endif
+#if false // impl_0edd_BSImagespaceShaderWaterBlendHeightmaps stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8253, typeof(impl_0edd_BSImagespaceShaderWaterBlendHeightmaps), 813945UL));
+#endif
+#if false // impl_0ede_BSImagespaceShaderWaterDisplacementClearSimulation stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8255, typeof(impl_0ede_BSImagespaceShaderWaterDisplacementClearSimulation), 813946UL));
+#endif
+#if false // impl_0edf_BSImagespaceShaderWaterDisplacementNormals stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8257, typeof(impl_0edf_BSImagespaceShaderWaterDisplacementNormals), 813947UL));
+#endif
+#if false // impl_0ee0_BSImagespaceShaderWaterDisplacementRainRipple stays out: no wrapper written: no file tells its interface (RW-a; README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8259, typeof(impl_0ee0_BSImagespaceShaderWaterDisplacementRainRipple), 813948UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8261, typeof(impl_0ee1_BSImagespaceShaderWaterDisplacementTexOffset), 813949UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8263, typeof(impl_0ee2_BSImagespaceShaderWaterDisplacementWadingRipple), 813950UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8265, typeof(impl_0ee3_BSImagespaceShaderWaterFlow), 813951UL));
@@ -439,7 +621,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8320, typeof(impl_0f03_BSJobs__JobThread), 813983UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8322, typeof(impl_0f04_BSKeyboardDevice), 813984UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8324, typeof(impl_0f05_BSLagBoneController), 813985UL));
+#if false // impl_0f06_BSLeafAnimNode stays out: declared in impl_0f06_BSLeafAnimNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8326, typeof(impl_0f06_BSLeafAnimNode), 813986UL));
+#endif
             // Identifier skips from 813986 to 813989. 813987 and 813988 are not registered here.
             ls.Add(new Tuple<Int32, Type, UInt64>(8328, typeof(impl_0f09_BSLight), 813989UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8330, typeof(impl_0f0a_BSLightingShader), 813990UL));
@@ -477,21 +661,51 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8399, typeof(impl_0f2a_BSLODTriShape), 814022UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8404, typeof(impl_0f2b_BSLookAtModifier), 814023UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8406, typeof(impl_0f2c_BSLookIKNote), 814024UL));
+#if false // impl_0f2d_BSMap_BSFadeNode_const____uint32_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8408, typeof(impl_0f2d_BSMap_BSFadeNode_const____uint32_), 814025UL));
+#endif
+#if false // impl_0f2e_BSMapBase_BGSImpactData___bool_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8411, typeof(impl_0f2e_BSMapBase_BGSImpactData___bool_), 814026UL));
+#endif
+#if false // impl_0f2f_BSMapBase_BGSTextureSet___bool_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8413, typeof(impl_0f2f_BSMapBase_BGSTextureSet___bool_), 814027UL));
+#endif
+#if false // impl_0f30_BSMapBase_BSFadeNode_const____uint32_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8415, typeof(impl_0f30_BSMapBase_BSFadeNode_const____uint32_), 814028UL));
+#endif
+#if false // impl_0f31_BSMapBase_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____bool_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8416, typeof(impl_0f31_BSMapBase_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____bool_), 814029UL));
+#endif
+#if false // impl_0f32_TEX_SWAP stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8418, typeof(impl_0f32_TEX_SWAP), 814030UL));
+#endif
+#if false // impl_0f33_BSMapBase_int32__TEX_SWAP__ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8420, typeof(impl_0f33_BSMapBase_int32__TEX_SWAP__), 814031UL));
+#endif
+#if false // impl_0f34_TESGlobal stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8422, typeof(impl_0f34_TESGlobal), 814032UL));
+#endif
+#if false // impl_0f35_BSMapBase_TESGlobal___bool_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8424, typeof(impl_0f35_BSMapBase_TESGlobal___bool_), 814033UL));
+#endif
+#if false // impl_0f36_BSMapBase_TESObjectREFR___bool_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8426, typeof(impl_0f36_BSMapBase_TESObjectREFR___bool_), 814034UL));
+#endif
+#if false // impl_0f37_BSMapBase_uint32__bool_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8428, typeof(impl_0f37_BSMapBase_uint32__bool_), 814035UL));
+#endif
+#if false // impl_0f38_CombatBehaviorThread stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8430, typeof(impl_0f38_CombatBehaviorThread), 814036UL));
+#endif
+#if false // impl_0f39_BSMapBase_uint32__CombatBehaviorThread__ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8432, typeof(impl_0f39_BSMapBase_uint32__CombatBehaviorThread__), 814037UL));
+#endif
+#if false // impl_0f3a_BSMapBase_uint32__uint32_ stays out: declared in settings.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8434, typeof(impl_0f3a_BSMapBase_uint32__uint32_), 814038UL));
+#endif
+#if false // impl_0f3b_BSMasterParticleSystem stays out: declared in impl_0f3b_BSMasterParticleSystem.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8436, typeof(impl_0f3b_BSMasterParticleSystem), 814039UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8438, typeof(impl_0f3c_BSMaterialObject), 814040UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8439, typeof(impl_0f3d_BSMemStorage), 814041UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8441, typeof(impl_0f3e_BSMemStorageHeapAllocator), 814042UL));
@@ -507,9 +721,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8461, typeof(impl_0f48_BSMultiBound), 814052UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8463, typeof(impl_0f49_BSMultiBoundAABB), 814053UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8466, typeof(impl_0f4a_BSMultiBoundCapsule), 814054UL));
+#if false // impl_0f4b_BSMultiBoundNode stays out: declared in impl_0f4b_BSMultiBoundNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8468, typeof(impl_0f4b_BSMultiBoundNode), 814055UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8470, typeof(impl_0f4c_BSMultiBoundOBB), 814056UL));
+#if false // impl_0f4d_BSMultiBoundRoom stays out: declared in NetScriptFramework.SkyrimSE.Impl_0f4dBSMultiBoundRoom.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8472, typeof(impl_0f4d_BSMultiBoundRoom), 814057UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8474, typeof(impl_0f4e_BSMultiBoundShape), 814058UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8475, typeof(impl_0f4f_BSMultiBoundSphere), 814059UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8477, typeof(impl_0f50_BSMultiIndexTriShape), 814060UL));
@@ -531,7 +749,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8512, typeof(impl_0f60_BSNavmeshSearchMaxCostFilters), 814076UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8514, typeof(impl_0f61_BSNiAllocator), 814077UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8517, typeof(impl_0f62_BSNiAlphaPropertyTestRefController), 814078UL));
+#if false // impl_0f63_BSNiNode stays out: declared in impl_0f63_BSNiNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8519, typeof(impl_0f63_BSNiNode), 814079UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8520, typeof(impl_0f64_BSNiUpdateTracker), 814080UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8522, typeof(impl_0f65_BSNodeReferences), 814081UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8524, typeof(impl_0f66_BSNonUniformScaleExtraData), 814082UL));
@@ -541,7 +761,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8533, typeof(impl_0f6a_BSOcclusionPlane), 814086UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8535, typeof(impl_0f6b_BSOcclusionShape), 814087UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8536, typeof(impl_0f6c_BSOffsetAnimationGenerator), 814088UL));
+#if false // impl_0f6d_BSOrderedNode stays out: declared in impl_0f6d_BSOrderedNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8538, typeof(impl_0f6d_BSOrderedNode), 814089UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8540, typeof(impl_0f6e_BSOrientedBoxConstructor), 814090UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8542, typeof(impl_0f6f_BSOStream), 814091UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8545, typeof(impl_0f70_BSPackedTask), 814092UL));
@@ -558,7 +780,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8567, typeof(impl_0f7b_BSParticleShaderRainEmitter), 814103UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8569, typeof(impl_0f7c_BSParticleShaderRayEmitter), 814104UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8571, typeof(impl_0f7d_BSParticleShaderSnowEmitter), 814105UL));
+#if false // impl_0f7e_BSParticleSystemManager stays out: declared in impl_0f7e_BSParticleSystemManager.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8573, typeof(impl_0f7e_BSParticleSystemManager), 814106UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8575, typeof(impl_0f7f_BSPassByTargetTriggerModifier), 814107UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8577, typeof(impl_0f80_BSPassByTargetTriggerModifierInterface), 814108UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8582, typeof(impl_0f81_BSPathBuilder), 814109UL));
@@ -635,7 +859,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8710, typeof(impl_0fce_BSPortal), 814186UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8712, typeof(impl_0fcf_BSPortalGraph), 814187UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8714, typeof(impl_0fd0_BSPortalGraphEntry), 814188UL));
+#if false // impl_0fd1_BSPortalSharedNode stays out: declared in impl_0fd1_BSPortalSharedNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8716, typeof(impl_0fd1_BSPortalSharedNode), 814189UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8718, typeof(impl_0fd2_BSPrecomputedNavmeshInfoPathMap), 814190UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8721, typeof(impl_0fd3_BSPrecomputedNavmeshInfoPathMap__INavmeshInfoVisitor), 814191UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8723, typeof(impl_0fd4_BSPrecomputedNavmeshInfoSearch), 814192UL));
@@ -671,7 +897,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8804, typeof(impl_0fef_BSQueuedResourceCollectionBase), 814219UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8805, typeof(impl_0ff0_BSRagdollContactListenerModifier), 814220UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8807, typeof(impl_0ff1_BSRagdollContactListenerModifierInterface), 814221UL));
+#if false // impl_0ff2_BSRangeNode stays out: declared in impl_0ff2_BSRangeNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(8812, typeof(impl_0ff2_BSRangeNode), 814222UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(8813, typeof(impl_0ff3_BSReference), 814223UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8815, typeof(impl_0ff4_BSReloadShaderI), 814224UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(8816, typeof(impl_0ff5_BSRemoteGamepadEvent), 814225UL));
@@ -744,14 +972,16 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(8999, typeof(impl_103e_BSResource__EntryDBTraits_LipSynchAnimDB__DBTraits__BSResource__EntryDB_LipSynchAnimDB__DBTraits____CArgs), 814298UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9001, typeof(impl_103f_BSResource__Entry_LipSynchAnim___BSResource__EntryDBTraits_LipSynchAnimDB__DBTraits__BSResource__EntryDB_LipSynchAnimDB__DBTraits____CArgs_), 814299UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9003, typeof(impl_1040_BSResource__Directory_BSResource__FileID__BSResource__Entry_LipSynchAnim___BSResource__EntryDBTraits_LipSynchAnimDB__DBTraits__BSResource__EntryDB_LipSynchAnimDB__DBTraits____CArgs__), 814300UL));
+#if false // impl_1041_NiNode stays out: declared in impl_1041_NiNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9005, typeof(impl_1041_NiNode), 814301UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9006, typeof(impl_1042_NiPointer_NiNode_), 814302UL));
-            ls.Add(new Tuple<Int32, Type, UInt64>(9008, typeof(impl_1044_BSResource__EntryDBTraits_BSModelDB__DBTraits__BSResource__EntryDB_BSModelDB__DBTraits____CArgs), 814304UL));
+            ls.Add(new Tuple<Int32, Type, UInt64>(9008, typeof(impl_1044_BSResource__EntryDBTraits_BSModelDB__DBTraits__BSResource__EntryDB_BSModelDB__DBTraits_____CArgs), 814304UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9010, typeof(impl_1045_BSResource__Entry_NiPointer_NiNode___BSResource__EntryDBTraits_BSModelDB__DBTraits__BSResource__EntryDB_BSModelDB__DBTraits____CArgs_), 814305UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9012, typeof(impl_1046_BSResource__Directory_BSResource__FileID__BSResource__Entry_NiPointer_NiNode___BSResource__EntryDBTraits_BSModelDB__DBTraits__BSResource__EntryDB_BSModelDB__DBTraits____CArgs__), 814306UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9014, typeof(impl_1047_NiTexture), 814307UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9016, typeof(impl_1048_NiPointer_NiTexture_), 814308UL));
-            ls.Add(new Tuple<Int32, Type, UInt64>(9018, typeof(impl_104a_BSResource__EntryDBTraits_BSTextureDB__DBTraits__BSResource__EntryDB_BSTextureDB__DBTraits____CArgs), 814310UL));
+            ls.Add(new Tuple<Int32, Type, UInt64>(9018, typeof(impl_104a_BSResource__EntryDBTraits_BSTextureDB__DBTraits__BSResource__EntryDB_BSTextureDB__DBTraits_____CArgs), 814310UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9020, typeof(impl_104b_BSResource__Entry_NiPointer_NiTexture___BSResource__EntryDBTraits_BSTextureDB__DBTraits__BSResource__EntryDB_BSTextureDB__DBTraits____CArgs_), 814311UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9022, typeof(impl_104c_BSResource__Directory_BSResource__FileID__BSResource__Entry_NiPointer_NiTexture___BSResource__EntryDBTraits_BSTextureDB__DBTraits__BSResource__EntryDB_BSTextureDB__DBTraits____CArgs__), 814312UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9024, typeof(impl_104d_ScaleformFile), 814313UL));
@@ -797,22 +1027,52 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9104, typeof(impl_1080_BSScaleformImageLoader), 814364UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9107, typeof(impl_1081_BSScaleformMovieLoadTask), 814365UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9109, typeof(impl_1082_BSScaleformTranslator), 814366UL));
+#if false // impl_1083_BSSceneGraph stays out: declared in impl_1083_BSSceneGraph.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9112, typeof(impl_1083_BSSceneGraph), 814367UL));
+#endif
+#if false // impl_1084_SpellItem stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9114, typeof(impl_1084_SpellItem), 814368UL));
+#endif
+#if false // impl_1085_BSScrapArray_SpellItem__ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9116, typeof(impl_1085_BSScrapArray_SpellItem__), 814369UL));
+#endif
             // Identifier skips from 814369 to 814371. 814370 is not registered in this block.
+#if false // impl_1087_BSScrapMap_BGSImpactData___bool_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9120, typeof(impl_1087_BSScrapMap_BGSImpactData___bool_), 814371UL));
+#endif
+#if false // impl_1088_BSScrapMap_BGSTextureSet___bool_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9122, typeof(impl_1088_BSScrapMap_BGSTextureSet___bool_), 814372UL));
+#endif
+#if false // impl_1089_BSScrapMap_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____bool_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9124, typeof(impl_1089_BSScrapMap_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____bool_), 814373UL));
+#endif
+#if false // impl_108a_BSScrapMap_int32__TEX_SWAP__ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9126, typeof(impl_108a_BSScrapMap_int32__TEX_SWAP__), 814374UL));
+#endif
+#if false // impl_108b_BSScrapMap_TESGlobal___bool_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9128, typeof(impl_108b_BSScrapMap_TESGlobal___bool_), 814375UL));
+#endif
+#if false // impl_108c_BSScrapMap_TESObjectREFR___bool_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9130, typeof(impl_108c_BSScrapMap_TESObjectREFR___bool_), 814376UL));
+#endif
+#if false // impl_108d_BSScrapMap_uint32__bool_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9132, typeof(impl_108d_BSScrapMap_uint32__bool_), 814377UL));
+#endif
+#if false // impl_108e_BSScrapMap_uint32__CombatBehaviorThread__ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9134, typeof(impl_108e_BSScrapMap_uint32__CombatBehaviorThread__), 814378UL));
+#endif
+#if false // impl_108f_BSScrapMap_uint32__uint32_ stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9136, typeof(impl_108f_BSScrapMap_uint32__uint32_), 814379UL));
+#endif
+#if false // impl_1090_BSScript stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9138, typeof(impl_1090_BSScript), 814380UL));
+#endif
+#if false // impl_1091_BSScript__anonymous_namespace stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9140, typeof(impl_1091_BSScript__anonymous_namespace), 814381UL));
+#endif
+#if false // impl_1092_BSScript__anonymous_namespace__LinkerConvertTypeFunctor stays out: declared in SpellItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9142, typeof(impl_1092_BSScript__anonymous_namespace__LinkerConvertTypeFunctor), 814382UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9145, typeof(impl_1093_BSScript__anonymous_namespace__VMTypeResolveFunctor), 814383UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9147, typeof(impl_1094_BSScript__ByteCode), 814384UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9149, typeof(impl_1095_BSScript__ByteCode__PackedInstructionStream), 814385UL));
@@ -855,29 +1115,49 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9222, typeof(impl_10ba_BSScript__LinkerProcessor), 814422UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9224, typeof(impl_10bb_BSScript__LogEvent), 814423UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9226, typeof(impl_10bc_BSScript__NativeFunction0_ActiveEffect__Actor__), 814424UL));
+#if false // impl_10bd_EffectSetting stays out: declared in impl_10bd_EffectSetting.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9229, typeof(impl_10bd_EffectSetting), 814425UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9231, typeof(impl_10be_BSScript__NativeFunction0_ActiveEffect__EffectSetting__), 814426UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9233, typeof(impl_10bf_BSScript__NativeFunction0_ActiveEffect__void_), 814427UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9235, typeof(impl_10c0_BSScript__NativeFunction0_Actor__Actor__), 814428UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9237, typeof(impl_10c1_BSScript__NativeFunction0_Actor__bool_), 814429UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9239, typeof(impl_10c2_BSScript__NativeFunction0_Actor__float_), 814430UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9241, typeof(impl_10c3_BSScript__NativeFunction0_Actor__int32_), 814431UL));
+#if false // impl_10c4_TESFaction stays out: declared in impl_10c4_TESFaction.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9243, typeof(impl_10c4_TESFaction), 814432UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9246, typeof(impl_10c5_BSScript__NativeFunction0_Actor__TESFaction__), 814433UL));
+#if false // impl_10c6_TESNPC stays out: declared in impl_10c6_TESNPC.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9248, typeof(impl_10c6_TESNPC), 814434UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9256, typeof(impl_10c7_BSScript__NativeFunction0_Actor__TESNPC__), 814435UL));
+#if false // impl_10c8_TESObjectARMO stays out: declared in impl_10c8_TESObjectARMO.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9258, typeof(impl_10c8_TESObjectARMO), 814436UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9261, typeof(impl_10c9_BSScript__NativeFunction0_Actor__TESObjectARMO__), 814437UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9263, typeof(impl_10ca_BSScript__NativeFunction0_Actor__TESObjectREFR__), 814438UL));
+#if false // impl_10cb_TESPackage stays out: declared in impl_10cb_TESPackage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9265, typeof(impl_10cb_TESPackage), 814439UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9266, typeof(impl_10cc_BSScript__NativeFunction0_Actor__TESPackage__), 814440UL));
+#if false // impl_10cd_TESRace stays out: declared in impl_10cd_TESRace.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9268, typeof(impl_10cd_TESRace), 814441UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9270, typeof(impl_10ce_BSScript__NativeFunction0_Actor__TESRace__), 814442UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9272, typeof(impl_10cf_BSScript__NativeFunction0_Actor__TESShout__), 814443UL));
+#if false // impl_10d0_BSScript__NativeFunction0_Actor__uint32_ stays out: declared in Implementations.8.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9274, typeof(impl_10d0_BSScript__NativeFunction0_Actor__uint32_), 814444UL));
+#endif
+#if false // impl_10d1_BSScript__NativeFunction0_Actor__void_ stays out: declared in Implementations.8.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9276, typeof(impl_10d1_BSScript__NativeFunction0_Actor__void_), 814445UL));
+#endif
+#if false // impl_10d2_BSScript__NativeFunction0_AlchemyItem__bool_ stays out: declared in Implementations.8.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9278, typeof(impl_10d2_BSScript__NativeFunction0_AlchemyItem__bool_), 814446UL));
+#endif
+#if false // impl_10d3_TESQuest stays out: declared in Implementations.8.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9280, typeof(impl_10d3_TESQuest), 814447UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9282, typeof(impl_10d4_BSScript__NativeFunction0_BGSBaseAlias__TESQuest__), 814448UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9284, typeof(impl_10d5_BSScript__NativeFunction0_BGSBaseAlias__void_), 814449UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9286, typeof(impl_10d6_BSScript__NativeFunction0_BGSListForm__uint32_), 814450UL));
@@ -894,17 +1174,29 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9308, typeof(impl_10e1_BSScript__NativeFunction0_BGSSoundCategory__void_), 814461UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9310, typeof(impl_10e2_BSScript__StaticFunctionTag), 814462UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9312, typeof(impl_10e3_BSScript__NativeFunction0_BSScript__StaticFunctionTag__Actor__), 814463UL));
+#if false // impl_10e4_BSScript__NativeFunction0_BSScript__StaticFunctionTag__bool_ stays out: declared in Implementations.9.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9314, typeof(impl_10e4_BSScript__NativeFunction0_BSScript__StaticFunctionTag__bool_), 814464UL));
+#endif
+#if false // impl_10e5_BSScript__NativeFunction0_BSScript__StaticFunctionTag__float_ stays out: declared in Implementations.9.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9316, typeof(impl_10e5_BSScript__NativeFunction0_BSScript__StaticFunctionTag__float_), 814465UL));
+#endif
+#if false // impl_10e6_BSScript__NativeFunction0_BSScript__StaticFunctionTag__TESObjectREFR__ stays out: declared in Implementations.9.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9318, typeof(impl_10e6_BSScript__NativeFunction0_BSScript__StaticFunctionTag__TESObjectREFR__), 814466UL));
+#endif
+#if false // impl_10e7_TESWeather stays out: declared in Implementations.9.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9320, typeof(impl_10e7_TESWeather), 814467UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9322, typeof(impl_10e8_BSScript__NativeFunction0_BSScript__StaticFunctionTag__TESWeather__), 814468UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9324, typeof(impl_10e9_BSScript__NativeFunction0_BSScript__StaticFunctionTag__uint32_), 814469UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9326, typeof(impl_10ea_BSScript__NativeFunction0_BSScript__StaticFunctionTag__void_), 814470UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9328, typeof(impl_10eb_BSScript__NativeFunction0_EffectSetting__bool_), 814471UL));
+#if false // impl_10ec_EnchantmentItem stays out: declared in impl_10ec_EnchantmentItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9330, typeof(impl_10ec_EnchantmentItem), 814472UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9332, typeof(impl_10ed_BSScript__NativeFunction0_EnchantmentItem__bool_), 814473UL));
+#if false // impl_10ee_IngredientItem stays out: declared in impl_10ee_IngredientItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9334, typeof(impl_10ee_IngredientItem), 814474UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9336, typeof(impl_10ef_BSScript__NativeFunction0_IngredientItem__bool_), 814475UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9338, typeof(impl_10f0_BSScript__NativeFunction0_IngredientItem__uint32_), 814476UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9340, typeof(impl_10f1_BSScript__NativeFunction0_IngredientItem__void_), 814477UL));
@@ -912,29 +1204,61 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9344, typeof(impl_10f3_BSScript__NativeFunction0_SpellItem__void_), 814479UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9346, typeof(impl_10f4_BSScript__NativeFunction0_TESFaction__bool_), 814480UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9348, typeof(impl_10f5_BSScript__NativeFunction0_TESFaction__uint32_), 814481UL));
+#if false // impl_10f6_BSScript__NativeFunction0_TESFaction__void_ stays out: declared in SkyrimSE.Implementations.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9350, typeof(impl_10f6_BSScript__NativeFunction0_TESFaction__void_), 814482UL));
+#endif
+#if false // impl_10f7_TESForm stays out: declared in SkyrimSE.Implementations.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9352, typeof(impl_10f7_TESForm), 814483UL));
+#endif
+#if false // impl_10f8_BSScript__NativeFunction0_TESForm__bool_ stays out: declared in SkyrimSE.Implementations.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9353, typeof(impl_10f8_BSScript__NativeFunction0_TESForm__bool_), 814484UL));
+#endif
+#if false // impl_10f9_BSScript__NativeFunction0_TESForm__int32_ stays out: declared in SkyrimSE.Implementations.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9355, typeof(impl_10f9_BSScript__NativeFunction0_TESForm__int32_), 814485UL));
+#endif
+#if false // impl_10fa_BSScript__NativeFunction0_TESForm__uint32_ stays out: declared in SkyrimSE.Implementations.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9357, typeof(impl_10fa_BSScript__NativeFunction0_TESForm__uint32_), 814486UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9359, typeof(impl_10fb_BSScript__NativeFunction0_TESForm__void_), 814487UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9361, typeof(impl_10fc_BSScript__NativeFunction0_TESGlobal__float_), 814488UL));
+#if false // impl_10fd_TESImageSpaceModifier stays out: declared in impl_10fd_TESImageSpaceModifier.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9363, typeof(impl_10fd_TESImageSpaceModifier), 814489UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9365, typeof(impl_10fe_BSScript__NativeFunction0_TESImageSpaceModifier__void_), 814490UL));
+#if false // impl_10ff_TESLevCharacter stays out: declared in impl_10ff_TESLevCharacter.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9367, typeof(impl_10ff_TESLevCharacter), 814491UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9370, typeof(impl_1100_BSScript__NativeFunction0_TESLevCharacter__void_), 814492UL));
+#if false // impl_1101_TESLevItem stays out: declared in Types.generated.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9372, typeof(impl_1101_TESLevItem), 814493UL));
+#endif
+#if false // impl_1102_BSScript__NativeFunction0_TESLevItem__void_ stays out: declared in Types.generated.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9374, typeof(impl_1102_BSScript__NativeFunction0_TESLevItem__void_), 814494UL));
+#endif
+#if false // impl_1103_TESLevSpell stays out: declared in impl_1103_TESLevSpell.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9376, typeof(impl_1103_TESLevSpell), 814495UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9378, typeof(impl_1104_BSScript__NativeFunction0_TESLevSpell__void_), 814496UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9380, typeof(impl_1105_BSScript__NativeFunction0_TESNPC__BGSListForm__), 814497UL));
+#if false // impl_1106_BSScript__NativeFunction0_TESNPC__bool_ stays out: declared in GeneratedTypes.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9382, typeof(impl_1106_BSScript__NativeFunction0_TESNPC__bool_), 814498UL));
+#endif
+#if false // impl_1107_BSScript__NativeFunction0_TESNPC__int32_ stays out: declared in GeneratedTypes.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9384, typeof(impl_1107_BSScript__NativeFunction0_TESNPC__int32_), 814499UL));
+#endif
+#if false // impl_1108_TESClass stays out: declared in GeneratedTypes.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9386, typeof(impl_1108_TESClass), 814500UL));
+#endif
+#if false // impl_1109_BSScript__NativeFunction0_TESNPC__TESClass__ stays out: declared in GeneratedTypes.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9388, typeof(impl_1109_BSScript__NativeFunction0_TESNPC__TESClass__), 814501UL));
+#endif
+#if false // impl_110a_BSScript__NativeFunction0_TESNPC__TESRace__ stays out: declared in GeneratedTypes.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9390, typeof(impl_110a_BSScript__NativeFunction0_TESNPC__TESRace__), 814502UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9392, typeof(impl_110b_BSScript__NativeFunction0_TESObjectARMO__float_), 814503UL));
+#if false // impl_110c_TESObjectCELL stays out: declared in impl_110c_TESObjectCELL.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9394, typeof(impl_110c_TESObjectCELL), 814504UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9396, typeof(impl_110d_BSScript__NativeFunction0_TESObjectCELL__bool_), 814505UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9398, typeof(impl_110e_BSScript__NativeFunction0_TESObjectCELL__TESFaction__), 814506UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9400, typeof(impl_110f_BSScript__NativeFunction0_TESObjectCELL__TESNPC__), 814507UL));
@@ -949,11 +1273,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9418, typeof(impl_1118_BSScript__NativeFunction0_TESObjectREFR__int32_), 814516UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9420, typeof(impl_1119_BSScript__NativeFunction0_TESObjectREFR__TESFaction__), 814517UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9422, typeof(impl_111a_BSScript__NativeFunction0_TESObjectREFR__TESForm__), 814518UL));
+#if false // impl_111b_TESKey stays out: declared in impl_111B_TESKey.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9424, typeof(impl_111b_TESKey), 814519UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9426, typeof(impl_111c_BSScript__NativeFunction0_TESObjectREFR__TESKey__), 814520UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9428, typeof(impl_111d_BSScript__NativeFunction0_TESObjectREFR__TESNPC__), 814521UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9430, typeof(impl_111e_BSScript__NativeFunction0_TESObjectREFR__TESObjectCELL__), 814522UL));
+#if false // impl_111f_TESWorldSpace stays out: declared in impl_111f_TESWorldSpace.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9432, typeof(impl_111f_TESWorldSpace), 814523UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9434, typeof(impl_1120_BSScript__NativeFunction0_TESObjectREFR__TESWorldSpace__), 814524UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9436, typeof(impl_1121_BSScript__NativeFunction0_TESObjectREFR__uint32_), 814525UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9438, typeof(impl_1122_BSScript__NativeFunction0_TESObjectREFR__void_), 814526UL));
@@ -962,9 +1290,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9444, typeof(impl_1125_BSScript__NativeFunction0_TESQuest__bool_), 814529UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9446, typeof(impl_1126_BSScript__NativeFunction0_TESQuest__uint32_), 814530UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9448, typeof(impl_1127_BSScript__NativeFunction0_TESQuest__void_), 814531UL));
+#if false // impl_1128_TESTopic stays out: declared in impl_1128_TESTopic.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9450, typeof(impl_1128_TESTopic), 814532UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9452, typeof(impl_1129_BSScript__NativeFunction0_TESTopic__void_), 814533UL));
+#if false // impl_112a_TESTopicInfo stays out: declared in impl_112a_TESTopicInfo.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9454, typeof(impl_112a_TESTopicInfo), 814534UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9456, typeof(impl_112b_BSScript__NativeFunction0_TESTopicInfo__TESQuest__), 814535UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9458, typeof(impl_112c_BSScript__NativeFunction0_TESWeather__int32_), 814536UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9460, typeof(impl_112d_BSScript__NativeFunction1_ActiveEffect__void__float_), 814537UL));
@@ -976,7 +1308,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9472, typeof(impl_1133_BSScript__NativeFunction1_Actor__bool__SpellItem__), 814543UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9474, typeof(impl_1134_BSScript__NativeFunction1_Actor__bool__TESFaction__), 814544UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9476, typeof(impl_1135_BSScript__NativeFunction1_Actor__bool__TESForm__), 814545UL));
+#if false // impl_1136_TESIdleForm stays out: declared in impl_1136_TESIdleForm.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9478, typeof(impl_1136_TESIdleForm), 814546UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9480, typeof(impl_1137_BSScript__NativeFunction1_Actor__bool__TESIdleForm__), 814547UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9482, typeof(impl_1138_BSScript__NativeFunction1_Actor__bool__TESObjectREFR__), 814548UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9484, typeof(impl_1139_BSScript__NativeFunction1_Actor__bool__TESShout__), 814549UL));
@@ -1019,11 +1353,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9558, typeof(impl_115e_BSScript__NativeFunction1_BGSSoundCategory__void__float_), 814586UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9560, typeof(impl_115f_BSScript__NativeFunction1_BSScript__StaticFunctionTag__bool__BSFixedString_const___), 814587UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9562, typeof(impl_1160_BSScript__NativeFunction1_BSScript__StaticFunctionTag__bool__float_), 814588UL));
+#if false // impl_1161_TESWordOfPower stays out: declared in Game_Types2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9564, typeof(impl_1161_TESWordOfPower), 814589UL));
+#endif
+#if false // impl_1162_BSScript__NativeFunction1_BSScript__StaticFunctionTag__bool__TESWordOfPower__ stays out: declared in Game_Types2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9566, typeof(impl_1162_BSScript__NativeFunction1_BSScript__StaticFunctionTag__bool__TESWordOfPower__), 814590UL));
+#endif
+#if false // impl_1163_BSScript__NativeFunction1_BSScript__StaticFunctionTag__float__BSFixedString_const___ stays out: declared in Game_Types2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9568, typeof(impl_1163_BSScript__NativeFunction1_BSScript__StaticFunctionTag__float__BSFixedString_const___), 814591UL));
+#endif
+#if false // impl_1164_BSScript__NativeFunction1_BSScript__StaticFunctionTag__float__float_ stays out: declared in Game_Types2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9570, typeof(impl_1164_BSScript__NativeFunction1_BSScript__StaticFunctionTag__float__float_), 814592UL));
+#endif
+#if false // impl_1165_BSScript__NativeFunction1_BSScript__StaticFunctionTag__int32__BSFixedString_const___ stays out: declared in Game_Types2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9572, typeof(impl_1165_BSScript__NativeFunction1_BSScript__StaticFunctionTag__int32__BSFixedString_const___), 814593UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9574, typeof(impl_1166_BSScript__NativeFunction1_BSScript__StaticFunctionTag__int32__float_), 814594UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9576, typeof(impl_1167_BSScript__NativeFunction1_BSScript__StaticFunctionTag__TESForm___uint32_), 814595UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9578, typeof(impl_1168_BSScript__NativeFunction1_BSScript__StaticFunctionTag__TESWeather___uint32_), 814596UL));
@@ -1039,7 +1383,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<Int32, Type, UInt64>(9598, typeof(impl_1172_BSScript__NativeFunction1_BSScript__StaticFunctionTag__void__TESWordOfPower__), 814606UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9600, typeof(impl_1173_BSScript__NativeFunction1_BSScript__StaticFunctionTag__void__uint32_), 814607UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9602, typeof(impl_1174_BSScript__NativeFunction1_IngredientItem__void__uint32_), 814608UL));
+#if false // impl_1175_TESEffectShader stays out: declared in impl_1175_TESEffectShader.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<Int32, Type, UInt64>(9604, typeof(impl_1175_TESEffectShader), 814609UL));
+#endif
             ls.Add(new Tuple<Int32, Type, UInt64>(9606, typeof(impl_1176_BSScript__NativeFunction1_TESEffectShader__void__TESObjectREFR__), 814610UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9608, typeof(impl_1177_BSScript__NativeFunction1_TESFaction__bool__TESFaction__), 814611UL));
             ls.Add(new Tuple<Int32, Type, UInt64>(9610, typeof(impl_1178_BSScript__NativeFunction1_TESFaction__int32__TESFaction__), 814612UL));

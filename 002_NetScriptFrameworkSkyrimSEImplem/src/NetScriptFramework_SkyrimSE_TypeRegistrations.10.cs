@@ -57,8 +57,12 @@ ls.Add(new Tuple<int, Type, ulong>(30679, typeof(impl_4529_BSTSmartPointer_NavMe
 // This array's element type is the NavMesh smart pointer registered just above as 30679. All three
 // NavMesh entries (30677–30681) belong together.
 ls.Add(new Tuple<int, Type, ulong>(30681, typeof(impl_452a_BSTArray_BSTSmartPointer_NavMesh___BSTArrayHeapAllocator_), 848240UL));
+#if false // impl_452b_BSTArray_BGSQuestInstanceText__StringData__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
 ls.Add(new Tuple<int, Type, ulong>(30683, typeof(impl_452b_BSTArray_BGSQuestInstanceText__StringData__BSTArrayHeapAllocator_), 848241UL));
+#endif
+#if false // impl_452c_BSTArray_BGSQuestInstanceText__GlobalValueData__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
 ls.Add(new Tuple<int, Type, ulong>(30685, typeof(impl_452c_BSTArray_BGSQuestInstanceText__GlobalValueData__BSTArrayHeapAllocator_), 848242UL));
+#endif
 ls.Add(new Tuple<int, Type, ulong>(30687, typeof(impl_452d_BSTSingletonSDMOpStaticBuffer_UIMessageQueue_), 848317UL));
 // From here on, each BSTArray of BSTEventSink wrapper takes the next type number, 2 higher, and
 // usually the next identifier, 1 higher. For example 30689→847552, 30691→847553, 30693→847554.

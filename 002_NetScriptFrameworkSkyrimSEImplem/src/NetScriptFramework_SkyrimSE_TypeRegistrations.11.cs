@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     /// Holds the type table as code: each call adds one row pairing a negative internal id with a
     /// managed type and a native address id.
     /// </summary>
-    public static class NetScriptFramework_SkyrimSE_TypeRegistrations
+    public static partial class NetScriptFramework_SkyrimSE_TypeRegistrations
     {
         /// <summary>
         /// Appends one block of rows to the caller's list. It only adds and never clears or reads

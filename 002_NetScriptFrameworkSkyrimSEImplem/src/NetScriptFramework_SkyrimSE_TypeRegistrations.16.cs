@@ -10,7 +10,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 	/// Static holder for the lists of type registrations. Each numbered _RegisterTypesN method
 	/// appends one batch to a shared list, so the batches together form one table.
 	/// </summary>
-	public static class NetScriptFramework_SkyrimSE_TypeRegistrations
+	public static partial class NetScriptFramework_SkyrimSE_TypeRegistrations
 	{
 		
 		/// <summary>

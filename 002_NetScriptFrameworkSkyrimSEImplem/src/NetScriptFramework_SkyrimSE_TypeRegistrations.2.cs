@@ -239,11 +239,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// From here the entries are the engine's plain classes, mostly in name order. The gaps
 			// in the index become wider and uneven, for example 5773, 5776, 5779 and 5783.
 			ls.Add(new Tuple<int, Type, ulong>(5773, typeof(impl_09fc_AutoVanityState), 812699ul));
+#if false // impl_09fd_BackgroundProcessThread stays out: no wrapper written: no file tells its interface (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(5776, typeof(impl_09fd_BackgroundProcessThread), 812700ul));
+#endif
+#if false // impl_09fe_BanishEffect stays out: no wrapper written: no file tells its interface (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(5779, typeof(impl_09fe_BanishEffect), 812701ul));
+#endif
+#if false // impl_09ff_BarrierPhantomCallbackShape stays out: no wrapper written: no file tells its interface (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(5783, typeof(impl_09ff_BarrierPhantomCallbackShape), 812702ul));
+#endif
+#if false // impl_0a00_BarrierProjectile stays out: declared in impl_0a00_BarrierProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5786, typeof(impl_0a00_BarrierProjectile), 812703ul));
+#endif
+#if false // impl_0a01_BarterMenu stays out: no wrapper written: no file tells its interface (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(5788, typeof(impl_0a01_BarterMenu), 812704ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5793, typeof(impl_0a02_BaseFormComponent), 812705ul));
 			// The hex part of the type name jumps from 0a02 to 0a04 here, but the id rises by only
 			// 1 (812705 to 812706). This is one place where the type name and the id do not stay
@@ -254,32 +264,70 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(5800, typeof(impl_0a07_BasicArrayImplementation_hkDataObjectImpl___8_), 812709ul));
 			ls.Add(new Tuple<int, Type, ulong>(5802, typeof(impl_0a08_uchar), 812710ul));
 			ls.Add(new Tuple<int, Type, ulong>(5804, typeof(impl_0a09_BasicArrayImplementation_uchar__1_), 812711ul));
+#if false // impl_0a0a_BeamProjectile stays out: declared in impl_0a0a_BeamProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5806, typeof(impl_0a0a_BeamProjectile), 812712ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5810, typeof(impl_0a0b_BeamProjectileImpactEvent), 812713ul));
+#if false // impl_0a0c_bgs stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5812, typeof(impl_0a0c_bgs), 812714ul));
+#endif
+#if false // impl_0a0d_bgs__saveload stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5814, typeof(impl_0a0d_bgs__saveload), 812715ul));
+#endif
+#if false // impl_0a0e_bgs__saveload__BuildSaveListRequest stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5816, typeof(impl_0a0e_bgs__saveload__BuildSaveListRequest), 812716ul));
+#endif
+#if false // impl_0a0f_bgs__saveload__LoadEntryRequest stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5819, typeof(impl_0a0f_bgs__saveload__LoadEntryRequest), 812717ul));
+#endif
+#if false // impl_0a10_bgs__saveload__LoadRequest stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5821, typeof(impl_0a10_bgs__saveload__LoadRequest), 812718ul));
+#endif
+#if false // impl_0a11_bgs__saveload__Request stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5823, typeof(impl_0a11_bgs__saveload__Request), 812719ul));
+#endif
+#if false // impl_0a12_bgs__saveload__SaveOperationRequest stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5824, typeof(impl_0a12_bgs__saveload__SaveOperationRequest), 812720ul));
+#endif
+#if false // impl_0a13_BGSAbilityPerkEntry stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5826, typeof(impl_0a13_BGSAbilityPerkEntry), 812721ul));
+#endif
+#if false // impl_0a14_BGSAcousticSpace stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5829, typeof(impl_0a14_BGSAcousticSpace), 812722ul));
+#endif
+#if false // impl_0a15_BGSAcousticSpaceListener stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5831, typeof(impl_0a15_BGSAcousticSpaceListener), 812723ul));
+#endif
+#if false // impl_0a16_BGSAction stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5834, typeof(impl_0a16_BGSAction), 812724ul));
+#endif
+#if false // impl_0a17_BGSActionData stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5837, typeof(impl_0a17_BGSActionData), 812725ul));
+#endif
+#if false // impl_0a18_BGSActorCellEvent stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5839, typeof(impl_0a18_BGSActorCellEvent), 812726ul));
+#endif
+#if false // impl_0a19_BGSActorDeathEvent stays out: declared in TypesInterfaces.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5841, typeof(impl_0a19_BGSActorDeathEvent), 812727ul));
+#endif
+#if false // impl_0a1a_BGSAddonNode stays out: declared in impl_0a1a_BGSAddonNode.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5843, typeof(impl_0a1a_BGSAddonNode), 812728ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5845, typeof(impl_0a1b_BGSAddonNodeSoundHandleExtra), 812729ul));
 			// The id jumps by 2 here (812729 to 812731), and the type name skips 0a1c. No entry
 			// uses 812730.
 			ls.Add(new Tuple<int, Type, ulong>(5848, typeof(impl_0a1d_BGSAnimSoundEvent), 812731ul));
 			ls.Add(new Tuple<int, Type, ulong>(5850, typeof(impl_0a1e_BGSAnimSoundStateManager), 812732ul));
+#if false // impl_0a1f_BGSApparatus stays out: declared in impl_0a1f_BGSApparatus.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5856, typeof(impl_0a1f_BGSApparatus), 812733ul));
+#endif
+#if false // impl_0a20_BGSArtObject stays out: declared in impl_0a20_BGSArtObject.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5860, typeof(impl_0a20_BGSArtObject), 812734ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5862, typeof(impl_0a21_BGSArtObjectCloneTask), 812735ul));
+#if false // impl_0a22_BGSAssociationType stays out: declared in impl_0a22_BGSAssociationType.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5865, typeof(impl_0a22_BGSAssociationType), 812736ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5867, typeof(impl_0a23_BGSAttachTechniquesUtil), 812737ul));
 			ls.Add(new Tuple<int, Type, ulong>(5869, typeof(impl_0a24_BGSAttachTechniquesUtil__AttachTechniquesFunctor), 812738ul));
 			ls.Add(new Tuple<int, Type, ulong>(5872, typeof(impl_0a25_BGSAttachTechniquesUtil__DetachTechniquesFunctor), 812739ul));
@@ -292,29 +340,53 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(5885, typeof(impl_0a2c_BGSBipedModelList), 812746ul));
 			ls.Add(new Tuple<int, Type, ulong>(5887, typeof(impl_0a2d_BGSBipedObjectForm), 812747ul));
 			ls.Add(new Tuple<int, Type, ulong>(5889, typeof(impl_0a2e_BGSBlockBashData), 812748ul));
+#if false // impl_0a2f_BGSBodyPartData stays out: declared in impl_0a2f_BGSBodyPartData.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5890, typeof(impl_0a2f_BGSBodyPartData), 812749ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5892, typeof(impl_0a30_BGSBtoDB), 812750ul));
 			ls.Add(new Tuple<int, Type, ulong>(5894, typeof(impl_0a31_BGSBtoDB__DBTraits), 812751ul));
 			ls.Add(new Tuple<int, Type, ulong>(5896, typeof(impl_0a32_BGSBtrDB), 812752ul));
 			ls.Add(new Tuple<int, Type, ulong>(5898, typeof(impl_0a33_BGSBtrDB__DBTraits), 812753ul));
 			ls.Add(new Tuple<int, Type, ulong>(5900, typeof(impl_0a34_BGSBttDB), 812754ul));
 			ls.Add(new Tuple<int, Type, ulong>(5902, typeof(impl_0a35_BGSBttDB__DBTraits), 812755ul));
+#if false // impl_0a36_BGSCameraPath stays out: declared in impl_0a36_BGSCameraPath.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5904, typeof(impl_0a36_BGSCameraPath), 812756ul));
+#endif
+#if false // impl_0a37_BGSCameraShot stays out: declared in impl_0a37_BGSCameraShot.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5906, typeof(impl_0a37_BGSCameraShot), 812757ul));
+#endif
+#if false // impl_0a38_BGSCollisionLayer stays out: declared in impl_0a38_BGSCollisionLayer.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5909, typeof(impl_0a38_BGSCollisionLayer), 812758ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5911, typeof(impl_0a39_BGSCollisionSoundEvent), 812759ul));
+#if false // impl_0a3a_BGSColorForm stays out: declared in impl_0a3a_BGSColorForm.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5913, typeof(impl_0a3a_BGSColorForm), 812760ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5915, typeof(impl_0a3b_BGSCombatImpactEvent), 812761ul));
+#if false // impl_0a3c_BGSConstructibleObject stays out: declared in impl_0a3c_BGSConstructibleObject.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5917, typeof(impl_0a3c_BGSConstructibleObject), 812762ul));
+#endif
+#if false // impl_0a3d_BGSDebris stays out: declared in impl_0a3d_BGSDebris.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5919, typeof(impl_0a3d_BGSDebris), 812763ul));
+#endif
+#if false // impl_0a3e_BGSDecalNode stays out: declared in impl_0a3e_BGSDecalNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5921, typeof(impl_0a3e_BGSDecalNode), 812764ul));
+#endif
+#if false // impl_0a3f_BGSDefaultObjectManager stays out: declared in impl_0A3F_BGSDefaultObjectManager.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5926, typeof(impl_0a3f_BGSDefaultObjectManager), 812765ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5929, typeof(impl_0a40_BGSDestructibleObjectForm), 812766ul));
+#if false // impl_0a41_BGSDialogueBranch stays out: declared in impl_0A41_BGSDialogueBranch.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5930, typeof(impl_0a41_BGSDialogueBranch), 812767ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5932, typeof(impl_0a42_BGSDistantObjectBlock), 812768ul));
 			ls.Add(new Tuple<int, Type, ulong>(5934, typeof(impl_0a43_BGSDistantTreeBlock), 812769ul));
+#if false // impl_0a44_BGSDualCastData stays out: declared in impl_0A44_BGSDualCastData.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5936, typeof(impl_0a44_BGSDualCastData), 812770ul));
+#endif
+#if false // impl_0a45_BGSEncounterZone stays out: declared in impl_0a45_BGSEncounterZone.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5938, typeof(impl_0a45_BGSEncounterZone), 812771ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5940, typeof(impl_0a46_BGSEntryPointFunctionData), 812772ul));
 			ls.Add(new Tuple<int, Type, ulong>(5942, typeof(impl_0a47_BGSEntryPointFunctionDataActivateChoice), 812773ul));
 			ls.Add(new Tuple<int, Type, ulong>(5944, typeof(impl_0a48_BGSEntryPointFunctionDataBooleanGraphVariable), 812774ul));
@@ -324,56 +396,102 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(5952, typeof(impl_0a4c_BGSEntryPointFunctionDataText), 812778ul));
 			ls.Add(new Tuple<int, Type, ulong>(5954, typeof(impl_0a4d_BGSEntryPointFunctionDataTwoValue), 812779ul));
 			ls.Add(new Tuple<int, Type, ulong>(5956, typeof(impl_0a4e_BGSEntryPointPerkEntry), 812780ul));
+#if false // impl_0a4f_BGSEquipSlot stays out: declared in impl_0a4f_BGSEquipSlot.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5958, typeof(impl_0a4f_BGSEquipSlot), 812781ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5960, typeof(impl_0a50_BGSEquipType), 812782ul));
 			ls.Add(new Tuple<int, Type, ulong>(5961, typeof(impl_0a51_BGSEventProcessedEvent), 812783ul));
+#if false // impl_0a52_BGSExplosion stays out: declared in impl_0a52_BGSExplosion.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5963, typeof(impl_0a52_BGSExplosion), 812784ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5965, typeof(impl_0a53_BGSFootIkRaycastInterfaceDB), 812785ul));
+#if false // impl_0a54_BGSFootstep stays out: declared in impl_0a54_BGSFootstep.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5971, typeof(impl_0a54_BGSFootstep), 812786ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5973, typeof(impl_0a55_BGSFootstepEvent), 812787ul));
+#if false // impl_0a56_BGSFootstepSet stays out: declared in impl_0a56_BGSFootstepSet.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5976, typeof(impl_0a56_BGSFootstepSet), 812788ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5978, typeof(impl_0a57_BGSGamebryoSequenceGenerator), 812789ul));
 			ls.Add(new Tuple<int, Type, ulong>(5983, typeof(impl_0a58_BGSGamebryoSequenceGeneratorHolderSingleton), 812790ul));
+#if false // impl_0a59_BGSHazard stays out: declared in impl_0A59_BGSHazard.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(5989, typeof(impl_0a59_BGSHazard), 812791ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(5991, typeof(impl_0a5a_BGSHavokGeometryAttach), 812792ul));
 			ls.Add(new Tuple<int, Type, ulong>(5994, typeof(impl_0a5b_BGSHavokGeometryAttach__ActionPolicy), 812793ul));
 			ls.Add(new Tuple<int, Type, ulong>(5996, typeof(impl_0a5c_BGSHavokGeometryAttach__AttachPolicy), 812794ul));
 			ls.Add(new Tuple<int, Type, ulong>(5998, typeof(impl_0a5d_BGSHavokGeometryAttach__DetachPolicy), 812795ul));
+#if false // impl_0a5e_BGSHeadPart stays out: declared in impl_0A5E_BGSHeadPart.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6000, typeof(impl_0a5e_BGSHeadPart), 812796ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6002, typeof(impl_0a5f_BGSIdleCollection), 812797ul));
+#if false // impl_0a60_BGSIdleMarker stays out: declared in impl_0a60_BGSIdleMarker.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6004, typeof(impl_0a60_BGSIdleMarker), 812798ul));
+#endif
+#if false // impl_0a61_BGSImpactData stays out: declared in impl_0a61_BGSImpactData.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6006, typeof(impl_0a61_BGSImpactData), 812799ul));
+#endif
+#if false // impl_0a62_BGSImpactDataSet stays out: declared in impl_0a62_BGSImpactDataSet.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6008, typeof(impl_0a62_BGSImpactDataSet), 812800ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6010, typeof(impl_0a63_BGSImpactManager), 812801ul));
+#if false // impl_0a64_BGSKeyword stays out: declared in impl_0a64_BGSKeyword.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6018, typeof(impl_0a64_BGSKeyword), 812802ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6019, typeof(impl_0a65_BGSKeywordForm), 812803ul));
+#if false // impl_0a66_BGSLensFlare stays out: declared in impl_0a66_BGSLensFlare.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6020, typeof(impl_0a66_BGSLensFlare), 812804ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6023, typeof(impl_0a67_BGSLensFlareSprite), 812805ul));
+#if false // impl_0a68_BGSLightingTemplate stays out: declared in impl_0a68_BGSLightingTemplate.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6026, typeof(impl_0a68_BGSLightingTemplate), 812806ul));
+#endif
+#if false // impl_0a69_BGSListForm stays out: declared in impl_0a69_BGSListForm.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6028, typeof(impl_0a69_BGSListForm), 812807ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6030, typeof(impl_0a6a_BGSLoadFormBuffer), 812808ul));
 			// The id skips 812809 here.
 			ls.Add(new Tuple<int, Type, ulong>(6034, typeof(impl_0a6c_BGSLoadGameBuffer), 812810ul));
 			ls.Add(new Tuple<int, Type, ulong>(6035, typeof(impl_0a6d_BGSLocAlias), 812811ul));
+#if false // impl_0a6e_BGSLocation stays out: declared in impl_0a6e_BGSLocation.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6037, typeof(impl_0a6e_BGSLocation), 812812ul));
+#endif
+#if false // impl_0a6f_BGSLocationRefType stays out: declared in impl_0a6f_BGSLocationRefType.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6039, typeof(impl_0a6f_BGSLocationRefType), 812813ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6041, typeof(impl_0a70_BGSLOSData), 812814ul));
+#if false // impl_0a71_BGSMaterialObject stays out: declared in impl_0a71_BGSMaterialObject.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6043, typeof(impl_0a71_BGSMaterialObject), 812815ul));
+#endif
+#if false // impl_0a72_BGSMaterialType stays out: declared in impl_0a72_BGSMaterialType.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6046, typeof(impl_0a72_BGSMaterialType), 812816ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6048, typeof(impl_0a73_BGSMenuDisplayObject), 812817ul));
+#if false // impl_0a74_BGSMenuIcon stays out: declared in impl_0a74_BGSMenuIcon.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6049, typeof(impl_0a74_BGSMenuIcon), 812818ul));
+#endif
+#if false // impl_0a75_BGSMessage stays out: declared in impl_0a75_BGSMessage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6051, typeof(impl_0a75_BGSMessage), 812819ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6053, typeof(impl_0a76_BGSMessageIcon), 812820ul));
+#if false // impl_0a77_BGSMovableStatic stays out: declared in impl_0a77_BGSMovableStatic.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6054, typeof(impl_0a77_BGSMovableStatic), 812821ul));
+#endif
+#if false // impl_0a78_BGSMovementType stays out: declared in impl_0a78_BGSMovementType.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6057, typeof(impl_0a78_BGSMovementType), 812822ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6059, typeof(impl_0a79_BGSMoviePlayer), 812823ul));
 			ls.Add(new Tuple<int, Type, ulong>(6064, typeof(impl_0a7a_BGSMultiTechniqueAttach), 812824ul));
 			ls.Add(new Tuple<int, Type, ulong>(6066, typeof(impl_0a7b_BGSMultiTechniqueAttach__ActionPolicy), 812825ul));
 			ls.Add(new Tuple<int, Type, ulong>(6068, typeof(impl_0a7c_BGSMultiTechniqueAttach__AttachPolicy), 812826ul));
 			ls.Add(new Tuple<int, Type, ulong>(6070, typeof(impl_0a7d_BGSMultiTechniqueAttach__DetachPolicy), 812827ul));
 			ls.Add(new Tuple<int, Type, ulong>(6072, typeof(impl_0a7e_BGSMusicTrack), 812828ul));
+#if false // impl_0a7f_BGSMusicTrackFormWrapper stays out: declared in impl_0a7f_BGSMusicTrackFormWrapper.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6073, typeof(impl_0a7f_BGSMusicTrackFormWrapper), 812829ul));
+#endif
+#if false // impl_0a80_BGSMusicType stays out: declared in impl_0A80_BGSMusicType.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6075, typeof(impl_0a80_BGSMusicType), 812830ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6077, typeof(impl_0a81_BGSNamedNodeAttach), 812831ul));
 			ls.Add(new Tuple<int, Type, ulong>(6079, typeof(impl_0a82_BGSNamedNodeAttach__ActionPolicy), 812832ul));
 			ls.Add(new Tuple<int, Type, ulong>(6081, typeof(impl_0a83_BGSNamedNodeAttach__AttachPolicy), 812833ul));
@@ -383,13 +501,25 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(6085, typeof(impl_0a86_BGSNamedPackageData_IAITarget_), 812836ul));
 			ls.Add(new Tuple<int, Type, ulong>(6086, typeof(impl_0a87_BGSNamedPackageData_IPackageData_), 812837ul));
 			ls.Add(new Tuple<int, Type, ulong>(6087, typeof(impl_0a89_BGSNamedPackageData_IPackageDataAIWorldLocationHandle_), 812839ul));
+#if false // impl_0a8a_BGSNote stays out: declared in impl_0A8A_BGSNote.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6088, typeof(impl_0a8a_BGSNote), 812840ul));
+#endif
+#if false // impl_0a8b_BGSOpenCloseForm stays out: declared in _Implementations.2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6090, typeof(impl_0a8b_BGSOpenCloseForm), 812841ul));
+#endif
+#if false // impl_0a8c_BGSOutfit stays out: declared in _Implementations.2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6092, typeof(impl_0a8c_BGSOutfit), 812842ul));
+#endif
+#if false // impl_0a8d_BGSOverridePackCollection stays out: declared in _Implementations.2.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6094, typeof(impl_0a8d_BGSOverridePackCollection), 812843ul));
+#endif
+#if false // impl_0a8e_TESObjectREFR stays out: its wrapper (impl_0a8e_TESObjectREFR.cs) stays out of the build: it uses StringRefHolder, KeywordCache.Get, declared nowhere (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(6096, typeof(impl_0a8e_TESObjectREFR), 812844ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6097, typeof(impl_0a8f_BSUntypedPointerHandle_20__6_), 812845ul));
+#if false // impl_0a90_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6__ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(6099, typeof(impl_0a90_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6__), 812846ul));
+#endif
 			// The id jumps from 812846 to 812850, and the type name jumps from 0a90 to 0a94.
 			ls.Add(new Tuple<int, Type, ulong>(6101, typeof(impl_0a94_PackageTarget), 812850ul));
 			ls.Add(new Tuple<int, Type, ulong>(6103, typeof(impl_0a95_BGSPackageDataPointerTemplate_IAITarget__PackageTarget__BSFixedString_const___kPackageDataRef2TypeName_), 812851ul));
@@ -412,7 +542,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(6134, typeof(impl_0aa7_BGSParticleArrayAttach__CollectEmitterPolicy), 812869ul));
 			ls.Add(new Tuple<int, Type, ulong>(6136, typeof(impl_0aa8_BGSParticleArrayAttach__EmitterPolicy), 812870ul));
 			ls.Add(new Tuple<int, Type, ulong>(6137, typeof(impl_0aa9_BGSParticleObjectCloneTask), 812871ul));
+#if false // impl_0aaa_BGSPerk stays out: declared in impl_0aaa_BGSPerk.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6139, typeof(impl_0aaa_BGSPerk), 812872ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6141, typeof(impl_0aab_BGSPerk__AddPerkVisitor), 812873ul));
 			ls.Add(new Tuple<int, Type, ulong>(6143, typeof(impl_0aac_BGSPerk__ApplyPerksVisitor), 812874ul));
 			ls.Add(new Tuple<int, Type, ulong>(6145, typeof(impl_0aad_BGSPerk__FindPerkInRanksVisitor), 812875ul));
@@ -466,7 +598,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(6202, typeof(impl_0adb_BGSProcedureTyped_BGSProcedureBase__BGSProcedureParamInfo_const___const___kProcedureUseWeaponParamTypes_), 812921ul));
 			ls.Add(new Tuple<int, Type, ulong>(6203, typeof(impl_0adc_BGSProcedureTyped_BGSProcedureBase__BGSProcedureParamInfo_const___const___kProcedureWaitParamTypes_), 812922ul));
 			ls.Add(new Tuple<int, Type, ulong>(6204, typeof(impl_0add_BGSProcedureTyped_BGSProcedureBase__BGSProcedureParamInfo_const___const___kProcedureWanderParamTypes_), 812923ul));
+#if false // impl_0ade_BGSProjectile stays out: declared in impl_0ade_BGSProjectile.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6205, typeof(impl_0ade_BGSProjectile), 812924ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6207, typeof(impl_0adf_BGSQuestPerkEntry), 812925ul));
 			ls.Add(new Tuple<int, Type, ulong>(6209, typeof(impl_0ae0_BGSQueuedGrassModelHandles), 812926ul));
 			ls.Add(new Tuple<int, Type, ulong>(6211, typeof(impl_0ae1_BGSQueuedObjectDowngrade), 812927ul));
@@ -476,52 +610,98 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(6220, typeof(impl_0ae5_BGSQueuedTerrainInitialLoad), 812931ul));
 			ls.Add(new Tuple<int, Type, ulong>(6222, typeof(impl_0ae6_BGSQueuedTerrainUpdate), 812932ul));
 			ls.Add(new Tuple<int, Type, ulong>(6223, typeof(impl_0ae7_BGSQueuedTerrainUpgrade), 812933ul));
+#if false // impl_0ae8_BGSRagdoll stays out: declared in impl_0ae8_BGSRagdoll.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6225, typeof(impl_0ae8_BGSRagdoll), 812934ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6227, typeof(impl_0ae9_BGSRefAlias), 812935ul));
+#if false // impl_0aea_BGSReferenceEffect stays out: declared in impl_0aea.BGSReferenceEffect.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6229, typeof(impl_0aea_BGSReferenceEffect), 812936ul));
+#endif
+#if false // impl_0aeb_BGSRelationship stays out: declared in impl_0aeb.BGSRelationship.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6231, typeof(impl_0aeb_BGSRelationship), 812937ul));
+#endif
+#if false // impl_0aec_BGSReverbParameters stays out: declared in impl_0aec.BGSReverbParameters.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6233, typeof(impl_0aec_BGSReverbParameters), 812938ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6236, typeof(impl_0aed_BGSSaveFormBuffer), 812939ul));
 			ls.Add(new Tuple<int, Type, ulong>(6239, typeof(impl_0aee_BGSSaveGameBuffer), 812940ul));
 			ls.Add(new Tuple<int, Type, ulong>(6240, typeof(impl_0aef_BGSSaveLoadManager), 812941ul));
 			ls.Add(new Tuple<int, Type, ulong>(6246, typeof(impl_0af0_BGSSaveLoadManager__Thread), 812942ul));
 			ls.Add(new Tuple<int, Type, ulong>(6248, typeof(impl_0af1_BGSSaveLoadManagerEvent), 812943ul));
 			ls.Add(new Tuple<int, Type, ulong>(6250, typeof(impl_0af2_BGSSaveLoadStatsMap), 812944ul));
+#if false // impl_0af3_BGSScene stays out: declared in impl_0af3_BGSScene.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6254, typeof(impl_0af3_BGSScene), 812945ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6256, typeof(impl_0af4_BGSSceneAction), 812946ul));
 			ls.Add(new Tuple<int, Type, ulong>(6258, typeof(impl_0af5_BGSSceneActionDialogue), 812947ul));
 			ls.Add(new Tuple<int, Type, ulong>(6260, typeof(impl_0af6_BGSSceneActionPackage), 812948ul));
 			ls.Add(new Tuple<int, Type, ulong>(6262, typeof(impl_0af7_BGSSceneActionTimer), 812949ul));
 			ls.Add(new Tuple<int, Type, ulong>(6264, typeof(impl_0af8_BGSSceneInfo), 812950ul));
 			ls.Add(new Tuple<int, Type, ulong>(6266, typeof(impl_0af9_BGSSceneInfo__TextureUse), 812951ul));
+#if false // impl_0afa_BGSShaderParticleGeometryData stays out: declared in impl_0afa_BGSShaderParticleGeometryData.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6269, typeof(impl_0afa_BGSShaderParticleGeometryData), 812952ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6271, typeof(impl_0afb_BGSSkillPerkTreeNode), 812953ul));
 			ls.Add(new Tuple<int, Type, ulong>(6273, typeof(impl_0afc_BGSSkinForm), 812954ul));
+#if false // impl_0afd_BGSSoundCategory stays out: declared in impl_0afd_BGSSoundCategory.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6275, typeof(impl_0afd_BGSSoundCategory), 812955ul));
+#endif
+#if false // impl_0afe_BGSSoundDescriptorForm stays out: declared in impl_0afe_BGSSoundDescriptorForm.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6277, typeof(impl_0afe_BGSSoundDescriptorForm), 812956ul));
+#endif
+#if false // impl_0aff_BGSSoundOutput stays out: declared in BGSSoundOutput.impl.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6279, typeof(impl_0aff_BGSSoundOutput), 812957ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6282, typeof(impl_0b00_BGSSoundOutput__DynamicAttenuationCharacteristics), 812958ul));
 			ls.Add(new Tuple<int, Type, ulong>(6285, typeof(impl_0b01_BGSStandardSoundDef__SoundPlaybackCharacteristics), 812959ul));
+#if false // impl_0b02_BGSStaticCollection stays out: declared in BGSStaticCollection.impl.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6288, typeof(impl_0b02_BGSStaticCollection), 812960ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6290, typeof(impl_0b03_BGSStoryManager), 812961ul));
+#if false // impl_0b04_BGSStoryManagerBranchNode stays out: declared in impl_0b04_BGSStoryManagerBranchNode.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6295, typeof(impl_0b04_BGSStoryManagerBranchNode), 812962ul));
+#endif
+#if false // impl_0b05_BGSStoryManagerEventNode stays out: declared in impl_0b05_BGSStoryManagerEventNode.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6299, typeof(impl_0b05_BGSStoryManagerEventNode), 812963ul));
+#endif
+#if false // impl_0b06_BGSStoryManagerNodeBase stays out: declared in impl_0b06_BGSStoryManagerNodeBase.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6301, typeof(impl_0b06_BGSStoryManagerNodeBase), 812964ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6302, typeof(impl_0b07_BGSStoryManagerQuestFinder), 812965ul));
+#if false // impl_0b08_BGSStoryManagerQuestNode stays out: declared in impl_0b08_BGSStoryManagerQuestNode.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6305, typeof(impl_0b08_BGSStoryManagerQuestNode), 812966ul));
+#endif
+#if false // impl_0b09_BGSStoryManagerTreeForm stays out: declared in impl_0b09_BGSStoryManagerTreeForm.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6307, typeof(impl_0b09_BGSStoryManagerTreeForm), 812967ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6308, typeof(impl_0b0a_BGSStoryManagerTreeVisitor), 812968ul));
 			ls.Add(new Tuple<int, Type, ulong>(6309, typeof(impl_0b0b_BGSStoryTeller), 812969ul));
 			ls.Add(new Tuple<int, Type, ulong>(6315, typeof(impl_0b0c_BGSSynchronizedAnimationInstance), 812970ul));
 			ls.Add(new Tuple<int, Type, ulong>(6318, typeof(impl_0b0d_BGSZoneTargetListener), 812971ul));
+#if false // impl_0b0e_BGSTalkingActivator stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6320, typeof(impl_0b0e_BGSTalkingActivator), 812972ul));
+#endif
+#if false // impl_0b0f_BGSTerrainChunk stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6325, typeof(impl_0b0f_BGSTerrainChunk), 812973ul));
+#endif
+#if false // impl_0b10_BGSTerrainVisibilityData stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6327, typeof(impl_0b10_BGSTerrainVisibilityData), 812974ul));
+#endif
+#if false // impl_0b11_BGSTerrainVisibilityDataDB stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6329, typeof(impl_0b11_BGSTerrainVisibilityDataDB), 812975ul));
+#endif
+#if false // impl_0b12_BGSTerrainVisibilityDataDB__DBTraits stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6331, typeof(impl_0b12_BGSTerrainVisibilityDataDB__DBTraits), 812976ul));
+#endif
+#if false // impl_0b13_BGSTextureModel stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6333, typeof(impl_0b13_BGSTextureModel), 812977ul));
+#endif
+#if false // impl_0b14_BGSTextureSet stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6335, typeof(impl_0b14_BGSTextureSet), 812978ul));
+#endif
+#if false // impl_0b15_BGSTextureUseMap stays out: declared in NetScriptFramework.SkyrimSE.Implementations.3.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6338, typeof(impl_0b15_BGSTextureUseMap), 812979ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6340, typeof(impl_0b16_BGSTextureUseMap__TextureUse), 812980ul));
 			// The id jumps by 41 here (812980 to 813021), and the type name jumps from 0b16 to
 			// 0b3f. No entry in this method uses the ids in between.
@@ -535,8 +715,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(6363, typeof(impl_0b46_BGSVisitProceduresInitActorAnimPose), 813028ul));
 			ls.Add(new Tuple<int, Type, ulong>(6365, typeof(impl_0b47_BGSVisitProceduresInitActorLocation), 813029ul));
 			ls.Add(new Tuple<int, Type, ulong>(6367, typeof(impl_0b48_BGSVisitProceduresProcess), 813030ul));
+#if false // impl_0b49_BGSVoiceType stays out: declared in Impl_0B49_BGSVoiceType.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6369, typeof(impl_0b49_BGSVoiceType), 813031ul));
+#endif
+#if false // impl_0b4a_BGSVolumetricLighting stays out: declared in impl_0b4a_BGSVolumetricLighting.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(6371, typeof(impl_0b4a_BGSVolumetricLighting), 813032ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6374, typeof(impl_0b4b_bhkAabbPhantom), 813033ul));
 			ls.Add(new Tuple<int, Type, ulong>(6375, typeof(impl_0b4c_bhkAcousticSpacePhantomCallbackShape), 813034ul));
 			ls.Add(new Tuple<int, Type, ulong>(6377, typeof(impl_0b4d_bhkAction), 813035ul));
@@ -682,8 +866,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(6680, typeof(impl_0bd6_bnet___impl), 813172ul));
 			ls.Add(new Tuple<int, Type, ulong>(6682, typeof(impl_0bd7_bnet___impl__AsyncOperation), 813173ul));
 			ls.Add(new Tuple<int, Type, ulong>(6684, typeof(impl_0bd8_bnet___impl__FixedPool_152__50_), 813174ul));
+#if false // impl_0bd9_bnet___impl__FixedPool_163840__3_ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(6687, typeof(impl_0bd9_bnet___impl__FixedPool_163840__3_), 813175ul));
+#endif
+#if false // impl_0bda_bnet___impl__FixedPool_432__50_ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(6689, typeof(impl_0bda_bnet___impl__FixedPool_432__50_), 813176ul));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(6691, typeof(impl_0bdb_bnet___impl__StdAllocator_char_), 813177ul));
 			// Types whose names differ only in a template size, such as FixedString 10, 128, 32,
 			// 37, 512 and 64, are separate registrations. Do not merge them.

@@ -24,7 +24,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             // Plain engine types such as TESSound sit among the function wrappers. They share the
             // same index and identifier sequence, so an entry cannot be moved without breaking the
             // ordering.
+#if false // impl_119c_TESSound stays out: declared in impl_119c_TESSound.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(9682, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_119c_TESSound), 814648));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(9684, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_119d_BSScript__NativeFunction1_TESSound__bool__TESObjectREFR__), 814649));
             ls.Add(new Tuple<int, Type, ulong>(9686, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_119e_BSScript__NativeFunction1_TESSound__uint32__TESObjectREFR__), 814650));
             ls.Add(new Tuple<int, Type, ulong>(9688, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_119f_BSScript__NativeFunction1_TESWeather__void__bool_), 814651));
@@ -62,7 +64,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(9752, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11bf_BSScript__NativeFunction2_BSScript__StaticFunctionTag__void__BSFixedString_const____uint32_), 814683));
             ls.Add(new Tuple<int, Type, ulong>(9754, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11c0_BSScript__NativeFunction2_BSScript__StaticFunctionTag__void__TESObjectREFR___BSFixedString_const___), 814684));
             ls.Add(new Tuple<int, Type, ulong>(9756, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11c1_BSScript__NativeFunction2_BSScript__StaticFunctionTag__void__uint32__float_), 814685));
+#if false // impl_11c2_ScrollItem stays out: declared in impl_11c2_ScrollItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(9758, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11c2_ScrollItem), 814686));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(9760, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11c3_BSScript__NativeFunction2_ScrollItem__bool__TESObjectREFR___TESObjectREFR__), 814687));
             ls.Add(new Tuple<int, Type, ulong>(9762, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11c4_BSScript__NativeFunction2_SpellItem__bool__TESObjectREFR___TESObjectREFR__), 814688));
             ls.Add(new Tuple<int, Type, ulong>(9764, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_11c5_BSScript__NativeFunction2_TESEffectShader__void__TESObjectREFR___float_), 814689));
@@ -211,7 +215,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(10043, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_124e_SavedFormData), 814826));
             ls.Add(new Tuple<int, Type, ulong>(10045, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_124f_BSSimpleList_SavedFormData__), 814827));
             ls.Add(new Tuple<int, Type, ulong>(10047, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1250_BSSimpleList_TESObjectREFR__), 814828));
+#if false // impl_1251_TESRegion stays out: declared in impl_1251_TESRegion.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(10049, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1251_TESRegion), 814829));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(10051, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1252_BSSimpleList_TESRegion__), 814830));
             ls.Add(new Tuple<int, Type, ulong>(10053, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1253_TESRegionGrassObject), 814831));
             ls.Add(new Tuple<int, Type, ulong>(10056, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1254_BSSimpleList_TESRegionGrassObject__), 814832));
@@ -380,8 +386,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(10380, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12f5_BSTempEffectSimpleDecal), 814993));
             ls.Add(new Tuple<int, Type, ulong>(10382, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12f6_BSTempEffectSPG), 814994));
             ls.Add(new Tuple<int, Type, ulong>(10384, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12f7_BSTempEffectWeaponBlood), 814995));
+#if false // impl_12f8_BSTempNode stays out: declared in __Implementations.BSTempNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(10386, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12f8_BSTempNode), 814996));
+#endif
+#if false // impl_12f9_BSTempNodeManager stays out: declared in __Implementations.BSTempNodeManager.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(10388, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12f9_BSTempNodeManager), 814997));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(10390, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12fa_BSTerrainEffect), 814998));
             ls.Add(new Tuple<int, Type, ulong>(10393, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12fb_BSTEventSink_ActorInventoryEvent_), 814999));
             ls.Add(new Tuple<int, Type, ulong>(10394, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_12fc_BSTEventSink_ActorItemEquipped__Event_), 815000));
@@ -678,7 +688,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(10891, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_142a_BSTreadTransfInterpolator), 815302));
             ls.Add(new Tuple<int, Type, ulong>(10893, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_142b_BSTreeManager), 815303));
             ls.Add(new Tuple<int, Type, ulong>(10895, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_142c_BSTreeManager__IQueryCullingCamera), 815304));
+#if false // impl_142d_BSTreeNode stays out: declared in impl_142d_BSTreeNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(10896, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_142d_BSTreeNode), 815305));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(10898, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_142e_BSTriShape), 815306));
             ls.Add(new Tuple<int, Type, ulong>(10899, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_142f_BSTScatterTableDefaultKVStorage), 815307));
             ls.Add(new Tuple<int, Type, ulong>(10901, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1430_BSTScatterTableDefaultHashPolicy), 815308));
@@ -828,7 +840,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(11263, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15a5_BSTTuple_TESObjectREFR___AITimeStamp_), 815681));
             ls.Add(new Tuple<int, Type, ulong>(11265, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15a6_BSTweenerModifier), 815682));
             ls.Add(new Tuple<int, Type, ulong>(11267, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15a7_BSUtilityShader), 815683));
+#if false // impl_15a8_BSValueNode stays out: declared in impl_15a8_BSValueNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(11269, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15a8_BSValueNode), 815684));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(11271, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15a9_BSWArray), 815685));
             ls.Add(new Tuple<int, Type, ulong>(11274, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15aa_BSWaterShader), 815686));
             ls.Add(new Tuple<int, Type, ulong>(11276, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15ab_BSWaterShaderMaterial), 815687));
@@ -862,7 +876,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(11334, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15c9_CellMopp), 815717));
             ls.Add(new Tuple<int, Type, ulong>(11336, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15ca_CellMopp__HeightFieldWeldingTasklet), 815718));
             ls.Add(new Tuple<int, Type, ulong>(11338, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15cb_ChainExplosion), 815719));
+#if false // impl_15cc_Character stays out: declared in impl_15cc_Character.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, PlayerCharacter.Instance, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(11341, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15cc_Character), 815720));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(11343, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15cd_CharacterCollisionMessagePlayerAdapter), 815721));
             ls.Add(new Tuple<int, Type, ulong>(11345, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15ce_CharEvent), 815722));
             ls.Add(new Tuple<int, Type, ulong>(11347, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_15cf_CheckGoalReachedFunctor), 815723));
@@ -1030,7 +1046,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(11661, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1680_CombatBehaviorMemberFunc_CombatGroup__bool__CombatGroup_______), 815900));
             ls.Add(new Tuple<int, Type, ulong>(11663, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1681_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatGroup__bool__CombatGroup________), 815901));
             ls.Add(new Tuple<int, Type, ulong>(11665, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1682_CombatBehaviorExpression_CombatBehaviorMemberFunc_CombatState__bool__CombatState________), 815902));
+#if false // impl_1683_TESCombatStyle stays out: declared in impl_1683_TESCombatStyle.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(11667, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1683_TESCombatStyle), 815903));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(11669, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1684_TESCombatStyle__FLAG), 815904));
             ls.Add(new Tuple<int, Type, ulong>(11671, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1685_CombatBehaviorMemberFunc1_TESCombatStyle__bool__TESCombatStyle_____uint32___TESCombatStyle__FLAG_), 815905));
             ls.Add(new Tuple<int, Type, ulong>(11673, typeof(NetScriptFramework.SkyrimSE.Implementations.impl_1686_CombatBehaviorExpression_CombatBehaviorMemberFunc1_TESCombatStyle__bool__TESCombatStyle_____uint32___TESCombatStyle__FLAG__), 815906));

@@ -313,7 +313,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(12389, typeof(impl_183e_ConcreteExplosionFactory_ChainExplosion__1_), 816346));
 			// Explosion is registered between two ConcreteExplosionFactory entries, next to the
 			// factory entry that names it.
+#if false // impl_183f_Explosion stays out: declared in impl_183f_Explosion.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12392, typeof(impl_183f_Explosion), 816347));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12393, typeof(impl_1840_ConcreteExplosionFactory_Explosion__0_), 816348));
 			// The number at the end of each ConcreteFormFactory type name is part of the name and
 			// is kept as it stands. Lines are ordered by name, not by that number.
@@ -384,75 +386,127 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// From here a plain class entry such as NavMesh, Script or TESClimate is placed right
 			// before the ConcreteFormFactory entry that names it. The first value steps by 2 or 3
 			// across each such pair.
+#if false // impl_1881_NavMesh stays out: declared in impl_1881_NavMesh.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12523, typeof(impl_1881_NavMesh), 816413));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12526, typeof(impl_1882_ConcreteFormFactory_NavMesh__73_), 816414));
+#if false // impl_1883_Script stays out: declared in impl_1883_Script.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12528, typeof(impl_1883_Script), 816415));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12530, typeof(impl_1884_ConcreteFormFactory_Script__19_), 816416));
 			ls.Add(new Tuple<int, Type, ulong>(12532, typeof(impl_1885_ConcreteFormFactory_ScrollItem__23_), 816417));
 			ls.Add(new Tuple<int, Type, ulong>(12534, typeof(impl_1886_ConcreteFormFactory_SpellItem__22_), 816418));
 			ls.Add(new Tuple<int, Type, ulong>(12536, typeof(impl_1887_ConcreteFormFactory_TESAmmo__42_), 816419));
 			ls.Add(new Tuple<int, Type, ulong>(12538, typeof(impl_1888_ConcreteFormFactory_TESClass__10_), 816420));
+#if false // impl_1889_TESClimate stays out: declared in impl_1889_TESClimate.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12540, typeof(impl_1889_TESClimate), 816421));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12542, typeof(impl_188a_ConcreteFormFactory_TESClimate__55_), 816422));
 			ls.Add(new Tuple<int, Type, ulong>(12544, typeof(impl_188b_ConcreteFormFactory_TESCombatStyle__80_), 816423));
 			ls.Add(new Tuple<int, Type, ulong>(12546, typeof(impl_188c_ConcreteFormFactory_TESEffectShader__85_), 816424));
+#if false // impl_188d_TESEyes stays out: declared in impl_188d_TESEyes.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12548, typeof(impl_188d_TESEyes), 816425));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12550, typeof(impl_188e_ConcreteFormFactory_TESEyes__13_), 816426));
 			ls.Add(new Tuple<int, Type, ulong>(12552, typeof(impl_188f_ConcreteFormFactory_TESFaction__11_), 816427));
+#if false // impl_1890_TESFlora stays out: declared in impl_1890_TESFlora.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12554, typeof(impl_1890_TESFlora), 816428));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12557, typeof(impl_1891_ConcreteFormFactory_TESFlora__39_), 816429));
+#if false // impl_1892_TESFurniture stays out: declared in impl_1892_TESFurniture.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12559, typeof(impl_1892_TESFurniture), 816430));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12561, typeof(impl_1893_ConcreteFormFactory_TESFurniture__40_), 816431));
 			ls.Add(new Tuple<int, Type, ulong>(12563, typeof(impl_1894_ConcreteFormFactory_TESGlobal__9_), 816432));
+#if false // impl_1895_TESGrass stays out: declared in impl_1895_TESGrass.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12565, typeof(impl_1895_TESGrass), 816433));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12567, typeof(impl_1896_ConcreteFormFactory_TESGrass__37_), 816434));
 			ls.Add(new Tuple<int, Type, ulong>(12569, typeof(impl_1897_ConcreteFormFactory_TESIdleForm__78_), 816435));
+#if false // impl_1898_TESImageSpace stays out: declared in impl_1898_TESImageSpace.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12571, typeof(impl_1898_TESImageSpace), 816436));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12573, typeof(impl_1899_ConcreteFormFactory_TESImageSpace__89_), 816437));
 			ls.Add(new Tuple<int, Type, ulong>(12575, typeof(impl_189a_ConcreteFormFactory_TESImageSpaceModifier__90_), 816438));
 			ls.Add(new Tuple<int, Type, ulong>(12577, typeof(impl_189b_ConcreteFormFactory_TESKey__45_), 816439));
+#if false // impl_189c_TESLandTexture stays out: declared in impl_189c_TESLandTexture.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12579, typeof(impl_189c_TESLandTexture), 816440));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12581, typeof(impl_189d_ConcreteFormFactory_TESLandTexture__20_), 816441));
 			ls.Add(new Tuple<int, Type, ulong>(12583, typeof(impl_189e_ConcreteFormFactory_TESLevCharacter__44_), 816442));
 			ls.Add(new Tuple<int, Type, ulong>(12585, typeof(impl_189f_ConcreteFormFactory_TESLevItem__53_), 816443));
 			ls.Add(new Tuple<int, Type, ulong>(12587, typeof(impl_18a0_ConcreteFormFactory_TESLevSpell__82_), 816444));
+#if false // impl_18a1_TESLoadScreen stays out: declared in impl_18a1_TESLoadScreen.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12589, typeof(impl_18a1_TESLoadScreen), 816445));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12591, typeof(impl_18a2_ConcreteFormFactory_TESLoadScreen__81_), 816446));
 			ls.Add(new Tuple<int, Type, ulong>(12593, typeof(impl_18a3_ConcreteFormFactory_TESNPC__43_), 816447));
+#if false // impl_18a4_TESObjectACTI stays out: declared in impl_18a4_TESObjectACTI.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12595, typeof(impl_18a4_TESObjectACTI), 816448));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12596, typeof(impl_18a5_ConcreteFormFactory_TESObjectACTI__24_), 816449));
+#if false // impl_18a6_TESObjectANIO stays out: declared in impl_18a6_TESObjectANIO.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12598, typeof(impl_18a6_TESObjectANIO), 816450));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12600, typeof(impl_18a7_ConcreteFormFactory_TESObjectANIO__83_), 816451));
+#if false // impl_18a8_TESObjectARMA stays out: declared in impl_18a8_TESObjectARMA.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12602, typeof(impl_18a8_TESObjectARMA), 816452));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12604, typeof(impl_18a9_ConcreteFormFactory_TESObjectARMA__102_), 816453));
 			ls.Add(new Tuple<int, Type, ulong>(12606, typeof(impl_18aa_ConcreteFormFactory_TESObjectARMO__26_), 816454));
+#if false // impl_18ab_TESObjectBOOK stays out: declared in impl_18ab_TESObjectBOOK.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12608, typeof(impl_18ab_TESObjectBOOK), 816455));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12610, typeof(impl_18ac_ConcreteFormFactory_TESObjectBOOK__27_), 816456));
 			ls.Add(new Tuple<int, Type, ulong>(12612, typeof(impl_18ad_ConcreteFormFactory_TESObjectCELL__60_), 816457));
+#if false // impl_18ae_TESObjectCONT stays out: declared in impl_18ae_TESObjectCONT.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12614, typeof(impl_18ae_TESObjectCONT), 816458));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12617, typeof(impl_18af_ConcreteFormFactory_TESObjectCONT__28_), 816459));
+#if false // impl_18b0_TESObjectDOOR stays out: declared in impl_18b0_TESObjectDOOR.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12619, typeof(impl_18b0_TESObjectDOOR), 816460));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12621, typeof(impl_18b1_ConcreteFormFactory_TESObjectDOOR__29_), 816461));
+#if false // impl_18b2_TESObjectLAND stays out: declared in impl_18b2_TESObjectLAND.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12623, typeof(impl_18b2_TESObjectLAND), 816462));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12625, typeof(impl_18b3_ConcreteFormFactory_TESObjectLAND__72_), 816463));
 			ls.Add(new Tuple<int, Type, ulong>(12627, typeof(impl_18b4_ConcreteFormFactory_TESObjectLIGH__31_), 816464));
+#if false // impl_18b5_TESObjectMISC stays out: declared in impl_18b5_TESObjectMISC.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12629, typeof(impl_18b5_TESObjectMISC), 816465));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12630, typeof(impl_18b6_ConcreteFormFactory_TESObjectMISC__32_), 816466));
+#if false // impl_18b7_TESObjectSTAT stays out: declared in impl_18b7_TESObjectSTAT.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12632, typeof(impl_18b7_TESObjectSTAT), 816467));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12633, typeof(impl_18b8_ConcreteFormFactory_TESObjectSTAT__34_), 816468));
+#if false // impl_18b9_TESObjectTREE stays out: declared in impl_18b9_TESObjectTREE.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12635, typeof(impl_18b9_TESObjectTREE), 816469));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12637, typeof(impl_18ba_ConcreteFormFactory_TESObjectTREE__38_), 816470));
 			ls.Add(new Tuple<int, Type, ulong>(12639, typeof(impl_18bb_ConcreteFormFactory_TESObjectWEAP__41_), 816471));
 			ls.Add(new Tuple<int, Type, ulong>(12641, typeof(impl_18bc_ConcreteFormFactory_TESQuest__77_), 816472));
 			ls.Add(new Tuple<int, Type, ulong>(12643, typeof(impl_18bd_ConcreteFormFactory_TESRace__14_), 816473));
 			ls.Add(new Tuple<int, Type, ulong>(12645, typeof(impl_18be_ConcreteFormFactory_TESRegion__58_), 816474));
 			ls.Add(new Tuple<int, Type, ulong>(12647, typeof(impl_18bf_ConcreteFormFactory_TESShout__119_), 816475));
+#if false // impl_18c0_TESSoulGem stays out: declared in SKSE_+_boost_lib_impl_from_0x18bf_-_0x18c4.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12649, typeof(impl_18c0_TESSoulGem), 816476));
+#endif
+#if false // impl_18c1_ConcreteFormFactory_TESSoulGem__52_ stays out: declared in SKSE_+_boost_lib_impl_from_0x18bf_-_0x18c4.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12651, typeof(impl_18c1_ConcreteFormFactory_TESSoulGem__52_), 816477));
+#endif
+#if false // impl_18c2_ConcreteFormFactory_TESSound__15_ stays out: declared in SKSE_+_boost_lib_impl_from_0x18bf_-_0x18c4.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12653, typeof(impl_18c2_ConcreteFormFactory_TESSound__15_), 816478));
+#endif
+#if false // impl_18c3_ConcreteFormFactory_TESTopic__75_ stays out: declared in SKSE_+_boost_lib_impl_from_0x18bf_-_0x18c4.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12655, typeof(impl_18c3_ConcreteFormFactory_TESTopic__75_), 816479));
+#endif
+#if false // impl_18c4_ConcreteFormFactory_TESTopicInfo__76_ stays out: declared in SKSE_+_boost_lib_impl_from_0x18bf_-_0x18c4.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12657, typeof(impl_18c4_ConcreteFormFactory_TESTopicInfo__76_), 816480));
+#endif
+#if false // impl_18c5_TESWaterForm stays out: declared in impl_18c5_TESWaterForm.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12659, typeof(impl_18c5_TESWaterForm), 816481));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12661, typeof(impl_18c6_ConcreteFormFactory_TESWaterForm__84_), 816482));
 			ls.Add(new Tuple<int, Type, ulong>(12663, typeof(impl_18c7_ConcreteFormFactory_TESWeather__54_), 816483));
 			ls.Add(new Tuple<int, Type, ulong>(12665, typeof(impl_18c8_ConcreteFormFactory_TESWordOfPower__118_), 816484));
@@ -584,7 +638,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(12902, typeof(impl_193e_SummonPlacementEffect), 816602));
 			ls.Add(new Tuple<int, Type, ulong>(12904, typeof(impl_193f_ConcreteTempEffectFactory_SummonPlacementEffect__11_), 816603));
 			ls.Add(new Tuple<int, Type, ulong>(12906, typeof(impl_1940_ConcussionEffect), 816604));
+#if false // impl_1941_ConeProjectile stays out: declared in impl_1941_ConeProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(12908, typeof(impl_1941_ConeProjectile), 816605));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(12910, typeof(impl_1942_Console), 816606));
 			ls.Add(new Tuple<int, Type, ulong>(12912, typeof(impl_1943_ConsoleNativeUIMenu), 816607));
 			ls.Add(new Tuple<int, Type, ulong>(12914, typeof(impl_1944_ConsoleOpenHandler), 816608));
@@ -645,21 +701,35 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(13019, typeof(impl_1979_DFALL_NiTMapItem_BSMultiBoundNode___BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____), 816661));
 			ls.Add(new Tuple<int, Type, ulong>(13021, typeof(impl_197a_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6___), 816662));
 			ls.Add(new Tuple<int, Type, ulong>(13023, typeof(impl_197b_DFALL_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____), 816663));
+#if false // impl_197c_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____NiNode__ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13025, typeof(impl_197c_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____NiNode__), 816664));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13027, typeof(impl_197d_DFALL_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____NiNode___), 816665));
+#if false // impl_197e_NiPointer_BSMultiBoundNode_ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13029, typeof(impl_197e_NiPointer_BSMultiBoundNode_), 816666));
+#endif
+#if false // impl_197f_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____NiPointer_BSMultiBoundNode__ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13031, typeof(impl_197f_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____NiPointer_BSMultiBoundNode__), 816667));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13033, typeof(impl_1980_DFALL_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____NiPointer_BSMultiBoundNode___), 816668));
+#if false // impl_1981_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____uint32_ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13035, typeof(impl_1981_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____uint32_), 816669));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13037, typeof(impl_1982_DFALL_NiTMapItem_BSPointerHandle_TESObjectREFR__BSUntypedPointerHandle_20__6____uint32__), 816670));
+#if false // impl_1983_NiTMapItem_char_const____Setting__ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13039, typeof(impl_1983_NiTMapItem_char_const____Setting__), 816671));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13041, typeof(impl_1984_DFALL_NiTMapItem_char_const____Setting___), 816672));
 			// ENUM_FORM_ID is registered just before the NiTMapItem pair whose type names contain
 			// it.
 			ls.Add(new Tuple<int, Type, ulong>(13043, typeof(impl_1985_ENUM_FORM_ID), 816673));
+#if false // impl_1986_NiTMapItem_ENUM_FORM_ID__BSSimpleList_SavedFormData____ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13045, typeof(impl_1986_NiTMapItem_ENUM_FORM_ID__BSSimpleList_SavedFormData____), 816674));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13047, typeof(impl_1987_DFALL_NiTMapItem_ENUM_FORM_ID__BSSimpleList_SavedFormData_____), 816675));
+#if false // impl_1988_NiTMapItem_NiAVObject___anonymous_namespace__QUEUED_ATTACH_ stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(13049, typeof(impl_1988_NiTMapItem_NiAVObject___anonymous_namespace__QUEUED_ATTACH_), 816676));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13051, typeof(impl_1989_DFALL_NiTMapItem_NiAVObject___anonymous_namespace__QUEUED_ATTACH__), 816677));
 			ls.Add(new Tuple<int, Type, ulong>(13053, typeof(impl_198a_NiTMapItem_NiAVObject___bool_), 816678));
 			ls.Add(new Tuple<int, Type, ulong>(13055, typeof(impl_198b_DFALL_NiTMapItem_NiAVObject___bool__), 816679));
@@ -681,7 +751,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(13083, typeof(impl_1999_NiTMapItem_uint64__BSNiUpdateTracker__), 816693));
 			ls.Add(new Tuple<int, Type, ulong>(13085, typeof(impl_199a_DFALL_NiTMapItem_uint64__BSNiUpdateTracker___), 816694));
 			ls.Add(new Tuple<int, Type, ulong>(13087, typeof(impl_199b_DialogueMenu), 816695));
+#if false // impl_199c_DialoguePackage stays out: declared in impl_199c_DialoguePackage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(13089, typeof(impl_199c_DialoguePackage), 816696));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13091, typeof(impl_199d_DirectionHandler), 816697));
 			ls.Add(new Tuple<int, Type, ulong>(13093, typeof(impl_199e_DisarmEffect), 816698));
 			ls.Add(new Tuple<int, Type, ulong>(13096, typeof(impl_199f_DisguiseEffect), 816699));
@@ -874,8 +946,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(13471, typeof(impl_1a5a_FindTriangleForLocationWaterFilter), 816886));
 			ls.Add(new Tuple<int, Type, ulong>(13473, typeof(impl_1a5b_FinishActiveEffectVisitor), 816887));
 			ls.Add(new Tuple<int, Type, ulong>(13475, typeof(impl_1a5c_FirstPersonState), 816888));
+#if false // impl_1a5d_FlameProjectile stays out: declared in impl_1a5d_FlameProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(13477, typeof(impl_1a5d_FlameProjectile), 816889));
+#endif
+#if false // impl_1a5e_FleePackage stays out: declared in impl_1a5e_FleePackage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(13479, typeof(impl_1a5e_FleePackage), 816890));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13481, typeof(impl_1a5f_FloatingQuestMarker), 816891));
 			ls.Add(new Tuple<int, Type, ulong>(13483, typeof(impl_1a60_FOIslandActivationListener), 816892));
 			ls.Add(new Tuple<int, Type, ulong>(13486, typeof(impl_1a61_FreeCameraState), 816893));
@@ -920,7 +996,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The third value jumps from 816930 to 816937, which is 7. The prefix jumps from
 			// 0x1a86 to 0x1a8d, also 7.
 			ls.Add(new Tuple<int, Type, ulong>(13545, typeof(impl_1a8d_GRefCountImplCore), 816937));
+#if false // impl_1a8e_GrenadeProjectile stays out: declared in impl_1a8e_GrenadeProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(13546, typeof(impl_1a8e_GrenadeProjectile), 816938));
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(13548, typeof(impl_1a8f_GridArray), 816939));
 			ls.Add(new Tuple<int, Type, ulong>(13550, typeof(impl_1a90_GridCellArray), 816940));
 			ls.Add(new Tuple<int, Type, ulong>(13552, typeof(impl_1a91_GroundPathPathingNodeGenerator), 816941));

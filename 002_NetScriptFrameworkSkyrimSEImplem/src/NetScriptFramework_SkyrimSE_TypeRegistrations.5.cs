@@ -801,18 +801,42 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int,Type,ulong>(15340, typeof(impl_1e7b_LockpickingMenu), 817942ul));
             ls.Add(new Tuple<int,Type,ulong>(15342, typeof(impl_1e7c_LongestDurationFunctor), 817943ul));
             ls.Add(new Tuple<int,Type,ulong>(15344, typeof(impl_1e7d_LookHandler), 817944ul));
+#if false // impl_1e7e_MagicCaster stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15346, typeof(impl_1e7e_MagicCaster), 817945ul));
+#endif
+#if false // impl_1e7f_MagicCaster__PostCreationCallback stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15347, typeof(impl_1e7f_MagicCaster__PostCreationCallback), 817946ul));
+#endif
+#if false // impl_1e81_MagicItemData stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15349, typeof(impl_1e81_MagicItemData), 817948ul));
+#endif
+#if false // impl_1e82_MagicItemDataCollector stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15351, typeof(impl_1e82_MagicItemDataCollector), 817949ul));
+#endif
+#if false // impl_1e84_MagicItemFindKeywordFunctor stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15353, typeof(impl_1e84_MagicItemFindKeywordFunctor), 817951ul));
+#endif
+#if false // impl_1e85_MagicItemTraversalFunctor stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15354, typeof(impl_1e85_MagicItemTraversalFunctor), 817952ul));
+#endif
+#if false // impl_1e86_MagicMenu stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15355, typeof(impl_1e86_MagicMenu), 817953ul));
+#endif
+#if false // impl_1e87_MagicTarget stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15357, typeof(impl_1e87_MagicTarget), 817954ul));
+#endif
+#if false // impl_1e88_MagicTarget__DispelFromBoundObject stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15358, typeof(impl_1e88_MagicTarget__DispelFromBoundObject), 817955ul));
+#endif
+#if false // impl_1e89_MagicTarget__ForEachActiveEffectVisitor stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15360, typeof(impl_1e89_MagicTarget__ForEachActiveEffectVisitor), 817956ul));
+#endif
+#if false // impl_1e8a_MagicTarget__IPostCreationModification stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15361, typeof(impl_1e8a_MagicTarget__IPostCreationModification), 817957ul));
+#endif
+#if false // impl_1e8b_Main stays out: declared in Implementations_MagicCaster.cs, which stays out of the build: it calls KeywordCache.Get, MenuManager.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15362, typeof(impl_1e8b_Main), 817958ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15364, typeof(impl_1e8c_MainMenu), 817959ul));
             ls.Add(new Tuple<int,Type,ulong>(15366, typeof(impl_1e8d_MapCamera), 817960ul));
             ls.Add(new Tuple<int,Type,ulong>(15368, typeof(impl_1e8e_MapCameraStates), 817961ul));
@@ -835,7 +859,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int,Type,ulong>(15402, typeof(impl_1e9f_MiscStatManager__anonymous_namespace__RevertStatVisitor), 817978ul));
             ls.Add(new Tuple<int,Type,ulong>(15404, typeof(impl_1ea0_MiscStatManager__anonymous_namespace__SaveStatVisitor), 817979ul));
             ls.Add(new Tuple<int,Type,ulong>(15406, typeof(impl_1ea1_MiscStatManager__FindStatByCRC), 817980ul));
+#if false // impl_1ea3_MissileProjectile stays out: declared in impl_1ea3_MissileProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15408, typeof(impl_1ea3_MissileProjectile), 817982ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15409, typeof(impl_1ea4_MistMenu), 817983ul));
             ls.Add(new Tuple<int,Type,ulong>(15411, typeof(impl_1ea5_MobIterOperator), 817984ul));
             ls.Add(new Tuple<int,Type,ulong>(15412, typeof(impl_1ea6_ModManager), 817985ul));
@@ -880,18 +906,32 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int,Type,ulong>(15486, typeof(impl_1ecb_MovementHandler), 818022ul));
             ls.Add(new Tuple<int,Type,ulong>(15488, typeof(impl_1ecc_MovementHandlerAgent), 818023ul));
             ls.Add(new Tuple<int,Type,ulong>(15489, typeof(impl_1ecd_MovementMessageDoor), 818024ul));
+#if false // impl_1ece_MovementMessagePathCleared stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15490, typeof(impl_1ece_MovementMessagePathCleared), 818025ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15492, typeof(impl_1ecf_MovementMessagePathEvent), 818026ul));
             ls.Add(new Tuple<int,Type,ulong>(15493, typeof(impl_1ed0_MovementPathManagerAgent), 818027ul));
             ls.Add(new Tuple<int,Type,ulong>(15494, typeof(impl_1ed1_MovementPlannerAgent), 818028ul));
+#if false // impl_1ed2_MovementSelectIdleUtils__SelectClosestIdleToPath stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15495, typeof(impl_1ed2_MovementSelectIdleUtils__SelectClosestIdleToPath), 818029ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15497, typeof(impl_1ed3_MovementTweenerAgent), 818030ul));
             ls.Add(new Tuple<int,Type,ulong>(15498, typeof(impl_1ed4_MoviePlayer), 818031ul));
+#if false // impl_1ed5_MultiBoundMarkerData stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15499, typeof(impl_1ed5_MultiBoundMarkerData), 818032ul));
+#endif
+#if false // impl_1ed6_NavMeshInfoMap stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15501, typeof(impl_1ed6_NavMeshInfoMap), 818033ul));
+#endif
+#if false // impl_1ed7_NavMeshSearchClosePoint stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15504, typeof(impl_1ed7_NavMeshSearchClosePoint), 818034ul));
+#endif
+#if false // impl_1ed8_NavMeshSearchFitSphere stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15506, typeof(impl_1ed8_NavMeshSearchFitSphere), 818035ul));
+#endif
+#if false // impl_1ed9_NavMeshSearchFlee stays out: no wrapper written: no file tells its interface (RW-b; README)
             ls.Add(new Tuple<int,Type,ulong>(15508, typeof(impl_1ed9_NavMeshSearchFlee), 818036ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15510, typeof(impl_1eda_NavMeshSearchHide), 818037ul));
             ls.Add(new Tuple<int,Type,ulong>(15512, typeof(impl_1edb_NavMeshSearchLOS), 818038ul));
             ls.Add(new Tuple<int,Type,ulong>(15514, typeof(impl_1edc_NavMeshSearchMaxCost), 818039ul));
@@ -906,7 +946,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int,Type,ulong>(15529, typeof(impl_1ee5_NiAmbientLight), 818048ul));
             ls.Add(new Tuple<int,Type,ulong>(15532, typeof(impl_1ee6_NiAVObjectPalette), 818049ul));
             ls.Add(new Tuple<int,Type,ulong>(15534, typeof(impl_1ee7_NiBackToFrontAccumulator), 818050ul));
+#if false // impl_1ee8_NiBillboardNode stays out: declared in impl_1ee8_NiBillboardNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15535, typeof(impl_1ee8_NiBillboardNode), 818051ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15537, typeof(impl_1ee9_NiBinaryExtraData), 818052ul));
             ls.Add(new Tuple<int,Type,ulong>(15539, typeof(impl_1eea_NiBinaryStream), 818053ul));
             ls.Add(new Tuple<int,Type,ulong>(15540, typeof(impl_1eeb_NiBlendAccumTransformInterpolator), 818054ul));
@@ -940,7 +982,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int,Type,ulong>(15595, typeof(impl_1f06_NiBSplineInterpolator), 818081ul));
             ls.Add(new Tuple<int,Type,ulong>(15596, typeof(impl_1f07_NiBSplinePoint3Interpolator), 818082ul));
             ls.Add(new Tuple<int,Type,ulong>(15597, typeof(impl_1f08_NiBSplineTransformInterpolator), 818083ul));
+#if false // impl_1f09_NiBSPNode stays out: declared in impl_1f09_NiBSPNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int,Type,ulong>(15598, typeof(impl_1f09_NiBSPNode), 818084ul));
+#endif
             ls.Add(new Tuple<int,Type,ulong>(15600, typeof(impl_1f0a_NiCamera), 818085ul));
             ls.Add(new Tuple<int,Type,ulong>(15601, typeof(impl_1f0b_NiCapsuleBV), 818086ul));
             ls.Add(new Tuple<int,Type,ulong>(15603, typeof(impl_1f0c_NiCapsuleCapsuleIntersector), 818087ul));

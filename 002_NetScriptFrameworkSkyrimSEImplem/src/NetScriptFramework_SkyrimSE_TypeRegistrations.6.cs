@@ -1,6 +1,6 @@
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
-	public static class NetScriptFramework_SkyrimSE_TypeRegistrations
+	public static partial class NetScriptFramework_SkyrimSE_TypeRegistrations
 	{
 		/// <summary>
 		/// Appends one entry per wrapper type to `ls`, as (type id, wrapper class, native lookup
@@ -48,7 +48,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15892, typeof(impl_1fac_NiStringExtraData), 818247UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15894, typeof(impl_1fad_NiStringPalette), 818248UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15896, typeof(impl_1fae_NiStringsExtraData), 818249UL));
+#if false // impl_1faf_NiSwitchNode stays out: declared in impl_1faf_NiSwitchNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15898, typeof(impl_1faf_NiSwitchNode), 818250UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15900, typeof(impl_1fb0_NiSwitchStringExtraData), 818251UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15902, typeof(impl_1fb1_NiTMallocInterface_BGSAddonNode__), 818252UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(15904, typeof(impl_1fb2_NiTArray_BGSAddonNode___NiTMallocInterface_BGSAddonNode___), 818253UL));
@@ -183,7 +185,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16140, typeof(impl_202c_NiTMapBase_NiTPointerAllocator_uint64___NiObject_const____uint32_), 818378UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16142, typeof(impl_202d_NiTMapBase_NiTPointerAllocator_uint64___uint32__bool_), 818379UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16144, typeof(impl_202e_NiTMapBase_NiTPointerAllocator_uint64___uint32__BSSimpleList_TESObjectREFR____), 818380UL));
+#if false // impl_202f_TESFile stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16146, typeof(impl_202f_TESFile), 818381UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16148, typeof(impl_2030_NiTMapBase_NiTPointerAllocator_uint64___uint32__TESFile__), 818382UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16150, typeof(impl_2031_NiTObjectArray_NiPointer_bhkRigidBody__), 818383UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16152, typeof(impl_2032_NiTObjectArray_NiPointer_BSTriShape__), 818384UL));
@@ -248,38 +252,94 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16262, typeof(impl_206d_NiVertWeightsExtraData), 818443UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16264, typeof(impl_206e_NiVisController), 818444UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16266, typeof(impl_206f_NoInitializationPolicy_BSTSmartPointer_IHandlerFunctor_Actor__BSFixedStringCI___BSTSmartPointerIntrusiveRefCount___BSFixedStringCI_), 818445UL));
+#if false // impl_2070_NonActorMagicCaster stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16268, typeof(impl_2070_NonActorMagicCaster), 818446UL));
+#endif
+#if false // impl_2071_NonActorMagicTarget stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16270, typeof(impl_2071_NonActorMagicTarget), 818447UL));
+#endif
+#if false // impl_2072_NullMovementSelectIdleResult stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16272, typeof(impl_2072_NullMovementSelectIdleResult), 818448UL));
+#endif
+#if false // impl_2073_ObjectListItem stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16274, typeof(impl_2073_ObjectListItem), 818449UL));
+#endif
+#if false // impl_2074_ObstacleTaskData stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16276, typeof(impl_2074_ObstacleTaskData), 818450UL));
+#endif
+#if false // impl_2075_OpenEffect stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16278, typeof(impl_2075_OpenEffect), 818451UL));
+#endif
+#if false // impl_2076_OwnedCameraEffectController stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16280, typeof(impl_2076_OwnedCameraEffectController), 818452UL));
+#endif
+#if false // impl_2077_OwnedController stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16283, typeof(impl_2077_OwnedController), 818453UL));
+#endif
+#if false // impl_2078_PackageCreator stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16284, typeof(impl_2078_PackageCreator), 818454UL));
+#endif
 			// The address skips 818456 and the name tag skips 207a on the next line.
+#if false // impl_2079_PackageList stays out: declared in NetScriptFramework.SkyrimSE.Impl.Skyrim.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16286, typeof(impl_2079_PackageList), 818455UL));
+#endif
+#if false // impl_207b_ParalysisEffect stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16288, typeof(impl_207b_ParalysisEffect), 818457UL));
+#endif
+#if false // impl_207c_PArrayPoint stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16290, typeof(impl_207c_PArrayPoint), 818458UL));
+#endif
+#if false // impl_207d_PathFollowerStateFollowPathToParameter stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16292, typeof(impl_207d_PathFollowerStateFollowPathToParameter), 818459UL));
+#endif
+#if false // impl_207e_PathFollowerStateKeepLastDirection stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16294, typeof(impl_207e_PathFollowerStateKeepLastDirection), 818460UL));
+#endif
+#if false // impl_207f_PathFollowerStatePlayIdle stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16296, typeof(impl_207f_PathFollowerStatePlayIdle), 818461UL));
+#endif
+#if false // impl_2080_PathFollowerStateTurnToAngle stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16298, typeof(impl_2080_PathFollowerStateTurnToAngle), 818462UL));
+#endif
+#if false // impl_2081_PathingCoverLocation stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16300, typeof(impl_2081_PathingCoverLocation), 818463UL));
+#endif
+#if false // impl_2082_PathingNumericIDVisitor stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16302, typeof(impl_2082_PathingNumericIDVisitor), 818464UL));
+#endif
+#if false // impl_2083_PathingSpace stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16304, typeof(impl_2083_PathingSpace), 818465UL));
+#endif
+#if false // impl_2084_PathingStreamLoadGame stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16306, typeof(impl_2084_PathingStreamLoadGame), 818466UL));
+#endif
+#if false // impl_2085_PathingStreamMasterFileRead stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16308, typeof(impl_2085_PathingStreamMasterFileRead), 818467UL));
+#endif
+#if false // impl_2086_PathingStreamSaveGame stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16310, typeof(impl_2086_PathingStreamSaveGame), 818468UL));
+#endif
+#if false // impl_2087_PathingTaskData stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16312, typeof(impl_2087_PathingTaskData), 818469UL));
+#endif
+#if false // impl_2088_PathManagerPositionPlayerAdapter stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16314, typeof(impl_2088_PathManagerPositionPlayerAdapter), 818470UL));
+#endif
+#if false // impl_2089_PathSmootherRayCastUsePreferredTris stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16316, typeof(impl_2089_PathSmootherRayCastUsePreferredTris), 818471UL));
+#endif
+#if false // impl_208a_PathSmootherRayCastUseTrianglePath stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16318, typeof(impl_208a_PathSmootherRayCastUseTrianglePath), 818472UL));
+#endif
+#if false // impl_208b_PatrolActorPackageData stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16320, typeof(impl_208b_PatrolActorPackageData), 818473UL));
+#endif
 			// The address skips 818475 and 818476, and the name tag skips 208d and 208e.
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16322, typeof(impl_208c_PeakValueModifierEffect), 818474UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16324, typeof(impl_208f_PlayerCameraTransitionState), 818477UL));
+#if false // impl_2090_PlayerCharacter stays out: declared in PlayerCharacter.impl.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, PlayerCharacter.Instance, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16326, typeof(impl_2090_PlayerCharacter), 818478UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16328, typeof(impl_2091_PlayerInputHandler), 818479UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16329, typeof(impl_2092_PlayerSleepWaitMovementControllerAdapter), 818480UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16331, typeof(impl_2093_PlayerSleepWaitMovementControllerAdapter__SwitchToLoadedSetControllerFunctor), 818481UL));
@@ -294,7 +354,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The type id jumps by five here (16344 to 16349), the largest step in this stretch.
 			// The address still rises by one.
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16349, typeof(impl_209c_ProcessLists__GetActorsFilter), 818490UL));
+#if false // impl_209d_Projectile stays out: declared in impl_209d_Projectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16350, typeof(impl_209d_Projectile), 818491UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16351, typeof(impl_209e_Projectile__LaunchData), 818492UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16353, typeof(impl_209f_ProjectilePickCache), 818493UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16355, typeof(impl_20a0_QueuedActor), 818494UL));
@@ -331,19 +393,39 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16416, typeof(impl_20bf_REFREventCallbacks__IEventCallback), 818525UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16417, typeof(impl_20c0_REFREventCallbacks__IEventCallbackFactory), 818526UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16418, typeof(impl_20c1_RegSettingCollection), 818527UL));
+#if false // impl_20c2_RemoveCallbackVisitor stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16420, typeof(impl_20c2_RemoveCallbackVisitor), 818528UL));
+#endif
+#if false // impl_20c3_Reset3DMobIterator stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16422, typeof(impl_20c3_Reset3DMobIterator), 818529UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16424, typeof(impl_20c4_ResponseDefinitionMissPolicy_BSTSmartPointer_BSResponse_BSFixedStringCI__Actor__BSFixedStringCI__DoNothingUnhandledPolicy___BSTSmartPointerIntrusiveRefCount___BSFixedStringCI_), 818530UL));
+#if false // impl_20c5_RevertSelectedSpellFunctor stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16425, typeof(impl_20c5_RevertSelectedSpellFunctor), 818531UL));
+#endif
+#if false // impl_20c6_RunActionAnimationLoadedCallback stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16427, typeof(impl_20c6_RunActionAnimationLoadedCallback), 818532UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16429, typeof(impl_20c7_RunHandler), 818533UL));
+#if false // impl_20c8_SafeZoneMenu stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16431, typeof(impl_20c8_SafeZoneMenu), 818534UL));
+#endif
+#if false // impl_20c9_SandBoxActorPackageData stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16433, typeof(impl_20c9_SandBoxActorPackageData), 818535UL));
+#endif
+#if false // impl_20ca_SaveGameMagicCasterVisitor stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16435, typeof(impl_20ca_SaveGameMagicCasterVisitor), 818536UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16437, typeof(impl_20cb_SaveLoadMagicCasterVisitor), 818537UL));
+#if false // impl_20cc_SaveStorageWrapper stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16438, typeof(impl_20cc_SaveStorageWrapper), 818538UL));
+#endif
+#if false // impl_20cd_ScaleformFile__MemoryFile stays out: no wrapper written: no file tells its interface (RW-b; README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16440, typeof(impl_20cd_ScaleformFile__MemoryFile), 818539UL));
+#endif
+#if false // impl_20ce_SceneGraph stays out: declared in impl_20ce_SceneGraph.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16442, typeof(impl_20ce_SceneGraph), 818540UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16444, typeof(impl_20cf_ScrapHeap), 818541UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16446, typeof(impl_20d0_ScreenshotHandler), 818542UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16448, typeof(impl_20d1_ScriptedRefEffect), 818543UL));
@@ -355,7 +437,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16456, typeof(impl_20d7_SettingT_INIPrefSettingCollection_), 818549UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16458, typeof(impl_20d8_SettingT_INISettingCollection_), 818550UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16460, typeof(impl_20d9_SettingT_RegSettingCollection_), 818551UL));
+#if false // impl_20da_ShadowSceneNode stays out: declared in impl_20da_ShadowSceneNode.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16462, typeof(impl_20da_ShadowSceneNode), 818552UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16464, typeof(impl_20db_ShoutHandler), 818553UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16466, typeof(impl_20dc_ShoutMeter), 818554UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16468, typeof(impl_20dd_SimpleAnimationGraphManagerHolder), 818555UL));
@@ -449,7 +533,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16641, typeof(impl_2135_SoulTrapEffect), 818643UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16643, typeof(impl_2136_SpawnHazardEffect), 818644UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16645, typeof(impl_2137_SpecificItemCollector), 818645UL));
+#if false // impl_2138_SpectatorPackage stays out: declared in impl_2138_SpectatorPackage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16647, typeof(impl_2138_SpectatorPackage), 818646UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16649, typeof(impl_2139_SprintHandler), 818647UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16651, typeof(impl_213a_StaggerEffect), 818648UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16652, typeof(impl_213b_StandardItemData), 818649UL));
@@ -470,7 +556,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16682, typeof(impl_214a_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSPlatform__BNetResult____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____BSPlatform__BNetResult__), 818664UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16684, typeof(impl_214b_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const____BSPlatform__BNetResult___BSPlatform__BSUserContent____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSPlatform__BSUserContent__), 818665UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16686, typeof(impl_214c_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator_____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator___), 818666UL));
-			ls.Add(new System.Tuple<int, System.Type, ulong>(16688, typeof(d), 818667UL));
+			ls.Add(new System.Tuple<int, System.Type, ulong>(16688, typeof(impl_214d_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSTArray_BSStringT_char_4294967295_DynamicMemoryManagementPol___BSTArrayHeapAllocator___BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSStringT_char_4294967295_DynamicMemoryManagementPol___BSTArrayHeapAllocator___), 818667UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16690, typeof(impl_214e_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__char_const____BSPlatform__BNetResult____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult__), 818668UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16692, typeof(impl_214f_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__char_const____BSPlatform__BNetResult___BSStringT_char__4294967295__DynamicMemoryManagementPol_____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSStringT_char__4294967295__DynamicMemoryManagementPol___), 818669UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16694, typeof(impl_2150_std___Func_base_void__BSPlatform__BNetResult__uint64__BSPlatform__BSCreation_const___), 818670UL));
@@ -488,12 +574,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16718, typeof(impl_215c_std___Func_base_void__BSPlatform__BNetResult__uint64_), 818682UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16720, typeof(impl_215d_std__allocator_int32_), 818683UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16722, typeof(impl_215e_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSBNetAccountManager_____BSPlatform__BNetResult__uint64__BSPlatform__BNetResult____BSPlatform__BSBNetAccountManager_const____std___Ph_1__const____std___Ph_2__const____BSPlatform__BNetResult____std__allocator_int32___void__BSPlatform__BNetResult__uint64_), 818684UL));
-			ls.Add(new System.Tuple<int, System.Type, ulong>(16724, typeof(f), 818685UL));
-			ls.Add(new System.Tuple<int, System.Type, ulong>(16726, typeof(g), 818686UL));
+			ls.Add(new System.Tuple<int, System.Type, ulong>(16724, typeof(impl_215f_std___Func_impl_std___Binder_std___Unforced__std_vector_BSPlatform__BSEntitlement_std_allocator_BSPlatform__BSEntitlement_______BSPlatform__BSBNetAccountManager_____BSPlatform__BNetResult__uint64__BSPlatform__BNetResult____BSPlatform__BSBNetAccountManager_const____std___Ph_1__const____std___Ph_2__const____BSPlatform__BNetResult____std__allocator_int32___std__vector_BSPlatform__BSEntitlement_std_allocator_BSPlatform__BSEntitlement___BSPlatform__BNetResult__uint64_), 818685UL));
+			ls.Add(new System.Tuple<int, System.Type, ulong>(16726, typeof(impl_2160_std___Func_impl_std___Binder_std___Unforced__std_vector_BSPlatform__BSLegalDocument_std_allocator_BSPlatform__BSLegalDocument_______BSPlatform__BSBNetAccountManager_____BSPlatform__BNetResult__uint64__BSPlatform__BNetResult____BSPlatform__BSBNetAccountManager_const____std___Ph_1__const____std___Ph_2__const____BSPlatform__BNetResult____std__allocator_int32___std__vector_BSPlatform__BSLegalDocument_std_allocator_BSPlatform__BSLegalDocument___BSPlatform__BNetResult__uint64_), 818686UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16728, typeof(impl_2161_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSPlatform__BNetResult____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____BSPlatform__BNetResult____std__allocator_int32___void__BSPlatform__BNetResult__uint64_), 818687UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16730, typeof(impl_2162_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const____BSPlatform__BNetResult___BSPlatform__BSUserContent____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSPlatform__BSUserContent____std__allocator_int32___void__BSPlatform__BNetResult__uint64__BSPlatform__BSUserContent_const___), 818688UL));
-			ls.Add(new System.Tuple<int, System.Type, ulong>(16732, typeof(h), 818689UL));
-			ls.Add(new System.Tuple<int, System.Type, ulong>(16734, typeof(k), 818690UL));
+			ls.Add(new System.Tuple<int, System.Type, ulong>(16732, typeof(impl_2163_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator_____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator_____std__allocator_int32___void__BSPlatform__BNetResult__uint64__BSTArray_BSPlatform__BSUserContent__BSTArrayHeapAllocator__const___), 818689UL));
+			ls.Add(new System.Tuple<int, System.Type, ulong>(16734, typeof(impl_2164_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__BSTArray_BSStringT_char__4294967295__DynamicMemoryManagementPol___BSTArrayHeapAllocator__const____BSPlatform__BNetResult___BSTArray_BSStringT_char__4294967295__DynamicMemoryManagementPol___BSTArrayHeapAllocator_____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSTArray_BSStringT_char__4294967295__DynamicMemoryManagementPol___BSTArrayHeapAllocator_____std__allocator_int32___void__BSPlatform__BNetResult__uint64__BSTArray_BSStringT_char__4294967295__DynamicMemoryManagementPol___BSTArrayHeapAllocator__const___), 818690UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16736, typeof(impl_2165_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__char_const____BSPlatform__BNetResult____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult____std__allocator_int32___void__BSPlatform__BNetResult__uint64__char_const___), 818691UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16738, typeof(impl_2166_std___Func_impl_std___Binder_std___Unforced__void__BSPlatform__BSModsManager_____BSPlatform__BNetResult__uint64__char_const____BSPlatform__BNetResult___BSStringT_char__4294967295__DynamicMemoryManagementPol_____BSPlatform__BSModsManager_const____std___Ph_1__const____std___Ph_2__const____std___Ph_3__const____BSPlatform__BNetResult___BSStringT_char__4294967295__DynamicMemoryManagementPol_____std__allocator_int32___void__BSPlatform__BNetResult__uint64__char_const___), 818692UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16740, typeof(impl_2167_std___Func_impl_void_____BSPlatform__BNetResult__uint64___std__allocator_int32___void__BSPlatform__BNetResult__uint64_), 818693UL));
@@ -546,15 +632,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16833, typeof(impl_2196_TES), 818740UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16835, typeof(impl_2197_TES__SystemEventAdapter), 818741UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16837, typeof(impl_2198_TESActionData), 818742UL));
+#if false // impl_2199_TESActorBase stays out: declared in impl_2199_TESActorBase.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16839, typeof(impl_2199_TESActorBase), 818743UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16840, typeof(impl_219a_TESActorBaseData), 818744UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16841, typeof(impl_219b_TESAIForm), 818745UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16842, typeof(impl_219c_TESAmbushPackageData), 818746UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16844, typeof(impl_219d_TESAnimGroup), 818747UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16846, typeof(impl_219e_TESAttackDamageForm), 818748UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16847, typeof(impl_219f_TESBipedModelForm), 818749UL));
+#if false // impl_21a0_TESBoundAnimObject stays out: declared in impl_21a0_TESBoundAnimObject.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16848, typeof(impl_21a0_TESBoundAnimObject), 818750UL));
+#endif
+#if false // impl_21a1_TESBoundObject stays out: declared in impl_21a1_TESBoundObject.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16849, typeof(impl_21a1_TESBoundObject), 818751UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16850, typeof(impl_21a2_TESCamera), 818752UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16851, typeof(impl_21a3_TESCameraState), 818753UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16852, typeof(impl_21a4_TESChildCell), 818754UL));
@@ -581,7 +673,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16881, typeof(impl_21b9_TESModelRDT), 818775UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16883, typeof(impl_21ba_TESModelTextureSwap), 818776UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16884, typeof(impl_21bb_TESModelTri), 818777UL));
+#if false // impl_21bc_TESObject stays out: declared in impl_21bc_TESObject.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16886, typeof(impl_21bc_TESObject), 818778UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16887, typeof(impl_21bd_TESObjectCELL__IDecalRefFunctor), 818779UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16888, typeof(impl_21be_TESObjectREFRDef), 818780UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16890, typeof(impl_21bf_TESObjectREFRDef__IAliasFunctor), 818781UL));
@@ -630,7 +724,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16961, typeof(impl_21ea_TransitionState), 818824UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16962, typeof(impl_21eb_TrapEntry), 818825UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16964, typeof(impl_21ec_TrapTargetEntry), 818826UL));
+#if false // impl_21ed_TrespassPackage stays out: declared in impl_21ed_TrespassPackage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16966, typeof(impl_21ed_TrespassPackage), 818827UL));
+#endif
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16968, typeof(impl_21ee_TrianglePathWaterAndLedgeSplitter), 818828UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16970, typeof(impl_21ef_TurnUndeadEffect), 818829UL));
 			ls.Add(new System.Tuple<int, System.Type, ulong>(16972, typeof(impl_21f0_TutorialMenu), 818830UL));

@@ -567,7 +567,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(29567, typeof(impl_3f69_JobList), 825022UL));
             ls.Add(new Tuple<int, Type, ulong>(29569, typeof(impl_3f6a_JobListEntry), 825023UL));
             ls.Add(new Tuple<int, Type, ulong>(29571, typeof(impl_3f6b_BSTArray_JobListEntry__BSTArrayHeapAllocator_), 825024UL));
+#if false // impl_3f6d_MenuManager stays out: declared in impl_3f6d_MenuManager.cs, which stays out of the build: it calls StringRefHolder, declared nowhere (README)
             ls.Add(new Tuple<int, Type, ulong>(29573, typeof(impl_3f6d_MenuManager), 825025UL));
+#endif
             // Gap of 8 here (29573 to 29581). The entries on either side keep their own numbers.
             ls.Add(new Tuple<int, Type, ulong>(29581, typeof(impl_3f6e_GPtr_IMenu_), 848288UL));
             ls.Add(new Tuple<int, Type, ulong>(29583, typeof(impl_3f70_MenuManager__UIMenuEntry), 848289UL));
@@ -576,19 +578,27 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(29589, typeof(impl_3f73_BSTimer), 847744UL));
             ls.Add(new Tuple<int, Type, ulong>(29591, typeof(impl_3f74_MenuScreenData), 825026UL));
             ls.Add(new Tuple<int, Type, ulong>(29593, typeof(impl_3f75_MessageQueueHolder), 825027UL));
+#if false // impl_3f76_NiObjectUpdateContext stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29595, typeof(impl_3f76_NiObjectUpdateContext), 825028UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(29597, typeof(impl_3f7a_BoneStringArray), 825029UL));
             ls.Add(new Tuple<int, Type, ulong>(29599, typeof(impl_3f7b_InputControlIds), 825030UL));
             ls.Add(new Tuple<int, Type, ulong>(29601, typeof(impl_3f7c_MenuStringArray), 825031UL));
             ls.Add(new Tuple<int, Type, ulong>(29603, typeof(impl_3f7d_CachedValueData), 847446UL));
+#if false // impl_3f80_BSTArray_CachedValueData__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29605, typeof(impl_3f80_BSTArray_CachedValueData__BSTArrayHeapAllocator_), 847447UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(29607, typeof(impl_3f83_ActorValueStorage__LocalMap_float_), 847448UL));
             ls.Add(new Tuple<int, Type, ulong>(29609, typeof(impl_3f84_ActorValueStorage__LocalMap_ActorValueStorage__Modifiers_), 847449UL));
+#if false // impl_3f8b_BGSDecalGroup__CreationData stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29611, typeof(impl_3f8b_BGSDecalGroup__CreationData), 847453UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(29613, typeof(impl_3f8e_BGSDirectionalAmbientLightingColors__Directional), 847454UL));
             ls.Add(new Tuple<int, Type, ulong>(29615, typeof(impl_3f90_BGSFootstepManager), 847455UL));
             // Gap of 6 here (29615 to 29621).
+#if false // impl_3f94_BGSSaveLoadBuffer stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29621, typeof(impl_3f94_BGSSaveLoadBuffer), 847458UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(29623, typeof(impl_3f95_TESCondition__ConditionNode), 847460UL));
             ls.Add(new Tuple<int, Type, ulong>(29625, typeof(impl_3f97_TESCondition__ComparisonOptions), 847461UL));
             ls.Add(new Tuple<int, Type, ulong>(29627, typeof(impl_3f9a_TESCondition__Solution), 847462UL));
@@ -654,16 +664,30 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(29756, typeof(impl_3ff6_ScriptEventSourceHolder), 847922UL));
             // The largest jump in this list: 29756 to 29812. Nothing in this method registers the
             // numbers in between.
+#if false // impl_3ff8_BGSPackageDataNameMap__NameMapData stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29812, typeof(impl_3ff8_BGSPackageDataNameMap__NameMapData), 848181UL));
+#endif
+#if false // impl_3ffb_TESFileArray stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29814, typeof(impl_3ffb_TESFileArray), 848182UL));
+#endif
+#if false // impl_4000_BGSQuestInstanceText__StringData stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29817, typeof(impl_4000_BGSQuestInstanceText__StringData), 848183UL));
+#endif
+#if false // impl_4002_BGSQuestInstanceText__GlobalValueData stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29819, typeof(impl_4002_BGSQuestInstanceText__GlobalValueData), 848184UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(29821, typeof(impl_4004_TESRegionPoint), 848292UL));
             ls.Add(new Tuple<int, Type, ulong>(29823, typeof(impl_4005_TESRegionPointList__ScaleResult), 848293UL));
+#if false // impl_4008_BSTHashMapEntry_uint32__uint32_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29825, typeof(impl_4008_BSTHashMapEntry_uint32__uint32_), 848296UL));
+#endif
+#if false // impl_4009_BSTHashMap_uint32__uint32_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29827, typeof(impl_4009_BSTHashMap_uint32__uint32_), 848297UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(29829, typeof(impl_400a_UIMessageQueue), 848298UL));
+#if false // impl_400b_BSTCommonStaticMessageQueue_UIMessage___800_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(29834, typeof(impl_400b_BSTCommonStaticMessageQueue_UIMessage___800_), 848299UL));
+#endif
             // From here the wrappers cover fixed-width and runtime-level structures rather than
             // game objects. They are registered the same way as every other entry.
             ls.Add(new Tuple<int, Type, ulong>(29836, typeof(impl_4010_int128), 825032UL));
@@ -968,10 +992,18 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(30405, typeof(impl_4405_BSTArray_BSTSmartPointer_BSAnimationGraphManager___BSTArrayHeapAllocator_), 847517UL));
             ls.Add(new Tuple<int, Type, ulong>(30407, typeof(impl_4406_BSTArray_NiPointer_NiAVObject___BSTArrayHeapAllocator_), 847519UL));
             ls.Add(new Tuple<int, Type, ulong>(30409, typeof(impl_4407_BSTArray_BShkFloatController___BSTArrayHeapAllocator_), 847811UL));
+#if false // impl_4408_BSTArray_BSNavmeshVertex__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30411, typeof(impl_4408_BSTArray_BSNavmeshVertex__BSTArrayHeapAllocator_), 847520UL));
+#endif
+#if false // impl_4409_BSTArray_BSNavmeshTriangle__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30413, typeof(impl_4409_BSTArray_BSNavmeshTriangle__BSTArrayHeapAllocator_), 847521UL));
+#endif
+#if false // impl_440a_BSTArray_BSNavmeshEdgeExtraInfo__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30415, typeof(impl_440a_BSTArray_BSNavmeshEdgeExtraInfo__BSTArrayHeapAllocator_), 847522UL));
+#endif
+#if false // impl_440b_BSTArray_BSNavmeshTriangleDoorPortal__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30417, typeof(impl_440b_BSTArray_BSNavmeshTriangleDoorPortal__BSTArrayHeapAllocator_), 847523UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(30419, typeof(impl_440c_BSTArray_BSNavmeshClosedDoorInfo__BSTArrayHeapAllocator_), 847524UL));
             ls.Add(new Tuple<int, Type, ulong>(30421, typeof(impl_440d_BSTArray_BSNavmeshCoverEdge__BSTArrayHeapAllocator_), 847525UL));
             ls.Add(new Tuple<int, Type, ulong>(30423, typeof(impl_440e_BSTArray_NiPointer_BSNavmeshObstacleUndoData___BSTArrayHeapAllocator_), 847526UL));
@@ -1052,14 +1084,20 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             ls.Add(new Tuple<int, Type, ulong>(30573, typeof(impl_4468_BSTArray_TESNPC__FaceLayerData___BSTArrayHeapAllocator_), 848222UL));
             ls.Add(new Tuple<int, Type, ulong>(30575, typeof(impl_4469_BSTArray_TESRace___BSTArrayHeapAllocator_), 848223UL));
             ls.Add(new Tuple<int, Type, ulong>(30577, typeof(impl_446a_BSTArray_TESObjectARMA___BSTArrayHeapAllocator_), 848224UL));
+#if false // impl_446b_BSTArray_TESObjectTREE__BoneData__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30579, typeof(impl_446b_BSTArray_TESObjectTREE__BoneData__BSTArrayHeapAllocator_), 848225UL));
+#endif
+#if false // impl_446c_BSTArray_NiMatrix33__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30581, typeof(impl_446c_BSTArray_NiMatrix33__BSTArrayHeapAllocator_), 848226UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(30583, typeof(impl_446d_BSTArray_BGSQuestInstanceText___BSTArrayHeapAllocator_), 848227UL));
             ls.Add(new Tuple<int, Type, ulong>(30585, typeof(impl_446e_BSTArray_BGSBaseAlias___BSTArrayHeapAllocator_), 848228UL));
             ls.Add(new Tuple<int, Type, ulong>(30587, typeof(impl_446f_BSTArray_TESTopic___BSTArrayHeapAllocator_), 848229UL));
             ls.Add(new Tuple<int, Type, ulong>(30589, typeof(impl_4470_BSTArray_BGSScene___BSTArrayHeapAllocator_), 848230UL));
             ls.Add(new Tuple<int, Type, ulong>(30591, typeof(impl_4471_BSTArray_TESGlobal___BSTArrayHeapAllocator_), 848231UL));
+#if false // impl_4472_BSTArray_BSFixedString__BSTArrayHeapAllocator_ stays out: no wrapper written: no file tells every member's offset or function (RW-b; README)
             ls.Add(new Tuple<int, Type, ulong>(30593, typeof(impl_4472_BSTArray_BSFixedString__BSTArrayHeapAllocator_), 847538UL));
+#endif
             ls.Add(new Tuple<int, Type, ulong>(30595, typeof(impl_4473_BSTArray_TESRace__TintAssetData___BSTArrayHeapAllocator_), 848302UL));
             ls.Add(new Tuple<int, Type, ulong>(30597, typeof(impl_4474_BSTArray_BGSTextureSet___BSTArrayHeapAllocator_), 848303UL));
             ls.Add(new Tuple<int, Type, ulong>(30599, typeof(impl_4475_BSTArray_TESNPC___BSTArrayHeapAllocator_), 848304UL));

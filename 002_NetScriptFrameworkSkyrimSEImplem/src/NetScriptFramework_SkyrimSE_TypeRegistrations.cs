@@ -43,7 +43,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(29, typeof(impl_000b_ActiveEffectReferenceEffectController), 810158UL)); // 10
 			// After identifier 32, the next one is 49, a step of 17. The identifiers are not
 			// dense, so nothing can compute one from its neighbour.
+#if false // impl_000c_Actor stays out: its wrapper (impl_000c_Actor.cs) stays out of the build: it uses PlayerCharacter.Instance, StringRefHolder, KeywordCache.Get, declared nowhere (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(32, typeof(impl_000c_Actor), 810159UL)); // 11
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(49, typeof(impl_000d_Actor__ForEachSpellVisitor), 810160UL)); // 12
 			ls.Add(new Tuple<int, Type, ulong>(51, typeof(impl_000e_ActorCopyGraphVariableChannel), 810161UL)); // 13
 			// The hex part of the type name skips here, from 000e to 0010, while the identifier
@@ -120,16 +122,24 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(186, typeof(impl_0050_ActorTimeDeltaChannel_Actor__float_), 810224UL)); // 76
 			ls.Add(new Tuple<int, Type, ulong>(188, typeof(impl_0051_ActorTurnDeltaChannel), 810225UL)); // 77
 			ls.Add(new Tuple<int, Type, ulong>(190, typeof(impl_0052_ActorTurnDeltaChannel_Actor__float_), 810226UL)); // 78
+#if false // impl_0053_ActorValueInfo stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(192, typeof(impl_0053_ActorValueInfo), 810227UL)); // 79
+#endif
+#if false // impl_0054_ActorValueMeter stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(198, typeof(impl_0054_ActorValueMeter), 810228UL)); // 80
+#endif
+#if false // impl_0055_ActorValueOwner stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(202, typeof(impl_0055_ActorValueOwner), 810229UL)); // 81
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(203, typeof(impl_0056_ActorWantBlockChannel), 810230UL)); // 82
 			ls.Add(new Tuple<int, Type, ulong>(205, typeof(impl_0057_ActorWantBlockChannel_Actor__int32_), 810231UL)); // 83
 			ls.Add(new Tuple<int, Type, ulong>(207, typeof(impl_0058_ActorWardHealthChannel), 810232UL)); // 84
 			ls.Add(new Tuple<int, Type, ulong>(209, typeof(impl_0059_ActorWardHealthChannel_Actor__float_), 810233UL)); // 85
 			ls.Add(new Tuple<int, Type, ulong>(211, typeof(impl_005a_ActorWeaponSpeedChannel), 810234UL)); // 86
 			ls.Add(new Tuple<int, Type, ulong>(213, typeof(impl_005b_ActorWeaponSpeedChannel_Actor__float_), 810235UL)); // 87
+#if false // impl_005c_AddCallbackVisitor stays out: no wrapper written: no file tells every member's offset or function (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(215, typeof(impl_005c_AddCallbackVisitor), 810236UL)); // 88
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(218, typeof(impl_005d_AddCellGrassTask), 810237UL)); // 89
 			ls.Add(new Tuple<int, Type, ulong>(223, typeof(impl_005e_AddRagdollHandler), 810238UL)); // 90
 			ls.Add(new Tuple<int, Type, ulong>(225, typeof(impl_005f_ahkpBreakableConstraintData), 810239UL)); // 91
@@ -139,8 +149,12 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(243, typeof(impl_0063_ahkpWorld), 810243UL)); // 95
 			ls.Add(new Tuple<int, Type, ulong>(246, typeof(impl_0064_AITimer), 810244UL)); // 96
 			ls.Add(new Tuple<int, Type, ulong>(248, typeof(impl_0065_AITimeStamp), 810245UL)); // 97
+#if false // impl_0066_AlarmPackage stays out: declared in impl_0066_AlarmPackage.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(250, typeof(impl_0066_AlarmPackage), 810246UL)); // 98
+#endif
+#if false // impl_0067_AlchemyItem stays out: declared in impl_0067_AlchemyItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(253, typeof(impl_0067_AlchemyItem), 810247UL)); // 99
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(266, typeof(impl_0068_AllowRotationHandler), 810248UL)); // 100
 			ls.Add(new Tuple<int, Type, ulong>(268, typeof(impl_0069_AnimatedCameraDeltaStartHandler), 810249UL)); // 101
 			ls.Add(new Tuple<int, Type, ulong>(270, typeof(impl_006a_AnimatedCameraEndHandler), 810250UL)); // 102
@@ -278,15 +292,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// handler types, in the order the types depend on each other, for example SpellAttack,
 			// then SpellAttack__Event, then the FavoriteItemHandler over both. Keep that grouping
 			// when editing.
+#if false // impl_00e9_MagicItem stays out: declared in impl_00e9_MagicItem.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(970, typeof(impl_00e9_MagicItem), 810377UL)); // 229
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(971, typeof(impl_00ea_SpellAttack), 810378UL)); // 230
 			ls.Add(new Tuple<int, Type, ulong>(973, typeof(impl_00eb_SpellAttack__Event), 810379UL)); // 231
 			ls.Add(new Tuple<int, Type, ulong>(975, typeof(impl_00ec_anonymous_namespace__FavoriteItemHandler_MagicItem__SpellAttack__Event_), 810380UL)); // 232
+#if false // impl_00ed_TESObjectWEAP stays out: declared in impl_00ed_TESObjectWEAP.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(978, typeof(impl_00ed_TESObjectWEAP), 810381UL)); // 233
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(985, typeof(impl_00ee_WeaponAttack), 810382UL)); // 234
 			ls.Add(new Tuple<int, Type, ulong>(987, typeof(impl_00ef_WeaponAttack__Event), 810383UL)); // 235
 			ls.Add(new Tuple<int, Type, ulong>(989, typeof(impl_00f0_anonymous_namespace__FavoriteItemHandler_TESObjectWEAP__WeaponAttack__Event_), 810384UL)); // 236
+#if false // impl_00f1_TESShout stays out: declared in impl_00f1_TESShout.cs, which stays out of the build: it calls KeywordCache.Get, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(992, typeof(impl_00f1_TESShout), 810385UL)); // 237
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(995, typeof(impl_00f2_ShoutAttack), 810386UL)); // 238
 			ls.Add(new Tuple<int, Type, ulong>(997, typeof(impl_00f3_ShoutAttack__Event), 810387UL)); // 239
 			ls.Add(new Tuple<int, Type, ulong>(999, typeof(impl_00f4_anonymous_namespace__FavoriteItemHandler_TESShout__ShoutAttack__Event_), 810388UL)); // 240
@@ -327,27 +347,27 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(1096, typeof(impl_0117_anonymous_namespace__iStateTaggingFunctor), 810423UL)); // 275
 			ls.Add(new Tuple<int, Type, ulong>(1098, typeof(impl_0118_anonymous_namespace__IsTeleportDoorOnPath), 810424UL)); // 276
 			ls.Add(new Tuple<int, Type, ulong>(1101, typeof(impl_0119_anonymous_namespace__ItemCraftedToMiscStatHandler), 810425UL)); // 277
-			ls.Add(new Tuple<int, Type, ulong>(1104, typeof(impl_011a_anonymous_namespace__ItemsPickpocketedToMiscStatHandler), 810426UL)); // 278
-			ls.Add(new Tuple<int, Type, ulong>(1107, typeof(impl_011b_anonymous_namespace__ItemsStolenToMiscStatHandler), 810427UL)); // 279
-			ls.Add(new Tuple<int, Type, ulong>(1110, typeof(impl_011c_anonymous_namespace__LegendarySkillResetConfirmCallback), 810428UL)); // 280
-			ls.Add(new Tuple<int, Type, ulong>(1112, typeof(impl_011d_anonymous_namespace__LevelIncreaseToMiscStatHandler), 810429UL)); // 281
-			ls.Add(new Tuple<int, Type, ulong>(1115, typeof(impl_011e_anonymous_namespace__LoadGameMissingContentCallBack), 810430UL)); // 282
-			ls.Add(new Tuple<int, Type, ulong>(1117, typeof(impl_011f_anonymous_namespace__LoadMenuOpenCloseListener), 810431UL)); // 283
-			ls.Add(new Tuple<int, Type, ulong>(1120, typeof(impl_0120_anonymous_namespace__LocationDiscoveryToMiscStatHandler), 810432UL)); // 284
-			ls.Add(new Tuple<int, Type, ulong>(1123, typeof(impl_0121_anonymous_namespace__LoggingDisabler), 810433UL)); // 285
-			ls.Add(new Tuple<int, Type, ulong>(1133, typeof(impl_0122_anonymous_namespace__LogWriteThread), 810434UL)); // 286
-			ls.Add(new Tuple<int, Type, ulong>(1137, typeof(impl_0123_anonymous_namespace__LooseAudioRegistrar), 810435UL)); // 287
-			ls.Add(new Tuple<int, Type, ulong>(1143, typeof(impl_0124_anonymous_namespace__LOSEventArguments), 810436UL)); // 288
-			ls.Add(new Tuple<int, Type, ulong>(1145, typeof(impl_0125_anonymous_namespace__LZ4Compression), 810437UL)); // 289
-			ls.Add(new Tuple<int, Type, ulong>(1147, typeof(impl_0126_anonymous_namespace__MagicCastOnTarget), 810438UL)); // 290
-			ls.Add(new Tuple<int, Type, ulong>(1149, typeof(impl_0127_anonymous_namespace__MagicEffectApplyArguments), 810439UL)); // 291
-			ls.Add(new Tuple<int, Type, ulong>(1151, typeof(impl_0128_anonymous_namespace__MagicMenuAddActiveEffectVisitor), 810440UL)); // 292
-			ls.Add(new Tuple<int, Type, ulong>(1153, typeof(impl_0129_anonymous_namespace__MagicMenuAddSpellVisitor), 810441UL)); // 293
-			ls.Add(new Tuple<int, Type, ulong>(1155, typeof(impl_012a_anonymous_namespace__MagicWardHitArguments), 810442UL)); // 294
-			ls.Add(new Tuple<int, Type, ulong>(1157, typeof(impl_012b_anonymous_namespace__MainCullingCamera), 810443UL)); // 295
-			ls.Add(new Tuple<int, Type, ulong>(1163, typeof(impl_012c_anonymous_namespace__MapEventFindFunctor), 810444UL)); // 296
-			ls.Add(new Tuple<int, Type, ulong>(1165, typeof(impl_012d_anonymous_namespace__MemoryManagerFileFactory), 810445UL)); // 297
-			ls.Add(new Tuple<int, Type, ulong>(1169, typeof(impl_012e_anonymous_namespace__MenuModeChangeListener), 810446UL)); // 298
+			ls.Add(new Tuple<int, Type, ulong>(1104, typeof(ItemsPickpocketedToMiscStatHandler), 810426UL)); // 278
+			ls.Add(new Tuple<int, Type, ulong>(1107, typeof(ItemsStolenToMiscStatHandler), 810427UL)); // 279
+			ls.Add(new Tuple<int, Type, ulong>(1110, typeof(LegendarySkillResetConfirmCallback), 810428UL)); // 280
+			ls.Add(new Tuple<int, Type, ulong>(1112, typeof(LevelIncreaseToMiscStatHandler), 810429UL)); // 281
+			ls.Add(new Tuple<int, Type, ulong>(1115, typeof(LoadGameMissingContentCallBack), 810430UL)); // 282
+			ls.Add(new Tuple<int, Type, ulong>(1117, typeof(LoadMenuOpenCloseListener), 810431UL)); // 283
+			ls.Add(new Tuple<int, Type, ulong>(1120, typeof(LocationDiscoveryToMiscStatHandler), 810432UL)); // 284
+			ls.Add(new Tuple<int, Type, ulong>(1123, typeof(LoggingDisabler), 810433UL)); // 285
+			ls.Add(new Tuple<int, Type, ulong>(1133, typeof(LogWriteThread), 810434UL)); // 286
+			ls.Add(new Tuple<int, Type, ulong>(1137, typeof(LooseAudioRegistrar), 810435UL)); // 287
+			ls.Add(new Tuple<int, Type, ulong>(1143, typeof(LOSEventArguments), 810436UL)); // 288
+			ls.Add(new Tuple<int, Type, ulong>(1145, typeof(LZ4Compression), 810437UL)); // 289
+			ls.Add(new Tuple<int, Type, ulong>(1147, typeof(MagicCastOnTarget), 810438UL)); // 290
+			ls.Add(new Tuple<int, Type, ulong>(1149, typeof(MagicEffectApplyArguments), 810439UL)); // 291
+			ls.Add(new Tuple<int, Type, ulong>(1151, typeof(MagicMenuAddActiveEffectVisitor), 810440UL)); // 292
+			ls.Add(new Tuple<int, Type, ulong>(1153, typeof(MagicMenuAddSpellVisitor), 810441UL)); // 293
+			ls.Add(new Tuple<int, Type, ulong>(1155, typeof(MagicWardHitArguments), 810442UL)); // 294
+			ls.Add(new Tuple<int, Type, ulong>(1157, typeof(MainCullingCamera), 810443UL)); // 295
+			ls.Add(new Tuple<int, Type, ulong>(1163, typeof(MapEventFindFunctor), 810444UL)); // 296
+			ls.Add(new Tuple<int, Type, ulong>(1165, typeof(MemoryManagerFileFactory), 810445UL)); // 297
+			ls.Add(new Tuple<int, Type, ulong>(1169, typeof(MenuModeChangeListener), 810446UL)); // 298
 			// Each misc statistic appears three times in a row: the stat type, its __Event type,
 			// and the MiscStatIncrementer over that event. The identifiers step by 2 inside a
 			// triple and by 3 between triples (1172, 1174, 1176, then 1179).
@@ -509,7 +529,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(1532, typeof(impl_01c7_ArrayOfTuplesImplementation__View), 810599UL)); // 451
 			ls.Add(new Tuple<int, Type, ulong>(1534, typeof(impl_01c8_ArrowAttachHandler), 810600UL)); // 452
 			ls.Add(new Tuple<int, Type, ulong>(1536, typeof(impl_01c9_ArrowDetachHandler), 810601UL)); // 453
+#if false // impl_01ca_ArrowProjectile stays out: declared in ArrowProjectile.cs, which stays out of the build: it calls KeywordCache.Get, StringRefHolder, ObjectRefHolder, TES.Instance, declared nowhere (README)
 			ls.Add(new Tuple<int, Type, ulong>(1538, typeof(impl_01ca_ArrowProjectile), 810602UL)); // 454
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1542, typeof(impl_01cb_ArrowReleaseHandler), 810603UL)); // 455
 			ls.Add(new Tuple<int, Type, ulong>(1544, typeof(impl_01cc_BSFastNavmeshTriLocation), 810604UL)); // 456
 			ls.Add(new Tuple<int, Type, ulong>(1546, typeof(impl_01cd_BSFastNavmeshEdgeHandle), 810605UL)); // 457
@@ -648,17 +670,29 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			ls.Add(new Tuple<int, Type, ulong>(1806, typeof(impl_0249_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterLight__), 810729UL)); // 580
 			ls.Add(new Tuple<int, Type, ulong>(1807, typeof(impl_024a_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterOffensive_), 810730UL)); // 581
 			ls.Add(new Tuple<int, Type, ulong>(1809, typeof(impl_024b_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterOffensive__), 810731UL)); // 582
+#if false // impl_024c_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterParalyze_ stays out: no wrapper written: the files disagree on its layout (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(1810, typeof(impl_024c_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterParalyze_), 810732UL)); // 583
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1812, typeof(impl_024d_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterParalyze__), 810733UL)); // 584
+#if false // impl_024e_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterReanimate_ stays out: no wrapper written: the files disagree on its layout (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(1813, typeof(impl_024e_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterReanimate_), 810734UL)); // 585
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1815, typeof(impl_024f_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterReanimate__), 810735UL)); // 586
+#if false // impl_0250_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterRestore_ stays out: no wrapper written: the files disagree on its layout (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(1816, typeof(impl_0250_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterRestore_), 810736UL)); // 587
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1818, typeof(impl_0251_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterRestore__), 810737UL)); // 588
+#if false // impl_0252_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterScript_ stays out: no wrapper written: the files disagree on its layout (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(1819, typeof(impl_0252_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterScript_), 810738UL)); // 589
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1821, typeof(impl_0253_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterScript__), 810739UL)); // 590
+#if false // impl_0254_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterStagger_ stays out: no wrapper written: the files disagree on its layout (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(1822, typeof(impl_0254_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterStagger_), 810740UL)); // 591
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1824, typeof(impl_0255_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterStagger__), 810741UL)); // 592
+#if false // impl_0256_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterSummon_ stays out: no wrapper written: the files disagree on its layout (RW-a; README)
 			ls.Add(new Tuple<int, Type, ulong>(1825, typeof(impl_0256_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterSummon_), 810742UL)); // 593
+#endif
 			ls.Add(new Tuple<int, Type, ulong>(1827, typeof(impl_0257_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterSummon__), 810743UL)); // 594
 			ls.Add(new Tuple<int, Type, ulong>(1828, typeof(impl_0258_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterTargetEffect_), 810744UL)); // 595
 			ls.Add(new Tuple<int, Type, ulong>(1830, typeof(impl_0259_AutoRegisterCombatObject_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterTargetEffect__), 810745UL)); // 596

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_024c_CombatInventoryItemMagicT_CombatInventoryItemScroll__CombatMagicCasterParalyze_ : IMemoryObject
-    {
-    }
-}

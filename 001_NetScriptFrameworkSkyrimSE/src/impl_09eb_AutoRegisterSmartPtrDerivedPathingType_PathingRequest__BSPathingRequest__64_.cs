@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_09eb_AutoRegisterSmartPtrDerivedPathingType_PathingRequest__BSPathingRequest__64_ : IMemoryObject
-    {
-    }
-}

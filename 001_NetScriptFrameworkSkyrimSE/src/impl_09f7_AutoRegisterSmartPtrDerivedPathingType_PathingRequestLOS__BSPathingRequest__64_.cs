@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_09f7_AutoRegisterSmartPtrDerivedPathingType_PathingRequestLOS__BSPathingRequest__64_ : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_0bdf_bnet___impl__FixedString_37__1__1__bnet___impl__StdAllocator_char__ : IMemoryObject
-    {
-    }
-}

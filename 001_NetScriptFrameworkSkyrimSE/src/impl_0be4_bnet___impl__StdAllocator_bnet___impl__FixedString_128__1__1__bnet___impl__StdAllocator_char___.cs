@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_0be4_bnet___impl__StdAllocator_bnet___impl__FixedString_128__1__1__bnet___impl__StdAllocator_char___ : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_1753_CombatBehaviorTreeNodeObject_CombatBehaviorSequence_ : IMemoryObject
-    {
-    }
-}

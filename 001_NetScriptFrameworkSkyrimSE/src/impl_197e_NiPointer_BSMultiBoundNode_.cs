@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_197e_NiPointer_BSMultiBoundNode_ : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_26aa_hkArray_hkRefPtr_hkaSkeleton___hkContainerHeapAllocator_ : IMemoryObject
-    {
-    }
-}

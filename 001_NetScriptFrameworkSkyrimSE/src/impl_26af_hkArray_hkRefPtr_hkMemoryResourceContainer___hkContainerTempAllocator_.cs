@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_26af_hkArray_hkRefPtr_hkMemoryResourceContainer___hkContainerTempAllocator_ : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_2de2_hkIsPodType_hkpConvexPieceMeshBuilder__TriangleInfo_ : IMemoryObject
-    {
-    }
-}

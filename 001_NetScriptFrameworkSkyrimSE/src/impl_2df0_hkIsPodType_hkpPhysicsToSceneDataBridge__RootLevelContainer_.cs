@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_2df0_hkIsPodType_hkpPhysicsToSceneDataBridge__RootLevelContainer_ : IMemoryObject
-    {
-    }
-}

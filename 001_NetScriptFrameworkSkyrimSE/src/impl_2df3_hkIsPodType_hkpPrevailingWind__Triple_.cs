@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_2df3_hkIsPodType_hkpPrevailingWind__Triple_ : IMemoryObject
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_310e_hkpCapsuleCapsuleAgent__MustEndWithSemiColon : IMemoryObject
-    {
-    }
-}

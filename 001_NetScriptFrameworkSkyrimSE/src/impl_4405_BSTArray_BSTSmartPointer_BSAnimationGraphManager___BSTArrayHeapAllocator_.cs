@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_4405_BSTArray_BSTSmartPointer_BSAnimationGraphManager___BSTArrayHeapAllocator_ : IMemoryObject
-    {
-    }
-}

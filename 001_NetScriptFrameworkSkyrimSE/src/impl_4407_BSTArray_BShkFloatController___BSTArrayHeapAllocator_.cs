@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace NetScriptFramework.SkyrimSE
-{
-    public interface impl_4407_BSTArray_BShkFloatController___BSTArrayHeapAllocator_ : IMemoryObject
-    {
-    }
-}

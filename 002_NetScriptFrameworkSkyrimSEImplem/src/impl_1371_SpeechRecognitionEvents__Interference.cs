@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of SpeechRecognitionEvents.Interference, which declares no members and no bases of its
+    /// own: only its own interface is recognised by Cast, at offset 0.
+    /// </summary>
+    internal sealed class impl_1371_SpeechRecognitionEvents__Interference : MemoryObject, SpeechRecognitionEvents.Interference
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1371); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(SpeechRecognitionEvents.Interference))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

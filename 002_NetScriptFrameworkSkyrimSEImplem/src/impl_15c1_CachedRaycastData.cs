@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of CachedRaycastData, which declares no members and no bases of its own: only its own
+    /// interface is recognised by Cast, at offset 0.
+    /// </summary>
+    internal sealed class impl_15c1_CachedRaycastData : MemoryObject, CachedRaycastData
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x15c1); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(CachedRaycastData))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

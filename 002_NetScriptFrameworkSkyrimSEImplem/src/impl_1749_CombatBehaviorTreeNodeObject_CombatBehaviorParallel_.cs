@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of CombatBehaviorTreeNodeObject&lt;CombatBehaviorParallel&gt;. Its bases sit at offset 0
+    /// except CombatBehaviorTreeNodeObjectBase&lt;CombatBehaviorParallel&gt; at 8,
+    /// CombatBehaviorTreeNode at 8; offsets and members are as the wrappers of the other instances give
+    /// them (impl_1715_CombatBehaviorTreeNodeObject_CombatBehaviorAdvance_,
+    /// impl_1716_CombatBehaviorTreeNodeObject_CombatBehaviorAttack_,
+    /// impl_1717_CombatBehaviorTreeNodeObject_CombatBehaviorAttackFromCover_, ...).
+    /// </summary>
+    internal sealed class impl_1749_CombatBehaviorTreeNodeObject_CombatBehaviorParallel_ : VirtualObject, CombatBehaviorTreeNodeObject<CombatBehaviorParallel>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1749); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(CombatBehaviorTreeNodeObject<CombatBehaviorParallel>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(CombatBehaviorTreeNodeObjectBase<CombatBehaviorParallel>))
+            {
+                delta = 8;
+            }
+            if (type == typeof(CombatBehaviorTreeNode))
+            {
+                delta = 8;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

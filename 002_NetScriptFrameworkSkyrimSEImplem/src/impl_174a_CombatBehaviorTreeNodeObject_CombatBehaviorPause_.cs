@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of CombatBehaviorTreeNodeObject&lt;CombatBehaviorPause&gt;. Its bases sit at offset 0
+    /// except CombatBehaviorTreeNodeObjectBase&lt;CombatBehaviorPause&gt; at 8, CombatBehaviorTreeNode
+    /// at 8; offsets and members are as the wrappers of the other instances give them
+    /// (impl_1715_CombatBehaviorTreeNodeObject_CombatBehaviorAdvance_,
+    /// impl_1716_CombatBehaviorTreeNodeObject_CombatBehaviorAttack_,
+    /// impl_1717_CombatBehaviorTreeNodeObject_CombatBehaviorAttackFromCover_, ...).
+    /// </summary>
+    internal sealed class impl_174a_CombatBehaviorTreeNodeObject_CombatBehaviorPause_ : VirtualObject, CombatBehaviorTreeNodeObject<CombatBehaviorPause>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x174a); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(CombatBehaviorTreeNodeObject<CombatBehaviorPause>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(CombatBehaviorTreeNodeObjectBase<CombatBehaviorPause>))
+            {
+                delta = 8;
+            }
+            if (type == typeof(CombatBehaviorTreeNode))
+            {
+                delta = 8;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of CombatBehaviorTreeNodeObject&lt;CombatBehaviorReturnToCombatArea&gt;. Its bases sit
+    /// at offset 0 except CombatBehaviorTreeNodeObjectBase&lt;CombatBehaviorReturnToCombatArea&gt; at
+    /// 8, CombatBehaviorTreeNode at 8; offsets and members are as the wrappers of the other instances
+    /// give them (impl_1715_CombatBehaviorTreeNodeObject_CombatBehaviorAdvance_,
+    /// impl_1716_CombatBehaviorTreeNodeObject_CombatBehaviorAttack_,
+    /// impl_1717_CombatBehaviorTreeNodeObject_CombatBehaviorAttackFromCover_, ...).
+    /// </summary>
+    internal sealed class impl_1751_CombatBehaviorTreeNodeObject_CombatBehaviorReturnToCombatArea_ : VirtualObject, CombatBehaviorTreeNodeObject<CombatBehaviorReturnToCombatArea>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1751); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(CombatBehaviorTreeNodeObject<CombatBehaviorReturnToCombatArea>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(CombatBehaviorTreeNodeObjectBase<CombatBehaviorReturnToCombatArea>))
+            {
+                delta = 8;
+            }
+            if (type == typeof(CombatBehaviorTreeNode))
+            {
+                delta = 8;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of ConcreteFormFactory&lt;BGSMenuIcon, UnknownGenArg_8&gt;. Its bases all sit at offset
+    /// 0; offsets and members are as the wrappers of its derived types give them
+    /// (impl_18ea_ConcreteObjectFormFactory_BGSMenuIcon__8__37__9_).
+    /// </summary>
+    internal sealed class impl_1863_ConcreteFormFactory_BGSMenuIcon__8_ : VirtualObject, ConcreteFormFactory<BGSMenuIcon, UnknownGenArg_8>
+    {
+        string ConcreteFormFactory<BGSMenuIcon, UnknownGenArg_8>.Name
+        {
+            get
+            {
+                // Name pointer at 0x8.
+                IntPtr name = this.Address + (0x8);
+                name = Memory.ReadPointer(name);
+                return (name == IntPtr.Zero) ? null : Memory.ReadString(name);
+            }
+        }
+
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1863); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(ConcreteFormFactory<BGSMenuIcon, UnknownGenArg_8>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(IFormFactory))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

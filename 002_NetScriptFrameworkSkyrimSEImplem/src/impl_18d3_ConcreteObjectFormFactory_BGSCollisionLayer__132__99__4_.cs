@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of ConcreteObjectFormFactory&lt;BGSCollisionLayer, UnknownGenArg_132, UnknownGenArg_99,
+    /// UnknownGenArg_4&gt;. Its bases all sit at offset 0; offsets and members are as the wrappers of
+    /// the other instances give them (impl_18de_ConcreteObjectFormFactory_BGSHeadPart__12__52__5_,
+    /// impl_18fc_ConcreteObjectFormFactory_BGSStaticCollection__35__69__3_,
+    /// impl_18fd_ConcreteObjectFormFactory_BGSStoryManagerEventNode__114__93__5_, ...).
+    /// </summary>
+    internal sealed class impl_18d3_ConcreteObjectFormFactory_BGSCollisionLayer__132__99__4_ : VirtualObject, ConcreteObjectFormFactory<BGSCollisionLayer, UnknownGenArg_132, UnknownGenArg_99, UnknownGenArg_4>
+    {
+        string ConcreteFormFactory<BGSCollisionLayer, UnknownGenArg_132>.Name
+        {
+            get
+            {
+                IntPtr name = this.Address + (0x8);
+                name = Memory.ReadPointer(name);
+                return (name == IntPtr.Zero) ? null : Memory.ReadString(name);
+            }
+        }
+
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x18d3); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(ConcreteObjectFormFactory<BGSCollisionLayer, UnknownGenArg_132, UnknownGenArg_99, UnknownGenArg_4>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(ConcreteFormFactory<BGSCollisionLayer, UnknownGenArg_132>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(IFormFactory))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of ConcreteObjectFormFactory&lt;TESNPC, UnknownGenArg_43, UnknownGenArg_13,
+    /// UnknownGenArg_0&gt;. Its bases all sit at offset 0; offsets and members are as the wrappers of
+    /// the other instances give them (impl_18de_ConcreteObjectFormFactory_BGSHeadPart__12__52__5_,
+    /// impl_18fc_ConcreteObjectFormFactory_BGSStaticCollection__35__69__3_,
+    /// impl_18fd_ConcreteObjectFormFactory_BGSStoryManagerEventNode__114__93__5_, ...).
+    /// </summary>
+    internal sealed class impl_191b_ConcreteObjectFormFactory_TESNPC__43__13__0_ : VirtualObject, ConcreteObjectFormFactory<TESNPC, UnknownGenArg_43, UnknownGenArg_13, UnknownGenArg_0>
+    {
+        string ConcreteFormFactory<TESNPC, UnknownGenArg_43>.Name
+        {
+            get
+            {
+                IntPtr name = this.Address + (0x8);
+                name = Memory.ReadPointer(name);
+                return (name == IntPtr.Zero) ? null : Memory.ReadString(name);
+            }
+        }
+
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x191b); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(ConcreteObjectFormFactory<TESNPC, UnknownGenArg_43, UnknownGenArg_13, UnknownGenArg_0>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(ConcreteFormFactory<TESNPC, UnknownGenArg_43>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(IFormFactory))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of ConcreteTempEffectFactory&lt;BSTempEffectSPG, UnknownGenArg_6&gt;. Its bases all sit
+    /// at offset 0; offsets and members are as the wrappers of the other instances give them
+    /// (impl_193b_ConcreteTempEffectFactory_ReferenceEffect__8_,
+    /// impl_193d_ConcreteTempEffectFactory_ShaderReferenceEffect__10_,
+    /// impl_193f_ConcreteTempEffectFactory_SummonPlacementEffect__11_).
+    /// </summary>
+    internal sealed class impl_1936_ConcreteTempEffectFactory_BSTempEffectSPG__6_ : VirtualObject, ConcreteTempEffectFactory<BSTempEffectSPG, UnknownGenArg_6>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1936); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(ConcreteTempEffectFactory<BSTempEffectSPG, UnknownGenArg_6>))
+            {
+                delta = 0;
+            }
+            if (type == typeof(ITempEffectFactory))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using NetScriptFramework;
+using NetScriptFramework.Tools;
+
+using NetScriptFramework.SkyrimSE;
+using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// Wrapper of DFALL&lt;NiTMapItem&lt;ENUM_FORM_ID, BSSimpleList&lt;SavedFormData&gt;&gt;&gt;, which
+    /// declares no members and no bases of its own: only its own interface is recognised by Cast, at
+    /// offset 0.
+    /// </summary>
+    internal sealed class impl_1987_DFALL_NiTMapItem_ENUM_FORM_ID__BSSimpleList_SavedFormData_____ : MemoryObject, DFALL<NiTMapItem<ENUM_FORM_ID, BSSimpleList<SavedFormData>>>
+    {
+        public override IReadOnlyList<GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x1987); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type type = typeof(T);
+
+            Int32? delta = null;
+            if (type == typeof(DFALL<NiTMapItem<ENUM_FORM_ID, BSSimpleList<SavedFormData>>>))
+            {
+                delta = 0;
+            }
+
+            return delta.HasValue ? (IntPtr)(Address + delta.Value) : IntPtr.Zero;
+        }
+    }
+}

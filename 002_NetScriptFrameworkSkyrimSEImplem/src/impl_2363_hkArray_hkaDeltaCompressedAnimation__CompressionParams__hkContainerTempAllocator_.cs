@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkArray&lt;hkaDeltaCompressedAnimation.CompressionParams, hkContainerTempAllocator&gt;: neither its interface nor a base of it declares a member, so only the type info and the casts are given.
+    /// The base offsets in Cast are the ones the wrappers of the other constructions give.
+    /// </summary>
+    internal sealed class impl_2363_hkArray_hkaDeltaCompressedAnimation__CompressionParams__hkContainerTempAllocator_ : MemoryObject, hkArray<hkaDeltaCompressedAnimation.CompressionParams, hkContainerTempAllocator>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2363); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkArray<hkaDeltaCompressedAnimation.CompressionParams, hkContainerTempAllocator>)) offset = 0;
+            if (t == typeof(hkArrayBase<hkaDeltaCompressedAnimation.CompressionParams>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

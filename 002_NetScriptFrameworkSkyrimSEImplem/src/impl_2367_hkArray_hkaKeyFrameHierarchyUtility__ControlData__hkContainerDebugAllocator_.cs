@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkArray&lt;hkaKeyFrameHierarchyUtility.ControlData, hkContainerDebugAllocator&gt;: neither its interface nor a base of it declares a member, so only the type info and the casts are given.
+    /// The base offsets in Cast are the ones the wrappers of the other constructions give.
+    /// </summary>
+    internal sealed class impl_2367_hkArray_hkaKeyFrameHierarchyUtility__ControlData__hkContainerDebugAllocator_ : MemoryObject, hkArray<hkaKeyFrameHierarchyUtility.ControlData, hkContainerDebugAllocator>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2367); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkArray<hkaKeyFrameHierarchyUtility.ControlData, hkContainerDebugAllocator>)) offset = 0;
+            if (t == typeof(hkArrayBase<hkaKeyFrameHierarchyUtility.ControlData>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

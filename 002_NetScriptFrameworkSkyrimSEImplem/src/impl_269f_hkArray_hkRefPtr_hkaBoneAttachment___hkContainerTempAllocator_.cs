@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkArray&lt;hkRefPtr&lt;hkaBoneAttachment&gt;, hkContainerTempAllocator&gt;: neither its interface nor a base of it declares a member, so only the type info and the casts are given.
+    /// The base offsets in Cast are the ones the wrappers of the other constructions give.
+    /// </summary>
+    internal sealed class impl_269f_hkArray_hkRefPtr_hkaBoneAttachment___hkContainerTempAllocator_ : MemoryObject, hkArray<hkRefPtr<hkaBoneAttachment>, hkContainerTempAllocator>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x269f); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkArray<hkRefPtr<hkaBoneAttachment>, hkContainerTempAllocator>)) offset = 0;
+            if (t == typeof(hkArrayBase<hkRefPtr<hkaBoneAttachment>>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

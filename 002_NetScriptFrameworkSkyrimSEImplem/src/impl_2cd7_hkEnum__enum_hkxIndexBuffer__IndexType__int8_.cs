@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkEnum&lt;hkxIndexBuffer.IndexType, sbyte&gt;: its interface declares no members, so only the type info and the casts are given.
+    /// </summary>
+    internal sealed class impl_2cd7_hkEnum__enum_hkxIndexBuffer__IndexType__int8_ : MemoryObject, hkEnum<hkxIndexBuffer.IndexType, sbyte>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2cd7); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkEnum<hkxIndexBuffer.IndexType, sbyte>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkEnum&lt;hkxVertexFloatDataChannel.VertexFloatDimensions, byte&gt;: its interface declares no members, so only the type info and the casts are given.
+    /// </summary>
+    internal sealed class impl_2ce5_hkEnum__enum_hkxVertexFloatDataChannel__VertexFloatDimensions__uint8_ : MemoryObject, hkEnum<hkxVertexFloatDataChannel.VertexFloatDimensions, byte>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2ce5); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkEnum<hkxVertexFloatDataChannel.VertexFloatDimensions, byte>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

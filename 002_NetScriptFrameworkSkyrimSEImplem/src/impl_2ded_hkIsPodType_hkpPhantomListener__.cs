@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkIsPodType&lt;hkpPhantomListener&gt;: its interface declares no members, so only the type info and the casts are given.
+    /// </summary>
+    internal sealed class impl_2ded_hkIsPodType_hkpPhantomListener__ : MemoryObject, hkIsPodType<hkpPhantomListener>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2ded); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkIsPodType<hkpPhantomListener>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}

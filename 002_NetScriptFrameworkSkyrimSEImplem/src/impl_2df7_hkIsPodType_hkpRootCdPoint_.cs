@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using NetScriptFramework;
+using NetScriptFramework.SkyrimSE;
+
+namespace NetScriptFramework.SkyrimSE.Implementations
+{
+    /// <summary>
+    /// View over a hkIsPodType&lt;hkpRootCdPoint&gt;: its interface declares no members, so only the type info and the casts are given.
+    /// </summary>
+    internal sealed class impl_2df7_hkIsPodType_hkpRootCdPoint_ : MemoryObject, hkIsPodType<hkpRootCdPoint>
+    {
+        public override IReadOnlyList<NetScriptFramework.GameInfo.GameTypeInstanceInfo> TypeInfos { get { return NetScriptFramework.Main.GameInfo.GetTypeInstanceInfos(0x2df7); } }
+
+        public override IntPtr Cast<T>()
+        {
+            Type t = typeof(T);
+            int? offset = null;
+            if (t == typeof(hkIsPodType<hkpRootCdPoint>)) offset = 0;
+            return offset.HasValue ? Address + offset.Value : IntPtr.Zero;
+        }
+    }
+}
