@@ -21,6 +21,9 @@ namespace Tests
             Assert.Equal("SkyrimSE.exe", game.ExecutableName);
             Assert.Equal(GameProcess.MainModule.Version, game.GameVersion);
             Assert.Equal(14, game.LibraryVersion);
+            // Every entry that RegisterTypes returns, by the sign of its id.
+            Assert.Equal(13354, game.ImplementationTypeCount);
+            Assert.Equal(15301, game.InterfaceTypeCount);
             Assert.Equal(AddressLibrary.GetAddress(10878), NetScriptFramework.SkyrimSE.__VIDS.VID10878.Value);
             Assert.Null(NetScriptFramework.SkyrimSE.__CVTS.CVT324.ValueSafe);
         }

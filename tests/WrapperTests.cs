@@ -53,6 +53,22 @@ namespace Tests
         }
 
         [Fact]
+        public void RebuiltBatchRegistersItsWrapper()
+        {
+            // BSUIMessageData's wrapper is registered by _RegisterTypes2, which issue 9 rebuilt.
+            using (MemoryAllocation text = Memory.AllocateString("Menu"))
+            using (MemoryAllocation obj = Place(811198, 0x40))
+            {
+                Memory.WritePointer(obj.Address + 0x18, text.Address);
+
+                BSUIMessageData data = MemoryObject.FromAddress<BSUIMessageData>(obj.Address);
+
+                Assert.Equal("impl_041f_BSUIMessageData", data.GetType().Name);
+                Assert.Equal("Menu", data.FixedStr.Text);
+            }
+        }
+
+        [Fact]
         public void WrapperCallsTheGameFunctionWithItsOwnAddress()
         {
             var calls = new List<(IntPtr, IntPtr)>();
@@ -92,6 +108,32 @@ namespace Tests
             {
                 Memory.WritePointer(slot, IntPtr.Zero);
                 GC.KeepAlive(deleteThis);
+            }
+        }
+
+        [Fact]
+        public void OffsetFromTheVersionLibraryIsReadAtTheStart()
+        {
+            using (MemoryAllocation obj = Memory.Allocate(0x40, 0, true))
+            {
+                Memory.WriteUInt8(obj.Address + 12, 7);
+                Memory.WriteUInt8(obj.Address + 20, 9);
+                try
+                {
+                    GameProcess.CachedValues[297] = 12;
+                    GameFixture.Start();
+                    TESClimate.TimingData timing = MemoryObject.FromAddress<TESClimate.TimingData>(obj.Address);
+                    Assert.Equal(7, timing.Volatility);
+
+                    GameProcess.CachedValues[297] = 20;
+                    GameFixture.Start();
+                    Assert.Equal(9, timing.Volatility);
+                }
+                finally
+                {
+                    GameProcess.CachedValues[297] = null;
+                    GameFixture.Start();
+                }
             }
         }
 
