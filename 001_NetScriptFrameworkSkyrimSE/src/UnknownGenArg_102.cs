@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_102 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_102
+	public class UnknownGenArg_102 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "102"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_102()
+		{
+		}
+	}
 }

@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_119 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_119
+	public class UnknownGenArg_119 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "119"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_119()
+		{
+		}
+	}
 }

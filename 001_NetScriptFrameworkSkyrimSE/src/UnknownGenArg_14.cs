@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_14 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_14
+	public class UnknownGenArg_14 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "14"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_14()
+		{
+		}
+	}
 }

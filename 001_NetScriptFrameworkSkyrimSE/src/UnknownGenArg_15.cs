@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_15 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_15
+	public class UnknownGenArg_15 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "15"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_15()
+		{
+		}
+	}
 }

@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_17 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_17
+	public class UnknownGenArg_17 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "17"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_17()
+		{
+		}
+	}
 }

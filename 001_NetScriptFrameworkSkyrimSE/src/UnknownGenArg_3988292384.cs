@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_3988292384 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_3988292384
+	public class UnknownGenArg_3988292384 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "3988292384"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_3988292384()
+		{
+		}
+	}
 }

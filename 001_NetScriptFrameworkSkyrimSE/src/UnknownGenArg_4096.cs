@@ -1,9 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace NetScriptFramework.SkyrimSE
 {
-    public interface UnknownGenArg_4096 : IMemoryObject
-    {
-    }
+	// NetScriptFramework.SkyrimSE.UnknownGenArg_4096
+	public class UnknownGenArg_4096 : IUnknownValueGenericArgument
+	{
+		public virtual string Value { get { return "4096"; } }
+
+		public virtual object BaseValue { get { return this.Value; } }
+
+		public UnknownGenArg_4096()
+		{
+		}
+	}
 }
