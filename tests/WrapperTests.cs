@@ -21,6 +21,7 @@ namespace Tests
 
         private delegate void Call2(IntPtr a, IntPtr b);
         private delegate void Call1(IntPtr a);
+        private delegate IntPtr Call2Returns(IntPtr a, IntPtr b);
 
         private static MemoryAllocation Place(ulong key, int size)
         {
@@ -148,6 +149,91 @@ namespace Tests
 
                 Memory.WritePointer(obj.Address, text.Address);
                 Assert.Equal("Iron Sword", str.Text);
+            }
+        }
+
+        [Fact]
+        public void CloneHandsTheStagedBlockToTheGameAndWrapsItsResult()
+        {
+            const ulong bhkWorldMKey = 813161;
+            using (MemoryAllocation obj = Place(bhkWorldMKey, 0x40))
+            using (MemoryAllocation copy = Place(bhkWorldMKey, 0x40))
+            {
+                var clones = new List<(IntPtr, IntPtr, IntPtr)>();
+                var cleanups = new List<IntPtr>();
+                Call2Returns clone = (source, block) =>
+                {
+                    clones.Add((source, block, Memory.ReadPointer(block + 24)));
+                    return copy.Address;
+                };
+                Call1 cleanup1 = a => cleanups.Add(a);
+                Call1 cleanup2 = a => cleanups.Add(a);
+                GameProcess.InstallFunction(68836, clone);
+                GameProcess.InstallFunction(15232, cleanup1);
+                GameProcess.InstallFunction(15231, cleanup2);
+
+                NiObject result = MemoryObject.FromAddress<NiObject>(obj.Address).Clone();
+
+                Assert.Equal("impl_0bcb_bhkWorldM", result.GetType().Name);
+                Assert.Equal(copy.Address, result.Address);
+                (IntPtr source, IntPtr block, IntPtr staged) = Assert.Single(clones);
+                Assert.Equal(obj.Address, source);
+                Assert.Equal(__VIDS.VID501133.Value, staged);
+                Assert.Equal(new[] { block + 56, block + 8 }, cleanups);
+            }
+        }
+
+        [Fact]
+        public void NativeArrayGivesItsElementsInOrderWithinCount()
+        {
+            using (MemoryAllocation first = Memory.Allocate(0x20, 0, true))
+            using (MemoryAllocation second = Memory.Allocate(0x20, 0, true))
+            using (MemoryAllocation data = Memory.Allocate(0x20, 0, true))
+            using (MemoryAllocation obj = Memory.Allocate(0x18, 0, true))
+            {
+                Memory.WritePointer(data.Address, first.Address);
+                Memory.WritePointer(data.Address + 8, second.Address);
+                Memory.WritePointer(obj.Address, data.Address);
+                Memory.WriteInt32(obj.Address + 8, 4);
+                Memory.WriteInt32(obj.Address + 16, 2);
+
+                var array = MemoryObject.FromAddress<BSTArray<BGSRefAliasInstanceData, BSTArrayHeapAllocator>>(obj.Address);
+
+                Assert.Equal(2, array.Count);
+                Assert.Equal(second.Address, array[1].Address);
+                var walked = new List<IntPtr>();
+                foreach (BGSRefAliasInstanceData element in array)
+                    walked.Add(element.Address);
+                Assert.Equal(new[] { first.Address, second.Address }, walked);
+                Assert.Throws<IndexOutOfRangeException>(() => array[2]);
+            }
+        }
+
+        [Fact]
+        public void PointMathWorksOnTheComponentsInMemory()
+        {
+            using (MemoryAllocation block = Memory.Allocate(0x30, 0, true))
+            {
+                NiPoint3 a = MemoryObject.FromAddress<NiPoint3>(block.Address);
+                NiPoint3 b = MemoryObject.FromAddress<NiPoint3>(block.Address + 0x10);
+                NiPoint3 result = MemoryObject.FromAddress<NiPoint3>(block.Address + 0x20);
+                a.X = 1; a.Y = 2; a.Z = 3;
+                b.X = 4; b.Y = 5; b.Z = 6;
+
+                a.Add(b, result);
+                Assert.Equal((5f, 7f, 9f), (result.X, result.Y, result.Z));
+                a.Cross(b, result);
+                Assert.Equal((-3f, 6f, -3f), (result.X, result.Y, result.Z));
+                Assert.Equal(32f, a.Dot(b));
+                Assert.Equal((float)Math.Sqrt(14), a.Length);
+
+                a.Normalize(result);
+                float length = (float)Math.Sqrt(14);
+                Assert.Equal((1 / length, 2 / length, 3 / length), (result.X, result.Y, result.Z));
+                a.X = 0; a.Y = 0; a.Z = 0;
+                result.X = 9;
+                a.Normalize(result);
+                Assert.Equal((0f, 0f, 0f), (result.X, result.Y, result.Z));
             }
         }
     }
