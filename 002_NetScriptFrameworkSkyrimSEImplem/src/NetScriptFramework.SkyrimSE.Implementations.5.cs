@@ -298,10 +298,9 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
             // The ref-count base sits 8 bytes into the object, so this cast moves the pointer. For
             // example, an object at 0x2000 casts to 0x2008.
             if(t == typeof(BSIntrusiveRefCounted)) o = 0x8;
-            // Unlike the other casts here, this one has no zero-address test, so the offset is
-            // added to whatever Address holds. With a zero Address, a cast to
-            // BSIntrusiveRefCounted gives 0x8, not IntPtr.Zero.
-            return o != null ? Address + o.Value : IntPtr.Zero;
+            // As with the other casts here, a zero Address gives IntPtr.Zero, so a cast to
+            // BSIntrusiveRefCounted never yields the bare offset 0x8.
+            return o != null && Address != IntPtr.Zero ? Address + o.Value : IntPtr.Zero;
         }
     }
     sealed class impl_1e34_InterfacedClass : VirtualObject, InterfacedClass {
