@@ -2511,7 +2511,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				Memory.WriteFloat(pos2.Address + 0x8, pos.Z * 0.0142875F);
 				// The task's virtual function at vtable slot +24 is called directly, with the task
 				// as its first argument.
-				Memory.InvokeCdecl(Memory.ReadPointer(updateTask) + 24, updateTask, pos2.Address, (InvokeArgument)1, (InvokeArgument)0);
+				Memory.InvokeCdecl(Memory.ReadPointer(Memory.ReadPointer(updateTask) + 24), updateTask, pos2.Address, (InvokeArgument)1, (InvokeArgument)0);
 			}
 		}
 
