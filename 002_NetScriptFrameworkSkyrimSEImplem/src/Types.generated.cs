@@ -284,6 +284,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The old entries are read before the new array is installed, because once the pointer
 			// and count are overwritten they can no longer be found to free their extra data.
 			var copyOldEntries = leveledList.GetLeveledListEntries();
+			var keptExtras = new HashSet<IntPtr>();
 			if (entries != null)
 			{
 				// The game allocator is asked for 24 bytes per entry plus an 8-byte header; the
@@ -308,6 +309,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 					}
 					// Copy entry bytes over.
 					NetScriptFramework.Memory.Copy(copyEntry.Address, entry.Address, 24);
+					keptExtras.Add(NetScriptFramework.Memory.ReadPointer(entry.Address + 16));
 				}
 				leveledList.LeveledListEntriesArray = newArray;
 				leveledList.LeveledListEntriesCount = (byte)entries.Count;
@@ -324,7 +326,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				foreach (var entry in copyOldEntries)
 				{
 					var extra = entry.Extra;
-					if (extra != null)
+					if (extra != null && !keptExtras.Contains(NetScriptFramework.Memory.ReadPointer(entry.Address + 16)))
 					{
 						Memory.InvokeCdecl(__VIDS.VID66861.Value, __VIDS.VID514110.Value, extra.Address, 0);
 					}
