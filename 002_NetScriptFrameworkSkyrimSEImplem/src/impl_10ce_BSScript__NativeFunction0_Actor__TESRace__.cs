@@ -143,7 +143,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
       StringBuilder builder = new StringBuilder(128);
       int count = 0;
-      builder.Append(((VirtualObject) this).ToString());
+      builder.Append(base.ToString());
       string detailText = null;
       impl_10ce_BSScript__NativeFunction0_Actor__TESRace__ self = this;
       string fileName = ((BSScript.IFunction) self).SourceFileName;
