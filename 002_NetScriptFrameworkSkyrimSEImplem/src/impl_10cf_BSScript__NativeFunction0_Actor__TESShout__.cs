@@ -141,7 +141,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     {
       StringBuilder builder = new StringBuilder(128);
       int count = 0;
-      builder.Append(((VirtualObject) this).ToString());
+      builder.Append(base.ToString());
       string detailText = null;
       impl_10cf_BSScript__NativeFunction0_Actor__TESShout__ self = this;
       string fileName = ((BSScript.IFunction) self).SourceFileName;
