@@ -292,6 +292,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The old entries are read before the pointer is replaced, because afterwards the old
 			// array can no longer be reached through this list.
 			List<TESLeveledList.Entry> oldCopyList = ll.GetLeveledListEntries();
+			HashSet<IntPtr> keptExtras = new HashSet<IntPtr>();
 
 			if (entries != null)
 			{
@@ -316,7 +317,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 						Memory.WriteUInt64(entryCopyToWrite.Address + 0x10, 0);
 					}
 					else
+					{
 						Memory.Copy(entryToCopy.Address, entryCopyToWrite.Address, 24);
+						keptExtras.Add(Memory.ReadPointer(entryCopyToWrite.Address + 0x10));
+					}
 				}
 
 				ll.LeveledListEntriesArray = ptr;
@@ -335,7 +339,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				foreach (TESLeveledList.Entry ee in oldCopyList)
 				{
 					TESLeveledList.Entry.Data em = ee.Extra;
-					if (em == null)
+					// Extra data that an entry of the new array still uses is kept.
+					if (em == null || keptExtras.Contains(em.Address))
 						continue;
 
 					// Remove the extra entry now
