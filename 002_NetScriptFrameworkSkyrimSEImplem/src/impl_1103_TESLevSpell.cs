@@ -234,6 +234,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// memory can still be freed afterwards.
 			IntPtr oldArray = self.LeveledListEntriesArray;
 			List<TESLeveledList.Entry> old = self.GetLeveledListEntries();
+			HashSet<IntPtr> keptExtras = new HashSet<IntPtr>();
 
 			if (entries != null)
 			{
@@ -267,6 +268,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 					// This copies the raw 24 bytes, so the extra pointer at +0x10 is shared with
 					// the source entry.
 					Memory.Copy(input.Address, entry.Address, 0x18);
+					keptExtras.Add(Memory.ReadPointer(entry.Address + 0x10));
 				}
 
 				// The new array is published before the old one is freed. The list never points at
@@ -285,9 +287,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				foreach (TESLeveledList.Entry o in old)
 				{
-					// Each old entry's extra data is freed individually before the array itself.
+					// Each old entry's extra data is freed individually before the array itself,
+					// unless a new entry still uses it.
 					TESLeveledList.Entry.Data oe = o.Extra;
-					if (oe != null)
+					if (oe != null && !keptExtras.Contains(oe.Address))
 					{
 						Memory.InvokeCdecl(__VIDS.VID66861.Value, __VIDS.VID514110.Value,
 							oe.Address, 0);
