@@ -25,21 +25,21 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			{
 				b = 0;
 			}
-			// The chain and constraint info bases share offset 8, so casting to either one returns
-			// Address + 8.
+			// The chain and constraint info bases share offset 0, so casting to either one returns
+			// Address.
 			if (e == typeof(hkConstraintChainCinfo))
 			{
-				b = 8;
+				b = 0;
 			}
 			if (e == typeof(hkConstraintCinfo))
 			{
-				b = 8;
+				b = 0;
 			}
 			if (e == typeof(hkSerializableCinfo))
 			{
 				// Serializable info sits 8 bytes past those bases, for example Address 0x1000
-				// gives 0x1010.
-				b = 16;
+				// gives 0x1008.
+				b = 8;
 			}
 			if (b != null)
 			{
