@@ -64,7 +64,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 						return false;
 					}
 				}
-				while ((NetScriptFramework.Memory.ReadPointer((IntPtr)(_p.Data) + 1*_i, false) == System.IntPtr.Zero));
+				while ((NetScriptFramework.Memory.ReadUInt8((IntPtr)(_p.Data) + 1*_i, false) == 0));
 				return true;
 			}
 
