@@ -27,11 +27,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 // The check is against Capacity, so indices between SparseCount and Capacity pass.
                 if (index >= instance.Capacity)
                     throw new IndexOutOfRangeException("The index of an array must be less than the capacity of array!");
-                // This is the slot address itself, Data + 8 × index (index 4 gives Data + 32), and
-                // it is read without dereferencing first.
-                nint addr = instance.Data + 8 * index;
-                // The result is null only when the computed slot address is zero, not when the
-                // slot's contents are zero.
+                // The slot lives at Data + 8 × index (index 4 gives Data + 32), and the string
+                // pointer stored there is read first.
+                nint addr = Memory.ReadPointer(instance.Data + 8 * index);
+                // The result is null when the slot's contents are zero.
                 if (addr == IntPtr.Zero)
                     return null;
                 return Memory.ReadString(addr, false, false);
@@ -95,8 +94,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                         _i++;
                     if (_i >= size)
                         return false;
-                    // This checks the pointer stored in the slot, which is not the same test as
-                    // the indexer's null check, and skips zero entries.
+                    // This checks the pointer stored in the slot, the same test as the indexer's
+                    // null check, and skips zero entries.
                     if (Memory.ReadPointer(_p.Data + 8 * _i) != IntPtr.Zero)
                         return true;
                 }
