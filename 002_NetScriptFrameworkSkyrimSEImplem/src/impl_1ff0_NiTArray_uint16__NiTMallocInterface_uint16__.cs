@@ -125,9 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
 
             /// <summary>
-            /// Stops at SparseCount and skips a slot when the pointer-sized read starting at it is
-            /// zero; that read spans four 16-bit elements, so a slot is skipped only if it and the
-            /// next three are all zero.
+            /// Stops at SparseCount and skips a slot when its 16-bit value is zero.
             /// </summary>
             public Boolean MoveNext()
             {
@@ -142,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                     if (_i >= size)
                         return false;
                 }
-                while (Memory.ReadPointer((IntPtr)_p.Data + (_i * 2)) == IntPtr.Zero);
+                while (Memory.ReadUInt16((IntPtr)_p.Data + (_i * 2)) == 0);
                 return true;
             }
 
