@@ -125,9 +125,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             }
 
             /// <summary>
-            /// Stops at SparseCount and skips a slot when the pointer-sized read starting at it is
-            /// zero; that read covers two 32-bit elements, so a slot is skipped only if it and the
-            /// next are both zero.
+            /// Stops at SparseCount and skips a slot when the 32-bit element stored in it is zero.
             /// </summary>
             public Boolean MoveNext()
             {
@@ -142,7 +140,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                     if (_i >= size)
                         return false;
                 }
-                while (Memory.ReadPointer((IntPtr)_p.Data + (_i * 4)) == IntPtr.Zero);
+                while (Memory.ReadUInt32((IntPtr)_p.Data + (_i * 4)) == 0);
                 return true;
             }
 
