@@ -79,10 +79,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 					if (this._i < 0) this._i = 0;
 					else this._i++;
 					if (this._i >= c) return false;
-					// This test reads a full pointer-sized value at a 4-byte stride, so each test
-					// covers this slot together with the following one. A zero value can then be
-					// yielded only if the next slot is nonzero.
-					if (Memory.ReadPointer(this._p.Data + (4 * this._i)) != IntPtr.Zero) return true;
+					// This test reads one 32-bit value at a 4-byte stride, so each test
+					// covers only this slot. A zero value is treated as an empty slot and
+					// is skipped.
+					if (Memory.ReadUInt32(this._p.Data + (4 * this._i)) != 0) return true;
 				}
 			}
 			public void Reset() { this._i = -1; }
