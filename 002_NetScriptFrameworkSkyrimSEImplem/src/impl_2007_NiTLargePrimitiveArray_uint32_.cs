@@ -165,7 +165,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                         return false;
                     }
                 }
-                while (Memory.ReadPointer(this._p.Data + 4 * this._i) == IntPtr.Zero);
+                while (Memory.ReadUInt32(this._p.Data + 4 * this._i) == 0);
 
                 return true;
             }
