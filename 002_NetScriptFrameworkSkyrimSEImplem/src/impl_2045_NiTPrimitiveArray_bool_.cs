@@ -132,7 +132,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 						return false;
 					}
 				}
-				while (!(Memory.ReadPointer(this._p.Data + 1 * this._i, false) != IntPtr.Zero));
+				while (!(Memory.ReadUInt8(this._p.Data + 1 * this._i, false) != 0));
 				return true;
 			}
 			public void Reset()
