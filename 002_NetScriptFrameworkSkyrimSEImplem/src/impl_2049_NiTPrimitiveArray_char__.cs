@@ -54,16 +54,15 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                 if (index >= p.Capacity)
                     throw new IndexOutOfRangeException("The index of an array must be less than the capacity of array!");
 
-                // Each slot is an 8-byte pointer; index 3 gives Data + 24. This is the slot's
-                // address, not the pointer stored in it.
-                nint addr = p.Data + 0x0 + 8 * index;
+                // Each slot is an 8-byte pointer; index 3 gives Data + 24. The pointer stored in
+                // the slot is read here.
+                nint addr = Memory.ReadPointer(p.Data + 0x0 + 8 * index);
 
-                // addr can only be zero when Data is zero and index is 0; a filled slot is not
-                // checked for a zero stored pointer here.
+                // An empty slot holds a zero pointer.
                 if (addr == IntPtr.Zero)
                     return null;
 
-                // The slot address itself is passed to ReadString.
+                // The stored string pointer is passed to ReadString.
                 return Memory.ReadString(addr);
             }
         }
