@@ -191,8 +191,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                     // Slots whose value reads as zero are treated as empty and skipped. With [0,
                     // 9, 0, 4], the enumeration yields 9 and then 4.
-                    var data = Memory.ReadPointer(_p.Data + (4 * _i));
-                    if (data != IntPtr.Zero)
+                    var data = Memory.ReadUInt32(_p.Data + (4 * _i));
+                    if (data != 0)
                         return true;
                 }
             }
