@@ -54,8 +54,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		GFxValue SleepWaitMenu.Root
 		{
-		// Root is an embedded GFxValue at 56, wrapped in place and not read through a pointer.
-		get { return MemoryObject.FromAddress<GFxValue>(Address + 56); }
+		// Root is an embedded GFxValue at 48, wrapped in place and not read through a pointer.
+		get { return MemoryObject.FromAddress<GFxValue>(Address + 48); }
 		}
 
 		// Cast to other type of object
