@@ -148,6 +148,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			// The old entries are captured before the pointer is replaced so their extra data and
 			// array can be released afterwards.
 			List<TESLeveledList.Entry> leveledListEntries = tesleveledList.GetLeveledListEntries();
+			HashSet<nint> sharedExtras = new HashSet<nint>();
 			if (entries != null)
 			{
 				// Allocates room for the entries plus an 8-byte header; for 3 entries that is 24 *
@@ -180,6 +181,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 						// Non-null entries are copied byte for byte, so the new array shares
 						// whatever the source entry's extra pointer refers to.
 						Memory.Copy(((IMemoryObject)entry2).Address, ((IMemoryObject)entry).Address, 24, false, false);
+						if (entry.Extra != null)
+						{
+							sharedExtras.Add(((IMemoryObject)entry.Extra).Address);
+						}
 					}
 				}
 				// The new array is published before the old one is freed.
@@ -196,7 +201,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 				foreach (TESLeveledList.Entry entry3 in leveledListEntries)
 				{
 					TESLeveledList.Entry.Data extra = entry3.Extra;
-					if (extra != null)
+					if (extra != null && !sharedExtras.Contains(((IMemoryObject)extra).Address))
 					{
 						Memory.InvokeCdecl(__VIDS.VID66861.Value, new InvokeArgument[]
 						{
