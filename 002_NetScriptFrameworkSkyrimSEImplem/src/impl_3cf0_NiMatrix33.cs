@@ -139,10 +139,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 			// Dividing both atan2 arguments by the cosine keeps their signs correct when the
 			// cosine is negative.
-			float thetaX = -(float)Math.Asin((double)this[0, 2]);
-			float fCOS = (float)Math.Cos((double)thetaX);
-			result.X = thetaX;
-			result.Y = (float)Math.Atan2((double)(this[1, 2] / fCOS), (double)(this[2, 2] / fCOS));
+			float thetaY = -(float)Math.Asin((double)this[0, 2]);
+			float fCOS = (float)Math.Cos((double)thetaY);
+			result.Y = thetaY;
+			result.X = (float)Math.Atan2((double)(this[1, 2] / fCOS), (double)(this[2, 2] / fCOS));
 			result.Z = (float)Math.Atan2((double)(this[0, 1] / fCOS), (double)(this[0, 0] / fCOS));
 		}
 
