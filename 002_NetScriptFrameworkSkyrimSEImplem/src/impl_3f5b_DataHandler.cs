@@ -23,8 +23,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				// Start of 0x8C inline per-type form arrays, each 0x18 bytes, ending at 0x010 +
-				// 0x8C × 0x18 = 0xD30.
+				// Start of 0x8A inline per-type form arrays, each 0x18 bytes, ending at 0x010 +
+				// 0x8A × 0x18 = 0xD00.
 				return this.Address + 0x010;
 			}
 		}
@@ -187,14 +187,14 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
 		/// <summary>
 		/// Returns the inline array for one form type, or null when the type value lies outside
-		/// 0..0x8B.
+		/// 0..0x89.
 		/// </summary>
 		public NetScriptFramework.SkyrimSE.BSTArray<NetScriptFramework.SkyrimSE.TESForm, NetScriptFramework.SkyrimSE.BSTArrayHeapAllocator> GetAllFormsByType(NetScriptFramework.SkyrimSE.FormTypes type)
 		{
 			int index = (int)type;
-			// This guard keeps the offset inside the form-array block; a value like 0x8C would
+			// This guard keeps the offset inside the form-array block; a value like 0x8A would
 			// land in the region list pointer at 0xD00 and later fields.
-			if (index < 0 || index >= 0x8C)
+			if (index < 0 || index >= 0x8A)
 				return null;
 
 			// Example: type 2 resolves to this.Address + 0x010 + 2 × 0x18 = +0x040.
