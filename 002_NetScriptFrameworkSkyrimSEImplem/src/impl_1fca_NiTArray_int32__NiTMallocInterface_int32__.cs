@@ -137,9 +137,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 			}
 
 			/// <summary>
-			/// A slot is skipped when the pointer-sized read at its address is zero. With 4-byte
-			/// slots, that read covers this slot and the next one, so a slot whose value is 0 is
-			/// skipped only when the following slot is also 0.
+			/// A slot is skipped when its 32-bit value is zero.
 			/// </summary>
 			public bool MoveNext()
 			{
@@ -155,7 +153,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 					if (_i >= limit)
 						return false;
 
-					if (Memory.ReadPointer(_p.Data + _i * 4) == IntPtr.Zero)
+					if (Memory.ReadInt32(_p.Data + _i * 4) == 0)
 						continue;
 
 					break;

@@ -113,10 +113,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                         this._i++;
                     if (this._i >= c)
                         return false;
-                    // The stride here is 4, but ReadPointer reads 8 bytes, so slot i and slot i+1
-                    // are tested together. An element is skipped only when it and its neighbour
-                    // are both zero.
-                    if (Memory.ReadPointer(this._p.Data + 4 * (nint)this._i) == IntPtr.Zero)
+                    // An element whose 4-byte value is zero is skipped.
+                    if (Memory.ReadInt32(this._p.Data + 4 * (nint)this._i) == 0)
                         continue;
                     return true;
                 }

@@ -196,8 +196,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 
                     // A slot whose value reads as zero counts as empty and is skipped. With slots
                     // [5, 0, 7], the enumeration yields 5 and then 7.
-                    var data = Memory.ReadPointer(_p.Data + (2 * _i));
-                    if (data != IntPtr.Zero)
+                    var data = Memory.ReadUInt16(_p.Data + (2 * _i));
+                    if (data != 0)
                         return true;
                 }
             }
