@@ -21,7 +21,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
       // crash logs. The parentheses appear only when a detail part is present.
       StringBuilder builder = new StringBuilder(128);
       int count = 0;
-      builder.Append(((VirtualObject) this).ToString());
+      builder.Append(base.ToString());
       string detailText = null;
       StringBuilder details = new StringBuilder(128);
       TESForm form = (TESForm) this;
