@@ -22,6 +22,8 @@ namespace Tests
         private delegate void Call2(IntPtr a, IntPtr b);
         private delegate void Call1(IntPtr a);
         private delegate IntPtr Call2Returns(IntPtr a, IntPtr b);
+        private delegate IntPtr Call1Returns(IntPtr a);
+        private delegate IntPtr Call3Returns(IntPtr a, IntPtr b, IntPtr c);
 
         private static MemoryAllocation Place(ulong key, int size)
         {
@@ -234,6 +236,100 @@ namespace Tests
                 result.X = 9;
                 a.Normalize(result);
                 Assert.Equal((0f, 0f, 0f), (result.X, result.Y, result.Z));
+            }
+        }
+
+        [Fact]
+        public void SettingLeveledListEntriesFreesOnlyTheExtraDataThatNoEntryKeeps()
+        {
+            const ulong leveledListKey = 818767;
+            using (MemoryAllocation oldArray = Memory.Allocate(8 + 2 * 24, 0, true))
+            using (MemoryAllocation dropped = Memory.Allocate(0x20, 0, true))
+            using (MemoryAllocation kept = Memory.Allocate(0x20, 0, true))
+            using (MemoryAllocation newArray = Memory.Allocate(8 + 24, 0, true))
+            using (MemoryAllocation obj = Place(leveledListKey, 0x30))
+            {
+                var freed = new List<IntPtr>();
+                Call3Returns allocate = (heap, size, zero) => newArray.Address;
+                Call3Returns free = (heap, block, zero) => { freed.Add(block); return IntPtr.Zero; };
+                GameProcess.InstallFunction(66859, allocate);
+                GameProcess.InstallFunction(66861, free);
+                Memory.WritePointer(oldArray.Address + 8 + 16, dropped.Address);
+                Memory.WritePointer(oldArray.Address + 8 + 24 + 16, kept.Address);
+                Memory.WritePointer(obj.Address + 8, oldArray.Address + 8);
+                Memory.WriteUInt8(obj.Address + 18, 2);
+                TESLeveledList list = MemoryObject.FromAddress<TESLeveledList>(obj.Address);
+
+                List<TESLeveledList.Entry> entries = list.GetLeveledListEntries();
+                entries.RemoveAt(0);
+                list.SetLeveledListEntries(entries);
+
+                Assert.Equal(newArray.Address + 8, list.LeveledListEntriesArray);
+                Assert.Equal(kept.Address, list[0].Extra.Address);
+                Assert.Equal(new[] { dropped.Address, oldArray.Address }, freed);
+            }
+        }
+
+        [Fact]
+        public void NiArraysSkipZeroElementsAndReadTheStoredStrings()
+        {
+            using (MemoryAllocation text = Memory.AllocateString("Iron"))
+            using (MemoryAllocation values = Memory.Allocate(0x20, 0, true))
+            using (MemoryAllocation slots = Memory.Allocate(0x10, 0, true))
+            using (MemoryAllocation numbers = Place(818421, 0x18))
+            using (MemoryAllocation strings = Place(818407, 0x18))
+            {
+                // 5, 0, 9, 0 in use, and a nonzero value just past them.
+                Memory.WriteUInt32(values.Address, 5);
+                Memory.WriteUInt32(values.Address + 8, 9);
+                Memory.WriteUInt32(values.Address + 16, 7);
+                Memory.WritePointer(numbers.Address + 8, values.Address);
+                Memory.WriteUInt16(numbers.Address + 16, 4);
+                Memory.WriteUInt16(numbers.Address + 18, 4);
+                Memory.WritePointer(slots.Address, text.Address);
+                Memory.WritePointer(strings.Address + 8, slots.Address);
+                Memory.WriteUInt16(strings.Address + 16, 2);
+                Memory.WriteUInt16(strings.Address + 18, 2);
+
+                var walked = new List<uint>(MemoryObject.FromAddress<NiTPrimitiveArray<uint>>(numbers.Address));
+                NiTPrimitiveArray<string> names = MemoryObject.FromAddress<NiTPrimitiveArray<string>>(strings.Address);
+
+                Assert.Equal(new uint[] { 5, 9 }, walked);
+                Assert.Equal("Iron", names[0]);
+                Assert.Null(names[1]);
+            }
+        }
+
+        [Fact]
+        public void NativeFunctionDescribesItselfWithTheNamesTheGameGives()
+        {
+            const ulong nativeFunctionKey = 814442;
+            IntPtr vtable = AddressLibrary.GetAddress(nativeFunctionKey);
+            using (MemoryAllocation name = Memory.AllocateString("GetRace"))
+            using (MemoryAllocation fixedName = Memory.Allocate(8, 0, true))
+            using (MemoryAllocation obj = Place(nativeFunctionKey, 0x60))
+            {
+                Memory.WritePointer(fixedName.Address, name.Address);
+                Call1Returns noName = self => IntPtr.Zero;
+                Call1Returns functionName = self => fixedName.Address;
+                Memory.WritePointer(vtable + 8, Marshal.GetFunctionPointerForDelegate(functionName));
+                Memory.WritePointer(vtable + 16, Marshal.GetFunctionPointerForDelegate(noName));
+                Memory.WritePointer(vtable + 128, Marshal.GetFunctionPointerForDelegate(noName));
+                try
+                {
+                    string text = MemoryObject.FromAddress<BSScript.IFunction>(obj.Address).ToString();
+
+                    Assert.Equal("impl_10ce_BSScript__NativeFunction0_Actor__TESRace__@0x" + ((long)obj.Address).ToString("X")
+                        + "(File: <unknown_file>, Type: <unnamed_type>, Name: GetRace)", text);
+                }
+                finally
+                {
+                    Memory.WritePointer(vtable + 8, IntPtr.Zero);
+                    Memory.WritePointer(vtable + 16, IntPtr.Zero);
+                    Memory.WritePointer(vtable + 128, IntPtr.Zero);
+                    GC.KeepAlive(noName);
+                    GC.KeepAlive(functionName);
+                }
             }
         }
     }
