@@ -58,7 +58,7 @@ namespace Tests
         [Fact]
         public void RebuiltBatchRegistersItsWrapper()
         {
-            // BSUIMessageData's wrapper is registered by _RegisterTypes2, which issue 9 rebuilt.
+            // BSUIMessageData's wrapper is registered by _RegisterTypes2, one of the rebuilt batches.
             using (MemoryAllocation text = Memory.AllocateString("Menu"))
             using (MemoryAllocation obj = Place(811198, 0x40))
             {

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     public static partial class NetScriptFramework_SkyrimSE_TypeRegistrations
     {
         /// <summary>
-        /// Batch 2, rebuilt (issue 9) from what the other files tell: the wrappers that no other batch
+        /// Batch 2, rebuilt from what the other files tell: the wrappers that no other batch
         /// registers, in class order. Each takes the key of its interface's entry and that entry's id less one,
         /// as the written batches pair them; a wrapper whose id or key no file tells is not here (README).
         /// </summary>

@@ -6,7 +6,7 @@ namespace NetScriptFramework.SkyrimSE.Implementations
     public static partial class NetScriptFramework_SkyrimSE_TypeRegistrations
     {
         /// <summary>
-        /// Batch 23, rebuilt (issue 9) from what the other files tell: the interfaces that no other batch
+        /// Batch 23, rebuilt from what the other files tell: the interfaces that no other batch
         /// registers, of the wrappers registered with id N, as -(N + 1) with the wrapper's key, in the order of
         /// the ids; an interface whose id or key no file tells is not here (README).
         /// </summary>
