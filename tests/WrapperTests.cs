@@ -332,5 +332,55 @@ namespace Tests
                 }
             }
         }
+
+        [Theory]
+        [InlineData(818546UL)]
+        [InlineData(818547UL)]
+        [InlineData(818548UL)]
+        [InlineData(815853UL)]
+        [InlineData(817867UL)]
+        [InlineData(817868UL)]
+        public void SettingCollectionsReadTheSubKeyHeldInPlaceBeforeTheHandle(ulong key)
+        {
+            using (MemoryAllocation obj = Place(key, 0x140))
+            {
+                SettingCollection<Setting> collection = MemoryObject.FromAddress<SettingCollection<Setting>>(obj.Address);
+                Assert.Null(collection.SubKey);
+
+                byte[] text = System.Text.Encoding.ASCII.GetBytes("Skyrim.ini\0");
+                Marshal.Copy(text, 0, obj.Address + 8, text.Length);
+                Memory.WritePointer(obj.Address + 0x110, new IntPtr(0x1F4));
+
+                Assert.Equal("Skyrim.ini", collection.SubKey);
+                Assert.Equal(new IntPtr(0x1F4), collection.Handle);
+            }
+        }
+
+        [Fact]
+        public void ProcedureTreeNodeReadsItsProcedureAfterTheConditions()
+        {
+            using (MemoryAllocation procedure = Place(811029, 0x40))
+            using (MemoryAllocation node = Place(811132, 0x30))
+            {
+                Memory.WritePointer(node.Address + 24, procedure.Address);
+
+                BGSProcedureTreeProcedure item = MemoryObject.FromAddress<BGSProcedureTreeProcedure>(node.Address);
+
+                Assert.Equal(procedure.Address, item.Procedure.Address);
+                Assert.Equal(node.Address + 16, item.Conditions.Address);
+            }
+        }
+
+        [Fact]
+        public void NullPathTrackerIsItsDataTrackerAtItsOwnAddress()
+        {
+            using (MemoryAllocation obj = Place(815526, 0x10))
+            {
+                MovementPathManagerNullTracker tracker = MemoryObject.FromAddress<MovementPathManagerNullTracker>(obj.Address);
+
+                Assert.Equal(obj.Address, tracker.Cast<IMovementPathManagerDataTracker>());
+                Assert.Equal(obj.Address, tracker.Cast<IMovementAgentDataTracker<IMovementPathManagerAgent, MovementPathManagerAgentReturnData.AGENT_RESULT>>());
+            }
+        }
     }
 }

@@ -141,11 +141,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				// The key string is held through a pointer at +8. A null pointer makes this return
+				// The key's characters are held in place at +8. An empty field makes this return
 				// null, not an empty string.
 				var ptrString = Address + 8;
-				ptrString = Memory.ReadPointer(ptrString);
-				if (ptrString != IntPtr.Zero)
+				if (Memory.ReadUInt8(ptrString) != 0)
 				{
 					return Memory.ReadString(ptrString);
 				}

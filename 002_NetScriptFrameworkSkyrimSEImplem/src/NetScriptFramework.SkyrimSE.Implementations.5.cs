@@ -196,12 +196,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
     sealed class impl_1e30_INIPrefSettingCollection : VirtualObject, INIPrefSettingCollection {
         String SettingCollection<Setting>.SubKey {
             get {
-                // The sub-key is stored as a pointer at offset 0x8, not as inline characters, so
-                // it is dereferenced first.
+                // The sub-key's characters are held in place from offset 0x8.
                 IntPtr a = Address + 0x8;
-                a = Memory.ReadPointer(a);
-                // A null pointer yields a null string, so no read is made at address zero.
-                return (a != new IntPtr(0)) ? Memory.ReadString(a, false) : null;
+                // An empty field yields a null string.
+                return (Memory.ReadUInt8(a) != 0) ? Memory.ReadString(a, false) : null;
             }
         }
         /// <summary>
@@ -234,9 +232,8 @@ namespace NetScriptFramework.SkyrimSE.Implementations {
         String SettingCollection<Setting>.SubKey {
             get {
                 IntPtr a = Address + 0x8;
-                a = Memory.ReadPointer(a);
-                // Returns null when the sub-key pointer is empty.
-                return (a != new IntPtr(0)) ? Memory.ReadString(a, false) : null;
+                // Returns null when the sub-key is empty.
+                return (Memory.ReadUInt8(a) != 0) ? Memory.ReadString(a, false) : null;
             }
         }
         IntPtr SettingCollection<Setting>.Handle => Memory.ReadPointer(Address + 0x110);

@@ -203,10 +203,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
                     typeof(BSTSingletonSDMOpStaticBuffer1<NetScriptFramework.SkyrimSE.BSInputDeviceManager>),
                     (UInt64)0xCEEB6));
             // Intrusive ref-count types and the smart pointers built on them come in pairs. The
-            // ref-count entry always takes the identifier and address one step before its matching
-            // smart pointer. For example, -30642/0xCEEED pairs with -30644/0xCEEBA. The same
-            // pattern holds at -30654/-30656, -30658/-30660, -30664/-30666, -30670/-30672 and
-            // -30678/-30680.
+            // ref-count entry takes the identifier one step before its matching smart pointer, and
+            // the key that its wrapper shares: -30642/0xCEEED (wrapper 30641) pairs with
+            // -30644/0xCEEBA. The same pattern holds at -30654/-30656, -30658/-30660,
+            // -30664/-30666, -30670/-30672 and -30678/-30680, where the keys are one step apart too.
             ls.Add(
                 new Tuple<Int32, Type, UInt64>(
                     -30642,

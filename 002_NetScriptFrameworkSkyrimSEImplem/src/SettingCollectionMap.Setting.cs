@@ -31,11 +31,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
 		{
 			get
 			{
-				// The key string is reached through a pointer stored 8 bytes into the object, so a
-				// zero pointer yields null rather than an empty string.
+				// The key's characters are held in place 8 bytes into the object, so an empty
+				// field yields null rather than an empty string.
 				IntPtr tmpAddr = (IntPtr)this.Address + 8;
-				tmpAddr = Memory.ReadPointer(tmpAddr);
-				if (tmpAddr != IntPtr.Zero)
+				if (Memory.ReadUInt8(tmpAddr) != 0)
 					{
 						return Memory.ReadString(tmpAddr);
 					}

@@ -21,14 +21,13 @@ namespace NetScriptFramework.SkyrimSE.Implementations
         }
 
         /// <summary>
-        /// Reads a pointer at Address + 16 and wraps its target, so this depends on the value
-        /// stored there.
+        /// Reads the pointer at Address + 24, just after the conditions, and wraps its target.
         /// </summary>
         BGSProcedureBase BGSProcedureTreeProcedure.Procedure
         {
             get
             {
-                return MemoryObject.FromAddress<BGSProcedureBase>(Memory.ReadPointer(this.Address + 16, false));
+                return MemoryObject.FromAddress<BGSProcedureBase>(Memory.ReadPointer(this.Address + 24, false));
             }
         }
 

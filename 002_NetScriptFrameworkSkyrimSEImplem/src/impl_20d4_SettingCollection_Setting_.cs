@@ -5,8 +5,8 @@ using GameTypeInstanceInfo = NetScriptFramework.GameInfo.GameTypeInstanceInfo;
 namespace NetScriptFramework.SkyrimSE.Implementations
 {
     /// <summary>
-    /// Wrapper for a settings collection; the subkey is a string pointer at 0x8 and the file handle
-    /// sits at 0x110.
+    /// Wrapper for a settings collection; the subkey's characters are held in place from 0x8 and the
+    /// file handle sits at 0x110.
     /// </summary>
     sealed class impl_20d4_SettingCollection_Setting_ : VirtualObject, SettingCollection<Setting>
     {
@@ -19,13 +19,11 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 nint valuePtr = Address + 0x8;
-                // The field holds a pointer to the text, not inline characters, so it is
-                // dereferenced first.
-                valuePtr = Memory.ReadPointer(valuePtr);
+                // The field holds the characters in place, up to the handle at 0x110.
 
-                // A null pointer means there is no subkey and gives null rather than an empty
+                // An empty field means there is no subkey and gives null rather than an empty
                 // string.
-                if (valuePtr != IntPtr.Zero)
+                if (Memory.ReadUInt8(valuePtr) != 0)
                     return Memory.ReadString(valuePtr);
                 else
                     return null;

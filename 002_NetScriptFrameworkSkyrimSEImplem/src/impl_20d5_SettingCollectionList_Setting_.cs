@@ -26,12 +26,10 @@ namespace NetScriptFramework.SkyrimSE.Implementations
             get
             {
                 nint valuePtr = Address + 0x8;
-                // The subkey is read through a pointer stored at 0x8.
-                valuePtr = Memory.ReadPointer(valuePtr);
+                // The subkey's characters are held in place from 0x8.
 
-                // When no subkey is set the stored pointer is zero, and the property returns null
-                // instead of reading memory.
-                if (valuePtr != IntPtr.Zero)
+                // When no subkey is set the field is empty, and the property returns null.
+                if (Memory.ReadUInt8(valuePtr) != 0)
                     return Memory.ReadString(valuePtr);
                 else
                     return null;
